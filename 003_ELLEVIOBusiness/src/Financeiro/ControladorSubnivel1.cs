@@ -1,0 +1,45 @@
+namespace ELLEVIO.Business.Financeiro
+{
+    using ELLEVIO.Dal;
+    using ELLEVIO.Model.Financeiro;
+    using System.Linq;
+
+    public class ControladorSubnivel1 : IControlador<Subnivel1>
+    {
+        public IQueryable<Subnivel1> Consultar()
+        {
+            var context = EllevioContext.Default();
+            return Consultar(context);
+        }
+
+        /// <summary>
+        /// Takes the caller's context so this query can be combined with other sets of the same
+        /// context.
+        /// </summary>
+        public IQueryable<Subnivel1> Consultar(EllevioContext context)
+        {
+            return context.Subnivel1;
+        }
+
+        public void Excluir(Subnivel1 nivel)
+        {
+            using (var context = EllevioContext.Default())
+            {
+                // The detached level is attached as Deleted; EF raises a concurrency error if no
+                // row matches its key.
+                context.Entry(nivel).State = System.Data.Entity.EntityState.Deleted;
+                context.SaveChanges();
+            }
+        }
+
+        public void Salvar(Subnivel1 nivel)
+        {
+            using (var context = EllevioContext.Default())
+            {
+                // A zero NivelId inserts; any other id overwrites the stored row.
+                context.Entry(nivel).State = nivel.NivelId == 0 ? System.Data.Entity.EntityState.Added : System.Data.Entity.EntityState.Modified;
+                context.SaveChanges();
+            }
+        }
+    }
+}

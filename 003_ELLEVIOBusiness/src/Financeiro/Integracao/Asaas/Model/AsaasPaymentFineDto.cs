@@ -1,0 +1,17 @@
+using System;
+using Newtonsoft.Json;
+
+namespace ELLEVIO.Business.Financeiro.Integracao.Asaas.Model
+{
+    /// <summary>
+    /// Fine settings of a payment. A null value stays 0.
+    /// </summary>
+    public class AsaasPaymentFineDto
+    {
+        [JsonProperty("value", NullValueHandling = NullValueHandling.Ignore)]
+        public int Value { get; set; }
+
+        [JsonProperty("type", NullValueHandling = NullValueHandling.Ignore)]
+        public string Type { get; set; }
+    }
+}

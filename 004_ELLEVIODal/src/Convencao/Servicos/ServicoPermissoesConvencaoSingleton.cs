@@ -1,0 +1,13 @@
+using ELLEVIO.Dal.Interfaces.Servicos;
+using ELLEVIO.Model.Administrativo;
+
+namespace ELLEVIO.Dal.Convencao.Servicos
+{
+    public static class ServicoPermissoesConvencaoSingleton
+    {
+        /// <summary>
+        /// This static value is process-wide, shared by every caller and thread.
+        /// </summary>
+        public static string UserLoggedName { get; set; }
+    }
+}

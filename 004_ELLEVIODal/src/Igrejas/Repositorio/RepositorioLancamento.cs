@@ -1,0 +1,566 @@
+using ELLEVIO.Dal.Interfaces;
+using ELLEVIO.Model;
+using ELLEVIO.Model.Cadastros;
+using ELLEVIO.Model.Igrejas;
+using ELLEVIO.Utils;
+using System;
+using System.Data;
+using System.Linq;
+using System.Text;
+
+namespace ELLEVIO.Dal.Igrejas.Repositorio
+{
+    /// <summary>
+    /// Repository for cash entries in igr_caixa. Loading is one wide joined query that builds the
+    /// entry, its church and town, its ledger account and, when one is linked, the full member
+    /// record with the photo and home church.
+    /// </summary>
+    public class RepositorioLancamento : RepositorioGenericoBase<Lancamento>
+    {
+        public RepositorioLancamento(IDbConnection connection) : base(connection)
+        {
+
+        }
+
+        /// <summary>
+        /// LancamentoId 0 marks an entry that was never stored. Any other value updates the row
+        /// with that id.
+        /// </summary>
+        public override void Salvar(Lancamento entidade)
+        {
+            SalvarInterno(entidade.LancamentoId == 0 ? SqlInsert : SqlUpdate, entidade, MontarParametros);
+            // The id is still 0 here only for a new entry, so this test picks out the insert case.
+            // The generated key is read back only after the INSERT has run, and the new id is
+            // written into the entity so the caller holds the stored key.
+            if(entidade.LancamentoId == 0)
+                entidade.LancamentoId = (int) CapturarUltimoIdAutoInc();
+        }
+
+        /// <summary>
+        /// Deletes by key only. An id with no row affects nothing.
+        /// </summary>
+        public override void Excluir(int id)
+        {
+            ExcluirInterno("DELETE FROM igr_caixa WHERE lancamentoid=@lancamentoid", "@lancamentoid", id);
+        }
+
+        /// <summary>
+        /// Uses the full joined select, so an entry whose church, town or account row is missing is
+        /// not found even if its igr_caixa row exists.
+        /// </summary>
+        public override Lancamento ConsultarPorId(int id)
+        {
+            return ConsultarPorIdInterno(SqlSelect + " WHERE lancamentoid=@lancamentoid", "@lancamentoid", id);
+        }
+
+        /// <summary>
+        /// Maps one row of SqlSelect. The member part is skipped when the entry has no member.
+        /// </summary>
+        protected override Lancamento Mapear(IDataRecord record)
+        {
+            var lancamento = new Lancamento();
+
+            lancamento.LancamentoId = Convert.ToInt32(record["lancamentoid"]);
+            lancamento.Data = Convert.ToDateTime(record["data"]);
+            lancamento.Valor = Convert.ToDecimal(record["valor"]);
+            lancamento.Historico = record["historico"].ToStringOrEmpty();
+            lancamento.Observacao = record["observacao"].ToStringOrEmpty();
+            lancamento.Nome = record["nome"].ToStringOrEmpty();
+            
+            lancamento.Igreja = MapearIgreja(record);
+            lancamento.Conta = MapearConta(record);
+            // membroid comes from igr_caixa through l.*. Without a linked member every tm_ column
+            // from the left join is NULL, and Convert.ToInt32 on tm_membroid would throw on
+            // DBNull. Membro therefore stays unset rather than holding an empty member.
+            if(record["membroid"].ToIntOrZero() > 0)
+                lancamento.Membro = MapearMembro(record);
+
+            return lancamento;
+        }
+
+        /// <summary>
+        /// Reads the li_/lci_ columns of the entry's own church, which the inner joins guarantee
+        /// are present.
+        /// </summary>
+        private ClsIgreja MapearIgreja(IDataRecord record)
+        {
+            var igreja = new ClsIgreja();
+            igreja.IgrejaId = Convert.ToInt32(record["li_igrejaid"]);
+            igreja.RazaoSocial = record["li_razaosocial"].ToStringOrEmpty();
+            igreja.Endereco = record["li_endereco"].ToStringOrEmpty();
+            igreja.Bairro = record["li_bairro"].ToStringOrEmpty();
+            igreja.Cep = record["li_cep"].ToStringOrEmpty().FormatarCep();
+            igreja.Registro = record["li_registro"].ToStringOrEmpty();
+            igreja.CNPJ = record["li_cnpj"].ToStringOrEmpty().FormatarCNPJ();
+            igreja.Telefone = record["li_telefone"].ToStringOrEmpty();
+            igreja.Fax = record["li_fax"].ToStringOrEmpty();
+            igreja.EMail = record["li_email"].ToStringOrEmpty();
+            igreja.WebSite = record["li_website"].ToStringOrEmpty();
+            igreja.CodigoPastor = record["li_pastor"].ToIntOrZero();
+            // The church row must have a non-null CodigoSistemaConvencao, because Convert.ToInt32
+            // throws on DBNull.
+            igreja.CodigoSistemaConvencao = Convert.ToInt32(record["li_CodigoSistemaConvencao"]);
+            igreja.Municipio = new Municipio();
+            igreja.Municipio.MunicipioId = record["lci_MunicipioId"].ToInt();
+            igreja.Municipio.Nome = record["lci_nome"].ToString();
+            igreja.Municipio.Estado = record["lci_estado"].ToString();
+            igreja.Municipio.CepPadrao = record["lci_ceppadrao"].ToStringOrEmpty().FormatarCep();
+
+            return igreja;
+        }
+
+        private Conta MapearConta(IDataRecord record)
+        {
+            var lcc = new Conta();
+            lcc.Codigo = record["lcc_contaid"].ToString();
+            lcc.CodigoReduzido = record["lcc_codigoreduzido"].ToStringOrEmpty();
+            lcc.ContaPai = record["lcc_ContaPai"].ToStringOrEmpty();
+            lcc.Descricao = record["lcc_descricao"].ToString();
+            // Tipo codes 1, 2 and 3 map to Sintetica, Analitica and Variacao. Any other value
+            // leaves Tipo at its default.
+            if (record["lcc_tipo"].ToInt() == 1)
+                lcc.Tipo = TipoConta.Sintetica;
+            else if (record["lcc_tipo"].ToInt() == 2)
+                lcc.Tipo = TipoConta.Analitica;
+            else if (record["lcc_tipo"].ToInt() == 3)
+                lcc.Tipo = TipoConta.Variacao;
+            var operacao = record["lcc_sinal"].ToStringOrEmpty();
+            // The comparison is exact and case-sensitive: "c" or a blank sign becomes IDefinido,
+            // and saving then writes it back as "D".
+            if (operacao.Equals("C"))
+                lcc.Operacao = TipoOperacao.Credito;
+            else if (operacao.Equals("D"))
+                lcc.Operacao = TipoOperacao.Debito;
+            else
+                lcc.Operacao = TipoOperacao.IDefinido;
+            // Only an exact "S" marks the account as tithe or offering. Every other value is
+            // false.
+            lcc.Dizimo = record["lcc_dizimo"].ToString().Equals("S");
+            lcc.Oferta = record["lcc_oferta"].ToString().Equals("S");
+
+            return lcc;
+        }
+
+        /// <summary>
+        /// Reads the tm_ and related prefixed columns. It is called only when the entry has a
+        /// member.
+        /// </summary>
+        private Membro MapearMembro(IDataRecord record)
+        {
+            var m = new Membro();
+            m.MembroId = Convert.ToInt32(record["tm_membroid"]);
+            m.Nome = record["tm_nome"].ToString();
+            m.Endereco = record["tm_endereco"].ToString();
+            m.Bairro = record["tm_bairro"].ToString();
+            m.Cep = record["tm_cep"].ToString();
+            m.DataNascimento = record["tm_datanascimento"].ToDateTimeOrNull();
+            // Only "B", in either case, gives Brasileira. Empty, NULL or any other code falls to
+            // Estrangeira.
+            m.Nacionalidade = record["tm_nacionalidade"].ToString().ToUpper().Equals("B") ? Model.Igrejas.Tipos.Nacionalidade.Brasileira : Model.Igrejas.Tipos.Nacionalidade.Estrangeira;
+            // Only "F", in either case, gives Feminino. Any other value, empty included, becomes
+            // Masculino.
+            m.Sexo = record["tm_sexo"].ToString().ToUpper().Equals("F") ? Model.Igrejas.Tipos.Sexo.Feminino : Model.Igrejas.Tipos.Sexo.Masculino;
+            // These codes are compared case-sensitively. An unknown or empty code leaves
+            // EstadoCivil at the model's default.
+            if (record["tm_estadocivil"].ToString().Equals("S"))
+                m.EstadoCivil = Model.EstadoCivil.Solteiro;
+            else if (record["tm_estadocivil"].ToString() == "C")
+                m.EstadoCivil = Model.EstadoCivil.Casado;
+            else if (record["tm_estadocivil"].ToString() == "D")
+                m.EstadoCivil = Model.EstadoCivil.Divorciado;
+            else if (record["tm_estadocivil"].ToString() == "V")
+                m.EstadoCivil = Model.EstadoCivil.Viuvo;
+            m.DataCasamento = record["tm_datacasamento"].ToDateTimeOrNull();
+            m.NomePai = record["tm_nomepai"].ToString();
+            m.NomeMae = record["tm_nomemae"].ToString();
+            m.Cpf = record["tm_cpf"].ToString();
+            m.Rg = record["tm_rg"].ToString();
+            m.RgOrgao = record["tm_rgorgao"].ToString();
+            m.RgDataExpedicao = record["tm_rgdataexpedicao"].ToDateTimeOrNull();
+            m.TelefoneResidencial = record["tm_telefoneresidencial"].ToString();
+            m.TelefoneComercial = record["tm_telefonecomercial"].ToString();
+            m.TelefoneCelular = record["tm_telefonecelular"].ToString();
+            m.Email = record["tm_email"].ToString();
+            m.WebSite = record["tm_website"].ToString();
+            m.DataAceitacao = record["tm_aceitacaodata"].ToDateTimeOrNull();
+            m.DataBatismoAguas = record["tm_databatismoaguas"].ToDateTimeOrNull();
+            m.DataBatismoEspiritoSanto = record["tm_DataBatismoEspiritoSanto"].ToDateTimeOrNull();
+            m.Procedencia = record["tm_procedencia"].ToString();
+            m.RegistroConvencao = record["tm_registroconvencao"].ToString();
+            m.RegistroConvencaoGeral = record["tm_registroconvencaogeral"].ToString();
+            // The course codes are 1, 2, 3, B and C, compared after upper-casing, so "b" and "c"
+            // also match. Anything else, empty included, maps to IDefinido.
+            if (record["tm_cursoeetad"].ToString().ToUpper() == "1")
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Concluido;
+            else if (record["tm_cursoeetad"].ToString().ToUpper() == "2")
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.EmAndamento;
+            else if (record["tm_cursoeetad"].ToString().ToUpper() == "3")
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Transferido;
+            else if (record["tm_cursoeetad"].ToString().ToUpper() == "B")
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Cancelado;
+            else if (record["tm_cursoeetad"].ToString().ToUpper() == "C")
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.CursoExterno;
+            else
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.IDefinido;
+            if (record["tm_cursoteologia"].ToString().ToUpper() == "1")
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Concluido;
+            else if (record["tm_cursoteologia"].ToString().ToUpper() == "2")
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.EmAndamento;
+            else if (record["tm_cursoteologia"].ToString().ToUpper() == "3")
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Transferido;
+            else if (record["tm_cursoteologia"].ToString().ToUpper() == "B")
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Cancelado;
+            else if (record["tm_cursoteologia"].ToString().ToUpper() == "C")
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.CursoExterno;
+            else
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.IDefinido;
+            m.Observacoes = record["tm_observacaoeclesiastica"].ToString();
+            // The office flags are true only for an exact "S". Lowercase, empty or NULL read as
+            // false.
+            m.Diacono = record["tm_diacono"].ToString() == "S";
+            m.DiaconoData = record["tm_diaconodata"].ToDateTimeOrNull();
+            m.DiaconoLocal = record["tm_diaconolocal"].ToString();
+            m.Presbitero = record["tm_presbitero"].ToString() == "S";
+            m.PresbiteroData = record["tm_presbiterodata"].ToDateTimeOrNull();
+            m.PresbiteroLocal = record["tm_presbiterolocal"].ToString();
+            m.Evangelista = record["tm_evangelista"].ToString() == "S";
+            m.EvangelistaData = record["tm_evangelistadata"].ToDateTimeOrNull();
+            m.EvangelistaLocal = record["tm_evangelistalocal"].ToString();
+            m.Pastor = record["tm_pastor"].ToString() == "S";
+            m.PastorData = record["tm_pastordata"].ToDateTimeOrNull();
+            m.PastorLocal = record["tm_pastorlocal"].ToString();
+            // Only an exact "A" counts as Ativo. Any other value marks the member Inactive.
+            m.Situacao = record["tm_situacao"].ToString() == "A" ? Model.Igrejas.Tipos.Situacao.Ativo : Model.Igrejas.Tipos.Situacao.Inativo;
+            m.Auditoria.UsuarioInclusao = record["tm_auditoriausuarioinclusao"].ToStringOrEmpty();
+            m.Auditoria.DataInclusao = record["tm_auditoriadatainclusao"].ToDateTimeOrNull();
+            m.Auditoria.UsuarioAlteracao = record["tm_auditoriausuarioalteracao"].ToStringOrEmpty();
+            m.Auditoria.DataAlteracao = record["tm_auditoriadataalteracao"].ToDateTimeOrNull();
+
+            m.Cidade = new Municipio();
+            m.Cidade.MunicipioId = record["tc_municipioid"].ToInt();
+            m.Cidade.Nome = record["tc_nome"].ToString();
+            m.Cidade.Estado = record["tc_estado"].ToString();
+            m.Cidade.CepPadrao = record["tc_ceppadrao"].ToStringOrEmpty().FormatarCep();
+
+            m.Naturalidade = new Municipio();
+            m.Naturalidade.MunicipioId = record["tn_municipioid"].ToInt();
+            m.Naturalidade.Nome = record["tn_nome"].ToString();
+            m.Naturalidade.Estado = record["tn_estado"].ToString();
+            m.Naturalidade.CepPadrao = record["tn_ceppadrao"].ToStringOrEmpty().FormatarCep();
+
+            m.Escolaridade = new Escolaridade();
+            m.Escolaridade.EscolaridadeId = record["te_escolaridadeid"].ToInt();
+            m.Escolaridade.Descricao = record["te_descricao"].ToString();
+
+            m.Formacao = new Formacao();
+            m.Formacao.FormacaoId = record["tf_formacaoid"].ToInt();
+            m.Formacao.Descricao = record["tf_descricao"].ToString();
+
+            m.Profissao = new Profissao();
+            m.Profissao.ProfissaoId = record["tp_profissaoid"].ToInt();
+            m.Profissao.Descricao = record["tp_descricao"].ToString();
+
+            m.Funcao = new Funcao();
+            m.Funcao.FuncaoId = record["tu_funcaoid"].ToInt();
+            m.Funcao.Descricao = record["tu_descricao"].ToString();
+            m.Funcao.Ordem = record["tu_ordem"].ToInt();
+
+            m.Cargo = new Cargo();
+            m.Cargo.CargoId = record["tg_cargoid"].ToIntOrZero();
+            m.Cargo.Descricao = record["nome"].ToString();
+            m.Cargo.Sigla = record["tg_sigla"].ToString();
+            m.Cargo.Fixo = record["tg_fixo"].ToString().Equals("S");
+            m.Cargo.CodigoConta = record["tg_contaid"].ToString();
+
+            m.Foto = new Foto();
+            // The photo is filled only for a real member id. Otherwise Foto remains an empty
+            // object, never null.
+            if (record["tm_membroid"].ToIntOrZero() > 0)
+            {
+                m.Foto.MembroId = record["tm_membroid"].ToInt();
+                // A member without a photo row gets NULL from the left join on igr_foto. Foto then
+                // keeps only MembroId, and its size, date, hash and format stay unset.
+                if (record["ft_imagemraw"] != DBNull.Value)
+                {
+                    m.Foto.ImagemRaw = (byte[])record["ft_imagemraw"];
+                    m.Foto.Largura = record["ft_largura"].ToShortOrZero();
+                    m.Foto.Altura = record["ft_altura"].ToShortOrZero();
+                    m.Foto.Tamanho = record["ft_tamanho"].ToInt();
+                    m.Foto.Data = record["ft_data"].ToDateTimeOrNull();
+                    m.Foto.Hash = record["ft_hash"].ToStringOrEmpty();
+                    var formato = record["ft_formato"].ToString();
+                    // Only "J", "B" and "P" are recognised, case-sensitively. Any other code
+                    // leaves Formato at its default.
+                    if (formato.Equals("J"))
+                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpg;
+                    else if (formato.Equals("B"))
+                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Bitmap;
+                    else if (formato.Equals("P"))
+                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Png;
+                }
+            }
+            m.Igreja = new ClsIgreja();
+            // A linked member must have a church with a non-null CodigoSistemaConvencao.
+            // Convert.ToInt32 throws on the DBNull that the left join gives when that church row
+            // is missing.
+            m.Igreja.IgrejaId = Convert.ToInt32(record["ti_igrejaid"]);
+            m.Igreja.RazaoSocial = record["ti_razaosocial"].ToStringOrEmpty();
+            m.Igreja.Endereco = record["ti_endereco"].ToStringOrEmpty();
+            m.Igreja.Bairro = record["ti_bairro"].ToStringOrEmpty();
+            m.Igreja.Cep = record["ti_cep"].ToStringOrEmpty().FormatarCep();
+            m.Igreja.Registro = record["ti_registro"].ToStringOrEmpty();
+            m.Igreja.CNPJ = record["ti_cnpj"].ToStringOrEmpty().FormatarCNPJ();
+            m.Igreja.Telefone = record["ti_telefone"].ToStringOrEmpty();
+            m.Igreja.Fax = record["ti_fax"].ToStringOrEmpty();
+            m.Igreja.EMail = record["ti_email"].ToStringOrEmpty();
+            m.Igreja.WebSite = record["ti_website"].ToStringOrEmpty();
+            m.Igreja.CodigoPastor = record["ti_pastor"].ToIntOrZero();
+            m.Igreja.CodigoSistemaConvencao = Convert.ToInt32(record["ti_CodigoSistemaConvencao"]);
+            m.Igreja.Municipio = new Municipio();
+            m.Igreja.Municipio.MunicipioId = record["tci_MunicipioId"].ToInt();
+            m.Igreja.Municipio.Nome = record["tci_nome"].ToString();
+            m.Igreja.Municipio.Estado = record["tci_estado"].ToString();
+            m.Igreja.Municipio.CepPadrao = record["tci_ceppadrao"].ToStringOrEmpty().FormatarCep();
+
+            return m;
+        }
+
+        private void MontarParametros(IDbCommand command, Lancamento entidade)
+        {
+            // A new entry sends NULL for lancamentoid, so MySQL's auto-increment column assigns
+            // the key on insert. An existing entry sends its own id, which the UPDATE's WHERE
+            // clause needs.
+            AdicionarParametro(command, "@lancamentoid", entidade.LancamentoId == 0 ? null : (object)(int)entidade.LancamentoId);
+            AdicionarParametro(command, "@igrejaid", (object)entidade.Igreja.IgrejaId);
+            // A missing member or a non-positive id is stored as NULL membroid, which the left
+            // join in SqlSelect then reads back as "no member".
+            if(entidade.Membro != null && entidade.Membro.MembroId > 0)
+                AdicionarParametro(command, "@membroid", (object)entidade.Membro.MembroId);
+            else
+                AdicionarParametro(command, "@membroid", null);
+
+            // The account code is cleaned before it is stored, so the saved contaid may differ in
+            // format from Conta.Codigo. igr_plano is matched on this stored value when reading.
+            AdicionarParametro(command, "@contaid", (object)entidade.Conta.Codigo.LimparEspacosEPontuacao());
+            AdicionarParametro(command, "@nome", (object)entidade.Nome);
+            AdicionarParametro(command, "@data", (object)entidade.Data);
+                // Any operation other than Credito, including IDefinido, is stored as "D". The
+                // sign always comes from the account's operation and never from the entry itself.
+                AdicionarParametro(command, "@sinal", (object)(entidade.Conta.Operacao == TipoOperacao.Credito ? "C" : "D"));
+            AdicionarParametro(command, "@valor", (object)entidade.Valor);
+            AdicionarParametro(command, "@historico", (object)entidade.Historico);
+            AdicionarParametro(command, "@observacao", (object)entidade.Observacao);
+        }
+
+        private string SqlSelect
+        {
+            get
+            {
+                var sb = new StringBuilder();
+                // Each joined table gets its own alias prefix (li/lci, lcc, tm, tc, tn, ti, tci,
+                // ft). igr_igreja is joined twice and cad_municipio four times, and the prefixes
+                // keep their same-named columns apart. The Mapear methods read these exact
+                // aliases, so a rename has to be made in both places.
+                sb.AppendLine("select l.*,  ");
+                sb.AppendLine("       li.igrejaid as li_igrejaid,  ");
+                sb.AppendLine("		  li.razaosocial as li_razaosocial,  ");
+                sb.AppendLine("       li.endereco as li_endereco,  ");
+                sb.AppendLine("       li.bairro as li_bairro,  ");
+                sb.AppendLine("       li.municipioid as li_municipioid,  ");
+                sb.AppendLine("       li.cep as li_cep,  ");
+                sb.AppendLine("       li.registro as li_registro,  ");
+                sb.AppendLine("       li.cnpj as li_cnpj,  ");
+                sb.AppendLine("       li.telefone as li_telefone,  ");
+                sb.AppendLine("       li.fax as li_fax,  ");
+                sb.AppendLine("       li.email as li_email,  ");
+                sb.AppendLine("       li.website as li_website,  ");
+                sb.AppendLine("       li.pastorid as li_pastor,  ");
+                sb.AppendLine("       li.CodigoSistemaConvencao as li_CodigoSistemaConvencao, ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       lci.MunicipioId as lci_MunicipioId,  ");
+                sb.AppendLine("       lci.nome as lci_nome,  ");
+                sb.AppendLine("       lci.estado as lci_estado,  ");
+                sb.AppendLine("       lci.ceppadrao as lci_ceppadrao, ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       lcc.contaid as lcc_contaid,  ");
+                sb.AppendLine("       lcc.ContaPai as lcc_ContaPai,  ");
+                sb.AppendLine("       lcc.codigoreduzido as lcc_codigoreduzido,  ");
+                sb.AppendLine("       lcc.descricao as lcc_descricao,  ");
+                sb.AppendLine("       lcc.tipo as lcc_tipo,  ");
+                sb.AppendLine("       lcc.sinal as lcc_sinal,  ");
+                sb.AppendLine("       lcc.dizimo as lcc_dizimo,  ");
+                sb.AppendLine("       lcc.oferta as lcc_oferta,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.membroid AS tm_membroid,  ");
+                sb.AppendLine("       tm.nome as tm_nome, ");
+                sb.AppendLine("       tm.endereco as tm_endereco,  ");
+                sb.AppendLine("       tm.bairro as tm_bairro,  ");
+                sb.AppendLine("       tm.cep as tm_cep, ");
+                sb.AppendLine("       tm.datanascimento as tm_datanascimento,  ");
+                sb.AppendLine("       tm.nacionalidade as tm_nacionalidade,  ");
+                sb.AppendLine("       tm.sexo as tm_sexo,  ");
+                sb.AppendLine("       tm.estadocivil as tm_estadocivil,  ");
+                sb.AppendLine("       tm.datacasamento as tm_datacasamento,  ");
+                sb.AppendLine("       tm.nomepai as tm_nomepai,  ");
+                sb.AppendLine("       tm.nomemae as tm_nomemae,  ");
+                sb.AppendLine("       tm.cpf as tm_cpf, ");
+                sb.AppendLine("       tm.rg as tm_rg,  ");
+                sb.AppendLine("       tm.rgorgao as tm_rgorgao,  ");
+                sb.AppendLine("       tm.rgdataexpedicao as tm_rgdataexpedicao,  ");
+                sb.AppendLine("       tm.telefoneresidencial as tm_telefoneresidencial, ");
+                sb.AppendLine("       tm.telefonecomercial as tm_telefonecomercial, ");
+                sb.AppendLine("       tm.telefonecelular as tm_telefonecelular, ");
+                sb.AppendLine("       tm.email as tm_email,  ");
+                sb.AppendLine("       tm.website as tm_website,  ");
+                sb.AppendLine("       tm.aceitacaodata as tm_aceitacaodata,  ");
+                sb.AppendLine("       tm.databatismoaguas as tm_databatismoaguas,  ");
+                sb.AppendLine("       tm.DataBatismoEspiritoSanto as tm_DataBatismoEspiritoSanto,  ");
+                sb.AppendLine("       tm.procedencia as tm_procedencia, ");
+                sb.AppendLine("       tm.registroconvencao as tm_registroconvencao, ");
+                sb.AppendLine("       tm.registroconvencaogeral as tm_registroconvencaogeral, ");
+                sb.AppendLine("       tm.cursoeetad as tm_cursoeetad, ");
+                sb.AppendLine("       tm.cursoteologia as tm_cursoteologia,  ");
+                sb.AppendLine("       tm.observacaoeclesiastica as tm_observacaoeclesiastica,  ");
+                sb.AppendLine("       tm.diacono as tm_diacono,  ");
+                sb.AppendLine("       tm.diaconodata as tm_diaconodata,  ");
+                sb.AppendLine("       tm.diaconolocal as tm_diaconolocal,  ");
+                sb.AppendLine("       tm.presbitero as tm_presbitero,  ");
+                sb.AppendLine("       tm.presbiterodata as tm_presbiterodata,  ");
+                sb.AppendLine("       tm.presbiterolocal as tm_presbiterolocal,  ");
+                sb.AppendLine("       tm.evangelista as tm_evangelista,  ");
+                sb.AppendLine("       tm.evangelistadata as tm_evangelistadata,  ");
+                sb.AppendLine("       tm.evangelistalocal as tm_evangelistalocal,  ");
+                sb.AppendLine("       tm.pastor as tm_pastor,  ");
+                sb.AppendLine("       tm.pastordata as tm_pastordata,  ");
+                sb.AppendLine("       tm.pastorlocal as tm_pastorlocal,  ");
+                sb.AppendLine("       tm.situacao as tm_situacao, ");
+                sb.AppendLine("       tm.auditoriausuarioinclusao as tm_auditoriausuarioinclusao, ");
+                sb.AppendLine("       tm.auditoriadatainclusao as tm_auditoriadatainclusao, ");
+                sb.AppendLine("       tm.auditoriausuarioalteracao as tm_auditoriausuarioalteracao, ");
+                sb.AppendLine("       tm.auditoriadataalteracao as tm_auditoriadataalteracao, ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.municipioid as tm_municipioid,  ");
+                sb.AppendLine("       tc.MunicipioId as tc_MunicipioId,  ");
+                sb.AppendLine("       tc.nome as tc_nome,  ");
+                sb.AppendLine("       tc.estado as tc_estado,  ");
+                sb.AppendLine("       tc.ceppadrao as tc_ceppadrao,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("	      tm.naturalidade as tm_naturalidade, ");
+                sb.AppendLine("       tn.MunicipioId as tn_MunicipioId,  ");
+                sb.AppendLine("       tn.nome as tn_nome,  ");
+                sb.AppendLine("       tn.estado as tn_estado,  ");
+                sb.AppendLine("       tn.ceppadrao as tn_ceppadrao,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("	      tm.escolaridadeid as tm_escolaridadeid, ");
+                sb.AppendLine("       te.escolaridadeid as te_escolaridadeid,   ");
+                sb.AppendLine("       te.descricao as te_descricao,  ");
+                sb.AppendLine("       te.fixo as te_fixo,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.formacaoid as tm_formacaoid,  ");
+                sb.AppendLine("       tf.formacaoid as tf_formacaoid,  ");
+                sb.AppendLine("       tf.descricao as tf_descricao,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.profissaoid as tm_profissaoid,  ");
+                sb.AppendLine("       tp.profissaoid as tp_profissaoid,  ");
+                sb.AppendLine("       tp.descricao as tp_descricao,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.cargoid as tm_cargoid,  ");
+                sb.AppendLine("       cargoid as tg_cargoid,  ");
+                sb.AppendLine("       tg.descricao as nome,  ");
+                sb.AppendLine("       tg.sigla as tg_sigla,  ");
+                sb.AppendLine("       tg.contaid as tg_contaid,  ");
+                sb.AppendLine("       tg.fixo as tg_fixo,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.funcaoid as tm_funcaoid,  ");
+                sb.AppendLine("       tu.funcaoid as tu_funcaoid,  ");
+                sb.AppendLine("       tu.descricao as tu_descricao, ");
+                sb.AppendLine("       tu.ordem as tu_ordem,  ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tm.igrejaid as tm_igrejaid,  ");
+                sb.AppendLine("       ti.igrejaid as ti_igrejaid,  ");
+                sb.AppendLine("		  ti.razaosocial as ti_razaosocial,  ");
+                sb.AppendLine("       ti.endereco as ti_endereco,  ");
+                sb.AppendLine("       ti.bairro as ti_bairro,  ");
+                sb.AppendLine("       ti.municipioid as ti_municipioid,  ");
+                sb.AppendLine("       ti.cep as ti_cep,  ");
+                sb.AppendLine("       ti.registro as ti_registro,  ");
+                sb.AppendLine("       ti.cnpj as ti_cnpj,  ");
+                sb.AppendLine("       ti.telefone as ti_telefone,  ");
+                sb.AppendLine("       ti.fax as ti_fax,  ");
+                sb.AppendLine("       ti.email as ti_email,  ");
+                sb.AppendLine("       ti.website as ti_website,  ");
+                sb.AppendLine("       ti.pastorid as ti_pastor,  ");
+                sb.AppendLine("       ti.CodigoSistemaConvencao as ti_CodigoSistemaConvencao, ");
+                sb.AppendLine(" ");
+                sb.AppendLine("       tci.MunicipioId as tci_MunicipioId,  ");
+                sb.AppendLine("       tci.nome as tci_nome,  ");
+                sb.AppendLine("       tci.estado as tci_estado,  ");
+                sb.AppendLine("       tci.ceppadrao as tci_ceppadrao, ");
+                sb.AppendLine("       ft.membroid as ft_membroid, ");
+                sb.AppendLine("       ft.imagemraw as ft_imagemraw, ");
+                sb.AppendLine("       ft.formato as ft_formato, ");
+                sb.AppendLine("       ft.largura as ft_largura, ");
+                sb.AppendLine("       ft.altura as ft_altura, ");
+                sb.AppendLine("       ft.tamanho as ft_tamanho, ");
+                sb.AppendLine("       ft.data as ft_data, ");
+                sb.AppendLine("       ft.hash as ft_hash ");
+                // The inner joins to church, town and account drop any entry whose church, church
+                // town or account row is missing. Everything from the member onward is a left
+                // join, so an entry without a member is still returned.
+                sb.AppendLine("from igr_caixa l  ");
+                sb.AppendLine("   join igr_igreja li ON l.igrejaid = li.igrejaid  ");
+                sb.AppendLine("   join cad_municipio lci ON li.municipioid = lci.MunicipioId ");
+                sb.AppendLine("   join igr_plano lcc ON l.contaid = lcc.contaid ");
+                sb.AppendLine("   left join igr_membro tm ON l.membroid = tm.membroid  ");
+                sb.AppendLine("                          left join cad_municipio tc ON tm.municipioid = tc.MunicipioId  ");
+                sb.AppendLine("                          left join cad_municipio tn ON tm.naturalidade = tn.MunicipioId ");
+                sb.AppendLine("                          left join igr_escolaridade te ON tm.escolaridadeid = te.escolaridadeid ");
+                sb.AppendLine("                          left join igr_formacao tf ON tm.formacaoid = tf.formacaoid ");
+                sb.AppendLine("                          left join igr_profissao tp ON tm.profissaoid = tp.profissaoid ");
+                sb.AppendLine("                          left join igr_cargo tg ON tm.cargoid = cargoid ");
+                sb.AppendLine("                          left join igr_funcao tu ON tm.funcaoid = tu.funcaoid ");
+                sb.AppendLine("                          left join igr_igreja ti ON tm.igrejaid = ti.igrejaid  ");
+                sb.AppendLine("                          left join cad_municipio tci ON ti.municipioid = tci.MunicipioId ");
+                // The select yields one row per matching igr_foto row, so a member with several
+                // photo rows repeats the entry.
+                sb.AppendLine("                          left join igr_foto ft on ft.membroid = tm.membroid ");
+                // The statement ends with no WHERE, and callers append their own, as
+                // ConsultarPorId does with " WHERE lancamentoid=@lancamentoid".
+                sb.AppendLine(" ");
+
+                return sb.ToString();
+            }
+        }
+
+        private string SqlInsert
+        {
+            get
+            {
+                var sb = new StringBuilder();
+                sb.AppendLine("INSERT INTO igr_caixa (lancamentoid, igrejaid, ");
+                sb.AppendLine("   membroid, contaid, nome, data, sinal, valor, ");
+                sb.AppendLine("   historico, observacao) ");
+                // lancamentoid is listed so an explicit NULL reaches the auto-increment column.
+                sb.AppendLine(" VALUES (@lancamentoid, @igrejaid, @membroid, @contaid, ");
+                sb.AppendLine("         @nome, @data, @sinal, ");
+                sb.AppendLine("         @valor, @historico, @observacao) ");
+                return sb.ToString();
+            }
+        }
+
+        private string SqlUpdate
+        {
+            get
+            {
+                var sb = new StringBuilder();
+                sb.AppendLine("UPDATE igr_caixa SET igrejaid=@igrejaid, ");
+                sb.AppendLine("    membroid=@membroid, contaid=@contaid, ");
+                sb.AppendLine("    nome=@nome, data=@data, sinal=@sinal, valor=@valor,  ");
+                sb.AppendLine("    historico=@historico, observacao=@observacao ");
+                // The key is used only to find the row. It is never changed by an update.
+                sb.AppendLine(" WHERE lancamentoid=@lancamentoid");
+                return sb.ToString();
+            }
+        }
+    }
+}

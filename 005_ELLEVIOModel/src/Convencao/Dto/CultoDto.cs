@@ -1,0 +1,26 @@
+using System;
+namespace ELLEVIO.Model.Convencao.Dto
+{
+    /// <summary>
+    /// Service record with attendance, offering and tithe totals.
+    /// </summary>
+    public class CultoDto
+    {
+        public int Codigo { get; set; }
+        public DateTime? Data { get; set; }
+        public string Hora { get; set; }
+        public string Igreja { get; set; }
+        public string Dirigente { get; set; }
+        public string NomeCulto { get; set; }
+        public string Preletor { get; set; }
+        public int QuantidadeVisitantes { get; set; }
+        /// <summary>
+        /// Offerings and tithes are money amounts, so decimal despite the Quantidade names.
+        /// </summary>
+        public decimal QuantidadeOfertas { get; set; }
+        public decimal QuantidadeDizimos { get; set; }
+        public int QuantidadeConversoes { get; set; }
+        public int QuantidadeObreiros { get; set; }
+        public string Observacao { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+namespace ELLEVIO.Model.Convencao.Dto
+{
+    /// <summary>
+    /// Worker present at a service.
+    /// </summary>
+    public class CultoObreiroDto
+    {
+        public int Codigo { get; set; }
+        public int CodigoMembro { get; set; }
+        public string Nome { get; set; }
+        public string Hora { get; set; }
+    }
+}

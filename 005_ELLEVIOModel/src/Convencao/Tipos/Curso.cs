@@ -1,0 +1,15 @@
+namespace ELLEVIO.Model.Convencao.Tipos
+{
+    /// <summary>
+    /// Nenhum (0) means no course, and it is the default.
+    /// </summary>
+    public enum Curso
+    {
+        Nenhum = 0,
+        Ano1 = 1,
+        Ano2 = 2,
+        Ano3 = 3,
+        Bacharel = 4,
+        Correspondencia = 5
+    }
+}

@@ -1,0 +1,32 @@
+using System.Drawing;
+
+namespace ELLEVIO.Model.Igrejas.Dto
+{
+    /// <summary>
+    /// Fields for printing a credential. The lower-case snake_case names are kept as they are,
+    /// since they may be bound by name. Every field is text except the photo.
+    /// </summary>
+    public class CredencialDto
+    {
+        public string codigo           { get; set; }
+        public string nome             { get; set; }
+        public string igreja           { get; set; }
+        public string sede             { get; set; }
+        public string data_expedicao   { get; set; }
+        public string rg               { get; set; }
+        public string rgorgao          { get; set; }
+        public string cpf              { get; set; }
+        public string naturalidade     { get; set; }
+        public string data_nascimento  { get; set; }
+        public string estado_civil     { get; set; }
+        public string data_batismo_aguas { get; set; }
+        public string cargo            { get; set; }
+        public string membro_desde     { get; set; }
+        public string pai              { get; set; }
+        public string mae              { get; set; }
+        public string nacionalidade    { get; set; }
+        public string endereco_cidade  { get; set; }
+        public string sexo             { get; set; }
+        public Image foto_membro       { get; set; }
+    }
+}

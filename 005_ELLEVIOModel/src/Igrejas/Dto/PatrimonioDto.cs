@@ -1,0 +1,15 @@
+namespace ELLEVIO.Model.Igrejas.Dto
+{
+    /// <summary>
+    /// Property item with its total and available quantities.
+    /// </summary>
+    public class PatrimonioDto
+    {
+        public int Codigo { get; set; }
+        public string Referencia { get; set; }
+        public string Descricao { get; set; }
+        public string Igreja { get; set; }
+        public double Quantidade { get; set; }
+        public double QuantidadeDisponivel { get; set; }
+    }
+}

@@ -1,0 +1,63 @@
+using DevExpress.XtraReports.UI;
+using System.Drawing;
+using System.ComponentModel;
+using ELLEVIO.UI.Producao.Reports;
+using ELLEVIO.Model.Producao;
+using DevExpress.Data.Filtering;
+using DevExpress.Data.Summary;
+
+namespace ELLEVIO.UI.Producao
+{
+    public partial class ReportApolices : DevExpress.XtraReports.UI.XtraReport
+    {
+        public ReportApolices(System.Drawing.Image logotipo, string empresa, string filtro)
+        {
+            this.InitializeComponent();
+
+            this.picLogotipo.Image = logotipo;
+            this.lblNomeEmpresa.Text = empresa;
+            this.labelFiltro.Text = filtro;
+        }
+
+        private void Detail_BeforePrint(object sender, CancelEventArgs e)
+        {
+            var apolice = GetCurrentRow() as ELLEVIO.Model.Producao.Apolice;
+
+            if (apolice == null)
+            {
+                return;
+            }
+
+            // labelTelefone has no expression binding, so only this line fills it.
+            labelTelefone.Text = apolice.TelefoneEmergencia.FormatarTelefone();
+
+            // A new item report is built for each row, bound to that policy's own items.
+            var arquivo = new ReportApolicesItem();
+            arquivo.DataSource = apolice.Itens;
+            xrSubreport1.ReportSource = arquivo;
+
+            // The same label instances print every row, so each case sets both colours explicitly;
+            // otherwise a red row would carry its colour into the rows after it.
+            switch (apolice.Sinalizacao)
+            {
+                case SinalizacaoApolice.Branco:
+                    labelDataVigenciaFinal.ForeColor = Color.Black;
+                    labelMensagem.ForeColor = Color.Black;
+                    break;
+
+                case SinalizacaoApolice.Vermelho:
+                    labelDataVigenciaFinal.ForeColor = Color.Red;
+                    labelMensagem.ForeColor = Color.Red;
+                    break;
+
+                case SinalizacaoApolice.Amarelo:
+                    labelDataVigenciaFinal.ForeColor = Color.Black;
+                    labelMensagem.ForeColor = Color.Black;
+                    break;
+
+                default:
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraTab;
+
+public static class FormExtensions
+{
+    public static Form FindMdiContainer(this FormCollection collection)
+    {
+        foreach (Form form in collection)
+        {
+            if (form.IsMdiContainer)
+            {
+                return form;
+            }
+        }
+
+        return null;
+    }
+
+    /// <summary>
+    /// Activates the first open form of exactly formType; subclasses do not match. Only when none
+    /// is open does it create one, which needs a public parameterless constructor.
+    /// </summary>
+    public static void FindAndActivateForm(this FormCollection collection, Type formType, Form parent)
+    {
+        foreach (object f in collection)
+        {
+            if (f.GetType() == formType)
+            {
+                (f as Form).Activate();
+
+                return;
+            }
+        }
+
+        var frm = Activator.CreateInstance(formType);
+
+        if (parent != null)
+        {
+            (frm as Form).MdiParent = parent;
+        }
+
+        (frm as Form).Show();
+    }
+
+    /// <summary>
+    /// Always closes index 0 because each closed form leaves the collection. A form that cancels
+    /// its close keeps the count above zero, so this loop never ends.
+    /// </summary>
+    public static void CloseAll(this FormCollection collection)
+    {
+        while (collection.Count > 0)
+        {
+            collection[0].Close();
+        }
+    }
+
+    public static void ChangeFocus(this Form form, Control control)
+    {
+        if(form == null || control == null)
+        {
+            return;
+        }
+
+        // A control on a page that is not selected cannot take focus, so its tab page is selected
+        // first.
+        if (control.Parent is XtraTabPage tabPage)
+        {
+            if (tabPage.Parent is XtraTabControl tabControl)
+            {
+                tabControl.SelectedTabPage = tabPage;
+            }
+        }
+
+        form.ActiveControl = control;
+
+        control.Focus();
+    }
+}
