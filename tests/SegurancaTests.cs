@@ -1,0 +1,52 @@
+using ELLEVIO.Business.Seguranca;
+using ELLEVIO.Dal.Cadastros;
+using ELLEVIO.Shared.Model;
+using Xunit;
+
+namespace ELLEVIO.Tests
+{
+    public class SegurancaTests
+    {
+        public SegurancaTests() => Banco.Iniciar();
+
+        [Fact]
+        public void OAdministradorDaSementeEntraComASenhaCerta()
+        {
+            var usuario = new SecurityManager().Authenticate("admin", "admin");
+
+            Assert.True(usuario.IsAdministrator);
+            Assert.NotEmpty(usuario.Permissions);
+        }
+
+        [Fact]
+        public void SenhaErradaEUsuarioDesconhecidoSaoRecusados()
+        {
+            Assert.Throws<CredentialInvalidException>(() => new SecurityManager().Authenticate("admin", "errada"));
+            Assert.Throws<CredentialInvalidException>(() => new SecurityManager().Authenticate("ninguem", "admin"));
+        }
+
+        [Fact]
+        public void UsuarioInativoGravadoPeloGerenciadorNaoEntra()
+        {
+            var admin = new SecurityManager().Authenticate("admin", "admin");
+            var gerenciador = new UserManager(admin);
+            var usuario = gerenciador.GetUserByLoginName("inativo") ?? gerenciador.CreateNewUser();
+            usuario.LoginName = "inativo";
+            usuario.FullName = "Usuário inativo";
+            usuario.Password = BCrypt.Net.BCrypt.HashPassword("segredo");
+            usuario.IsActive = false;
+            gerenciador.SaveUser(usuario);
+
+            Assert.Throws<UserInactiveException>(() => new SecurityManager().Authenticate("inativo", "segredo"));
+        }
+
+        [Fact]
+        public void AFilialDaSementeEhLidaPeloRepositorio()
+        {
+            var filial = Assert.Single(new RepositorioFilial().Consultar());
+
+            Assert.Equal(1, filial.FilialId);
+            Assert.False(string.IsNullOrEmpty(filial.Municipio.Nome));
+        }
+    }
+}
