@@ -58,8 +58,6 @@ namespace DevExpress.XtraBars
         internal object Manager { get; set; }
         internal bool IsShown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
 
-        public void PerformClick() => OnClick(null);
-
         internal virtual void OnClick(BarItemLink link)
         {
             if (enabled) ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));

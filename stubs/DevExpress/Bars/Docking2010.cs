@@ -51,8 +51,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
     {
         internal BaseDocument(Form form) { Form = form; }
         public Form Form { get; }
-        public Control Control => Form;
-        public string Caption => Form.Text;
     }
 
     public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);

@@ -37,15 +37,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsForGroupRow => false;
     }
 
-    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
-    public class CellValueChangedEventArgs : EventArgs
-    {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public object Value { get; }
-    }
-
     public class ColumnViewOptionsBehavior
     {
         public bool AllowIncrementalSearch { get; set; }
@@ -58,14 +49,12 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
         public DefaultBoolean EnableAppearanceHotTrackedRow { get; set; }
         public Grid.GridMultiSelectMode MultiSelectMode { get; set; }
     }
 
     public class ColumnViewOptionsFind
     {
-        public bool AlwaysVisible { get; set; }
         public DefaultBoolean AllowFindInExpandedDetails { get; set; }
         public FindPanelBehavior Behavior { get; set; }
         public FindMode FindMode { get; set; }
@@ -156,7 +145,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event SelectionChangedEventHandler SelectionChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event CellValueChangedEventHandler CellValueChanged;
         public event EventHandler<SubstituteFilterEventArgs> SubstituteFilter;
         internal override Control ViewControl => host;
         public int RowCount => rows.Count;
@@ -180,28 +168,17 @@ namespace DevExpress.XtraGrid.Views.Base
             set { var dc = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == value); if (dc != null && focused >= 0) Grid.CurrentCell = Grid[dc.Index, focused]; }
         }
 
-        public string FindFilterText { get => findBox.Text; set { findBox.Text = value ?? ""; ApplyFind(); } }
-
         public override void BeginInit() => initializing = true;
         public override void EndInit() { initializing = false; LoadData(); }
 
         #region Rows and values
 
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < rows.Count;
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
         public object GetFocusedRow() => GetRow(focused);
-        public System.Data.DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
-        public System.Data.DataRow GetFocusedDataRow() => GetDataRow(focused);
-        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) && list != null ? list.IndexOf(rows[rowHandle]) : -1;
         public int GetRowHandle(int dataSourceIndex) => list != null && dataSourceIndex >= 0 && dataSourceIndex < list.Count ? rows.IndexOf(list[dataSourceIndex]) : GridControl.InvalidRowHandle;
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => IsValidRowHandle(rowHandle) ? FieldValue(rows[rowHandle], fieldName) : null;
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focused, column);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focused, fieldName);
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => IsValidRowHandle(rowHandle) && column != null ? DisplayText(rows[rowHandle], column) : "";
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns[fieldName]);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focused, column);
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
 
@@ -222,7 +199,6 @@ namespace DevExpress.XtraGrid.Views.Base
             pd.SetValue(owner, value);
             if (rowHandle < Grid.RowCount) Grid.InvalidateRow(rowHandle);
             Footer.Invalidate();
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
         internal static object FieldValue(object row, string fieldName)
@@ -267,16 +243,8 @@ namespace DevExpress.XtraGrid.Views.Base
             return selected.Length == 0 && focused >= 0 ? new[] { focused } : selected;
         }
 
-        public int SelectedRowsCount => GetSelectedRows().Length;
-        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
         public void SelectRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < Grid.RowCount) Grid.Rows[rowHandle].Selected = true; }
-        public void UnselectRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < Grid.RowCount) Grid.Rows[rowHandle].Selected = false; }
         public void ClearSelection() => Grid.ClearSelection();
-        public void SelectAll() => Grid.SelectAll();
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = rows.Count - 1;
-        public void MoveNext() { if (focused + 1 < rows.Count) FocusedRowHandle = focused + 1; }
-        public void MovePrev() { if (focused > 0) FocusedRowHandle = focused - 1; }
 
         void Select(int rowHandle)
         {
@@ -307,20 +275,7 @@ namespace DevExpress.XtraGrid.Views.Base
         #region Data
 
         public void RefreshData() => LoadData();
-        public void RefreshRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < Grid.RowCount) Grid.InvalidateRow(rowHandle); }
-        public void LayoutChanged() { columnsDirty = true; ShowRows(GetFocusedRow()); }
-        public bool PostEditor() => Grid.EndEdit();
-        public void CloseEditor() => Grid.EndEdit();
-        public bool UpdateCurrentRow() => Grid.EndEdit();
         public void BestFitColumns() { if (Grid.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill) Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
-        internal void BestFit(GridColumn column) { var dc = Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == column); if (dc != null) Grid.AutoResizeColumn(dc.Index); }
-
-        public void DeleteRow(int rowHandle)
-        {
-            if (!IsValidRowHandle(rowHandle) || list == null || list.IsReadOnly || list.IsFixedSize) return;
-            list.Remove(rows[rowHandle]);
-            LoadData();
-        }
 
         /// <summary>Makes one visible column for each property of the listed objects.</summary>
         public void PopulateColumns()
@@ -351,8 +306,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (initializing || GridControl == null) return;
             var keep = GetFocusedRow();
             if (list is IBindingList old) old.ListChanged -= SourceChanged;
-            var source = GridControl.DataSource == null ? null : string.IsNullOrEmpty(GridControl.DataMember) ? ListBindingHelper.GetList(GridControl.DataSource)
-                : ListBindingHelper.GetList(GridControl.DataSource, GridControl.DataMember);
+            var source = GridControl.DataSource == null ? null : ListBindingHelper.GetList(GridControl.DataSource);
             list = source as IList ?? (source is IEnumerable e ? e.Cast<object>().ToList() : null);
             var type = list == null ? null : ListBindingHelper.GetListItemType(list);
             if (type != itemType) { itemType = type; columnsDirty = true; }
@@ -409,9 +363,9 @@ namespace DevExpress.XtraGrid.Views.Base
             if (matches != null && matches.Count > 0) FocusedRowHandle = rows.FindIndex(matches.Contains);
         }
 
-        public void ShowFindPanel() { findPanel.Visible = true; findBox.Focus(); }
-        public void HideFindPanel() { findBox.Text = ""; findPanel.Visible = OptionsFind.AlwaysVisible || FindPanelShown; Grid.Focus(); }
-        protected virtual bool FindPanelShown => OptionsFind.AlwaysVisible;
+        void ShowFindPanel() { findPanel.Visible = true; findBox.Focus(); }
+        void HideFindPanel() { findBox.Text = ""; findPanel.Visible = FindPanelShown; Grid.Focus(); }
+        protected virtual bool FindPanelShown => false;
         protected virtual bool FooterShown => false;
         protected virtual bool AutoWidth => true;
 
@@ -437,7 +391,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void SortBy(GridColumn column)
         {
-            if (column == null || !column.OptionsColumn.AllowSort || !AllowSort) return;
+            if (column == null || !AllowSort) return;
             sortDescending = column == sortColumn && !sortDescending;
             sortColumn = column;
             var keep = GetFocusedRow();
@@ -501,7 +455,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 dc.FillWeight = Math.Max(1, Math.Min(c.Width, 1000));
                 if (AutoWidth && c.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
                 dc.SortMode = DataGridViewColumnSortMode.Programmatic;
-                dc.ReadOnly = c.OptionsColumn.ReadOnly || !c.OptionsColumn.AllowEdit || pd == null || pd.IsReadOnly;
+                dc.ReadOnly = c.OptionsColumn.ReadOnly || pd == null || pd.IsReadOnly;
                 dc.DefaultCellStyle = CellStyle(c.AppearanceCell);
                 dc.HeaderCell.Style = CellStyle(c.AppearanceHeader);
                 if (c == sortColumn) dc.HeaderCell.SortGlyphDirection = sortDescending ? SortOrder.Descending : SortOrder.Ascending;

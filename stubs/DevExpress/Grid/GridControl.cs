@@ -23,21 +23,16 @@ namespace DevExpress.XtraGrid
         public const int NewItemRowHandle = int.MinValue + 1;
         public const int AutoFilterRowHandle = int.MinValue + 2;
         object dataSource;
-        string dataMember;
         BaseView mainView;
 
         public GridControl() { Size = new System.Drawing.Size(400, 200); }
 
         public object DataSource { get => dataSource; set { dataSource = value; (mainView as ColumnView)?.LoadData(); } }
-        public string DataMember { get => dataMember; set { dataMember = value; (mainView as ColumnView)?.LoadData(); } }
         public BaseView DefaultView => MainView;
-        public BaseView FocusedView => MainView;
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public object MenuManager { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
 
         public BaseView MainView
         {
@@ -57,7 +52,6 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource() => (mainView as ColumnView)?.LoadData();
         public void BeginInit() { }
         public void EndInit() => (mainView as ColumnView)?.LoadData();
-        public void ForceInitialize() => (mainView as ColumnView)?.LoadData();
     }
 
     public class NavigatorButton
@@ -75,10 +69,6 @@ namespace DevExpress.XtraGrid
         public NavigatorButton NextPage { get; } = new NavigatorButton();
         public NavigatorButton PrevPage { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
-        public NavigatorButton First { get; } = new NavigatorButton();
-        public NavigatorButton Last { get; } = new NavigatorButton();
-        public NavigatorButton Next { get; } = new NavigatorButton();
-        public NavigatorButton Prev { get; } = new NavigatorButton();
     }
 
     /// <summary>The record navigator settings; the stand-in grid is navigated with the keyboard and scroll bars.</summary>
@@ -98,7 +88,6 @@ namespace DevExpress.XtraGrid
         public SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
         public string DisplayFormat { get; set; }
-        public object Tag { get; set; }
         public object SummaryValue { get; internal set; }
 
         /// <summary>Works out the summary over the given values and gives its text.</summary>
@@ -123,16 +112,10 @@ namespace DevExpress.XtraGrid
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
-        public GridColumnSummaryItem(SummaryItemType summaryType) { SummaryType = summaryType; }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
     }
 
-    public class GridGroupSummaryItem : GridSummaryItem
-    {
-        public GridGroupSummaryItem() { }
-        public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, GridColumn showInColumn, string displayFormat) : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInColumn; }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
-    }
+    public class GridGroupSummaryItem : GridSummaryItem { }
 
     public class GridSummaryItemCollection : Collection<GridSummaryItem>
     {
@@ -152,21 +135,11 @@ namespace DevExpress.XtraGrid.Columns
 
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool FixedWidth { get; set; }
-        public bool AllowSort { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
     }
 
-    public class OptionsColumnFilter
-    {
-        public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
-        public bool AllowFilter { get; set; } = true;
-    }
+    public class OptionsColumnFilter { public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; } }
 
     public class GridColumn : Component
     {
@@ -180,8 +153,6 @@ namespace DevExpress.XtraGrid.Columns
         public string ToolTip { get; set; }
         public int Width { get => width; set { width = value; Changed(); } }
         public int MinWidth { get; set; }
-        public int MaxWidth { get; set; }
-        public object Tag { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo GroupFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
@@ -189,10 +160,8 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
         public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
-        public GridColumnSummaryItem SummaryItem => Summary.OfType<GridColumnSummaryItem>().FirstOrDefault() ?? AddSummary();
         public RepositoryItem ColumnEdit { get; set; }
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex => View?.Columns.IndexOf(this) ?? -1;
 
         public bool Visible
         {
@@ -202,15 +171,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value < 0 ? -1 : value; Changed(); } }
 
-        public void BestFit() => View?.BestFit(this);
-
-        GridColumnSummaryItem AddSummary()
-        {
-            var item = new GridColumnSummaryItem { FieldName = fieldName };
-            Summary.Add(item);
-            return item;
-        }
-
         void Changed() => View?.OnColumnsChanged();
         public override string ToString() => Caption;
     }
@@ -219,9 +179,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         readonly ColumnView view;
         internal GridColumnCollection(ColumnView view) { this.view = view; }
-        public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
-        public GridColumn ColumnByFieldName(string fieldName) => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
         public GridColumn AddField(string fieldName)

@@ -19,18 +19,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowAutoFilterRow { get; set; }
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowBands { get; set; } = true;
     }
 
     public class GridOptionsCustomization
     {
         public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsNavigation { public bool UseTabKey { get; set; } = true; }
@@ -72,23 +67,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowClickEventHandler RowClick;
 
-        protected override bool FindPanelShown => base.FindPanelShown || OptionsView.ShowGroupPanel && OptionsFind.FindPanelLocation == GridFindPanelLocation.GroupPanel;
+        protected override bool FindPanelShown => OptionsView.ShowGroupPanel && OptionsFind.FindPanelLocation == GridFindPanelLocation.GroupPanel;
         protected override bool FooterShown => OptionsView.ShowFooter;
         protected override bool AutoWidth => OptionsView.ColumnAutoWidth;
         protected override bool AllowSort => OptionsCustomization.AllowSort;
 
         /// <summary>Rows are not grouped by this stand-in, so there is nothing to expand or collapse.</summary>
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         internal override void ApplyOptions()
         {
             base.ApplyOptions();
-            Grid.RowHeadersVisible = OptionsView.ShowIndicator;
-            Grid.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             Grid.StandardTab = !OptionsNavigation.UseTabKey;
-            Grid.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
-            Grid.AllowUserToOrderColumns = OptionsCustomization.AllowColumnMoving;
         }
 
         internal override void StyleCell(int rowHandle, GridColumn column, DataGridViewCellStyle style)

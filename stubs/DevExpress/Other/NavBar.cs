@@ -23,16 +23,10 @@ namespace DevExpress.XtraNavBar
     {
         public string Caption { get; set; }
         public string Name { get; set; }
-        public bool Enabled { get; set; } = true;
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public List<NavBarItemLink> Links { get; } = new List<NavBarItemLink>();
         public event NavBarLinkEventHandler LinkPressed;
-        public event NavBarLinkEventHandler LinkClicked;
-        internal void OnPressed(NavBarItemLink link)
-        {
-            LinkPressed?.Invoke(this, new NavBarLinkEventArgs(link));
-            LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link));
-        }
+        internal void OnPressed(NavBarItemLink link) => LinkPressed?.Invoke(this, new NavBarLinkEventArgs(link));
     }
 
     public class NavBarItemLink
@@ -102,7 +96,7 @@ namespace DevExpress.XtraNavBar
                 foreach (var link in g.ItemLinks)
                 {
                     var l = link;
-                    var b = new Button { Text = l.Caption, Enabled = l.Item.Enabled, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Location = new Point(8, y), Width = ClientSize.Width - 8, Height = 26, Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
+                    var b = new Button { Text = l.Caption, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, Location = new Point(8, y), Width = ClientSize.Width - 8, Height = 26, Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
                     b.FlatAppearance.BorderSize = 0;
                     b.Click += (s, e) => { l.Group.SelectedLink = l; l.Item.OnPressed(l); };
                     buttons[l] = b;

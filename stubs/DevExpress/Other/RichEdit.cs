@@ -41,7 +41,6 @@ namespace DevExpress.XtraRichEdit.API.Native
     {
         internal DocumentPosition(int offset) { ToInt = offset; }
         public int ToInt { get; internal set; }
-        public override string ToString() => ToInt.ToString();
     }
 
     public class DocumentRange
@@ -49,7 +48,6 @@ namespace DevExpress.XtraRichEdit.API.Native
         internal DocumentRange(int start, int length) { Start = new DocumentPosition(start); Length = length; }
         public DocumentPosition Start { get; }
         public int Length { get; internal set; }
-        public DocumentPosition End => new DocumentPosition(Start.ToInt + Length);
     }
 
     /// <summary>The document text; ranges handed out stay in place when earlier text is replaced.</summary>

@@ -127,7 +127,7 @@ namespace DevExpress.XtraScheduler
         public SchedulerOptionsCustomization OptionsCustomization { get; } = new SchedulerOptionsCustomization();
         public event AppointmentFormEventHandler EditAppointmentFormShowing;
 
-        public void RefreshData()
+        void RefreshData()
         {
             list.Items.Clear();
             var rows = ListBindingHelper.GetList(Storage?.Appointments.DataSource) as IEnumerable;
