@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using ELLEVIO.Business;
 using ELLEVIO.Dal;
 using ELLEVIO.Shared;
 using MySql.Data.MySqlClient;
@@ -11,7 +12,7 @@ namespace ELLEVIO.Tests
 {
     /// <summary>
     /// Points the program at the test database made by scripts/setup-db.sh, the way the program
-    /// does: a settings file beside the executable, then ConnectionStringBuilderSingleton.
+    /// does: a settings file beside the executable, then ConnectionStringServiceSingleton.
     /// </summary>
     public static class Banco
     {
@@ -23,7 +24,7 @@ namespace ELLEVIO.Tests
         {
             File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ServerConfiguration.NomeArquivo),
                 $"ServerName=127.0.0.1\nPort=3306\nDatabase={banco}\nUser=ellevio\nPassword=ellevio\n");
-            ConnectionStringBuilderSingleton.BuildConnectionString();
+            ConnectionStringServiceSingleton.Instance.BuildConnectionString();
         }
 
         public static void Iniciar() { }

@@ -70,7 +70,7 @@ CREATE TABLE sis_auditoria (
   Descricao text,
   Computador varchar(255),
   UsuarioWindows varchar(255),
-  Metadados text,
+  Metadados longtext,
   PRIMARY KEY (RegistroId)
 );
 CREATE TABLE sis_configuracao (

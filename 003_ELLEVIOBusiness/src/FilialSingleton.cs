@@ -1,7 +1,6 @@
 using ELLEVIO.Dal;
 using System;
 using Filial = ELLEVIO.Model.Cadastros.Filial;
-using Servicos = ELLEVIO.Model.Servicos;
 
 namespace ELLEVIO.Business
 {
@@ -22,7 +21,7 @@ namespace ELLEVIO.Business
             {
                 _filialLogada = value;
                 Singleton.ValidadorContaContabilSingleton.Instancia.Validador = new Contabilidade.Configuracao.ValidadorContaContabil();
-                Servicos.ServicoFormatacaoContaContabilSingleton.Instancia.FormatadorContaContabil = (ELLEVIO.Model.Contabilidade.IFormatadorContaContabil)Singleton.ValidadorContaContabilSingleton.Instancia.Validador;
+                ELLEVIO.Model.Servicos.ServicoFormatacaoContaContabilSingleton.Instancia.FormatadorContaContabil = (ELLEVIO.Model.Contabilidade.IFormatadorContaContabil)Singleton.ValidadorContaContabilSingleton.Instancia.Validador;
                 VariaveisSingleton.Instancia.FilialId = _filialLogada.FilialId;
             }
         }

@@ -3,7 +3,6 @@ using ELLEVIO.Model.Exceptions;
 using ELLEVIO.Shared;
 using ELLEVIO.Shared.Model;
 using System;
-using Cadastros = ELLEVIO.Model.Cadastros;
 
 namespace ELLEVIO.Business
 {
@@ -99,7 +98,7 @@ namespace ELLEVIO.Business
         /// Creates or updates the security operation tied to a branch. Requires a prior login,
         /// since OperationManager is only created there.
         /// </summary>
-        public void InserirOperacaoParaFilial(Cadastros.Filial filial)
+        public void InserirOperacaoParaFilial(ELLEVIO.Model.Cadastros.Filial filial)
         {
             if (OperationManager is null) throw new RegraDeNegocioException("Usuário não está logado.");
 

@@ -4,6 +4,7 @@ using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
 using ELLEVIO.Model.Convencao.Tipos;
 using ELLEVIO.Model.Estoque;
+using TipoMovimentacao = ELLEVIO.Model.Convencao.Tipos.TipoMovimentacao;
 using ELLEVIO.Model.Interfaces;
 using Newtonsoft.Json;
 using System;

@@ -123,7 +123,7 @@ namespace ELLEVIO.UI.Associacao
             // UI thread by PopularDependencias.
             await Task.Run(() =>
             {
-                IControladorExercicio controlador = new ControladorExercicio();
+                ControladorExercicio controlador = new ControladorExercicio();
                 _listaExercicios = controlador.Consultar().ToList();
                 return _listaExercicios;
             });
@@ -151,7 +151,7 @@ namespace ELLEVIO.UI.Associacao
         {
             await Task.Run(() =>
             {
-                IControladorMatricula controlador = new ControladorMatricula();
+                ControladorMatricula controlador = new ControladorMatricula();
 
                 // Keeps only enrolments of the chosen exercise, ordered by RazaoSocial ascending.
                 _lista = (from e in controlador.ConsultarSemRastreamento()

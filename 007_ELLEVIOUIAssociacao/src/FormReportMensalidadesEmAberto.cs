@@ -224,40 +224,40 @@ namespace ELLEVIO.UI.Associacao
                     // after the end month, the loop never runs and the report has no rows.
                     for (int i = _mesInicial; i <= _mesFinal; i++)
                     {
-                        if (i == 1 && item.Mes01 == SituacaoDoAssociado.NaoPago)
+                        if (i == 1 && item.Mes01 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 2 && item.Mes02 == SituacaoDoAssociado.NaoPago)
+                        if (i == 2 && item.Mes02 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 3 && item.Mes03 == SituacaoDoAssociado.NaoPago)
+                        if (i == 3 && item.Mes03 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 4 && item.Mes04 == SituacaoDoAssociado.NaoPago)
+                        if (i == 4 && item.Mes04 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 5 && item.Mes05 == SituacaoDoAssociado.NaoPago)
+                        if (i == 5 && item.Mes05 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 6 && item.Mes06 == SituacaoDoAssociado.NaoPago)
+                        if (i == 6 && item.Mes06 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 7 && item.Mes07 == SituacaoDoAssociado.NaoPago)
+                        if (i == 7 && item.Mes07 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 8 && item.Mes08 == SituacaoDoAssociado.NaoPago)
+                        if (i == 8 && item.Mes08 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 9 && item.Mes09 == SituacaoDoAssociado.NaoPago)
+                        if (i == 9 && item.Mes09 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 10 && item.Mes10 == SituacaoDoAssociado.NaoPago)
+                        if (i == 10 && item.Mes10 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 11 && item.Mes11 == SituacaoDoAssociado.NaoPago)
+                        if (i == 11 && item.Mes11 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
-                        if (i == 12 && item.Mes12 == SituacaoDoAssociado.NaoPago)
+                        if (i == 12 && item.Mes12 == SituacaoDoAssociado.Aberto)
                             AdicionarParaImpressao(ref _listaParaImpressao, item);
 
                     }                    

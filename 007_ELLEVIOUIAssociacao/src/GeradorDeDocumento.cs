@@ -97,13 +97,13 @@ namespace ELLEVIO.UI.Associacao
                 case "PESSOA_ESTADO_CIVIL":
                     switch (matricula.Pessoa.EstadoCivil)
                     {
-                        case Model.EstadoCivil.Nenhum :
+                        case Model.EstadoCivil.NaoInformado :
                             return string.Empty;
                         case Model.EstadoCivil.Casado :
                             return "CASADO";
                         case Model.EstadoCivil.Divorciado :
                             return "DIVORCIADO";
-                        case Model.EstadoCivil.Soltiro :
+                        case Model.EstadoCivil.Solteiro :
                             return "SOLTEIRO";
                         case Model.EstadoCivil.Viuvo:
                             return "VIÚVO";

@@ -1,10 +1,6 @@
-using DevExpress.XtraRichEdit.Model;
 using ELLEVIO.Business;
 using ELLEVIO.Model;
 using ELLEVIO.UI.Associacao;
-using ELLEVIO.UI.Implementacao;
-using ELLEVIO.UI.Implementacao.Acesso;
-using ELLEVIO.UI.Implementacao.Enderecos;
 using System.Windows.Forms;
 
 
@@ -133,14 +129,15 @@ namespace ELLEVIO.UI.Associacao
         /** MÉTODO PARA IMPLEMENTAÇÃO DO CADASTRO DAS VARIÁVEIS**/
         public void AcionarRotinaParametrosFinanceiros()
         {
-            // This routine opens the variables screen; AcionarRotinaVariaveis below opens nothing.
+            // This routine opens the variables screen; AcionarRotinaVariaveis below calls it.
             FormVariavel form = new FormVariavel();
             form.MdiParent = FormParent;
             form.Show();
         }
 
         public void AcionarRotinaVariaveis()
-        {          
+        {
+            AcionarRotinaParametrosFinanceiros();
         }
 
         /** MÉTODO PARA IMPLEMENTAÇÃO DO ARQUIVO DE CARTÃO DE PAGAMENTO**/

@@ -14,7 +14,6 @@ using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
 using ELLEVIO.UI.Shared;
-using InfoBarLite;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Imaging;

@@ -16,7 +16,6 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Shared.Services;
 using ELLEVIO.UI.Shared;
-using MRG.Controls.UI;
 using Enumerable = System.Linq.Enumerable;
 
 namespace ELLEVIO.UI.Contabilidade

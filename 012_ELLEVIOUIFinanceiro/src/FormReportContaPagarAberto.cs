@@ -14,7 +14,6 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Model.Producao;
 using ELLEVIO.UI.Shared;
-using MRG.Controls.UI.LoadingIndicator;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

@@ -26,7 +26,6 @@ using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Financeiro.Interfaces;
 using ELLEVIO.UI.Financeiro.Relatorios;
 using ELLEVIO.UI.Shared;
-using MRG.Controls.UI.LoadingHelpers;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;

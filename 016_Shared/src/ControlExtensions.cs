@@ -211,4 +211,19 @@ public static class ControlExtensions
             if (control.Tag != null && control.Tag.ToString().Equals(tagValue.ToString())) control.Enabled = false;
         }
     }
+
+    /// <summary>
+    /// Makes every DevExpress editor in the collection read-only, nested ones included
+    /// </summary>
+    /// <param name="controls">Target controls collection</param>
+    public static void MakeAllDXControlsReadOnly(this System.Windows.Forms.Control.ControlCollection controls)
+    {
+        foreach (System.Windows.Forms.Control control in controls.All())
+        {
+            if (control is DevExpress.XtraEditors.TextEdit textEdit) textEdit.Properties.ReadOnly = true;
+            else if (control is DevExpress.XtraEditors.ComboBoxBase comboBox) comboBox.ReadOnly = true;
+            else if (control is DevExpress.XtraEditors.CheckEdit checkEdit) checkEdit.Properties.ReadOnly = true;
+            else if (control is DevExpress.XtraEditors.PictureEdit pictureEdit) pictureEdit.Properties.ReadOnly = true;
+        }
+    }
 }

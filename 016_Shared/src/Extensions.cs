@@ -3,6 +3,10 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Text;
 using System.Reflection;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Security.Cryptography;
 
 public static class Extensions
 {
@@ -267,6 +271,106 @@ public static class Extensions
             return result;
         }
         return 0;
+    }
+
+    internal static short ToShort(this object value)
+    {
+        return Convert.ToInt16(value);
+    }
+
+    internal static short ToShortOrZero(this object value)
+    {
+        if (value != null && short.TryParse(value.ToString(), out short retorno))
+        {
+            return retorno;
+        }
+        return 0;
+    }
+
+    internal static long ToLongOrZero(this object value)
+    {
+        if (value != null && long.TryParse(value.ToString(), out long retorno))
+        {
+            return retorno;
+        }
+        return 0;
+    }
+
+    /// <summary>
+    /// True when the value (a DateTime, or a text such as an editor's) holds a valid date; null is false.
+    /// </summary>
+    internal static bool IsDateTime(this object value)
+    {
+        return value != null && DateTime.TryParse(value.ToString(), out _);
+    }
+
+    #endregion
+
+    #region Diversos
+
+    /// <summary>
+    /// Cuts (does not round) to the given decimal places: 1.239 with 2 gives 1.23.
+    /// </summary>
+    internal static decimal Truncar(this decimal value, int casas)
+    {
+        decimal fator = (decimal)Math.Pow(10, casas);
+        return Math.Truncate(value * fator) / fator;
+    }
+
+    internal static string NomeDoMes(this int mes)
+    {
+        return CultureInfo.GetCultureInfo("pt-BR").TextInfo.ToTitleCase(CultureInfo.GetCultureInfo("pt-BR").DateTimeFormat.GetMonthName(mes));
+    }
+
+    internal static DateTime ObterUltimoDiaDoMes(this int ano, int mes)
+    {
+        return new DateTime(ano, mes, DateTime.DaysInMonth(ano, mes));
+    }
+
+    internal static bool EqualsAny(this string value, params string[] valores)
+    {
+        return valores.Contains(value);
+    }
+
+    /// <summary>
+    /// Módulo 11 check digit (weights 2 to 9 from the right); a result of 10 or 11 gives "0".
+    /// </summary>
+    internal static string ToMod11(this string value)
+    {
+        int soma = 0, peso = 2;
+        for (int i = value.Length - 1; i >= 0; i--, peso = peso == 9 ? 2 : peso + 1)
+            soma += (value[i] - '0') * peso;
+        int digito = 11 - soma % 11;
+        return (digito >= 10 ? 0 : digito).ToString();
+    }
+
+    internal static string CalculateSHA1(this byte[] value)
+    {
+        using (var sha1 = SHA1.Create())
+            return BitConverter.ToString(sha1.ComputeHash(value)).Replace("-", "");
+    }
+
+    internal static void ForEach<T>(this IEnumerable<T> source, Action<T> action)
+    {
+        foreach (var item in source) action(item);
+    }
+
+    internal static IEnumerable<IEnumerable<T>> Partition<T>(this IEnumerable<T> source, int tamanho)
+    {
+        var lista = source.ToList();
+        for (int i = 0; i < lista.Count; i += tamanho)
+            yield return lista.Skip(i).Take(tamanho);
+    }
+
+    /// <summary>
+    /// Adds a parameter with the given name and value (null is sent as DBNull).
+    /// </summary>
+    internal static void AddParameter(this IDbCommand command, string name, object value)
+    {
+        var parameter = command.CreateParameter();
+        parameter.ParameterName = name;
+        parameter.Value = value ?? DBNull.Value;
+        command.Parameters.Add(parameter);
     }
 
     #endregion

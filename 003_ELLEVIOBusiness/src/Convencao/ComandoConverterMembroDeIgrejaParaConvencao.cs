@@ -82,27 +82,9 @@ namespace ELLEVIO.Business.Convencao
             membroConvencao.DataBatismoAguas = membroIgreja.DataBatismoAguas;
             membroConvencao.DataBatismoEspiritoSanto = membroIgreja.DataBatismoEspiritoSanto;
 
-            switch (membroConvencao.CursoTeologia)
-            {
-                case Curso.Teologo:
-                    membroConvencao.CursoTeologia = Curso.Teologo;
-                    break;
-                case Curso.Doutorado:
-                    membroConvencao.CursoTeologia = Curso.Doutorado;
-                    break;
-                case Curso.Curso20Horas:
-                    membroConvencao.CursoTeologia = Curso.Curso20Horas;
-                    break;
-                case Curso.Curso150Horas:
-                    membroConvencao.CursoTeologia = Curso.Curso150Horas;
-                    break;
-                case Curso.Curso300Horas:
-                    membroConvencao.CursoTeologia = Curso.Curso300Horas;
-                    break;
-                case Curso.Curso600Horas:
-                    membroConvencao.CursoTeologia = Curso.Curso600Horas;
-                    break;
-            }
+            // Both modules' course enums hold the same values, so the church member's course is
+            // copied as it is.
+            membroConvencao.CursoTeologia = (Curso)(int)membroIgreja.CursoTeologia;
 
             membroConvencao.Observacoes = membroIgreja.Observacoes;
             membroConvencao.Diacono = membroIgreja.Diacono;
@@ -183,11 +165,11 @@ namespace ELLEVIO.Business.Convencao
                 // A format outside these three leaves Formato at its default.
                 switch (membroIgreja.Foto.Formato)
                 {
-                    case ELLEVIO.Model.Igrejas.Tipos.FormatoImagem.Bmp:
-                        membroConvencao.Foto.Formato = Model.Convencao.Tipos.FormatoImagem.Bmp;
+                    case ELLEVIO.Model.Igrejas.Tipos.FormatoImagem.Bitmap:
+                        membroConvencao.Foto.Formato = Model.Convencao.Tipos.FormatoImagem.Bitmap;
                         break;
-                    case ELLEVIO.Model.Igrejas.Tipos.FormatoImagem.Jpg:
-                        membroConvencao.Foto.Formato = Model.Convencao.Tipos.FormatoImagem.Jpg;
+                    case ELLEVIO.Model.Igrejas.Tipos.FormatoImagem.Jpeg:
+                        membroConvencao.Foto.Formato = Model.Convencao.Tipos.FormatoImagem.Jpeg;
                         break;
                     case ELLEVIO.Model.Igrejas.Tipos.FormatoImagem.Png:
                         membroConvencao.Foto.Formato = Model.Convencao.Tipos.FormatoImagem.Png;

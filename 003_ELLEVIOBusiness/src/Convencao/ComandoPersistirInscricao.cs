@@ -32,7 +32,7 @@ namespace ELLEVIO.Business.Convencao
             _usuarioId = usuarioId;
         }
 
-        public void RegistrarInscricaoLocal(RetornoStatusInscricao retorno, Documento documento, Conta contaInscricao, Conta contaAnuidade, ContaBancaria contaBancaria, Historico historicoLancamento)
+        public void RegistrarInscricaoLocal(RetornoStatusInscricao retorno, Documento documento, ELLEVIO.Model.Financeiro.Conta contaInscricao, ELLEVIO.Model.Financeiro.Conta contaAnuidade, ContaBancaria contaBancaria, Historico historicoLancamento)
         {
             // Only OK status is accepted, and anything else aborts before the database is opened.
             if (retorno.Status != StatusIncricao.OK)
@@ -76,7 +76,7 @@ namespace ELLEVIO.Business.Convencao
                     }
 
                     var titulo = retorno.Inscricao.MontarTitulo(FilialSingleton.Instancia.FilialLogada, cliente, documento, retorno.Inscricao.Data, contaInscricao, contaAnuidade);
-                    titulo.Situacao = SituacaoTitulo.Baixado;
+                    titulo.Situacao = SituacaoTitulo.Quitado;
 
                     titulo = new ComandoPrepararTituloParaPersistencia().Executar(contexto, titulo);
 
@@ -100,7 +100,7 @@ namespace ELLEVIO.Business.Convencao
 
                     baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
-                    titulo.Situacao = SituacaoTitulo.Baixado;
+                    titulo.Situacao = SituacaoTitulo.Quitado;
                     titulo.Baixas = new List<Baixa>() { baixa };
 
                     // A bank entry is made only when a bank account is supplied. Otherwise the

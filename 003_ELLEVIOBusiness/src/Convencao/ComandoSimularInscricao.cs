@@ -1,6 +1,5 @@
 using System;
 using ELLEVIO.Dal.Convencao.Inscricoes;
-using ELLEVIO.Dal.Financeiro.Repositorio;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
 

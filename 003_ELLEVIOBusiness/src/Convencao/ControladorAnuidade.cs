@@ -1,11 +1,8 @@
 using ELLEVIO.Dal;
 using ELLEVIO.Dal.Convencao.Repositorio;
-using ELLEVIO.Dal.Cadastros.Repositorio;
-using ELLEVIO.Dal.Financeiro.Repositorio;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Convencao;
-using ELLEVIO.Dal.Convencao.Cadastros;
 using ELLEVIO.Model.Interfaces;
 
 namespace ELLEVIO.Business.Convencao

@@ -28,5 +28,11 @@ namespace ELLEVIO.Business.Convencao
 
             return repositorio.Consultar();
         }
+
+        public Estado ConsultarPorId(int id) => new RepositorioEstado().ConsultarPorId(id);
+
+        public void Excluir(int id) => new RepositorioEstado().Excluir(id);
+
+        public void Salvar(Estado entidade) => new RepositorioEstado().Salvar(entidade);
     }
 }

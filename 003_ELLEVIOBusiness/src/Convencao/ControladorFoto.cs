@@ -1,6 +1,5 @@
 using ELLEVIO.Dal;
 using ELLEVIO.Dal.Convencao.Repositorio;
-using ELLEVIO.Dal.Financeiro.Repositorio;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Financeiro;

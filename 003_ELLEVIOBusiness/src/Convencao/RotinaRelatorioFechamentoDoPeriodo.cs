@@ -46,27 +46,27 @@ namespace ELLEVIO.Business.Convencao
 
             var registros = new List<RegistroRelatorioAnualDto>();
 
-            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.Inscricoes, "INSCRIÇÕES DE CONVENCIONAIS", inscricoesDeConvidados ));
-            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.Inscricoes, "ANUIDADES DE CONVENCIONAIS", inscricoesDeConvencionais));
+            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComConvencionais, "INSCRIÇÕES DE CONVENCIONAIS", inscricoesDeConvidados , 0));
+            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComConvencionais, "ANUIDADES DE CONVENCIONAIS", inscricoesDeConvencionais, 0));
             // Transfers are numbered from 1 and printed with two digits, e.g. the third becomes
             // "03 - " followed by the payer's name.
             int numeroRepasses = 1;
             foreach (var repasse in repasses)
             {
-                registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.RepasseDeIgrejas, $"{numeroRepasses:00} - {repasse.PessoaRazaoSocial}",repasse.Valor));
+                registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComIgrejasFiliadas, $"{numeroRepasses:00} - {repasse.PessoaRazaoSocial}",repasse.Valor, 0));
                 numeroRepasses++;
             }
-            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.AplicacoesEInvestimentos, "APLICAÇÕES E INVESTIMENTOS",anuidadeDiversos));
-            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.AplicacoesEInvestimentos, "OFERTAS",ofertas));
-            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.EscolaBiblicaDeJovens, "ESCOLA BÍBLICA DE JOVENS",campanhaDeMissoes));
-            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.CetadesGo, "CETADESGO",escolaBiblicaDeJovens));
+            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComOfertasEInvestimentos, "APLICAÇÕES E INVESTIMENTOS",anuidadeDiversos, 0));
+            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComOfertasEInvestimentos, "OFERTAS",ofertas, 0));
+            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComEBOJovens, "ESCOLA BÍBLICA DE JOVENS",campanhaDeMissoes, 0));
+            registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.ReceitasComNorvitec, "CETADESGO",escolaBiblicaDeJovens, 0));
 
             decimal valorOutrasDespesas = 0;
             foreach (var despesa in outrasDespesas)
             {
                 // Expense rows pass 0 as the third value and the amount as the fourth, while the
-                // entry rows above pass a single value.
-                registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.OutrasDespesas, despesa.Nome , 0, despesa.Valor));
+                // entry rows above pass the amount as the third and 0 as the fourth.
+                registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.Despesas, despesa.Nome , 0, despesa.Valor));
                 valorOutrasDespesas += despesa.Valor;
             }
             
@@ -74,7 +74,7 @@ namespace ELLEVIO.Business.Convencao
             var valorTotalizado = outrasDespesas.Sum(x => x.Valor);
             if(valorOutrasDespesas != valorTotalizado)
             {
-                registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.OutrasDespesas, "OUTRAS DESPESAS", 0, outrasDespesas.Sum(x=>x.Valor) - valorOutrasDespesas));
+                registros.Add(new RegistroRelatorioAnualDto(EGrupoRelatorioAnual.Despesas, "OUTRAS DESPESAS", 0, outrasDespesas.Sum(x=>x.Valor) - valorOutrasDespesas));
             }
 
             
@@ -92,9 +92,9 @@ namespace ELLEVIO.Business.Convencao
         {
             var relatorio = new DefinicaoRelatorioFinanceiroGeral(dataInicial, dataFinal);
             relatorio.Regime = RegimeRelatorio.Caixa;
-            relatorio.Categoria = CategoriaRelatorio.Todos;
-            relatorio.Tipo = TipoRelatorio.Recebimento;
-            relatorio.NivelRelatorio = NivelRelatorio.ContaEPessoa;
+            relatorio.Categoria = CategoriaRelatorio.Receitas;
+            relatorio.Tipo = TipoRelatorio.Sintetico;
+            relatorio.NivelRelatorio = NivelRelatorio.Lancamentos;
             relatorio.AgruparPorConta = true;
             relatorio.AgruporPorPessoa = true;
             var consulta = new FachadaFinanceiroGeralRegimeCaixa();
@@ -111,9 +111,9 @@ namespace ELLEVIO.Business.Convencao
         {
             var relatorio = new DefinicaoRelatorioFinanceiroGeral(dataInicial, dataFinal);
             relatorio.Regime = RegimeRelatorio.Caixa;
-            relatorio.Categoria = CategoriaRelatorio.Despesa;
-            relatorio.Tipo = TipoRelatorio.Recebimento;
-            relatorio.NivelRelatorio = NivelRelatorio.Simplificado;
+            relatorio.Categoria = CategoriaRelatorio.Despesas;
+            relatorio.Tipo = TipoRelatorio.Sintetico;
+            relatorio.NivelRelatorio = NivelRelatorio.Subnivel;
             relatorio.AgruparPorConta = true;
             relatorio.AgruporPorPessoa = true;
             var consulta = new FachadaFinanceiroGeralRegimeCaixa();

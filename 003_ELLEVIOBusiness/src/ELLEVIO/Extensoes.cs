@@ -4,14 +4,8 @@ using System.IO;
 using ExcelDataReader;
 using ELLEVIO.Model.Estoque.Dto;
 using ELLEVIO.Model.Financeiro;
-using ELLEVIO.Model.Financeiro.Contas;
-using ELLEVIO.Model.Geral;
-using ELLEVIO.Model.Jornada;
-using ELLEVIO.Model.Precificacao.Promocao;
 using ELLEVIO.Shared;
-using ELLEVIO.Shared.Response;
 using Newtonsoft.Json;
-using Vendas = ELLEVIO.Model.Vendas; 
 using Estoque = ELLEVIO.Model.Estoque; 
 
 

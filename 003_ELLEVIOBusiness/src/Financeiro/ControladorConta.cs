@@ -48,7 +48,7 @@ namespace ELLEVIO.Business.Financeiro
             using (var context = EllevioContext.Default())
             {
 
-                if (conta.Sinal == Sinal.Positivo) // Receita
+                if (conta.Sinal == Sinal.Credito) // Receita
                 {
                     conta.CentroCusto = null;
                     conta.CentroCustoId = null;

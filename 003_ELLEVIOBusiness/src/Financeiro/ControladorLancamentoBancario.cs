@@ -48,7 +48,7 @@ namespace ELLEVIO.Business.Financeiro
 
                 // nao esta relacioando a um titulo
                 // fazer a exclusao direta
-                if (tipo == TipoRelacao.INDIVIDUAL)
+                if (tipo == TipoRelacao.Sem_Relacionamento)
                 {
                     // An entry with no bill link is deleted on its own, and the cash lock is
                     // checked inside that method.
@@ -59,7 +59,7 @@ namespace ELLEVIO.Business.Financeiro
                 // caso o relacionamento seja para baixa tipo A ou B 
                 // quer dizer que deve-se excluir o título
                 // isso apenas eh possivel no caso de baixas compostas
-                if (tipo == TipoRelacao.BAIXA_A || tipo == TipoRelacao.BAIXA_B)
+                if (tipo == TipoRelacao.Um_para_Um || tipo == TipoRelacao.Um_para_N)
                 {
                     // Nothing has been marked or saved yet, so this refusal leaves the database
                     // untouched.
@@ -131,7 +131,7 @@ namespace ELLEVIO.Business.Financeiro
                     titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
                     // Example: a bill with 3 settlements, 2 linked here, keeps 1 and becomes
                     // APONTADO; with 2 of 2 linked it goes back to EM_ABERTO.
-                    titulo.Situacao = (titulo.Baixas.Count - numeroRelacoesDesteTitulo) > 0 ? SituacaoTitulo.APONTADO : SituacaoTitulo.EM_ABERTO;
+                    titulo.Situacao = (titulo.Baixas.Count - numeroRelacoesDesteTitulo) > 0 ? SituacaoTitulo.Parcial : SituacaoTitulo.Aberto;
                 }
 
                 // depois excluir o lancamento

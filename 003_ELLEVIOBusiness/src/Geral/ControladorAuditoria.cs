@@ -74,7 +74,7 @@ namespace ELLEVIO.Business.Geral
         {
             // Needs a logged-in branch. If FilialLogada is null, this throws before anything is
             // written.
-            RegistroAuditoria auditoria = RegistroAuditoria.Criar(TipoAuditoria.Operacao,
+            RegistroAuditoria auditoria = RegistroAuditoria.Criar(TipoAuditoria.Outros,
                                                                   Preferencias.Instancia.UsuarioNome,
                                                                   FilialSingleton.Instancia.FilialLogada.FilialId,
                                                                   "Login efetuado",
@@ -84,7 +84,7 @@ namespace ELLEVIO.Business.Geral
 
         public void RegistrarOperacaoBackupEfetuado(string metadados)
         {
-            RegistroAuditoria auditoria = RegistroAuditoria.Criar(TipoAuditoria.Operacao,
+            RegistroAuditoria auditoria = RegistroAuditoria.Criar(TipoAuditoria.Outros,
                                                                   Preferencias.Instancia.UsuarioNome,
                                                                   FilialSingleton.Instancia.FilialLogada.FilialId,
                                                                   "Backup do banco de dados",
@@ -94,9 +94,9 @@ namespace ELLEVIO.Business.Geral
 
         public void RegistrarOperacaoReprocessamentoRegimeDeCaixa(string metadados)
         {
-            // This is logged as a financial entry, while login and backup are logged as
-            // operations.
-            RegistroAuditoria auditoria = RegistroAuditoria.Criar(TipoAuditoria.Financeiro,
+            // This is logged as a critical operation, while login and backup are logged as
+            // other operations.
+            RegistroAuditoria auditoria = RegistroAuditoria.Criar(TipoAuditoria.OperacoesCriticas,
                                                                   Preferencias.Instancia.UsuarioNome,
                                                                   FilialSingleton.Instancia.FilialLogada.FilialId,
                                                                   "Rotina de reprocessamento do regime de caixa",

@@ -18,7 +18,7 @@ namespace ELLEVIO.Dal.Cadastros {
                         while (dr.Read()) {
                             var item = new Filial();
                             item.FilialId = dr["FilialId"].ToInt();
-                            item.Tipo = dr["Tipo"].ToString().Equals("F") ? TipoPessoa.FISICA : TipoPessoa.JURIDICA;
+                            item.Tipo = dr["Tipo"].ToString().Equals("F") ? TipoPessoa.Fisica : TipoPessoa.Juridica;
                             item.RazaoSocial = dr["RazaoSocial"].ToString();
                             item.NomeFantasia = dr["NomeFantasia"].ToString();
                             item.Endereco = dr["Endereco"].ToStringOrEmpty();

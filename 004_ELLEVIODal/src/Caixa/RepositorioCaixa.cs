@@ -22,7 +22,7 @@ namespace ELLEVIO.Dal.Caixa {
                 }
 
                 var auditoria = RegistroAuditoria.Criar(
-                    ELLEVIO.Model.Sistema.TipoAuditoria.CAIXA,
+                    ELLEVIO.Model.Sistema.TipoAuditoria.OperacoesCriticas,
                     usuario,
                     filialId,
                     (bloquearCaixa ? "Bloqueio " : "Liberação ") + $"de caixa no período de {dataInicial:dd/MM/yyyy} até {dataFinal:dd/MM/yyyy}",

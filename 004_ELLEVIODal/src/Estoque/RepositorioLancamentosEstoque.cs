@@ -108,7 +108,7 @@ namespace ELLEVIO.Dal.Estoque
                         sql.AppendLine($"  AND m.DepositoDestinoId = {definicao.DepositoDestino.DepositoId} ");
                     }
                     break;
-                case TipoMovimentacaoEstoque.Saida:
+                case TipoMovimentacaoEstoque.Ajuste:
                     sql.AppendLine("  AND m.Tipo = 3");
                     if (definicao.DepositoOrigem != null)
                     {
@@ -126,10 +126,10 @@ namespace ELLEVIO.Dal.Estoque
                 case TipoAgrupamento.Pessoa:
                     sql.AppendLine("  ORDER BY m.PessoaId ");
                     break;
-                case TipoAgrupamento.Origem:
+                case TipoAgrupamento.DepositoOrigem:
                     sql.AppendLine("  ORDER BY m.DepositoOrigemId ");
                     break;
-                case TipoAgrupamento.Destino:
+                case TipoAgrupamento.DepositoDestino:
                     sql.AppendLine("  ORDER BY m.DepositoDestinoId ");
                     break;
             }

@@ -1,11 +1,7 @@
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Estoque.Dto;
-using ELLEVIO.Model.Fiscal;
 using ELLEVIO.Shared;
-using ELLEVIO.Shared.Util;
-using MRLib.Data;
-using MRLib.Data.EntityFramework;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -523,7 +519,7 @@ namespace ELLEVIO.Dal.Estoque
                     while (dr.Read())
                     {
                         MovimentoItemDto item = new MovimentoItemDto();
-                        item.Tipo = TipoMovimentacaoEstoque.Funcionario;
+                        item.Tipo = TipoMovimentacaoEstoque.EPI;
 
                         item.MovimentoId = dr["ConsumoId"].ToInt();
                         item.DataEmissao = dr["Data"].ToDateTime();

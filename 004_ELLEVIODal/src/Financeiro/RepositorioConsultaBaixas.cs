@@ -1,7 +1,6 @@
 using ELLEVIO.Model;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared;
-using MRUtils;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -133,24 +132,24 @@ namespace ELLEVIO.Dal.Financeiro
 
             // Only Pagar ("P") and Receber ("R") add a condition. Any other value keeps both
             // kinds.
-            if (filtro.Classificacao == FiltroClassificacaoTitulo.Pagar)
+            if (filtro.Classificacao == FiltroClassificacaoTitulo.Pagamento)
             {
                 builder.AppendLine($" AND       t.Classificacao = @Classificacao ");
-                parameters.Add("@Classificacao", (filtro.Classificacao == FiltroClassificacaoTitulo.Pagar ? "P" : "R"));
+                parameters.Add("@Classificacao", (filtro.Classificacao == FiltroClassificacaoTitulo.Pagamento ? "P" : "R"));
             }
-            else if (filtro.Classificacao == FiltroClassificacaoTitulo.Receber)
+            else if (filtro.Classificacao == FiltroClassificacaoTitulo.Recebimento)
             {
                 builder.AppendLine($" AND       t.Classificacao = @Classificacao ");
-                parameters.Add("@Classificacao", (filtro.Classificacao == FiltroClassificacaoTitulo.Pagar ? "P" : "R"));
+                parameters.Add("@Classificacao", (filtro.Classificacao == FiltroClassificacaoTitulo.Pagamento ? "P" : "R"));
             }
 
             // Each option excludes one status code, so rows with any other status appear under
             // both options.
-            if (filtro.Situacao == FiltroSituacaoTitulo.ApenasEmAberto)
+            if (filtro.Situacao == FiltroSituacaoTitulo.EmAberto)
             {
                 builder.AppendLine($" AND t.Situacao <> 'Q' ");
             }
-            else if (filtro.Situacao == FiltroSituacaoTitulo.ApenasQuitados)
+            else if (filtro.Situacao == FiltroSituacaoTitulo.Quitados)
             {
                 builder.AppendLine($" AND t.Situacao <> 'A' ");
             }
@@ -200,15 +199,15 @@ namespace ELLEVIO.Dal.Financeiro
                 }
             }
 
-            // NenhumaSelecionada keeps settlements with no bank entry, where the LEFT JOIN yields
+            // SemVinculo keeps settlements with no bank entry, where the LEFT JOIN yields
             // NULL. Other values of the enum add no condition.
             switch (filtro.TipoFiltroContaBancaria)
             {
-                case FiltroContaBancaria.NenhumaSelecionada:
+                case FiltroContaBancaria.SemVinculo:
                     builder.AppendLine($"  AND l.ContaBancariaId IS NULL ");
                     break;
 
-                case FiltroContaBancaria.UmaSelecionada:
+                case FiltroContaBancaria.Especifica:
                     builder.AppendLine("  AND l.ContaBancariaId = @ContaBancariaId ");
                     parameters.Add("@ContaBancariaId", filtro.ContaBancariaId);
                     break;
@@ -251,7 +250,7 @@ namespace ELLEVIO.Dal.Financeiro
                 PessoaRazaoSocial = reader["RazaoSocial"].ToString(),
                 TituloDataEmissao = reader["DataEmissao"].ToDateTime(),
                 TituloDataVencimento = reader["DataVencimento"].ToDateTime(),
-                Classificacao = reader["Classificacao"].ToStringOrEmpty().Equals("P") ? Classificacao.Pagar : Classificacao.Receber,
+                Classificacao = reader["Classificacao"].ToStringOrEmpty().Equals("P") ? Classificacao.Pagamento : Classificacao.Recebimento,
                 ValorTitulo = reader["Valor"].ToDecimalOrZero(),
 
                 BaixaId = reader["BaixaId"].ToInt(),

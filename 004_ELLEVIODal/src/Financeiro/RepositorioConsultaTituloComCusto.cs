@@ -3,7 +3,6 @@ using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Model.Cadastros.Dto;
 using System.Collections.Generic;
 using System.Linq;
-using MRCore.Extensions;
 using System.Data;
 using System.Text;
 
@@ -103,10 +102,10 @@ namespace ELLEVIO.Dal.Financeiro
                     switch (reader["Classificacao"].ToString())
                     {
                         case "R":
-                            titulo.Classificacao = Classificacao.ContaAReceber;
+                            titulo.Classificacao = Classificacao.Recebimento;
                             break;
                         case "P":
-                            titulo.Classificacao = Classificacao.ContaAPagar;
+                            titulo.Classificacao = Classificacao.Pagamento;
                             break;
                     }
 

@@ -18,7 +18,7 @@ namespace ELLEVIO.Dal.Financeiro
 
         /// <summary>
         /// Overwrites Classificacao on the caller's filter object, so the caller sees
-        /// ContasAReceber afterwards.
+        /// Recebimento afterwards.
         /// </summary>
         public IList<TituloDto> ConsultarContasAReceber(FiltroRelatorioTitulo filtro)
         {
@@ -26,7 +26,7 @@ namespace ELLEVIO.Dal.Financeiro
             
             // Must be set before MontarFiltro, which reads it. The same filter also goes to
             // PopularTitulos.
-            filtro.Classificacao = FiltroClassificacaoTitulo.ContasAReceber;
+            filtro.Classificacao = FiltroClassificacaoTitulo.Recebimento;
             var (sqlFiltro, parametros) = MontarFiltro(filtro);
             perf.RegisterMeasure("Montagem do filtro");
 
@@ -51,7 +51,7 @@ namespace ELLEVIO.Dal.Financeiro
             var perf = new AdvancedStopwatch("RepositorioConsultaTitulos.ConsultarContasAPagar()");
             
             // Overwrites the caller's Classificacao before MontarFiltro reads it.
-            filtro.Classificacao = FiltroClassificacaoTitulo.ContasAPagar;
+            filtro.Classificacao = FiltroClassificacaoTitulo.Pagamento;
             var (sqlFiltro, parametros) = MontarFiltro(filtro);
             perf.RegisterMeasure("Montagem do filtro");
 
@@ -70,7 +70,7 @@ namespace ELLEVIO.Dal.Financeiro
         }
 
         /// <summary>
-        /// Uses Classificacao exactly as given. Ambos, or any value other than the two specific
+        /// Uses Classificacao exactly as given. Todos, or any value other than the two specific
         /// ones, adds no classification clause.
         /// </summary>
         public IList<TituloDto> ConsultarComFiltro(FiltroRelatorioTitulo filtro)
@@ -95,7 +95,7 @@ namespace ELLEVIO.Dal.Financeiro
         }
 
         /// <summary>
-        /// Ambos adds no classification clause, and FilialId stays 0, so the bill is found in any
+        /// Todos adds no classification clause, and FilialId stays 0, so the bill is found in any
         /// branch. Returns null when no row matches. Payments are filled on the list before the
         /// first element is taken.
         /// </summary>
@@ -103,7 +103,7 @@ namespace ELLEVIO.Dal.Financeiro
         {
             var filtro = new FiltroRelatorioTitulo()
             {
-                Classificacao = FiltroClassificacaoTitulo.Ambos,
+                Classificacao = FiltroClassificacaoTitulo.Todos,
                 TituloId = tituloId                
             };
 
@@ -129,7 +129,7 @@ namespace ELLEVIO.Dal.Financeiro
         {
             var filtro = new FiltroRelatorioTitulo()
             {
-                Classificacao = FiltroClassificacaoTitulo.Ambos,
+                Classificacao = FiltroClassificacaoTitulo.Todos,
                 FilialId = filialId,
                 PessoaId = pessoaId                
             };
@@ -214,15 +214,15 @@ namespace ELLEVIO.Dal.Financeiro
                 parametros.Add("@TituloId", filtro.TituloId);
             }
 
-            // Ambos and any other value fall through with no clause, giving both receivables and
+            // Todos and any other value fall through with no clause, giving both receivables and
             // payables.
             switch (filtro.Classificacao)
             {
-                case FiltroClassificacaoTitulo.ContasAReceber:  // Contas a receber
+                case FiltroClassificacaoTitulo.Recebimento:  // Contas a receber
                     SQL.AppendLine(" AND       t.Classificacao = @Classificacao ");
                     parametros.Add("@Classificacao", "R");
                     break;
-                case FiltroClassificacaoTitulo.ContasAPagar:  // Contas a pagar
+                case FiltroClassificacaoTitulo.Pagamento:  // Contas a pagar
                     SQL.AppendLine(" AND       t.Classificacao = @Classificacao ");
                     parametros.Add("@Classificacao", "P");
                     break;
@@ -232,7 +232,7 @@ namespace ELLEVIO.Dal.Financeiro
 
             // 'P' (partial) is excluded by neither test, so partial bills appear under both
             // Abertos and Quitados. Any other Situacao adds no clause.
-            if (filtro.Situacao == FiltroSituacaoTitulo.Abertos)  // Abertos
+            if (filtro.Situacao == FiltroSituacaoTitulo.EmAberto)
                 SQL.AppendLine(" AND t.Situacao <> 'Q' ");
             else if (filtro.Situacao == FiltroSituacaoTitulo.Quitados)  // Quitados
                 SQL.AppendLine(" AND t.Situacao <> 'A' ");
@@ -387,10 +387,10 @@ namespace ELLEVIO.Dal.Financeiro
             switch (reader["Classificacao"].ToString())
             {
                 case "R":
-                    titulo.Classificacao = Classificacao.ContaAReceber;
+                    titulo.Classificacao = Classificacao.Recebimento;
                     break;
                 case "P":
-                    titulo.Classificacao = Classificacao.ContaAPagar; 
+                    titulo.Classificacao = Classificacao.Pagamento; 
                     break;
             }
 

@@ -1,7 +1,6 @@
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared;
 using ELLEVIO.Shared.Services;
-using MRUtils;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;

@@ -21,7 +21,7 @@ namespace ELLEVIO.Dal.Financeiro
 
             if (relacionamentosBaixa == null || relacionamentosBaixa.Count == 0)
             {
-                return TipoRelacao.SemRelacionamento;
+                return TipoRelacao.Sem_Relacionamento;
             }
 
             // Only the first row's LancamentoId is checked for other settlements. When the
@@ -32,15 +32,15 @@ namespace ELLEVIO.Dal.Financeiro
 
             if (relacionamentosBaixa.Count == 1 && relacionamentosLancamento.Count == 1)
             {
-                return TipoRelacao.Relacionamento11;
+                return TipoRelacao.Um_para_Um;
             }
             else if (relacionamentosBaixa.Count > 1)
             {
-                return TipoRelacao.Relacionamento1N;
+                return TipoRelacao.Um_para_N;
             }
             else if (relacionamentosBaixa.Count == 1 && relacionamentosLancamento.Count > 1)
             {
-                return TipoRelacao.RelacionamentoN1;
+                return TipoRelacao.N_para_Um;
             }
 
             // Reached only when the second query returns no rows for an entry the first query just
@@ -60,7 +60,7 @@ namespace ELLEVIO.Dal.Financeiro
 
             if (relacionamentosLancamento == null || relacionamentosLancamento.Count == 0)
             {
-                return TipoRelacao.SemRelacionamento;
+                return TipoRelacao.Sem_Relacionamento;
             }
 
             var relacionamentosBaixa = context.Database
@@ -69,15 +69,15 @@ namespace ELLEVIO.Dal.Financeiro
 
             if (relacionamentosLancamento.Count == 1 && relacionamentosBaixa.Count == 1)
             {
-                return TipoRelacao.Relacionamento11;
+                return TipoRelacao.Um_para_Um;
             }
             else if (relacionamentosBaixa.Count > 1)
             {
-                return TipoRelacao.Relacionamento1N;
+                return TipoRelacao.Um_para_N;
             }
             else if (relacionamentosBaixa.Count == 1 && relacionamentosLancamento.Count > 1)
             {
-                return TipoRelacao.RelacionamentoN1;
+                return TipoRelacao.N_para_Um;
             }
 
             throw new Exception("Tipo de relacionamento não identificado");

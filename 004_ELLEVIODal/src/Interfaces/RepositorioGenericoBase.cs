@@ -834,7 +834,7 @@ namespace ELLEVIO.Dal.Interfaces
 			if (entidade is ELLEVIO.Shared.Model.INotAuditableEntity)
 				return;
 
-			var tipo = novoRegistro ? Model.Sistema.TipoAuditoria.GdInserir : Model.Sistema.TipoAuditoria.GdAtualizar;
+			var tipo = novoRegistro ? Model.Sistema.TipoAuditoria.Inclusao : Model.Sistema.TipoAuditoria.Alteracao;
 			var entidadeNome = "";
 			if (entidade is IEntidade)
 				entidadeNome = (entidade as IEntidade).ObterNomeParaAuditoria();

@@ -18,6 +18,10 @@ namespace ELLEVIO.Model.Associacao
         /// <summary>
         /// Mensalidade não gerada por que foi isenta (Cancelada na tela de gestão de mensalidades)
         /// </summary>
-        Isenta = 2
+        Isenta = 2,
+
+        NaoContratado = 3,
+
+        Encerrado = 4
     }
 }

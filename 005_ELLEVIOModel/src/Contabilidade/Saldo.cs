@@ -1,4 +1,3 @@
-using ELLEVIO.Model.Contabilidade.Enumerados;
 using ELLEVIO.Model.Interfaces;
 using System;
 

@@ -1,5 +1,4 @@
 using System;
-using ELLEVIO.Shared.Extensions;
 
 namespace ELLEVIO.Model.Convencao
 {

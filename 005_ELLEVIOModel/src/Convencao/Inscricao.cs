@@ -43,8 +43,8 @@ namespace ELLEVIO.Model.Convencao
             Pessoa pessoa,
             Documento documento,
             DateTime dataVencimento,
-            Conta contaDeInscricao,
-            Conta contaDeAnuidade)
+            Financeiro.Conta contaDeInscricao,
+            Financeiro.Conta contaDeAnuidade)
         {
             // cria objeto título
             var titulo = new Titulo

@@ -1,5 +1,4 @@
 using System;
-using ELLEVIO.Model.Enums;
 using ELLEVIO.Model.Interfaces;
 
 namespace ELLEVIO.Model.Convencao

@@ -134,7 +134,7 @@ namespace ELLEVIO.Model.Financeiro
             if (lancamentoBancario != null)
             {
                 // Throws if the posting's ContaBancaria is not loaded.
-                if (lancamentoBancario.ContaBancaria.TipoContaLcdpr == TipoContaLcdpr.Especie)
+                if (lancamentoBancario.ContaBancaria.TipoContaLcdpr == TipoContaLcdpr.EmEspecie)
                 {
                     formaPagamento = FormaPagamentoRecebimentoDemonstrativo.Especie;
                 }

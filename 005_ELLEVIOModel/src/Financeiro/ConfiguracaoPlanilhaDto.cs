@@ -2,7 +2,6 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Cadastros.Dto;
 using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Model.Producao;
-using ELLEVIO.Shared.Extension;
 using System;
 using System.Collections.Generic;
 using System.Linq;

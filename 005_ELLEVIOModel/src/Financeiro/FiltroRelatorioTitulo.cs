@@ -1,5 +1,4 @@
 using ELLEVIO.Model.Producao;
-using ELLEVIO.Shared.Extension;
 using System;
 using System.Text;
 

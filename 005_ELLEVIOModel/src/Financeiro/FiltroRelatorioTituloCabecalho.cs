@@ -1,4 +1,3 @@
-using ELLEVIO.Shared.Extension;
 using System;
 using System.Text;
 

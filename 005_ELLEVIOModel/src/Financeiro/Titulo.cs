@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ELLEVIO.Model.Interfaces;
-using ELLEVIO.Model.Extensions;
 using Newtonsoft.Json;
 using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Model.Exceptions;
@@ -176,7 +175,7 @@ namespace ELLEVIO.Model.Financeiro
                                 titulo.Valor = parcela.Valor;
                                 // In DataEmissao mode every instalment keeps this title's issue
                                 // date; otherwise each is issued on its own due date.
-                                titulo.DataEmissao = modo == ModoDataEmissaoParcelas.DataEmissao ? this.DataEmissao : parcela.DataVencimento;
+                                titulo.DataEmissao = modo == ModoDataEmissaoParcelas.UsarDataEmissaoDoTitulo ? this.DataEmissao : parcela.DataVencimento;
                                 titulo.DataVencimento = parcela.DataVencimento;
                                 titulo.Situacao = SituacaoTitulo.Aberto;
                                 titulo.Classificacao = this.Classificacao;
@@ -265,7 +264,7 @@ namespace ELLEVIO.Model.Financeiro
                                 Valor = valor,
                                 Juros = juros,
                                 Descontos = descontos,
-                                ModoIntegracao = Filial.UsarIntegracaoContabil && ClassificacaoContabil != null ? ModoIntegracao.IntegraContabil : ModoIntegracao.NaoIntegraContabil,
+                                ModoIntegracao = Filial.UsarIntegracaoContabil && ClassificacaoContabil != null ? ModoIntegracao.Automatico : ModoIntegracao.Manual,
                         };
                         // Audit data is set only on the new settlement and its entry, not on the
                         // title itself.
@@ -308,7 +307,7 @@ namespace ELLEVIO.Model.Financeiro
                                 Valor = valor,
                                 Juros = juros,
                                 Descontos = descontos,
-                                ModoIntegracao = Filial.UsarIntegracaoContabil && ClassificacaoContabil != null ? ModoIntegracao.IntegraContabil : ModoIntegracao.NaoIntegraContabil
+                                ModoIntegracao = Filial.UsarIntegracaoContabil && ClassificacaoContabil != null ? ModoIntegracao.Automatico : ModoIntegracao.Manual
                         };
 
                         Baixas.Add(novaBaixa);

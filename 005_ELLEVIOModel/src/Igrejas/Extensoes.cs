@@ -41,7 +41,7 @@ namespace ELLEVIO.Model.Igrejas
             dto.DescricaoConta = lancamento.Conta.Descricao;
             dto.Data = lancamento.Data;
             // Only Credito gives "C"; every other operation gives "D".
-            dto.Sinal = lancamento.Conta.Operacao == Operacao.Credito ? "C" : "D";
+            dto.Sinal = lancamento.Conta.Operacao == TipoOperacao.Credito ? "C" : "D";
             dto.Valor = lancamento.Valor;
             dto.Historico = lancamento.Historico;
             dto.Observacao = lancamento.Observacao;

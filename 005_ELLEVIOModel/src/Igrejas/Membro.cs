@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ELLEVIO.Model.Igrejas.Tipos;
-using ELLEVIO.Model.Utils;
 using Newtonsoft.Json;
 
 namespace ELLEVIO.Model.Igrejas

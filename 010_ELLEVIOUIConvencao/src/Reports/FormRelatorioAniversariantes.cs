@@ -6,7 +6,6 @@ using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
 using ELLEVIO.Shared.Services;
 using ELLEVIO.UI.Shared;
-using MRG.Controls.UI;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -9,7 +9,6 @@ namespace ELLEVIO.UI.Sistema
     using DevExpress.XtraEditors;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
-    using MRG.Controls.UI;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -15,8 +15,6 @@ using ELLEVIO.Model.Convencao.Dto;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
 using ELLEVIO.UI.Shared;
-using MRG.Controls.UI;
-using QLicense;
 using ELLEVIO.Atualizador;
 
 #endregion

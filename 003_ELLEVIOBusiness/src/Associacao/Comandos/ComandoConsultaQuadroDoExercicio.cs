@@ -85,7 +85,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes01Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes01 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes01 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes01Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -99,7 +99,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 1))).FirstOrDefault();
                 // A missing title counts as Inadimplente, and so does any situation other than
                 // Pago.
-                quadro.Mes01 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes01 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -107,7 +107,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes02Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes02 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes02 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes02Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -116,7 +116,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 2))).FirstOrDefault();
-                quadro.Mes02 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes02 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -124,7 +124,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes03Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes03 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes03 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes03Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -133,7 +133,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 3))).FirstOrDefault();
-                quadro.Mes03 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes03 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -141,7 +141,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes04Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes04 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes04 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes04Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -150,7 +150,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 4))).FirstOrDefault();
-                quadro.Mes04 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes04 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -158,7 +158,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes05Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes05 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes05 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes05Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -167,7 +167,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 5))).FirstOrDefault();
-                quadro.Mes05 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes05 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -175,7 +175,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes06Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes06 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes06 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes06Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -184,7 +184,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 6))).FirstOrDefault();
-                quadro.Mes06 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes06 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -192,7 +192,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes07Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes07 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes07 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes07Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -201,7 +201,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 7))).FirstOrDefault();
-                quadro.Mes07 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes07 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -209,7 +209,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes08Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes08 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes08 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes08Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -218,7 +218,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 8))).FirstOrDefault();
-                quadro.Mes08 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes08 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -226,7 +226,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes09Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes09 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes09 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes09Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -235,7 +235,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 9))).FirstOrDefault();
-                quadro.Mes09 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes09 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -243,7 +243,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes10Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes10 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes10 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes10Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -252,7 +252,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 10))).FirstOrDefault();
-                quadro.Mes10 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes10 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -260,7 +260,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes11Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes11 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes11 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes11Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -269,7 +269,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 11))).FirstOrDefault();
-                quadro.Mes11 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes11 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 
@@ -277,7 +277,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
         {
             if (quadro.Matricula.Mes12Situacao == SituacaoMensalidade.NaoContratado)
             {
-                quadro.Mes12 = SituacaoDoAssociado.Inadimplente;
+                quadro.Mes12 = SituacaoDoAssociado.Aberto;
             }
             else if (quadro.Matricula.Mes12Situacao == SituacaoMensalidade.Encerrado)
             {
@@ -286,7 +286,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             else
             {
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 12))).FirstOrDefault();
-                quadro.Mes12 = titulo == null ? SituacaoDoAssociado.Inadimplente : (titulo.Situacao == SituacaoTitulo.Pago ? SituacaoDoAssociado.Quitado : SituacaoDoAssociado.Inadimplente);
+                quadro.Mes12 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }
 

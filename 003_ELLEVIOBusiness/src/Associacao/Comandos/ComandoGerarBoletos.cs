@@ -64,7 +64,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                         // no title or slip is created.
                         if (matricula.Categoria.Percentagem == 0)
                         {
-                            SetarSituacaoMatricula(matricula, mes, SituacaoMensalidade.Isento);
+                            SetarSituacaoMatricula(matricula, mes, SituacaoMensalidade.Isenta);
                             context.Entry(matricula).State = EntityState.Modified;
                             context.SaveChanges();
                             continue;
@@ -81,7 +81,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
 
                         // The slip is addressed to the guarantor when present, otherwise to the
                         // member.
-                        ClsBoleto boleto = geradorDeBoleto.GerarBoletoDeTitulo(context, carteira, titulo, matricula.Responsavel ?? matricula.Pessoa, OrigemBoleto.Associado, numeroBoleto);
+                        ClsBoleto boleto = geradorDeBoleto.GerarBoletoDeTitulo(context, carteira, titulo, matricula.Responsavel ?? matricula.Pessoa, OrigemBoleto.MensalidadeAssociacao, numeroBoleto);
                         if (matricula.Categoria.Multa > 0)
                         {
                             // Fine is Multa percent of the slip value, truncated to cents.
@@ -108,7 +108,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                         boleto.ProtestarAposXDias = 15;
 
                         // Marking the month Cobranca keeps later runs from charging it again.
-                        SetarSituacaoMatricula(matricula, mes, SituacaoMensalidade.Cobranca);
+                        SetarSituacaoMatricula(matricula, mes, SituacaoMensalidade.Processada);
                         context.Entry(matricula).State = EntityState.Modified;
                         context.SaveChanges();
 
@@ -135,40 +135,40 @@ namespace ELLEVIO.Business.Associacao.Comandos
             switch (mes)
             {
                 case 1:
-                    consultaMatriculas = consultaMatriculas.Where(m=>m.Mes01Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m=>m.Mes01Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 2:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes02Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes02Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 3:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes03Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes03Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 4:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes04Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes04Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 5:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes05Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes05Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 6:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes06Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes06Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 7:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes07Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes07Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 8:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes08Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes08Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 9:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes09Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes09Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 10:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes10Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes10Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 11:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes11Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes11Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
                 case 12:
-                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes12Situacao == SituacaoMensalidade.Nenhuma);
+                    consultaMatriculas = consultaMatriculas.Where(m => m.Mes12Situacao == SituacaoMensalidade.NaoProcessada);
                     break;
             }
 
@@ -197,7 +197,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
             // Example: "MENSALIDADE REF. MÊS 03/2024".
             titulo.Historico = string.Format("MENSALIDADE REF. MÊS {0}/{1}", mes.ToString("00"), matricula.ExercicioId);
             titulo.Destinatario = null;
-            titulo.Classificacao = Classificacao.Despesa;
+            titulo.Classificacao = Classificacao.Recebimento;
             titulo.Situacao = SituacaoTitulo.Aberto;
 
             var custo = new Custo();

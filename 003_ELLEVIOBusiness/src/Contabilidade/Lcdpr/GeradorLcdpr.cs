@@ -92,7 +92,7 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
 
             // Thrown before anything is added to the record list. ArquivoLcdprString stays empty
             // because it was cleared above.
-            if (FilialSingleton.Instancia.FilialLogada.Tipo == TipoPessoa.PESSOA_JURIDICA)
+            if (FilialSingleton.Instancia.FilialLogada.Tipo == TipoPessoa.Juridica)
             {
                 throw new ELLEVIO.Model.Exceptions.RegraDeNegocioException("Não é permitido a geração de LCDPR para pessoa jurídica");
             }
@@ -103,7 +103,7 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
             registro.Append(string.Format("{0}|", (int)indicadorInicio));
             registro.Append(string.Format("{0}|", (int)indicadorSituacao));
 
-            if (indicadorSituacao == LcdprIndicadorSituacaoEspecial.NORMAL)
+            if (indicadorSituacao == LcdprIndicadorSituacaoEspecial.Normal)
             {
                 registro.Append("|");
             }
@@ -177,7 +177,7 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
                 registro.Append(imovel.CAFIR + "|");
                 // CAEPF is written only for individual exploitation in Brazil and must be exactly
                 // 14 characters. Otherwise the field is left empty.
-                if (imovel.TipoExploracao == TipoExploracao.INDIVIDUAL && imovel.Pais.Sigla == "BR")
+                if (imovel.TipoExploracao == TipoExploracao.ExploracaoIndividual && imovel.Pais.Sigla == "BR")
                 {
                     if (imovel.CAEPF.Length != 14)
                     {
@@ -219,7 +219,7 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
                 AdicionarRegistro(registro.ToString());
 
                 // Validar percentual de participação
-                if (imovel.TipoExploracao == TipoExploracao.INDIVIDUAL)
+                if (imovel.TipoExploracao == TipoExploracao.ExploracaoIndividual)
                 {
                     if (imovel.PercentualParticipacao != 100)
                     {
@@ -270,9 +270,10 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
 
         private void Registro_0050()
         {
-            // Investment accounts are left out, and the rest are listed in bank order.
+            // Only current accounts are listed (cash and cash in transit have the codes 000 and 999),
+            // in bank order.
             var contas = new ELLEVIO.Business.Financeiro.ControladorContaBancaria().Consultar().
-                Where(x => x.TipoContaLcdpr != TipoContaLcdpr.Investimento).
+                Where(x => x.TipoContaLcdpr == TipoContaLcdpr.ContaCorrente).
                 OrderBy(x => x.Banco.BancoId).
                 ToList();
 
@@ -358,13 +359,13 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
                 registro.Append(lancamento.ImovelId.ToString("000") + "|");
                 switch (lancamento.FormaPagamentoRecebimento)
                 {
-                    case FormaPagamentoRecebimentoDemonstrativo.TransferenciaBancaria:
+                    case FormaPagamentoRecebimentoDemonstrativo.Especie:
                         registro.Append("000|");
                         break;
-                    case FormaPagamentoRecebimentoDemonstrativo.Dinheiro:
+                    case FormaPagamentoRecebimentoDemonstrativo.ContaBancaria:
                         registro.Append(lancamento.ContaBancariaId.ToIntOrZero().ToString("000") + "|");
                         break;
-                    case FormaPagamentoRecebimentoDemonstrativo.Outro:
+                    case FormaPagamentoRecebimentoDemonstrativo.NumerarioEmTransito:
                         registro.Append("999|");
                         break;
                 }
@@ -403,9 +404,9 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
 
                 RegistroQ200 q200;
 
-                // Only transfers between accounts count as outflows. Every other entry type is
-                // added as an inflow using ValorEntrada.
-                if (lancamento.TipoLancamento == TipoLancamentoDemonstrativo.TransferenciaEntreContas)
+                // Only expense entries count as outflows. Every other entry type is added as an
+                // inflow using ValorEntrada.
+                if (lancamento.TipoLancamento == TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento)
                 {
                     totalSaidasMensal += lancamento.ValorSaida;
                     saldo -= lancamento.ValorSaida;

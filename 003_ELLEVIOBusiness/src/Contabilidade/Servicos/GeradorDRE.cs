@@ -77,7 +77,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                             dto.Tipo = saldo.Tipo;
                             dto.Grau = saldo.Grau;
                             dto.Saldo = Convert.ToDecimal(lista[x].Saldo);
-                            dto.LancamentoInfo.Tipo = TipoLancamentoDRE.CALCULADO;
+                            dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaResumoDeGrupo;
                             dto.LancamentoInfo.SinalDaContaParaSped = saldo.Tipo;
                             dto.LancamentoInfo.CodigoDaContaSemMascara = saldo.Conta.LimparEspacosEPontuacao();
 
@@ -114,11 +114,11 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 // Analytic accounts are NORMAL rows; any higher level is a PAI (parent) row.
                 if (dto.Grau == grausDoPlano)
                 {
-                    dto.LancamentoInfo.Tipo = TipoLancamentoDRE.NORMAL;
+                    dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaAnalitica;
                 }
                 else
                 {
-                    dto.LancamentoInfo.Tipo = TipoLancamentoDRE.PAI;
+                    dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaSintetica;
                 }
 
                 dto.Titulo = saldo.Titulo;
@@ -165,7 +165,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                         dto.Tipo = Convert.ToString(lista[x].Tipo);
                         dto.LancamentoInfo.CodigoDaContaSemMascara = Convert.ToString(lista[x].LancamentoInfo.CodigoDaContaSemMascara);
                         dto.LancamentoInfo.SinalDaContaParaSped = Convert.ToString(lista[x].LancamentoInfo.SinalDaContaParaSped);
-                        dto.LancamentoInfo.Tipo = TipoLancamentoDRE.CALCULADO;
+                        dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaResumoDeGrupo;
                         lista.Add(dto);
 
                         if (z == grausDeDiferenca)
@@ -194,7 +194,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                         dto.Grau = saldo.Grau;
                         dto.Saldo = 0;
                         dto.LancamentoInfo.CodigoDaContaSemMascara = saldo.Conta;
-                        dto.LancamentoInfo.Tipo = TipoLancamentoDRE.PAI;
+                        dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaSintetica;
                         dto.LancamentoInfo.SinalDaContaParaSped = saldo.Tipo;
 
                         lista.Add(dto);
@@ -208,7 +208,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                         dto.Grau = saldo.Grau;
                         dto.Saldo = 0;
                         dto.LancamentoInfo.CodigoDaContaSemMascara = saldo.Conta;
-                        dto.LancamentoInfo.Tipo = TipoLancamentoDRE.CALCULADO;
+                        dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaResumoDeGrupo;
                         dto.LancamentoInfo.SinalDaContaParaSped = saldo.Tipo;
 
                         lista.Add(dto);

@@ -1,6 +1,5 @@
 using ELLEVIO.Model.Estoque;
 using ELLEVIO.Model.Producao;
-using ELLEVIO.Model.Vendas;
 
 
 namespace ELLEVIO.Shared
@@ -29,16 +28,16 @@ namespace ELLEVIO.Shared
         /// <returns></returns>
         public static bool TemPermissaoParaDeposito(MovimentoEstoque movimento)
         {
-            // Entries check the destination warehouse, while exits and usage check the origin
-            // warehouse.
+            // Entries check the destination warehouse, while transfers and adjustments check the
+            // origin warehouse.
             switch (movimento.Tipo)
             {
                 case TipoMovimentacao.Entrada:
                     if (!TemPermissaoParaDeposito(movimento.DepositoDestino))
                         return false;
                     break;
-                case TipoMovimentacao.Saida:
-                case TipoMovimentacao.Uso:
+                case TipoMovimentacao.TransferenciaInterna:
+                case TipoMovimentacao.Ajuste:
                     if (!TemPermissaoParaDeposito(movimento.DepositoOrigem))
                         return false;
                     break;

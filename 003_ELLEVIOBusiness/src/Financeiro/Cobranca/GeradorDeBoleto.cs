@@ -63,7 +63,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             if (cart == null)
                 throw new ArgumentNullException("cart");
 
-            if (dto.Classificacao == Classificacao.Apagar)
+            if (dto.Classificacao == Classificacao.Pagamento)
                 throw new RegraDeNegocioException("Não é permitido gerar boleto de título a pagar");
 
             if (dto.Situacao != SituacaoTitulo.Aberto)
@@ -154,7 +154,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             if (cart == null)
                 throw new ArgumentNullException("cart");
 
-            if (titulo.Classificacao == Classificacao.Apagar)
+            if (titulo.Classificacao == Classificacao.Pagamento)
                 throw new RegraDeNegocioException("Não é permitido gerar boleto de título a pagar");
 
             if (titulo.Situacao != SituacaoTitulo.Aberto)

@@ -45,13 +45,13 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
 
                 // Boletos stay AguardandoEnvio after being attached. ConfirmarEnvio moves them on,
                 // and CancelarRemessa releases them.
-                var boletos = context.Boletos.Where(b => b.CarteiraId == carteira.CarteiraId && b.Situacao == SituacaoBoleto.AguardandoEnvio).ToList();
+                var boletos = context.Boletos.Where(b => b.CarteiraId == carteira.CarteiraId && b.Situacao == SituacaoBoleto.EmDigitacao).ToList();
 
                 if (boletos.Count == 0)
                     throw new RegraDeNegocioException("Não há títulos para geração da remessa");
 
                 rem = new Model.Financeiro.Remessa();
-                rem.Situacao = SituacaoRemessa.AguardandoEnvio;
+                rem.Situacao = SituacaoRemessa.Emitida;
                 rem.RemessaId = new RepositorioBoleto(context, carteira).ObterProximoNumeroDeRemessa();
                 rem.CarteiraId = carteira.CarteiraId;
 
@@ -108,9 +108,9 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
                 // confirming twice changes nothing on the boletos.
                 foreach (var boleto in boletos)
                 {
-                    if (boleto.Situacao == SituacaoBoleto.AguardandoEnvio)
+                    if (boleto.Situacao == SituacaoBoleto.EmDigitacao)
                     {
-                        boleto.Situacao = SituacaoBoleto.AguardandoConfirmacao;
+                        boleto.Situacao = SituacaoBoleto.AguardandoRegistro;
                         context.Entry(boleto).State = EntityState.Modified;
                     }
                 }
@@ -146,7 +146,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
                 var boletos = context.Boletos.Where(b => b.RemessaId == numeroRemessa && b.CarteiraId == remessa.CarteiraId).ToList();
                 foreach (var boleto in boletos)
                 {
-                    boleto.Situacao = SituacaoBoleto.AguardandoEnvio;
+                    boleto.Situacao = SituacaoBoleto.EmDigitacao;
                     // Clearing RemessaId puts the boleto back among those the next GerarRemessa
                     // collects.
                     boleto.RemessaId = null;

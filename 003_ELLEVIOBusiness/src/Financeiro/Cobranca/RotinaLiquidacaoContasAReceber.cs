@@ -25,7 +25,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
         {
             // Other origins are passed to the next routine. With no next routine the slip stays
             // unchanged.
-            if (boleto.Origem != OrigemBoleto.ContaReceber && boleto.Origem != OrigemBoleto.Generico)
+            if (boleto.Origem != OrigemBoleto.ContasAReceber)
             {
                 if (Proximo != null)
                     Proximo.Liquidar(context, carteira, retorno, boleto, historico, contaBancaria, idContaDeCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
@@ -35,7 +35,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
 
             // The slip is marked as settled even when no receivable is linked; in that case only
             // the slip is saved.
-            boleto.Situacao = SituacaoBoleto.LiquidadoEmCartorio;
+            boleto.Situacao = SituacaoBoleto.Liquidado;
             boleto.ValorLiquidacao = retorno.ValorPago;
             boleto.DataLiquidacao = retorno.DataPagamento;
             boleto.ValorTarifa = retorno.ValorTarifa;
@@ -56,7 +56,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
                 baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
 
-                titulo.Situacao = SituacaoTitulo.BAIXADO;
+                titulo.Situacao = SituacaoTitulo.Quitado;
                 // The list holds only the new settlement, so the loop below marks only it and its
                 // entry as Added.
                 titulo.Baixas = new List<Baixa>();
@@ -100,7 +100,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
 
             // A single save covers the slip, the receivable, the settlement and the entry.
             context.SaveChanges();
-            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.RetornoProcessadoComSucesso;
+            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Sucesso;
         }
 
         #endregion Implementation of IRotinaLiquidacaoBoleto

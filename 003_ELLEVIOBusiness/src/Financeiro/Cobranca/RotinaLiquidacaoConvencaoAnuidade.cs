@@ -29,7 +29,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
         {
             // Slips of any other origin go to the next routine. With no next routine the slip is
             // left unchanged and the return record gets no result here.
-            if (boleto.Origem != OrigemBoleto.Anuidade)
+            if (boleto.Origem != OrigemBoleto.AnuidadeConvencao)
             {
                 if (Proximo != null)
                     Proximo.Liquidar(context, carteira, retorno, boleto, historico, contaBancaria, idContaDeCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
@@ -77,7 +77,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
 
             Documento dcInscricaoAnuidade = context.Documentos.Where(d => d.DocumentoId == idDocumentoInscricao).FirstOrDefault();
             Titulo titulo = CriarTituloDeBoleto(carteira, boleto, FilialSingleton.Instancia.FilialLogada, pessoa, retorno.DataPagamento.ToDateTime(), dcInscricaoAnuidade, custos);
-            titulo.Situacao = SituacaoTitulo.BAIXADO;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo = new ComandoPrepararTituloParaPersistencia().Executar(context, titulo);
             titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
             // This save assigns TituloId, which the slip is linked to below, so it must come
@@ -91,7 +91,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             repositorioInscricao.MarcarAnuidadesComoPagas(anuidadesVinculadas, convencaoId, context);
 
             boleto.TituloId = titulo.TituloId;
-            boleto.Situacao = SituacaoBoleto.LiquidadoEmCartorio;
+            boleto.Situacao = SituacaoBoleto.Liquidado;
             boleto.ValorLiquidacao = retorno.ValorPago;
             boleto.DataLiquidacao = retorno.DataPagamento;
             boleto.ValorTarifa = retorno.ValorTarifa;
@@ -106,7 +106,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             baixa.Juros = 0m;
             baixa.Descontos = boleto.ValorTarifa;
             baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
-            titulo.Situacao = SituacaoTitulo.BAIXADO;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa>();
             titulo.Baixas.Add(baixa);
 
@@ -140,7 +140,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             context.PrintUpdatableEntries(x => ELLEVIO.Shared.DebugHelper.WriteLine(x));
             context.SaveChanges();
             // Set only after the second save succeeds, so a failed save leaves the result unset.
-            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.RetornoProcessadoComSucesso;
+            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Sucesso;
         }
 
         private Titulo CriarTituloDeBoleto(ClsCarteira carteira, ClsBoleto boleto, Model.Cadastros.Filial filial, Pessoa pessoa, System.DateTime dataEmissao, Documento documento, IList<Custo> custos)

@@ -29,7 +29,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
         {
             // Other origins go to the next routine. With no next routine the slip is left as it
             // is.
-            if (boleto.Origem != OrigemBoleto.Inscricao)
+            if (boleto.Origem != OrigemBoleto.InscricaoConvencao)
             {
                 if (Proximo != null)
                     Proximo.Liquidar(context, carteira, retorno, boleto, historico, contaBancaria, idContaDeCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
@@ -47,10 +47,10 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             // list empty.
             var totalizacao = repositorioInscricao.RecuperarTotalizacao(context, inscricoesVinculadas);
             List<Custo> custos = new List<Custo>();
-            if (totalizacao.Anuidades > 0)
-                custos.Add(new Custo() { Conta = new Model.Financeiro.Conta() { ContaId = idContaCustoAnuidade }, Valor = totalizacao.Anuidades });
-            if (totalizacao.Inscricoes > 0)
-                custos.Add(new Custo() { Conta = new Model.Financeiro.Conta() { ContaId = idContaDeCustoInscricao }, Valor = totalizacao.Inscricoes });
+            if (totalizacao.valorTotalAnuidade > 0)
+                custos.Add(new Custo() { Conta = new Model.Financeiro.Conta() { ContaId = idContaCustoAnuidade }, Valor = totalizacao.valorTotalAnuidade });
+            if (totalizacao.valorTotalInscricao > 0)
+                custos.Add(new Custo() { Conta = new Model.Financeiro.Conta() { ContaId = idContaDeCustoInscricao }, Valor = totalizacao.valorTotalInscricao });
 
             // The payer is found by CPF/CNPJ or created from the slip data, and the new person is
             // saved together with the receivable.
@@ -77,7 +77,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
 
             Documento dcInscricaoAnuidade = context.Documentos.Where(d => d.DocumentoId == idDocumentoInscricao).FirstOrDefault();
             Titulo titulo = CriarTituloDeBoleto(carteira, boleto, FilialSingleton.Instancia.FilialLogada, pessoa, retorno.DataPagamento.ToDateTime(), dcInscricaoAnuidade, custos);
-            titulo.Situacao = SituacaoTitulo.BAIXADO;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo = new ComandoPrepararTituloParaPersistencia().Executar(context, titulo);
             titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
             // This save generates TituloId before the slip is linked to it.
@@ -87,7 +87,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             repositorioInscricao.MarcarInscricoesComoPagas(inscricoesVinculadas, context);
 
             boleto.TituloId = titulo.TituloId;
-            boleto.Situacao = SituacaoBoleto.LiquidadoEmCartorio;
+            boleto.Situacao = SituacaoBoleto.Liquidado;
             boleto.ValorLiquidacao = retorno.ValorPago;
             boleto.DataLiquidacao = retorno.DataPagamento;
             boleto.ValorTarifa = retorno.ValorTarifa;
@@ -101,7 +101,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             // The bank fee is recorded as a discount on the settlement, with no interest.
             baixa.Descontos = boleto.ValorTarifa;
             baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
-            titulo.Situacao = SituacaoTitulo.BAIXADO;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa>();
             titulo.Baixas.Add(baixa);
 
@@ -135,7 +135,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
             context.PrintUpdatableEntries(x => ELLEVIO.Shared.DebugHelper.WriteLine(x));
             context.SaveChanges();
             // Set only once the final save succeeds.
-            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.RetornoProcessadoComSucesso;
+            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Sucesso;
         }
 
         private Titulo CriarTituloDeBoleto(ClsCarteira carteira, ClsBoleto boleto, Model.Cadastros.Filial filial, Pessoa pessoa, System.DateTime dataEmissao, Documento documento, IList<Custo> custos)

@@ -28,29 +28,29 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
                 ControladorBoleto controladorBoleto = new ControladorBoleto();
                 foreach (ClsBoletoRetorno boletoRetorno in retornos)
                 {
-                    boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.NaoIdentificado;
+                    boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.NaoProcessado;
                     // The slip is matched by NossoNumero within this wallet only.
                     ClsBoleto boleto = controladorBoleto.Consultar(context).Where(x => x.NossoNumero == boletoRetorno.NossoNumero && x.CarteiraId == carteira.CarteiraId).FirstOrDefault();
                     if (boleto == null)
                     {
-                        boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.RetornoComErro;
+                        boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Falha;
                         boletoRetorno.ResultadoProcessamentoMensagem = "Boleto não encontrado";
                     }
-                    else if (boleto.Situacao == SituacaoBoleto.RegistroPendente || boleto.Situacao == SituacaoBoleto.RegistroComErro)
+                    else if (boleto.Situacao == SituacaoBoleto.AguardandoRegistro || boleto.Situacao == SituacaoBoleto.Rejeitado)
                     {
-                        boleto.Situacao = SituacaoBoleto.NormalRegistrado;
+                        boleto.Situacao = SituacaoBoleto.Registrado;
                         boleto.RemessaId = null;
                         context.Entry(boleto).State = EntityState.Modified;
                         // Each slip is saved on its own, so slips confirmed earlier stay saved if
                         // a later one fails.
                         context.SaveChanges();
-                        boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.RetornoProcessadoComSucesso;
+                        boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Sucesso;
                     }
                     else
                     {
                         // Slips already registered or settled are left untouched and reported as
                         // already processed.
-                        boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.RetornoIgnoradoPorMotivoJaProcessado;
+                        boletoRetorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Ignorado;
                         boletoRetorno.ResultadoProcessamentoMensagem = "Boleto já se encontra registrado ou liquidado";
                     }
                 }

@@ -1,20 +1,13 @@
 using ELLEVIO.Dal;
 using ELLEVIO.Model.Exceptions;
-using ELLEVIO.Model.Seguranca;
 using System.Data.Entity;
 using System.Linq;
 using ELLEVIO.Business.Financeiro.Consultas;
-using ELLEVIO.Layout;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Cadastros.Dto;
-using ELLEVIO.Model.Cadastros.Parameters;
 using ELLEVIO.Model.Contabilidade;
-using ELLEVIO.Model.Dto;
 using ELLEVIO.Model.Financeiro;
-using ELLEVIO.Model.Financeiro.Parameters;
-using ELLEVIO.Model.Parameters;
 using ELLEVIO.Model.Servicos;
-using ELLEVIO.Model.Utils;
 using ELLEVIO.Model.Interfaces;
 
 namespace ELLEVIO.Business.Financeiro.Comandos
@@ -52,7 +45,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                 var consultaRelacionamento = new ConsultaRelacionamento();
 
-                if (consultaRelacionamento.IdentificarTipoDeRelacionamentoPorBaixa(contexto, baixa.BaixaId) != ELLEVIO.Model.TipoRelacao.UmParaUm)
+                if (consultaRelacionamento.IdentificarTipoDeRelacionamentoPorBaixa(contexto, baixa.BaixaId) != ELLEVIO.Model.TipoRelacao.Um_para_Um)
                 {
                     throw new RegraDeNegocioException("Não é possível alterar a conta bancária de uma baixa que não seja do tipo 'Um para Um'.");
                 }

@@ -5,7 +5,6 @@ using ELLEVIO.Dal.Financeiro.Integracao;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Contabilidade;
-using ELLEVIO.Model.DTO.Helpers;
 using ELLEVIO.Model.Exceptions;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Model.Servicos;
@@ -63,13 +62,13 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 baixa.Descontos = valorDescontos;
                 // Accounting integration runs only when the branch enables it and the title has an
                 // accounting classification.
-                baixa.ModoIntegracao = usarIntegracaoContabil && tituloBanco.ClassificacaoContabil != null ? ModoIntegracao.Integrar : ModoIntegracao.NaoIntegrar;
+                baixa.ModoIntegracao = usarIntegracaoContabil && tituloBanco.ClassificacaoContabil != null ? ModoIntegracao.Automatico : ModoIntegracao.Manual;
                 baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
                 // Only the principal is compared with the open amount; interest and discounts are
                 // ignored. For example, with 100 open, a baixa of 90 plus 10 interest leaves the
                 // title RecebidoParcialmente.
-                tituloBanco.Situacao = (valorDaBaixa < valorEmAberto) ? SituacaoTitulo.RecebidoParcialmente : SituacaoTitulo.Recebido;
+                tituloBanco.Situacao = (valorDaBaixa < valorEmAberto) ? SituacaoTitulo.Parcial : SituacaoTitulo.Quitado;
                 tituloBanco.Baixas = new List<Baixa>() { baixa };
                 tituloBanco.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
@@ -86,7 +85,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     lancamento.Complemento = complementoBanco;
                     lancamento.Favorecido = favorecido;
                     // A receivable credits the bank account and a payable debits it.
-                    lancamento.Sinal = tituloBanco.Classificacao == Classificacao.Receber ? Sinal.Credito : Sinal.Debito;
+                    lancamento.Sinal = tituloBanco.Classificacao == Classificacao.Recebimento ? Sinal.Credito : Sinal.Debito;
                     // Amount that actually moves in the bank, e.g. 100 + 5 interest − 3 discount =
                     // 102.
                     lancamento.Valor = (valorDaBaixa + valorJuros) - valorDescontos;
@@ -113,7 +112,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     repositorioLancamentoBancario.Salvar(lancamento);
                 }
 
-                if (baixa.ModoIntegracao == ModoIntegracao.Integrar)
+                if (baixa.ModoIntegracao == ModoIntegracao.Automatico)
                 {
                     var repositorioLancamentoContabil = new RepositorioLancamentoContabil(context.Database.Connection);
                     var repositorioPartidaDobrada = new RepositorioPartidaDobrada(context.Database.Connection);

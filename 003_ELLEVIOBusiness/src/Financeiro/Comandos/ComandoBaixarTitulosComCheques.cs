@@ -134,18 +134,18 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     // Accounting entries are generated only when the branch enables integration
                     // and the bill has an accounting classification.
                     baixa.ModoIntegracao = isIntegracaoContabilAtiva && baixa.Titulo.ClassificacaoContabil != null ?
-                        ModoIntegracao.Automatica : ModoIntegracao.Nenhuma;
+                        ModoIntegracao.Automatico : ModoIntegracao.Manual;
                     baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
                     // Interest and discounts are left out of this comparison. Open 1000.00 and
                     // paid 400.00 gives PagoParcialmente; paid 1000.00 gives Liquidado.
                     if (baixaDto.Valor < tituloDto.ValorEmAberto)
                     {
-                        titulo.Situacao = SituacaoTitulo.PagoParcialmente;
+                        titulo.Situacao = SituacaoTitulo.Parcial;
                     }
                     else
                     {
-                        titulo.Situacao = SituacaoTitulo.Liquidado;
+                        titulo.Situacao = SituacaoTitulo.Quitado;
                     }
 
                     titulo.Baixas.Add(baixa);
@@ -158,7 +158,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     repositorioTitulo.Salvar(titulo);
                     repositorioBaixa.Salvar(baixa);
 
-                    if (baixa.ModoIntegracao == ModoIntegracao.Automatica)
+                    if (baixa.ModoIntegracao == ModoIntegracao.Automatico)
                     {
                         var repositorioLancamentoContabil = new RepositorioLancamentoContabil(context.Database.Connection);
                         var repositorioPartida = new RepositorioPartidaDobrada(context.Database.Connection);
@@ -243,7 +243,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     baixa.Data = chequeDoTitulo.Baixas[0].Data;
                     baixa.Valor = chequeDoTitulo.Baixas[0].Valor;
                     baixa.ModoIntegracao = isIntegracaoContabilAtiva && baixa.Titulo.ClassificacaoContabil != null ?
-                        ModoIntegracao.Automatica : ModoIntegracao.Nenhuma;
+                        ModoIntegracao.Automatico : ModoIntegracao.Manual;
                     baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
                     titulo.Baixas.Add(baixa);
@@ -267,7 +267,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     repositorioBaixa.Salvar(baixa);
                     repositorioLancamentoBancario.Salvar(lancamentoBancario);
 
-                    if (baixa.ModoIntegracao == ModoIntegracao.Automatica)
+                    if (baixa.ModoIntegracao == ModoIntegracao.Automatico)
                     {
                         ComandoPersistirTitulo comandoPersistirTitulo = new ComandoPersistirTitulo();
                         var retorno = comandoPersistirTitulo.GerarLancamentosDeIntegracao(context, baixa);
@@ -283,11 +283,11 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                 if (chequesDoTitulo.Sum(x => x.Valor) < chequesMultiplos[0].Titulos[0].ValorEmAberto)
                 {
-                    titulo.Situacao = SituacaoTitulo.PagoParcialmente;
+                    titulo.Situacao = SituacaoTitulo.Parcial;
                 }
                 else
                 {
-                    titulo.Situacao = SituacaoTitulo.Liquidado;
+                    titulo.Situacao = SituacaoTitulo.Quitado;
                 }
                 // Set after every cheque of the bill is processed, so the status reflects the
                 // combined amount.

@@ -55,7 +55,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
             titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
             // The count still includes the settlement being removed. With 3 settlements, 2 remain,
             // giving BaixaParcial. With 1, none remain, giving SemBaixa.
-            titulo.Situacao = (query.Count - 1) == 0 ? SituacaoTitulo.SemBaixa : SituacaoTitulo.BaixaParcial;
+            titulo.Situacao = (query.Count - 1) == 0 ? SituacaoTitulo.Aberto : SituacaoTitulo.Parcial;
 
             ExcluirRegimeDeCaixa(context, baixaId);
 
@@ -113,7 +113,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
             // Varios means one bank entry covers this and other settlements, so it cannot be
             // removed on its own.
-            if (tipoRelacionamento == TipoRelacao.Varios)
+            if (tipoRelacionamento == TipoRelacao.N_para_Um)
             {
                 var sb = new StringBuilder();
                 sb.AppendLine("Esta baixa foi efetuada com um lançamento bancário, em conjunto com outras baixas.");

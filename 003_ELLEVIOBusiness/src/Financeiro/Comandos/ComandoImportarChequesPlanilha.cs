@@ -57,10 +57,10 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 titulo.Parcelas = 1;
                 titulo.Historico = cheque.Titulos[0].Historico;
                 titulo.Destinatario = configuracao.Destinatario;
-                titulo.Classificacao = Classificacao.Despesa;
+                titulo.Classificacao = Classificacao.Pagamento;
                 titulo.ClassificacaoContabil = configuracao.ClassificacaoContabil;
                 titulo.Imovel = configuracao.Imovel;
-                titulo.Situacao = SituacaoTitulo.Liquidado;
+                titulo.Situacao = SituacaoTitulo.Quitado;
                 titulo.Baixas = new List<Baixa>();
 
                 // A bank entry is created only when both a bank account and a history are

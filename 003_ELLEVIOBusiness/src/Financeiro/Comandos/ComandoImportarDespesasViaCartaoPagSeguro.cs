@@ -45,8 +45,8 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 titulo.Parcelas = 1;
                 titulo.Historico = "TRANSAÇÃO COM CARTÃO - CV: " + trans.CodigoVenda;
                 titulo.Destinatario = destinatario;
-                titulo.Classificacao = Classificacao.Pagar;
-                titulo.Situacao = SituacaoTitulo.Recebido;
+                titulo.Classificacao = Classificacao.Pagamento;
+                titulo.Situacao = SituacaoTitulo.Quitado;
                 titulo.Baixas = new List<Baixa>();
 
                 // A bank entry is created only when both the account and the history are given.

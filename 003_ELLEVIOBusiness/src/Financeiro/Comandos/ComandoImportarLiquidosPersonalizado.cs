@@ -1,4 +1,3 @@
-using ELLEVIO.Business.Cadastros.Consultas;
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
@@ -6,17 +5,12 @@ using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Model.Exceptions;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Model.Producao;
-using ELLEVIO.Model.Seguranca;
 using ELLEVIO.Model.Servicos;
 using System.Collections.Generic;
 using System;
 using System.Data.Entity;
 using System.Linq;
-using ELLEVIO.Model.Utils;
-using ELLEVIO.Model.Cadastros.Parameters;
-using ELLEVIO.Business.Cadastros.Persistencia;
 using ELLEVIO.Business.Financeiro.Consultas;
-using ELLEVIO.Layout;
 using ELLEVIO.Model.Interfaces;
 
 namespace ELLEVIO.Business.Financeiro.Comandos
@@ -81,7 +75,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     case ChaveImportacaoLiquidos.Codigo:
                         titulo.Pessoa.PessoaId = registro.CodigoPessoa;
                         break;
-                    case ChaveImportacaoLiquidos.CpfOuCodigo:
+                    case ChaveImportacaoLiquidos.CpfCodigo:
                         titulo.Pessoa.PessoaId = registro.CodigoPessoa;
                         titulo.Pessoa.CpfCnpj = registro.CPF;
                         break;
@@ -102,7 +96,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 titulo.Historico = "PAGTO. " + registro.NomeFuncionario;
 
                 titulo.Destinatario = destinatario;
-                titulo.Classificacao = Classificacao.Avulso;
+                titulo.Classificacao = Classificacao.Pagamento;
 
                 titulo.ClassificacaoContabil = classificacaoContabil;
                 titulo.Imovel = imovel;
@@ -191,7 +185,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                         {
                             throw new RegraDeNegocioException("Cadastro de pessoa não encontrado no sistema!" + "\n\n" + "Nome:" + titulo.Pessoa.RazaoSocial);
                         }
-                    case ChaveImportacaoLiquidos.CpfOuCodigo:
+                    case ChaveImportacaoLiquidos.CpfCodigo:
                         // Matches on either key. If the CPF and the code point to different
                         // people, whichever matching record comes first is used.
                         pessoa = context.Pessoas.Where(p => p.CpfCnpj.Equals(titulo.Pessoa.CpfCnpj) || p.PessoaId == titulo.Pessoa.PessoaId).FirstOrDefault();

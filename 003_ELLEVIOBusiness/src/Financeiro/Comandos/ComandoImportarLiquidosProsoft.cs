@@ -75,10 +75,10 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 titulo.Parcelas = 1;
                 titulo.Historico = "PAGTO. " + reg.NomeFuncionario;
                 titulo.Destinatario = destinatario;
-                titulo.Classificacao = Classificacao.Pagar;
+                titulo.Classificacao = Classificacao.Pagamento;
                 titulo.ClassificacaoContabil = classificacaoContabil;
                 titulo.Imovel = imovel;
-                titulo.Situacao = SituacaoTitulo.Recebido;
+                titulo.Situacao = SituacaoTitulo.Quitado;
                 titulo.Baixas = new List<Baixa>();
                 titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 

@@ -45,8 +45,8 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 titulo.Parcelas = 1;
                 titulo.Historico = "TRANSAÇÃO COM CARTÃO - CV: " + trans.CodigoVenda;
                 titulo.Destinatario = destinatario;
-                titulo.Classificacao = Classificacao.Receber;
-                titulo.Situacao = SituacaoTitulo.Recebido;
+                titulo.Classificacao = Classificacao.Recebimento;
+                titulo.Situacao = SituacaoTitulo.Quitado;
                 titulo.Baixas = new List<Baixa>();
 
                 // A bank entry is made only when both the account and the history are given.

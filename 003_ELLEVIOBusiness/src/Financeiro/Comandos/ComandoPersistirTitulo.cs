@@ -128,7 +128,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                                 // On insert, accounting entries are only generated for settlements
                                 // already marked EntreContas. The settlement's own mode is used,
                                 // not the title's classification.
-                                if(baixa.ModoIntegracao == ModoIntegracao.EntreContas)
+                                if(baixa.ModoIntegracao == ModoIntegracao.Automatico)
                                 {
                                     var resultado = GerarLancamentosDeIntegracao(context, baixa);
 
@@ -225,7 +225,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                                 // The mode is taken again from the title's current classification,
                                 // so a title whose ClassificacaoContabil was removed gets
                                 // EntreCaixas and no new entries.
-                                baixa.ModoIntegracao = (baixa.Titulo.ClassificacaoContabil != null) ? ModoIntegracao.EntreContas : ModoIntegracao.EntreCaixas;
+                                baixa.ModoIntegracao = (baixa.Titulo.ClassificacaoContabil != null) ? ModoIntegracao.Automatico : ModoIntegracao.Manual;
                             }
 
                             // All old entries are removed before any new ones are generated. The
@@ -233,7 +233,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                             // regenerated.
                             foreach(var baixa in baixas)
                             {
-                                if(baixa.ModoIntegracao == ModoIntegracao.EntreContas)
+                                if(baixa.ModoIntegracao == ModoIntegracao.Automatico)
                                 {
                                     ContadoresSingleton.Instancia.Incrementar("baixas");
 
@@ -437,12 +437,12 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                             repoFacade.RepositorioLancamentoContabil.Excluir(partida.LancamentoCreditoId);
                         }
 
-                        baixa.ModoIntegracao = (baixa.Titulo.ClassificacaoContabil != null) ? ModoIntegracao.EntreContas : ModoIntegracao.EntreCaixas;
+                        baixa.ModoIntegracao = (baixa.Titulo.ClassificacaoContabil != null) ? ModoIntegracao.Automatico : ModoIntegracao.Manual;
                     }
 
                     foreach(var baixa in baixas)
                     {
-                        if(baixa.ModoIntegracao != ModoIntegracao.EntreCaixas)
+                        if(baixa.ModoIntegracao != ModoIntegracao.Manual)
                         {
                             ContadoresSingleton.Instancia.Incrementar("baixas");
 
@@ -470,7 +470,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
         /// the rural tax-book statement. Nothing is saved here. The second item is null when no
         /// statement applies.
         /// </summary>
-        public (Partida, Demonstrativo) GerarLancamentosDeIntegracao(EllevioContext context, Baixa baixa)
+        public (Partida Partida, Demonstrativo Demonstrativo) GerarLancamentosDeIntegracao(EllevioContext context, Baixa baixa)
         {
             var lancamentoContabilBaixa = baixa.GerarLancamentosDeIntegracaoContabil();
 
@@ -496,7 +496,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
             // For revenue the money enters the bank account, so the bank takes the debit side. For
             // every other classification it takes the credit side.
-            if(baixa.Titulo.Classificacao == Classificacao.Receita)
+            if(baixa.Titulo.Classificacao == Classificacao.Recebimento)
             {
                 if(contaContabilBancaria != null)
                 {
@@ -507,13 +507,10 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     switch(contaBancaria.TipoContaLcdpr)
                     {
                         case TipoContaLcdpr.ContaCorrente:
-                            lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.ContaCorrente;
+                            lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.ContaBancaria;
                             break;
-                        case TipoContaLcdpr.Poupanca:
-                            lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Poupanca;
-                            break;
-                        case TipoContaLcdpr.Outras:
-                            lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Dinheiro;
+                        case TipoContaLcdpr.EmEspecie:
+                            lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Especie;
                             break;
                     }
                 }
@@ -527,13 +524,10 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     switch(contaBancaria.TipoContaLcdpr)
                     {
                         case TipoContaLcdpr.ContaCorrente:
-                            lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.ContaCorrente;
+                            lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.ContaBancaria;
                             break;
-                        case TipoContaLcdpr.Poupanca:
-                            lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Poupanca;
-                            break;
-                        case TipoContaLcdpr.Outras:
-                            lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Dinheiro;
+                        case TipoContaLcdpr.EmEspecie:
+                            lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Especie;
                             break;
                     }
                 }
@@ -669,7 +663,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
         {
             // Only open titles may move branch. Settled or partly settled ones are refused before
             // the database is touched.
-            if(titulo.Situacao != SituacaoTitulo.EmAberto)
+            if(titulo.Situacao != SituacaoTitulo.Aberto)
             {
                 throw new RegraDeNegocioException("Só é permitido alterar filial de títulos com situação 'em aberto'");
             }

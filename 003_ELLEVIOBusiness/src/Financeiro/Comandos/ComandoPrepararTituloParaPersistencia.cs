@@ -1,6 +1,5 @@
 using ELLEVIO.Dal;
 using ELLEVIO.Model.Financeiro;
-using ELLEVIO.Model.Seguranca;
 using System.Data.Entity;
 using System.Linq;
 

@@ -3,7 +3,6 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using ELLEVIO.Dal;
-using ELLEVIO.Dal.Financeiro.Repositorio;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Exceptions;
 using ELLEVIO.Model.Financeiro;

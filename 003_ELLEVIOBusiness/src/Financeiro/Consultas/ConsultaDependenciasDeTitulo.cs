@@ -67,7 +67,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
 
         // For Entrada, only accounts with a revenue source are kept. Any other sinal keeps only
         // accounts with a cost centre. Accounts with neither never appear in this overload.
-        if (sinal == Sinal.Entrada)
+        if (sinal == Sinal.Credito)
         {
           tuple.becs = context.Contas
                               .Include(c => c.Setor)

@@ -19,7 +19,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
 
       var entradaFiltro = new FiltroRelatorioTitulo();
       entradaFiltro.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
-      entradaFiltro.Classificacao = FiltroClassificacaoTitulo.Receber;
+      entradaFiltro.Classificacao = FiltroClassificacaoTitulo.Recebimento;
       entradaFiltro.DataPagamentoInicio = dataInicial;
       entradaFiltro.DataPagamentoFinal = dataFinal;
 
@@ -31,7 +31,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
 
       var fechamentoFiltro = new FiltroRelatorioTitulo();
       fechamentoFiltro.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
-      fechamentoFiltro.Classificacao = FiltroClassificacaoTitulo.Pagar;
+      fechamentoFiltro.Classificacao = FiltroClassificacaoTitulo.Pagamento;
       fechamentoFiltro.DataPagamentoInicio = dataInicial;
       fechamentoFiltro.DataPagamentoFinal = dataFinal;
 

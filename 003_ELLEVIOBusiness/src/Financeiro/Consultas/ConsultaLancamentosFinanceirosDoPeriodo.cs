@@ -103,7 +103,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
                 }
             }
             // Entrada adds to Credito. Every other sign adds to Debito.
-            if (custo.Conta.Sinal == Sinal.Entrada)
+            if (custo.Conta.Sinal == Sinal.Credito)
                 lancamento.Credito += custo.Valor;
             else
                 lancamento.Debito += custo.Valor;
@@ -119,7 +119,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
             definicaoRelatorioFinanceiroGeral.Regime = RegimeRelatorio.Caixa;
             definicaoRelatorioFinanceiroGeral.Categoria = CategoriaRelatorio.Receitas;
             definicaoRelatorioFinanceiroGeral.Tipo = TipoRelatorio.Sintetico;
-            definicaoRelatorioFinanceiroGeral.NivelRelatorio = NivelRelatorio.Conta;
+            definicaoRelatorioFinanceiroGeral.NivelRelatorio = NivelRelatorio.Lancamentos;
             definicaoRelatorioFinanceiroGeral.AgruparPorConta = true;
             definicaoRelatorioFinanceiroGeral.AgruporPorPessoa = true;
             var fachada = new FachadaFinanceiroGeralRegimeCaixa();
@@ -136,7 +136,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
             definicaoRelatorioFinanceiroGeral.Regime = RegimeRelatorio.Caixa;
             definicaoRelatorioFinanceiroGeral.Categoria = CategoriaRelatorio.Despesas;
             definicaoRelatorioFinanceiroGeral.Tipo = TipoRelatorio.Sintetico;
-            definicaoRelatorioFinanceiroGeral.NivelRelatorio = NivelRelatorio.Conta;
+            definicaoRelatorioFinanceiroGeral.NivelRelatorio = NivelRelatorio.Lancamentos;
             definicaoRelatorioFinanceiroGeral.AgruparPorConta = true;
             definicaoRelatorioFinanceiroGeral.AgruporPorPessoa = true;
             var fachada = new FachadaFinanceiroGeralRegimeCaixa();

@@ -4,16 +4,9 @@ using System.Linq;
 using ELLEVIO.Dal;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Cadastros.Dto;
-using ELLEVIO.Model.Cadastros.Parameters;
 using ELLEVIO.Model.Contabilidade;
-using ELLEVIO.Model.Dto;
 using ELLEVIO.Model.Exceptions;
-using ELLEVIO.Model.Financeiro.Parameters;
-using ELLEVIO.Model.Parameters;
-using ELLEVIO.Model.Producao.Parameters;
 using ELLEVIO.Model.Servicos;
-using ELLEVIO.Model.Seguranca;
-using ELLEVIO.Model.Utils;
 using System.Linq.Expressions;
 
 namespace ELLEVIO.Business.Financeiro.Consultas

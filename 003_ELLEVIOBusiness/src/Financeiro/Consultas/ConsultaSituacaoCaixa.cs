@@ -8,16 +8,8 @@ using System.Collections.Generic;
 using ELLEVIO.Model.Exceptions;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Cadastros.Dto;
-using ELLEVIO.Model.Cadastros.Parameters;
 using ELLEVIO.Model.Contabilidade;
-using ELLEVIO.Model.Dto;
-using ELLEVIO.Model.Parameters;
-using ELLEVIO.Model.Producao.Parameters;
 using ELLEVIO.Model.Servicos;
-using ELLEVIO.Model.Seguranca;
-using ELLEVIO.Model.Utils;
-using ELLEVIO.Model.Financeiro.Parameters;
-using ELLEVIO.Layout;
 
 namespace ELLEVIO.Business.Financeiro.Consultas
 {

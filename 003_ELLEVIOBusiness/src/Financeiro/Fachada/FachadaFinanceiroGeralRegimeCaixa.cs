@@ -30,7 +30,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
 
             // Any category other than Receita reads the cash outflows.
             IList<BaixaDto> baixas;
-            if (definicao.Categoria == CategoriaRelatorio.Receita)
+            if (definicao.Categoria == CategoriaRelatorio.Receitas)
             {
                 baixas = caixa.Entradas;
             }
@@ -116,9 +116,9 @@ namespace ELLEVIO.Business.Financeiro.Fachada
 
                                 // These >= tests rely on the declaration order of NivelRelatorio.
                                 // Each higher level also gets every row of the levels below it.
-                                if (definicao.NivelRelatorio >= NivelRelatorio.Nivel2)
+                                if (definicao.NivelRelatorio >= NivelRelatorio.FonteFonteCentroCusto)
                                 {
-                                    if (definicao.Categoria == CategoriaRelatorio.Receita)
+                                    if (definicao.Categoria == CategoriaRelatorio.Receitas)
                                     {
                                         RegistrarFonteReceita(lancamento, resultado);
                                     }
@@ -128,7 +128,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                     }
                                 }
 
-                                if (definicao.NivelRelatorio >= NivelRelatorio.Nivel3)
+                                if (definicao.NivelRelatorio >= NivelRelatorio.Subnivel)
                                 {
                                     RegistrarNivel1(lancamento, resultado, definicao.Categoria);
 
@@ -151,7 +151,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
 
                                 // Only Nivel4 adds detail rows under the aggregates. These rows
                                 // follow the same grouping flags as the analytic report.
-                                if (definicao.NivelRelatorio == NivelRelatorio.Nivel4)
+                                if (definicao.NivelRelatorio == NivelRelatorio.Lancamentos)
                                 {
                                     RegistrarLancamentoAnalitico(lancamento, resultado, definicao);
                                 }
@@ -288,7 +288,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             }
             // Expense reports filter by cost centre. Every other category filters by revenue
             // source.
-            if (definicao.Categoria == CategoriaRelatorio.Despesa)
+            if (definicao.Categoria == CategoriaRelatorio.Despesas)
             {
                 if (definicao.CentroCusto != null && lancamento.Conta.CentroCusto.CentroCustoId != definicao.CentroCusto.CentroCustoId)
                 {
@@ -491,7 +491,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel1(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Despesa)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 item =
                 (from x in lista
@@ -547,7 +547,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel2(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Despesa)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 // The Grau test is evaluated last, so rows of other grades whose accounts have no
                 // Subnivel2 are evaluated too. The ?. keeps those rows from throwing. The same
@@ -607,7 +607,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel3(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Despesa)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 item =
                 (from x in lista
@@ -667,7 +667,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel4(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Despesa)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 item =
                 (from x in lista

@@ -83,11 +83,11 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                 // These checks use >= on NivelRelatorio, so each higher level also
                                 // emits every lower level's rows. This depends on the enum's
                                 // declared order.
-                                if (definicao.NivelRelatorio >= NivelRelatorio.Cinco)
+                                if (definicao.NivelRelatorio >= NivelRelatorio.FonteFonteCentroCusto)
                                 {
                                     // At level five and above, the degree-2 row is the revenue
                                     // source for DRE and the cost center for every other category.
-                                    if (definicao.Categoria == CategoriaRelatorio.DRE)
+                                    if (definicao.Categoria == CategoriaRelatorio.Receitas)
                                     {
                                         RegistrarFonteReceita(lancamento, resultado);
                                     }
@@ -99,7 +99,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                 // Level one is always registered. Levels two to four are
                                 // registered only when the account has them, so an account with
                                 // fewer sublevels stops at its deepest one.
-                                if (definicao.NivelRelatorio >= NivelRelatorio.Seis)
+                                if (definicao.NivelRelatorio >= NivelRelatorio.Subnivel)
                                 {
                                     RegistrarNivel1(lancamento, resultado, definicao.Categoria);
                                     if (lancamento.Conta.Subnivel2 != null)
@@ -117,7 +117,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                 }
                                 // At level seven the synthetic report also carries the individual
                                 // cost rows, with the same grouping rules as the analytic report.
-                                if (definicao.NivelRelatorio == NivelRelatorio.Sete)
+                                if (definicao.NivelRelatorio == NivelRelatorio.Lancamentos)
                                 {
                                     RegistrarLancamentoAnalitico(lancamento, resultado, definicao);
                                 }
@@ -179,7 +179,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             // The date chosen here must follow the same regime as the period filter in
             // RecuperarLancamentos. Otherwise values would be posted on a date other than the one
             // the title was selected by.
-            if (Definicao.Regime == RegimeRelatorio.EmissaoTitulo)
+            if (Definicao.Regime == RegimeRelatorio.CompetenciaEmissao)
             {
                 lancamento.Data = titulo.DataEmissao;
             }
@@ -245,7 +245,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                 }
             }
             // Cost reports filter by cost center. Every other category filters by revenue source.
-            if (definicao.Categoria == CategoriaRelatorio.Custo)
+            if (definicao.Categoria == CategoriaRelatorio.Despesas)
             {
                 if (definicao.CentroCusto != null)
                 {
@@ -366,7 +366,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             var filtro = new FiltroRelatorioTitulo();
             // All titles in the date range are included regardless of their situation.
             filtro.Situacao = FiltroSituacaoTitulo.Todos;
-            if (Definicao.Regime == RegimeRelatorio.EmissaoTitulo)
+            if (Definicao.Regime == RegimeRelatorio.CompetenciaEmissao)
             {
                 filtro.DataEmissaoInicio = dataInicial;
                 filtro.DataEmissaoFinal = dataFinal;
@@ -378,14 +378,14 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             }
             // Cost reports read payable expense titles. Any other category reads receivable
             // revenue titles.
-            if (Definicao.Categoria == CategoriaRelatorio.Custo)
+            if (Definicao.Categoria == CategoriaRelatorio.Despesas)
             {
-                filtro.Classificacao = FiltroClassificacaoTitulo.Despesas;
+                filtro.Classificacao = FiltroClassificacaoTitulo.Pagamento;
                 titulos = new ConsultaTitulos().ConsultarTitulosAPagar(filtro);
             }
             else
             {
-                filtro.Classificacao = FiltroClassificacaoTitulo.Receitas;
+                filtro.Classificacao = FiltroClassificacaoTitulo.Recebimento;
                 titulos = new ConsultaTitulos().ConsultarTitulosAReceber(filtro);
             }
             return titulos;
@@ -470,7 +470,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             LancamentoCustoDto item = null;
             // The lookup key follows the report category. The code built below uses the cost
             // center when the account has one and the revenue source otherwise.
-            if (categoria == CategoriaRelatorio.Custo)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 item = lista.Where(x => x.Conta.Setor.SetorId == lancamento.Conta.Setor.SetorId &&
                 x.Conta.CentroCusto.CentroCustoId == lancamento.Conta.CentroCusto.CentroCustoId &&
@@ -513,7 +513,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel2(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Custo)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 item = lista.Where(x => x.Conta.Setor.SetorId == lancamento.Conta.Setor.SetorId &&
                     x.Conta.CentroCusto.CentroCustoId == lancamento.Conta.CentroCusto.CentroCustoId &&
@@ -558,7 +558,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel3(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Custo)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 // Key is the full path up to level three under the category's second component.
                 item = lista.Where(x => x.Conta.Setor.SetorId == lancamento.Conta.Setor.SetorId &&
@@ -607,7 +607,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
         private void RegistrarNivel4(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
         {
             LancamentoCustoDto item = null;
-            if (categoria == CategoriaRelatorio.Custo)
+            if (categoria == CategoriaRelatorio.Despesas)
             {
                 // Key is the full path up to level four under the category's second component.
                 item = lista.Where(x => x.Conta.Setor.SetorId == lancamento.Conta.Setor.SetorId &&

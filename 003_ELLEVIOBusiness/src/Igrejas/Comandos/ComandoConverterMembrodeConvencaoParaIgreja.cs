@@ -32,7 +32,7 @@ namespace ELLEVIO.Business.Igrejas.Comandos
             // Place of birth is also taken from the convention member's Cidade.
             igreja.Naturalidade = new Model.Cadastros.Municipio { MunicipioId = convencional.Cidade.MunicipioId };
             // Nationality and sex are fixed values and are not read from the source.
-            igreja.Nacionalidade = Model.Igrejas.Tipos.Nacionalidade.Brasileiro;
+            igreja.Nacionalidade = Model.Igrejas.Tipos.Nacionalidade.Brasileira;
             igreja.Sexo = Model.Igrejas.Tipos.Sexo.Masculino;
             // Each marital status maps to the same value. A status not listed leaves EstadoCivil
             // at its default.
@@ -40,9 +40,6 @@ namespace ELLEVIO.Business.Igrejas.Comandos
             {
                 case Model.EstadoCivil.Casado:
 					igreja.EstadoCivil = Model.EstadoCivil.Casado;
-                    break;
-                case Model.EstadoCivil.Desquitado:
-					igreja.EstadoCivil = Model.EstadoCivil.Desquitado;
                     break;
                 case Model.EstadoCivil.Divorciado:
 					igreja.EstadoCivil = Model.EstadoCivil.Divorciado;
@@ -81,31 +78,11 @@ namespace ELLEVIO.Business.Igrejas.Comandos
             igreja.RegistroConvencaoGeral = convencional.RegistroConvencaoGeral;
 
             igreja.Observacoes = convencional.Observacoes;
-            // The two modules have separate course enums, so each value is mapped by name. An
-            // unlisted value leaves CursoTeologia at its default.
-            switch (convencional.CursoTeologia)
-            {
-                case Model.Convencao.Tipos.Curso.CursoBasico:
-                    igreja.CursoTeologia = Model.Igrejas.Tipos.Curso.CursoBasico;
-                    break;
-                case Model.Convencao.Tipos.Curso.Licenciatura:
-                    igreja.CursoTeologia = Model.Igrejas.Tipos.Curso.Licenciatura;
-                    break;
-                case Model.Convencao.Tipos.Curso.Bacharelado:
-                    igreja.CursoTeologia = Model.Igrejas.Tipos.Curso.Bacharelado;
-                    break;
-                case Model.Convencao.Tipos.Curso.Doutorado:
-                    igreja.CursoTeologia = Model.Igrejas.Tipos.Curso.Doutorado;
-                    break;
-                case Model.Convencao.Tipos.Curso.SemCurso:
-                    igreja.CursoTeologia = Model.Igrejas.Tipos.Curso.SemCurso;
-                    break;
-                case Model.Convencao.Tipos.Curso.Ministerial:
-                    igreja.CursoTeologia = Model.Igrejas.Tipos.Curso.Ministerial;
-                    break;
-            }
-            // CursoEetad is always CursoBasico.
-            igreja.CursoEetad = Model.Igrejas.Tipos.Curso.CursoBasico;
+            // The two modules have separate course enums with the same values, so the value is
+            // copied as it is.
+            igreja.CursoTeologia = (Model.Igrejas.Tipos.Curso)(int)convencional.CursoTeologia;
+            // CursoEetad always starts at the first year.
+            igreja.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
             igreja.Diacono = convencional.Diacono;
             igreja.DiaconoData = convencional.DiaconoData;
             igreja.DiaconoLocal = convencional.DiaconoLocal;
@@ -132,14 +109,11 @@ namespace ELLEVIO.Business.Igrejas.Comandos
                 igreja.Foto.ImagemRaw = convencional.Foto.ImagemRaw;
                 switch (convencional.Foto.Formato)
                 {
-                    case Model.Convencao.Tipos.FormatoImagem.JPG:
-                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.JPG;
+                    case Model.Convencao.Tipos.FormatoImagem.Jpeg:
+                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpeg;
                         break;
-                    case Model.Convencao.Tipos.FormatoImagem.GIF:
-                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.GIF;
-                        break;
-                    case Model.Convencao.Tipos.FormatoImagem.PNG:
-                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.PNG;
+                    case Model.Convencao.Tipos.FormatoImagem.Png:
+                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Png;
                         break;
                 }
                 igreja.Foto.Largura = convencional.Foto.Largura;

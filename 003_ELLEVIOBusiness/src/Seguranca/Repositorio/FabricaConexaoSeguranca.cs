@@ -23,7 +23,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             IDbConnection connectionToDatabase;
             // The connection is returned unopened. The caller owns it, must open it if needed, and
             // must dispose it.
-            if (DetectarTipo(SecurityConfiguration.ConnectionString) == DbServerType.MySql)
+            if (DetectarTipo(SecurityConfiguration.ConnectionString) == DbServerType.MySQL)
                 connectionToDatabase = new MySql.Data.MySqlClient.MySqlConnection(SecurityConfiguration.ConnectionString);
             else
                 connectionToDatabase = new System.Data.SqlClient.SqlConnection(SecurityConfiguration.ConnectionString);
@@ -41,7 +41,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             // Case-sensitive substring match. Only strings containing exactly "uid=" go to MySQL;
             // anything else, including "Uid=" or "User Id=", builds a SQL Server connection.
             if (connectionString.Contains("uid="))
-                return DbServerType.MySql;
+                return DbServerType.MySQL;
 
             return DbServerType.SqlServer;
         }

@@ -1,5 +1,4 @@
 using System.Data.Entity.ModelConfiguration;
-using ELLEVIO.Model.Contabilidade.Enumeradores;
 using ELLEVIO.Model.Contabilidade;
 
 namespace ELLEVIO.Dal.Configurations.Contabilidade

@@ -1,5 +1,4 @@
 using System.Data.Entity;
-using ELLEVIO.Dal.Configurations.Administrativo;
 using ELLEVIO.Dal.Configurations.Cadastros;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Shared;
@@ -12,7 +11,7 @@ namespace ELLEVIO.Dal.Contexto.Igrejas
     /// <summary>
     /// Uses the MySQL provider configuration so EF6 emits MySQL SQL for this context.
     /// </summary>
-    [DbConfigurationType(typeof(MySql.Data.EntityFramework.MySqlEFConfiguration))]
+    [DbConfigurationType(typeof(MySql.Data.Entity.MySqlEFConfiguration))]
     public class IgrejaContext : DbContext
     {
         #region DbSet

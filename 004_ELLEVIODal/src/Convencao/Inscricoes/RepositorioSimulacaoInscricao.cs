@@ -46,7 +46,7 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
             if (membro.EhVisitante)
             {
                 //membro veio como visitante
-                retorno.Status = StatusIncricao.InscricaoInvalida;
+                retorno.Status = StatusIncricao.Erro;
                 retorno.StatusMensagem = "";
                 return retorno;
             }
@@ -65,14 +65,14 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
                 Membro membroCadastradoNaBase = rep.ConsultarPorId(membro.MembroId);
                 if (membroCadastradoNaBase == null)
                 {
-                    retorno.Status = StatusIncricao.InscricaoInvalida;
+                    retorno.Status = StatusIncricao.Erro;
                     retorno.StatusMensagem = "Membro não cadastrado";
                     return retorno;
                 }
 
                 if (membroCadastradoNaBase.Situacao == Situacao.Inativo)
                 {
-                    retorno.Status = StatusIncricao.InscricaoInvalida;
+                    retorno.Status = StatusIncricao.Erro;
                     retorno.StatusMensagem = "Não é possível efetuar inscrição de membro inativo";
                     return retorno;
                 }
@@ -84,7 +84,7 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
                 var repInscricao = new RepositorioInscricao(conn);
                 if (repInscricao.JaExisteInscricaoParaMembro(membroCadastradoNaBase.MembroId, reuniao.ReuniaoId))
                 {
-                    retorno.Status = StatusIncricao.InscricaoDuplicada;
+                    retorno.Status = StatusIncricao.JaExiste;
                     retorno.StatusMensagem = "Já existe inscrição para o membro informado";
                     return retorno;
                 }
@@ -145,15 +145,15 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
                 inscricao.ValorAnuidade = valorAnuidade;
                 inscricao.Anuidades = anuidades;
                 inscricao.ReferenciaAnuidade = referenciaAnuidade;
-                // Every simulated registration is marked paid and of type Normal.
+                // Every simulated registration is marked paid and of type Local.
                 inscricao.Quitado = true;
-                inscricao.Tipo = TipoInscricao.Normal;
+                inscricao.Tipo = TipoInscricao.Local;
                 #endregion
 
                 retorno.Membro = membroCadastradoNaBase;
                 retorno.Visitante = null;
                 retorno.Inscricao = inscricao;
-                retorno.Status = StatusIncricao.InscricaoValida;
+                retorno.Status = StatusIncricao.OK;
                 return retorno;
             }
         }
@@ -188,7 +188,7 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
                 if (visitante.Cpf != null && visitante.Cpf.Trim().Length > 0 &&
                     repInscricao.JaExisteInscricaoParaVisitantePorCpf(visitante.Cpf.Trim(), reuniao.ReuniaoId))
                 {
-                    retorno.Status = StatusIncricao.InscricaoDuplicada;
+                    retorno.Status = StatusIncricao.JaExiste;
                     retorno.StatusMensagem = "Já existe inscrição para o CPF informado.";
                     return retorno;
                 }
@@ -197,7 +197,7 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
                 if (repInscricao.JaExisteInscricaoParaVisitantePorNome(visitante.Nome,
                         reuniao.ReuniaoId))
                 {
-                    retorno.Status = StatusIncricao.InscricaoDuplicada;
+                    retorno.Status = StatusIncricao.JaExiste;
                     retorno.StatusMensagem = "Já existe inscrição para este visitante.";
                     return retorno;
                 }
@@ -230,13 +230,13 @@ namespace ELLEVIO.Dal.Convencao.Inscricoes
                 inscricao.Anuidades = new List<Anuidade>();
                 inscricao.ReferenciaAnuidade = String.Empty;
                 inscricao.Quitado = true;
-                inscricao.Tipo = TipoInscricao.Normal;
+                inscricao.Tipo = TipoInscricao.Local;
                 #endregion
 
                 retorno.Membro = null;
                 retorno.Visitante = visitante;
                 retorno.Inscricao = inscricao;
-                retorno.Status = StatusIncricao.InscricaoValida;
+                retorno.Status = StatusIncricao.OK;
                 return retorno;
             }
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Text;
 using ELLEVIO.Dal.Interfaces;
-using ELLEVIO.Dal.Igreja.Repositorio;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Tipos;
 
@@ -86,10 +85,10 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             switch (record["ct_tipoid"].ToInt())
             {
                 case 1:
-                    carta.Tipo = TipoCarta.Referencia; 
+                    carta.Tipo = TipoCarta.Transferencia; 
                     break;
                 case 2: 
-                    carta.Tipo = TipoCarta.Apresentacao; 
+                    carta.Tipo = TipoCarta.Mudanca; 
                     break;
                 case 3: 
                     carta.Tipo = TipoCarta.Recomendacao; 
@@ -114,8 +113,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // lacks a value for it.
             switch (entidade.Tipo)
             {
-                case TipoCarta.Referencia: this.AdicionarParametro(command, "@tipoid", 1); break;
-                case TipoCarta.Apresentacao: this.AdicionarParametro(command, "@tipoid", 2); break;
+                case TipoCarta.Transferencia: this.AdicionarParametro(command, "@tipoid", 1); break;
+                case TipoCarta.Mudanca: this.AdicionarParametro(command, "@tipoid", 2); break;
                 case TipoCarta.Recomendacao: this.AdicionarParametro(command, "@tipoid", 3); break;
             }
 
@@ -131,8 +130,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             this.AdicionarParametro(command, "@assinatura1nome", entidade.Assinatura1Nome);
             this.AdicionarParametro(command, "@assinatura2cargo", entidade.Assinatura2Cargo);
             this.AdicionarParametro(command, "@assinatura2nome", entidade.Assinatura2Nome);
-            // Only Naoarquivada is written as "N"; every other state is stored as archived, "A".
-            this.AdicionarParametro(command, "@situacao", entidade.Situacao == SituacaoCarta.Naoarquivada ? "N" : "A");
+            // Only Normal is written as "N"; every other state is stored as archived, "A".
+            this.AdicionarParametro(command, "@situacao", entidade.Situacao == SituacaoCarta.Normal ? "N" : "A");
         }
 
         private string SqlSelect

@@ -59,7 +59,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
                 Assunto = record["assunto"].ToStringOrEmpty(),
                 Descricao = record["descricao"].ToStringOrEmpty(),
                 Local = record["local"].ToStringOrEmpty(),
-                Tipo = record["tipo"].ToStringOrEmpty().Equals("C") ? TipoApontamento.Convencional : TipoApontamento.Igreja,
+                Tipo = record["tipo"].ToStringOrEmpty().Equals("C") ? TipoApontamento.Compromisso : TipoApontamento.Evento,
                 MembroId = record["convencionalid"].ToIntOrZero(),
                 IgrejaId = record["igrejaid"].ToIntOrZero()
             };
@@ -78,7 +78,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             this.AdicionarParametro(command, "@descricao", entidade.Descricao);
             this.AdicionarParametro(command, "@local", entidade.Local);
 
-            if (entidade.Tipo == TipoApontamento.Convencional)
+            if (entidade.Tipo == TipoApontamento.Compromisso)
             {
                 this.AdicionarParametro(command, "@tipo", "C");
                 this.AdicionarParametro(command, "@igrejaid", DBNull.Value);

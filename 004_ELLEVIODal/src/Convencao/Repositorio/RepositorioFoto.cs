@@ -78,11 +78,11 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // leaves Formato at its default value.
             var tmp = record["formato"].ToString();
             if (tmp.Equals("J"))
-                foto.Formato = FormatoImagem.JPG;
+                foto.Formato = FormatoImagem.Jpeg;
             else if (tmp.Equals("B"))
-                foto.Formato = FormatoImagem.BMP;
+                foto.Formato = FormatoImagem.Bitmap;
             else if (tmp.Equals("P"))
-                foto.Formato = FormatoImagem.PNG;            
+                foto.Formato = FormatoImagem.Png;            
             return foto;
         }
 
@@ -99,9 +99,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             var tmp = "J";
             switch (foto.Formato)
             {
-                case FormatoImagem.JPG: tmp = "J"; break;
-                case FormatoImagem.BMP: tmp = "B"; break;
-                case FormatoImagem.PNG: tmp = "P"; break;                
+                case FormatoImagem.Jpeg: tmp = "J"; break;
+                case FormatoImagem.Bitmap: tmp = "B"; break;
+                case FormatoImagem.Png: tmp = "P"; break;                
             }
             AdicionarParametro(command, "@formato", tmp);
         }

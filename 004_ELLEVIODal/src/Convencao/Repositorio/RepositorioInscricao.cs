@@ -2,6 +2,7 @@ using ELLEVIO.Dal.Convencao.Repositorio.Dto;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao.Dto;
 using ELLEVIO.Model.Convencao.Tipos;
+using ELLEVIO.Model;
 using ELLEVIO.Model.Sistema;
 using ELLEVIO.Shared;
 using System;
@@ -29,7 +30,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
         public override Model.Convencao.Inscricao ConsultarPorId(int id)
         {
             var entidade = ConsultarPorIdInterno("SELECT * FROM cnv_inscricao WHERE inscricaoid=@inscricaoid", "@inscricaoid", id);
-            entidade.Reuniao = new Data.RepositorioReuniao(Connection).ConsultarPorId(entidade.Reuniao.ReuniaoId);
+            entidade.Reuniao = new RepositorioReuniao(Connection).ConsultarPorId(entidade.Reuniao.ReuniaoId);
             entidade.Membro = new RepositorioMembro(Connection).ConsultarPorId(entidade.Membro.MembroId);
             // campoid is read with ToIntOrZero, so 0 means none is set and the lookup is skipped.
             if (entidade.Campo.CampoId > 0)
@@ -146,7 +147,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
                     // RepositorioReuniao runs its own command on the same connection, and the
                     // connection cannot start another command while a reader is still open.
                     reader3.Close();
-                    var repReuniao = new Data.RepositorioReuniao(Connection);
+                    var repReuniao = new RepositorioReuniao(Connection);
                     entidade.UltimaParticipacao = repReuniao.ConsultarPorId(reuniaoId);
                 }
             }
@@ -182,9 +183,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             entidade.Visitante.Email = record["visitanteemail"].ToStringOrEmpty();
             entidade.Visitante.Campo = new Model.Convencao.Campo { Nome = record["visitantecampo"].ToStringOrEmpty() };
 
-            // Only "I" means Inscricao; every other value, including NULL, maps to Locacao. "S" is
+            // Only "I" means Internet; every other value, including NULL, maps to Local. "S" is
             // the only true value for the two flags below.
-            entidade.Tipo = record["tipoinscricao"].ToString().Equals("I") ? Model.Convencao.TipoInscricao.Inscricao : Model.Convencao.TipoInscricao.Locacao;
+            entidade.Tipo = record["tipoinscricao"].ToString().Equals("I") ? Model.Convencao.TipoInscricao.Internet : Model.Convencao.TipoInscricao.Local;
             entidade.Quitado = record["quitado"].ToString().Equals("S");
             entidade.MaterialEntregue = record["materialentregue"].ToString().Equals("S");
             entidade.MaterialEntregueData = record["materialentreguedata"].ToDateTimeOrNull();
@@ -387,8 +388,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             }
             // The JSON is built after InscricaoId has been set, so the audit record carries the
             // new key rather than 0.
-            var inscricaoJson = retorno.Inscricao.ToJsonString();
-            RegistroAuditoria registro = RegistroAuditoria.Criar(TipoAuditoria.Insercao, VariaveisSingleton.Instancia.UsuarioNome, VariaveisSingleton.Instancia.FilialId, "Inscrição de evento", inscricaoJson);
+            var inscricaoJson = retorno.Inscricao.ConverterParaJson();
+            RegistroAuditoria registro = RegistroAuditoria.Criar(TipoAuditoria.Inclusao, VariaveisSingleton.Instancia.UsuarioNome, VariaveisSingleton.Instancia.FilialId, "Inscrição de evento", inscricaoJson);
             // The audit record is saved on the context's connection, not on this repository's
             // Connection.
             var repAud = new Sistema.RepositorioAuditoria(context.Database.Connection);

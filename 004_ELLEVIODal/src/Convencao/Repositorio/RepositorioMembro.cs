@@ -228,15 +228,15 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 			// Anything else, including null, becomes Nenhum.
 			var cursoteologia = ObjectExtensions.ToStringOrEmpty(record["tm_CursoTeologiaId"]).ToUpper();
 			if (cursoteologia == "1")
-				membro.CursoTeologia = Curso.Basico;
+				membro.CursoTeologia = Curso.Ano1;
 			else if (cursoteologia == "2")
-				membro.CursoTeologia = Curso.Medio;
+				membro.CursoTeologia = Curso.Ano2;
 			else if (cursoteologia == "3")
-				membro.CursoTeologia = Curso.Bacharel;
+				membro.CursoTeologia = Curso.Ano3;
 			else if (cursoteologia == "B")
-				membro.CursoTeologia = Curso.CursandoBacharel;
+				membro.CursoTeologia = Curso.Bacharel;
 			else if (cursoteologia == "C")
-				membro.CursoTeologia = Curso.CursandoMedio;
+				membro.CursoTeologia = Curso.Correspondencia;
 			else
 				membro.CursoTeologia = Curso.Nenhum;
 			membro.Observacoes = record["tm_observacao"].ToString();
@@ -313,7 +313,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 				var formato = record["ft_formato"].ToString();
 				// Any other format code leaves Formato at its default.
 				if (formato.Equals("J")) membro.Foto.Formato = FormatoImagem.Jpeg;
-				else if (formato.Equals("B")) membro.Foto.Formato = FormatoImagem.Bmp;
+				else if (formato.Equals("B")) membro.Foto.Formato = FormatoImagem.Bitmap;
 				else if (formato.Equals("P")) membro.Foto.Formato = FormatoImagem.Png;
 			}
 

@@ -77,7 +77,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             switch (ocorrenciaMovimentacao)
             {
                 case "N":
-                    movimentoOcorrencia.Ocorrencia.Movimentacao = Model.Convencao.Tipos.TipoMovimentacao.Neutra;
+                    movimentoOcorrencia.Ocorrencia.Movimentacao = Model.Convencao.Tipos.TipoMovimentacao.Nenhum;
                     break;
                 case "E":
                     movimentoOcorrencia.Ocorrencia.Movimentacao = Model.Convencao.Tipos.TipoMovimentacao.Entrada;
@@ -93,7 +93,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             switch (movimentoMovimentacao)
             {
                 case "N":
-                    movimentoOcorrencia.Movimentacao = Model.Convencao.Tipos.TipoMovimentacao.Neutra;
+                    movimentoOcorrencia.Movimentacao = Model.Convencao.Tipos.TipoMovimentacao.Nenhum;
                     break;
                 case "E":
                     movimentoOcorrencia.Movimentacao = Model.Convencao.Tipos.TipoMovimentacao.Entrada;
@@ -116,7 +116,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // The letters written here must match those read back in Mapear.
             switch (entidade.Movimentacao)
             {
-                case Model.Convencao.Tipos.TipoMovimentacao.Neutra:
+                case Model.Convencao.Tipos.TipoMovimentacao.Nenhum:
                     AdicionarParametro(command, "@movimento", "N");
                     break;
                 case Model.Convencao.Tipos.TipoMovimentacao.Entrada:

@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao;
-using ELLEVIO.Shared.Utils;
  
 namespace ELLEVIO.Dal.Convencao.Repositorio
 {
@@ -180,8 +179,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
         protected override Reuniao Mapear(IDataRecord record)
         {
             // Flags are stored as "S"/"N"; any other value, including NULL (DBNull prints as ""),
-            // reads as false. Only "C" in tipoboleto reads as Congresso, everything else as
-            // Inscricao. Convert.ToBoolean throws on DBNull, so encerrada must never be NULL.
+            // reads as false. Only "C" in tipoboleto reads as Campo, everything else as
+            // Individual. Convert.ToBoolean throws on DBNull, so encerrada must never be NULL.
             return new Reuniao
             {
                 ReuniaoId = record["reuniaoid"].ToInt(),
@@ -200,7 +199,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
                 InscricaoWebDataInicial = record["inscricaowebdatainicial"].ToDateTime(),
                 InscricaoWebDataFinal = record["inscricaowebdatafinal"].ToDateTime(),
                 DataVencimentoBoleto = record["datavencimentoboleto"].ToDateTime(),
-                TipoBoleto = record["tipoboleto"].ToString().Equals("C") ? TipoBoletoReuniao.Congresso : TipoBoletoReuniao.Inscricao,
+                TipoBoleto = record["tipoboleto"].ToString().Equals("C") ? TipoBoletoReuniao.Campo : TipoBoletoReuniao.Individual,
                 Encerrada = Convert.ToBoolean(record["encerrada"]),
                 NaoPermitirVisitante = record["naopermitirvisitante"].ToString().Equals("S"),
                 NaoPermitirMulheres = record["naopermitirmulheres"].ToString().Equals("S")
@@ -230,9 +229,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             AdicionarParametro(command, "@inscricaowebdatainicial", entidade.InscricaoWebDataInicial);
             AdicionarParametro(command, "@inscricaowebdatafinal", entidade.InscricaoWebDataFinal);
             AdicionarParametro(command, "@datavencimentoboleto", entidade.DataVencimentoBoleto);
-            // Inscricao writes "I" and every other value writes "C". Mapear reads "C" back as
-            // Congresso, so both values round-trip.
-            AdicionarParametro(command, "@tipoboleto", entidade.TipoBoleto == TipoBoletoReuniao.Inscricao ? "I" : "C");
+            // Individual writes "I" and every other value writes "C". Mapear reads "C" back as
+            // Campo, so both values round-trip.
+            AdicionarParametro(command, "@tipoboleto", entidade.TipoBoleto == TipoBoletoReuniao.Individual ? "I" : "C");
             AdicionarParametro(command, "@encerrada", entidade.Encerrada);
             AdicionarParametro(command, "@naopermitirvisitante", entidade.NaoPermitirVisitante ? "S" : "N");
             AdicionarParametro(command, "@naopermitirmulheres", entidade.NaoPermitirMulheres ? "S" : "N");

@@ -1,5 +1,3 @@
-using ELLEVIO.Dal.Interfaces.Servicos;
-using ELLEVIO.Model.Administrativo;
 
 namespace ELLEVIO.Dal.Convencao.Servicos
 {

@@ -1,4 +1,3 @@
-using ELLEVIO.Model.Financeiro.Custo;
 using ELLEVIO.Shared;
 using System.Collections.Generic;
 using System.Linq;

@@ -5,6 +5,8 @@ using ELLEVIO.Dal.Interfaces;
 
 namespace ELLEVIO.Dal.Financeiro.Integracao
 {
+    using Custo = ELLEVIO.Model.Financeiro.Custo;
+
     /// <summary>
     /// Saves and deletes cost allocations in fin_movimento_custo, using a connection supplied by
     /// the caller.

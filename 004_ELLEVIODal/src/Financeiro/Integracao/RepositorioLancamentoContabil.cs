@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using ELLEVIO.Dal.Interfaces;
-using ELLEVIO.Dal.Properties;
 using ELLEVIO.Model.Contabilidade;
 using MySql.Data.MySqlClient;
 

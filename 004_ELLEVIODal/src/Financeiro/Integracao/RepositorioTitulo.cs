@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using ELLEVIO.Dal.Interfaces;
-using ELLEVIO.Dal.Properties;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Financeiro;
 using MySql.Data.MySqlClient;

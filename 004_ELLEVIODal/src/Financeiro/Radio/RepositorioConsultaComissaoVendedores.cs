@@ -141,7 +141,7 @@ namespace ELLEVIO.Dal.Financeiro.Radio
                 PessoaRazaoSocial = reader["RazaoSocial"].ToString(),
                 TituloDataEmissao = reader["DataEmissao"].ToDateTime(),
                 TituloDataVencimento = reader["DataVencimento"].ToDateTime(),
-                Classificacao = reader["Classificacao"].ToStringOrEmpty().Equals("P") ? Classificacao.Pagar : Classificacao.Receber,
+                Classificacao = reader["Classificacao"].ToStringOrEmpty().Equals("P") ? Classificacao.Pagamento : Classificacao.Recebimento,
                 ValorTitulo = reader["Valor"].ToDecimalOrZero(),
                 BaixaId = reader["BaixaId"].ToInt(),
                 DataBaixa = reader["DataBaixa"].ToDateTime(),

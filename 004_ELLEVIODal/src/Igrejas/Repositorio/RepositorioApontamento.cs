@@ -5,7 +5,6 @@ using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Shared;
-using ELLEVIO.Shared.Validation;
 
 namespace ELLEVIO.Dal.Igrejas.Repositorio
 {
@@ -40,8 +39,8 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
         protected override Apontamento Mapear(IDataRecord record)
         {
-            // Tipo "C" maps to FalarComAlguem. Any other value, including empty or NULL, maps to
-            // CompromissoForaDeIgreja. NULL membroid and igrejaid read back as 0.
+            // Tipo "C" maps to Compromisso. Any other value, including empty or NULL, maps to
+            // Evento. NULL membroid and igrejaid read back as 0.
             Apontamento apontamento = new Apontamento()
             {
                 ApontamentoId = record["apontamentoid"].ToInt(),
@@ -50,7 +49,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 Assunto = record["assunto"].ToStringOrEmpty(),
                 Descricao = record["descricao"].ToStringOrEmpty(),
                 Local = record["local"].ToStringOrEmpty(),
-                Tipo = record["tipo"].ToStringOrEmpty().Equals("C") ? TipoApontamento.FalarComAlguem : TipoApontamento.CompromissoForaDeIgreja,
+                Tipo = record["tipo"].ToStringOrEmpty().Equals("C") ? TipoApontamento.Compromisso : TipoApontamento.Evento,
                 MembroId = record["membroid"].ToIntOrZero(),
                 IgrejaId = record["igrejaid"].ToIntOrZero(),
             };
@@ -71,7 +70,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             // Only one link is kept per type. "C" keeps the member and clears the church, and "E"
             // does the reverse. An id of 0 or less is stored as NULL, which Mapear reads back as
             // 0.
-            if (entidade.Tipo == TipoApontamento.FalarComAlguem)
+            if (entidade.Tipo == TipoApontamento.Compromisso)
             {
                 this.AdicionarParametro(command, "@tipo", "C");
                 this.AdicionarParametro(command, "@igrejaid", DBNull.Value);

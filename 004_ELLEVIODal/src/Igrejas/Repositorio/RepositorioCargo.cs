@@ -5,7 +5,6 @@ using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Shared;
-using ELLEVIO.Shared.Validation;
 
 namespace ELLEVIO.Dal.Igrejas.Repositorio
 {

@@ -5,7 +5,6 @@ using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Tipos;
 using ELLEVIO.Shared;
-using ELLEVIO.Shared.Validation;
 
 namespace ELLEVIO.Dal.Igrejas.Repositorio
 {
@@ -64,7 +63,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             switch (record["ct_tipoid"].ToInt())
             {
                 case 1:
-                    entidade.Tipo = TipoCarta.Apresentacao;
+                    entidade.Tipo = TipoCarta.Mudanca;
                     break;
                 case 2:
                     entidade.Tipo = TipoCarta.Transferencia;
@@ -96,7 +95,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             // A Tipo outside these three cases adds no @tipoid parameter.
             switch (entidade.Tipo)
             {
-                case TipoCarta.Apresentacao:
+                case TipoCarta.Mudanca:
                     this.AdicionarParametro(command, "@tipoid", 1);
                     break;
                 case TipoCarta.Transferencia:
@@ -142,7 +141,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             // Ativo is stored as "N" and any other situation as "A", the same value Arquivar
             // writes. Mapear does not read ct_situacao, so a loaded letter keeps Situacao at its
             // default.
-            this.AdicionarParametro(command, "@situacao", entidade.Situacao == SituacaoCarta.Ativo ? "N" : "A");
+            this.AdicionarParametro(command, "@situacao", entidade.Situacao == SituacaoCarta.Normal ? "N" : "A");
         }
 
         private string SqlSelect

@@ -32,13 +32,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 // and level 3 adds three ("0305013"). Only level 3 also gets a reduced code.
                 switch (entidade.Tipo)
                 {
-                    case TipoConta.Nivel1:
+                    case TipoConta.Grupo:
                         entidade.Codigo = GerarCodigoNovaContaNivel1();
                         break;
-                    case TipoConta.Nivel2:
+                    case TipoConta.SubGrupo:
                         entidade.Codigo = GerarCodigoNovaContaNivel2(entidade.ContaPai);
                         break;
-                    case TipoConta.Nivel3:
+                    case TipoConta.Conta:
                         entidade.Codigo = GerarCodigoNovaContaNivel3(entidade.ContaPai);
                         entidade.CodigoReduzido = GerarCodigoReduzido();
                         break;
@@ -103,21 +103,21 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
             // A tipo outside 1 to 3 leaves Tipo at its default value.
             if (record["tipo"].ToInt() == 1)
-                conta.Tipo = TipoConta.Nivel1;
+                conta.Tipo = TipoConta.Grupo;
             else if (record["tipo"].ToInt() == 2)
-                conta.Tipo = TipoConta.Nivel2;
+                conta.Tipo = TipoConta.SubGrupo;
             else if (record["tipo"].ToInt() == 3)
-                conta.Tipo = TipoConta.Nivel3;
+                conta.Tipo = TipoConta.Conta;
 
-            // "C" maps to OrigemCaixa and "D" to Despesa. The empty sign written for levels 1 and
-            // 2, or any other value, maps to NaoIdentificado.
+            // "C" maps to Credito and "D" to Debito. The empty sign written for levels 1 and
+            // 2, or any other value, maps to Nenhuma.
             var sinal = record["sinal"].ToStringOrEmpty();
             if (sinal.Equals("C"))
-                conta.Operacao = TipoOperacao.OrigemCaixa;
+                conta.Operacao = TipoOperacao.Credito;
             else if (sinal.Equals("D"))
-                conta.Operacao = TipoOperacao.Despesa;
+                conta.Operacao = TipoOperacao.Debito;
             else
-                conta.Operacao = TipoOperacao.NaoIdentificado;
+                conta.Operacao = TipoOperacao.Nenhuma;
 
             // Only "S" counts as true, matching the "S"/"N" written by MontarParametros.
             conta.Dizimo = record["dizimo"].ToString().Equals("S");
@@ -130,7 +130,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
         {
             AdicionarParametro(command, "@contaid", entidade.Codigo);
             // Level 1 accounts have no parent, so ContaPai is stored as NULL.
-            if (entidade.Tipo == TipoConta.Nivel1)
+            if (entidade.Tipo == TipoConta.Grupo)
                 AdicionarParametro(command, "@ContaPai", System.DBNull.Value);
             else
                 AdicionarParametro(command, "@ContaPai", entidade.ContaPai);
@@ -140,20 +140,20 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             AdicionarParametro(command, "@dizimo", entidade.Dizimo ? "S" : "N");
             AdicionarParametro(command, "@oferta", entidade.Oferta ? "S" : "N");
 
-            // Only level 3 carries a sign. Any operation other than Despesa is stored as "C".
+            // Only level 3 carries a sign. Any operation other than Debito is stored as "C".
             switch (entidade.Tipo)
             {
-                case TipoConta.Nivel1:
+                case TipoConta.Grupo:
                     AdicionarParametro(command, "@tipo", "1");
                     AdicionarParametro(command, "@sinal", "");
                     break;
-                case TipoConta.Nivel2:
+                case TipoConta.SubGrupo:
                     AdicionarParametro(command, "@tipo", "2");
                     AdicionarParametro(command, "@sinal", "");
                     break;
-                case TipoConta.Nivel3:
+                case TipoConta.Conta:
                     AdicionarParametro(command, "@tipo", "3");
-                    AdicionarParametro(command, "@sinal", entidade.Operacao == TipoOperacao.Despesa ? "D" : "C");
+                    AdicionarParametro(command, "@sinal", entidade.Operacao == TipoOperacao.Debito ? "D" : "C");
                     break;
                 default:
                     break;
@@ -280,12 +280,12 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
         {
             switch (conta.Tipo)
             {
-                case TipoConta.Nivel1:
-                case TipoConta.Nivel2:
+                case TipoConta.Grupo:
+                case TipoConta.SubGrupo:
                     var totalMembrosComConta = ExecutarScalar("SELECT COUNT(contaid) FROM igr_plano WHERE contaid LIKE CONCAT(@contaid, '%') AND contaid <> @contaid", "@contaid", conta.Codigo).ToIntOrZero();
                     var totalMembrosComPai = ExecutarScalar("SELECT COUNT(contaid) FROM igr_plano WHERE contaid LIKE CONCAT(@contaid, '%') AND contaid <> @contaid", "@contaid", conta.Codigo).ToIntOrZero();
                     return (totalMembrosComConta + totalMembrosComPai) == 0;
-                case TipoConta.Nivel3:
+                case TipoConta.Conta:
                     var totalMembrosFinanceiro = ExecutarScalar("SELECT COUNT(contaid) FROM igr_caixa WHERE contaid=@contaid", "@contaid", conta.Codigo).ToIntOrZero();
                     var totalLancamento = ExecutarScalar("SELECT COUNT(contaid) FROM igr_caixa WHERE contaid=@contaid", "@contaid", conta.Codigo).ToIntOrZero();
                     return (totalMembrosFinanceiro + totalLancamento) == 0;

@@ -74,8 +74,8 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
             string v = record["formato"].ToString();
             // Any other code leaves Formato at its default value.
-            if (v.Equals("J")) foto.Formato = FormatoImagem.Jpg;
-            else if (v.Equals("B")) foto.Formato = FormatoImagem.Bmp;
+            if (v.Equals("J")) foto.Formato = FormatoImagem.Jpeg;
+            else if (v.Equals("B")) foto.Formato = FormatoImagem.Bitmap;
             else if (v.Equals("P")) foto.Formato = FormatoImagem.Png;
 
             return foto;
@@ -95,8 +95,8 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             var formato = "J";
             switch (foto.Formato)
             {
-                case FormatoImagem.Bmp: formato = "B"; break;
-                case FormatoImagem.Jpg: formato = "J"; break;
+                case FormatoImagem.Bitmap: formato = "B"; break;
+                case FormatoImagem.Jpeg: formato = "J"; break;
                 case FormatoImagem.Png: formato = "P"; break;
             }
             AdicionarParametro(command, "@formato", formato);

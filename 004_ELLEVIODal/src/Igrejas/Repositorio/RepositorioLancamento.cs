@@ -2,7 +2,6 @@ using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Igrejas;
-using ELLEVIO.Utils;
 using System;
 using System.Data;
 using System.Linq;
@@ -116,23 +115,23 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             lcc.CodigoReduzido = record["lcc_codigoreduzido"].ToStringOrEmpty();
             lcc.ContaPai = record["lcc_ContaPai"].ToStringOrEmpty();
             lcc.Descricao = record["lcc_descricao"].ToString();
-            // Tipo codes 1, 2 and 3 map to Sintetica, Analitica and Variacao. Any other value
+            // Tipo codes 1, 2 and 3 map to Grupo, SubGrupo and Conta. Any other value
             // leaves Tipo at its default.
             if (record["lcc_tipo"].ToInt() == 1)
-                lcc.Tipo = TipoConta.Sintetica;
+                lcc.Tipo = TipoConta.Grupo;
             else if (record["lcc_tipo"].ToInt() == 2)
-                lcc.Tipo = TipoConta.Analitica;
+                lcc.Tipo = TipoConta.SubGrupo;
             else if (record["lcc_tipo"].ToInt() == 3)
-                lcc.Tipo = TipoConta.Variacao;
+                lcc.Tipo = TipoConta.Conta;
             var operacao = record["lcc_sinal"].ToStringOrEmpty();
-            // The comparison is exact and case-sensitive: "c" or a blank sign becomes IDefinido,
+            // The comparison is exact and case-sensitive: "c" or a blank sign becomes Nenhuma,
             // and saving then writes it back as "D".
             if (operacao.Equals("C"))
                 lcc.Operacao = TipoOperacao.Credito;
             else if (operacao.Equals("D"))
                 lcc.Operacao = TipoOperacao.Debito;
             else
-                lcc.Operacao = TipoOperacao.IDefinido;
+                lcc.Operacao = TipoOperacao.Nenhuma;
             // Only an exact "S" marks the account as tithe or offering. Every other value is
             // false.
             lcc.Dizimo = record["lcc_dizimo"].ToString().Equals("S");
@@ -189,31 +188,31 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             m.RegistroConvencao = record["tm_registroconvencao"].ToString();
             m.RegistroConvencaoGeral = record["tm_registroconvencaogeral"].ToString();
             // The course codes are 1, 2, 3, B and C, compared after upper-casing, so "b" and "c"
-            // also match. Anything else, empty included, maps to IDefinido.
+            // also match. Anything else, empty included, maps to Nenhum.
             if (record["tm_cursoeetad"].ToString().ToUpper() == "1")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Concluido;
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "2")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.EmAndamento;
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Ano2;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "3")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Transferido;
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Ano3;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "B")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Cancelado;
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Bacharel;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "C")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.CursoExterno;
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Correspondencia;
             else
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.IDefinido;
+                m.CursoEetad = Model.Igrejas.Tipos.Curso.Nenhum;
             if (record["tm_cursoteologia"].ToString().ToUpper() == "1")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Concluido;
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano1;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "2")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.EmAndamento;
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano2;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "3")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Transferido;
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano3;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "B")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Cancelado;
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Bacharel;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "C")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.CursoExterno;
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Correspondencia;
             else
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.IDefinido;
+                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Nenhum;
             m.Observacoes = record["tm_observacaoeclesiastica"].ToString();
             // The office flags are true only for an exact "S". Lowercase, empty or NULL read as
             // false.
@@ -292,7 +291,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                     // Only "J", "B" and "P" are recognised, case-sensitively. Any other code
                     // leaves Formato at its default.
                     if (formato.Equals("J"))
-                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpg;
+                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpeg;
                     else if (formato.Equals("B"))
                         m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Bitmap;
                     else if (formato.Equals("P"))
@@ -344,7 +343,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             AdicionarParametro(command, "@contaid", (object)entidade.Conta.Codigo.LimparEspacosEPontuacao());
             AdicionarParametro(command, "@nome", (object)entidade.Nome);
             AdicionarParametro(command, "@data", (object)entidade.Data);
-                // Any operation other than Credito, including IDefinido, is stored as "D". The
+                // Any operation other than Credito, including Nenhuma, is stored as "D". The
                 // sign always comes from the account's operation and never from the entry itself.
                 AdicionarParametro(command, "@sinal", (object)(entidade.Conta.Operacao == TipoOperacao.Credito ? "C" : "D"));
             AdicionarParametro(command, "@valor", (object)entidade.Valor);

@@ -9,10 +9,7 @@ using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Tipos;
-using MRUtils;
 using MySql.Data.MySqlClient;
-using static MRUtils.DocumentExtensions;
-using static MRUtils.ObjectExtensions;
 
 #endregion
 
@@ -305,33 +302,33 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             membro.RegistroConvencao = record["tm_registroconvencao"].ToString();
             membro.RegistroConvencaoGeral = record["tm_registroconvencaogeral"].ToString();
             // Codes 1, 2, 3, B and C map to course states. Anything else, including the empty
-            // string written for NaoCursou, reads back as NaoCursou.
+            // string written for Nenhum, reads back as Nenhum.
             if (record["tm_cursoeetad"].ToString().ToUpper() == "1")
-                membro.CursoEetad = Curso.Incompleto;
+                membro.CursoEetad = Curso.Ano1;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "2")
-                membro.CursoEetad = Curso.EmAndamento;
+                membro.CursoEetad = Curso.Ano2;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "3")
-                membro.CursoEetad = Curso.Completo;
+                membro.CursoEetad = Curso.Ano3;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "B")
                 membro.CursoEetad = Curso.Bacharel;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "C")
-                membro.CursoEetad = Curso.Conclusivo;
+                membro.CursoEetad = Curso.Correspondencia;
             else
-                membro.CursoEetad = Curso.NaoCursou;
+                membro.CursoEetad = Curso.Nenhum;
 
             // Same code table as cursoeetad.
             if (record["tm_cursoteologia"].ToString().ToUpper() == "1")
-                membro.CursoTeologia = Curso.Incompleto;
+                membro.CursoTeologia = Curso.Ano1;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "2")
-                membro.CursoTeologia = Curso.EmAndamento;
+                membro.CursoTeologia = Curso.Ano2;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "3")
-                membro.CursoTeologia = Curso.Completo;
+                membro.CursoTeologia = Curso.Ano3;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "B")
                 membro.CursoTeologia = Curso.Bacharel;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "C")
-                membro.CursoTeologia = Curso.Conclusivo;
+                membro.CursoTeologia = Curso.Correspondencia;
             else
-                membro.CursoTeologia = Curso.NaoCursou;
+                membro.CursoTeologia = Curso.Nenhum;
 
             membro.Observacoes = record["tm_observacaoeclesiastica"].ToString();
             // Each office flag is true only for an exact "S". "N" or empty is false.
@@ -418,10 +415,10 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
                 // Only J, B and P are recognised. Any other code leaves Formato at its default.
                 if (formato.Equals("J"))
-                    membro.Foto.Formato = FormatoImagem.Jpg;
+                    membro.Foto.Formato = FormatoImagem.Jpeg;
 
                 if (formato.Equals("B"))
-                    membro.Foto.Formato = FormatoImagem.Bmp;
+                    membro.Foto.Formato = FormatoImagem.Bitmap;
 
                 if (formato.Equals("P"))
                     membro.Foto.Formato = FormatoImagem.Png;
@@ -511,17 +508,17 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             AdicionarParametro(command, "@registroconvencao", membro.RegistroConvencao);
             AdicionarParametro(command, "@registroconvencaogeral", membro.RegistroConvencaoGeral);
 
-            // NaoCursou, and any other unlisted value, is written as an empty string. Mapear reads
-            // an empty string back as NaoCursou.
+            // Nenhum, and any other unlisted value, is written as an empty string. Mapear reads
+            // an empty string back as Nenhum.
             var cursoEetad = string.Empty;
 
             switch (membro.CursoEetad)
             {
-                case Curso.Incompleto: cursoEetad = "1"; break;
-                case Curso.EmAndamento: cursoEetad = "2"; break;
-                case Curso.Completo: cursoEetad = "3"; break;
+                case Curso.Ano1: cursoEetad = "1"; break;
+                case Curso.Ano2: cursoEetad = "2"; break;
+                case Curso.Ano3: cursoEetad = "3"; break;
                 case Curso.Bacharel: cursoEetad = "B"; break;
-                case Curso.Conclusivo: cursoEetad = "C"; break;
+                case Curso.Correspondencia: cursoEetad = "C"; break;
             }
 
             AdicionarParametro(command, "@cursoeetad", cursoEetad);
@@ -530,11 +527,11 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
             switch (membro.CursoTeologia)
             {
-                case Curso.Incompleto: cursoTeologia = "1"; break;
-                case Curso.EmAndamento: cursoTeologia = "2"; break;
-                case Curso.Completo: cursoTeologia = "3"; break;
+                case Curso.Ano1: cursoTeologia = "1"; break;
+                case Curso.Ano2: cursoTeologia = "2"; break;
+                case Curso.Ano3: cursoTeologia = "3"; break;
                 case Curso.Bacharel: cursoTeologia = "B"; break;
-                case Curso.Conclusivo: cursoTeologia = "C"; break;
+                case Curso.Correspondencia: cursoTeologia = "C"; break;
             }
             
             AdicionarParametro(command, "@cursoteologia", cursoTeologia);

@@ -4,7 +4,6 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
     using System.Data;
     using System.Text;
 
-    using Global;
     using Interfaces;
     using Model.Igrejas;
     using Model.Igrejas.Tipos;
@@ -77,19 +76,19 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             };
 
             // The type's code and the movement's own code are mapped separately; N, E and S give
-            // Normal, Ativa and Inativa, and any other code leaves the property as constructed.
+            // Nenhum, Entrada and Saida, and any other code leaves the property as constructed.
             var movimentacao = record["o_movimentacao"].ToString();
             if (movimentacao.Equals("N"))
             {
-                entidade.Ocorrencia.Movimentacao = TipoMovimentacao.Normal;
+                entidade.Ocorrencia.Movimentacao = TipoMovimentacao.Nenhum;
             }
             else if (movimentacao.Equals("E"))
             {
-                entidade.Ocorrencia.Movimentacao = TipoMovimentacao.Ativa;
+                entidade.Ocorrencia.Movimentacao = TipoMovimentacao.Entrada;
             }
             else if (movimentacao.Equals("S"))
             {
-                entidade.Ocorrencia.Movimentacao = TipoMovimentacao.Inativa;
+                entidade.Ocorrencia.Movimentacao = TipoMovimentacao.Saida;
             }
 
             // Same mapping for the code stored on the movement row, which is saved independently
@@ -97,15 +96,15 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             movimentacao = record["m_movimentacao"].ToString();
             if (movimentacao.Equals("N"))
             {
-                entidade.Movimentacao = TipoMovimentacao.Normal;
+                entidade.Movimentacao = TipoMovimentacao.Nenhum;
             }
             else if (movimentacao.Equals("E"))
             {
-                entidade.Movimentacao = TipoMovimentacao.Ativa;
+                entidade.Movimentacao = TipoMovimentacao.Entrada;
             }
             else if (movimentacao.Equals("S"))
             {
-                entidade.Movimentacao = TipoMovimentacao.Inativa;
+                entidade.Movimentacao = TipoMovimentacao.Saida;
             }
 
             entidade.Data = record["m_data"].ToDateTime();
@@ -121,17 +120,17 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             AdicionarParametro(command, "@ocorrenciaid", entidade.Ocorrencia.OcorrenciaId);
             AdicionarParametro(command, "@membroid", entidade.MembroId);
 
-            // Inverse of the mapping in Mapear: Normal, Ativa and Inativa are stored as N, E and
+            // Inverse of the mapping in Mapear: Nenhum, Entrada and Saida are stored as N, E and
             // S.
             switch (entidade.Movimentacao)
             {
-                case TipoMovimentacao.Normal:
+                case TipoMovimentacao.Nenhum:
                     AdicionarParametro(command, "@movimento", "N");
                     break;
-                case TipoMovimentacao.Ativa:
+                case TipoMovimentacao.Entrada:
                     AdicionarParametro(command, "@movimento", "E");
                     break;
-                case TipoMovimentacao.Inativa:
+                case TipoMovimentacao.Saida:
                     AdicionarParametro(command, "@movimento", "S");
                     break;
             }

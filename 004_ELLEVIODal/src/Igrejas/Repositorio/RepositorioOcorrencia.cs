@@ -4,7 +4,6 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
     using System.Data;
     using System.Text;
 
-    using Global;
     using Interfaces;
     using Model.Igrejas;
     using Model.Igrejas.Tipos;
@@ -57,19 +56,19 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 Descricao = record["descricao"].ToString(),
             };
 
-            // Any code other than E or S, including an empty or NULL value, is read as Normal,
+            // Any code other than E or S, including an empty or NULL value, is read as Nenhum,
             // unlike the movement repository, which leaves the value unset.
             var movimentacao = record["movimentacao"].ToString();
 
-            entidade.Movimentacao = TipoMovimentacao.Normal;
+            entidade.Movimentacao = TipoMovimentacao.Nenhum;
 
             if (movimentacao.Equals("E"))
             {
-                entidade.Movimentacao = TipoMovimentacao.Ativa;
+                entidade.Movimentacao = TipoMovimentacao.Entrada;
             }
             else if (movimentacao.Equals("S"))
             {
-                entidade.Movimentacao = TipoMovimentacao.Inativa;
+                entidade.Movimentacao = TipoMovimentacao.Saida;
             }
 
             return entidade;
@@ -84,13 +83,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             AdicionarParametro(command, "@descricao", entidade.Descricao);
             switch (entidade.Movimentacao)
             {
-                case TipoMovimentacao.Normal:
+                case TipoMovimentacao.Nenhum:
                     AdicionarParametro(command, "@movimentacao", "N");
                     break;
-                case TipoMovimentacao.Ativa:
+                case TipoMovimentacao.Entrada:
                     AdicionarParametro(command, "@movimentacao", "E");
                     break;
-                case TipoMovimentacao.Inativa:
+                case TipoMovimentacao.Saida:
                     AdicionarParametro(command, "@movimentacao", "S");
                     break;
             }

@@ -4,7 +4,6 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
     using System.Data;
     using System.Text;
 
-    using Global;
     using Interfaces;
     using Model.Igrejas;
 

@@ -11,6 +11,8 @@ namespace ELLEVIO.Model.Associacao.Dto
 
         Pago = 1,
 
-        Isento = 2
+        Isento = 2,
+
+        Encerrado = 3
     }
 }

@@ -5,10 +5,13 @@ using System.IO;
 using BoletoNet;
 
 using ELLEVIO.Model.Cadastros;
-using ELLEVIO.Shared.Extensions;
 
 namespace ELLEVIO.Model.Financeiro.Cobranca
 {
+    using Banco = BoletoNet.Banco;
+    using ContaBancaria = BoletoNet.ContaBancaria;
+    using Remessa = BoletoNet.Remessa;
+
     /// <summary>
     /// Classe para montar o boleto utilizando a biblioteca Boleto.Net
     /// </summary>

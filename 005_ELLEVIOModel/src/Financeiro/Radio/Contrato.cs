@@ -1,5 +1,4 @@
 using ELLEVIO.Model.Cadastros;
-using ELLEVIO.Model.Extensions;
 using System;
 using System.Collections.Generic;
 

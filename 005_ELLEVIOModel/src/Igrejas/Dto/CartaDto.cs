@@ -1,5 +1,4 @@
 using System;
-using ELLEVIO.Model.Validacao;
 
 namespace ELLEVIO.Model.Igrejas.Dto
 {

@@ -10,7 +10,6 @@ using ELLEVIO.UI.Igrejas.Relatorios.Suporte;
 using ELLEVIO.UI.Igrejas.Relatorios.Perfis.Perfil05;
 using ELLEVIO.UI.Shared;
 using ELLEVIO.UI.Shared.Controles;
-using InfoBarLite;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Drawing;

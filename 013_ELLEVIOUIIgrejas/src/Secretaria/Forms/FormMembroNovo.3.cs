@@ -21,8 +21,6 @@ using ELLEVIO.UI.Igrejas.Secretaria.Reports;
 using ELLEVIO.UI.Shared;
 using ELLEVIO.UI.Shared.Classes;
 using ELLEVIO.UI.Shared.Forms;
-using InfoBarLite;
-using MRG.Controls.UI;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

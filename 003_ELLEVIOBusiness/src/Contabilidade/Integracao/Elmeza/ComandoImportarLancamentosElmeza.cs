@@ -54,7 +54,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       {
         var lancamentosElmeza = lancamentos[i];
         // Entries not in NaoImportado are only marked Selecionado and produce no posting.
-        if (lancamentosElmeza.Situacao != SituacaoIntegracao.NaoImportado)
+        if (lancamentosElmeza.Situacao != SituacaoIntegracao.Pendente)
         {
           // If the last entry is skipped, the partial batch still has to be queued here, or its
           // postings would never be persisted.
@@ -63,7 +63,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
             lancamentosParaGravar.Add(lancamentosParaGravarLote);
           }
 
-          lancamentosElmeza.Situacao = SituacaoIntegracao.Selecionado;
+          lancamentosElmeza.Situacao = SituacaoIntegracao.Ignorado;
           continue;
         }
 
@@ -134,7 +134,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       foreach (var lancamento in planilha)
       {
         // Entries already flagged SociedadeInvalida keep that status.
-        if (lancamento.Situacao != SituacaoIntegracao.SociedadeInvalida)
+        if (lancamento.Situacao != SituacaoIntegracao.Erro)
         {
           // A prior import matches on key, amount and date. The amount is the expense when
           // positive, otherwise the revenue.
@@ -143,11 +143,11 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
 
           if (lancamentoJaIntegrado == null)
           {
-            lancamento.Situacao = SituacaoIntegracao.NaoImportado;
+            lancamento.Situacao = SituacaoIntegracao.Pendente;
           }
           else
           {
-            lancamento.Situacao = SituacaoIntegracao.JaImportado;
+            lancamento.Situacao = SituacaoIntegracao.Importado;
             lancamento.LancamentoContabilId = lancamentoJaIntegrado.LancamentoId;
           }
         }
@@ -176,7 +176,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       lancamentoDebito.Fechamento = "N";
       lancamentoDebito.ContaBancaria = _configuracao.ContaBancariaParaContabilidade;
       lancamentoDebito.Sinal = "D";
-      lancamentoDebito.Valor = lancamento.TipoLancamento == TipoLancamentoElmeza.Debito
+      lancamentoDebito.Valor = lancamento.TipoLancamento == TipoLancamentoElmeza.Despesa
         ? lancamento.ValorDespesa
         : lancamento.ValorReceita;
       lancamentoDebito.Historico = lancamento.RelacaoOrigemXPlano.Historico;
@@ -190,7 +190,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       lancamentoDebito.ChaveImportacaoElmeza = lancamento.Chave;
 
       //Se for lançar um Débito, o crédito será a conta bancária
-      if(lancamento.TipoLancamento == TipoLancamentoElmeza.Credito)
+      if(lancamento.TipoLancamento == TipoLancamentoElmeza.Receita)
       {
         // For money coming in, the debit side becomes the account linked to the configured bank
         // account. If no link exists, the mapped account stays.
@@ -207,7 +207,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       lancamentoCredito.Fechamento = "N";
       lancamentoCredito.ContaBancaria = _configuracao.ContaBancariaParaContabilidade;
       lancamentoCredito.Sinal = "C";
-      lancamentoCredito.Valor = lancamento.TipoLancamento == TipoLancamentoElmeza.Debito
+      lancamentoCredito.Valor = lancamento.TipoLancamento == TipoLancamentoElmeza.Despesa
         ? lancamento.ValorDespesa
         : lancamento.ValorReceita;
       lancamentoCredito.Historico = lancamento.RelacaoOrigemXPlano.Historico;
@@ -219,7 +219,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       lancamentoCredito.ChaveImportacaoElmeza = lancamento.Chave;
 
       // For money going out, the credit side becomes the linked bank account instead.
-      if (lancamento.TipoLancamento == TipoLancamentoElmeza.Debito)
+      if (lancamento.TipoLancamento == TipoLancamentoElmeza.Despesa)
       {
         var contaVinculadaABancoCredito = relacaoContasXPlano.Where(x => x.ContaBancaria.ContaId == lancamentoDebito.ContaBancaria.ContaId).FirstOrDefault();
         if (contaVinculadaABancoCredito != null)
@@ -235,7 +235,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
         lancamentoDebito.Imovel = _configuracao.Imovel;
         // Cash entries carry no bank account; otherwise the LCDPR bank account is used with the
         // Prazo form.
-        if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.EntradasEmEspecie)
+        if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.NumerarioEmTransito)
         {
           lancamentoDebito.ContaBancaria = null;
           lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Especie;
@@ -243,9 +243,9 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
         else
         {
           lancamentoDebito.ContaBancaria = _configuracao.ContaBancariaParaLCDPR;
-          lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Prazo;
+          lancamentoDebito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.ContaBancaria;
         }
-        lancamentoDebito.TipoLancamento = lancamento.TipoLancamento == TipoLancamentoElmeza.Debito ? TipoLancamentoDemonstrativo.Pagamento : TipoLancamentoDemonstrativo.Recebimento;
+        lancamentoDebito.TipoLancamento = lancamento.TipoLancamento == TipoLancamentoElmeza.Despesa ? TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento : TipoLancamentoDemonstrativo.ReceitaAtividadeRural;
 
         lancamentoCredito.Imovel = null;
         lancamentoCredito.ContaBancaria = null;
@@ -255,7 +255,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       else if (lancamentoCredito.ContaContabil.HabilitaLcdpr)
       {
         lancamentoCredito.Imovel = _configuracao.Imovel;
-        if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.EntradasEmEspecie)
+        if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.NumerarioEmTransito)
         {
           lancamentoCredito.ContaBancaria = null;
           lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Especie;
@@ -263,9 +263,9 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
         else
         {
           lancamentoCredito.ContaBancaria = _configuracao.ContaBancariaParaLCDPR;
-          lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.Prazo;
+          lancamentoCredito.FormaPagamentoRecebimento = FormaPagamentoRecebimentoDemonstrativo.ContaBancaria;
         }
-        lancamentoCredito.TipoLancamento = lancamento.TipoLancamento == TipoLancamentoElmeza.Debito ? TipoLancamentoDemonstrativo.Pagamento : TipoLancamentoDemonstrativo.Recebimento;
+        lancamentoCredito.TipoLancamento = lancamento.TipoLancamento == TipoLancamentoElmeza.Despesa ? TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento : TipoLancamentoDemonstrativo.ReceitaAtividadeRural;
 
         lancamentoDebito.Imovel = null;
         lancamentoDebito.ContaBancaria = null;
@@ -297,20 +297,20 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       demonstrativoLCDPR.ContaBancaria = lancamento.ContaBancaria;
       switch (lancamento.TipoLancamento)
       {
-        case TipoLancamentoDemonstrativo.Pagamento:
-          demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.Pagamento;
+        case TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento:
+          demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento;
           // Payments fill the outgoing amount. Receipts and PagamentoRecebimento fill the incoming
           // amount.
           demonstrativoLCDPR.ValorSaida = lancamento.Valor;
           break;
 
-        case TipoLancamentoDemonstrativo.Recebimento:
-          demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.Recebimento;
+        case TipoLancamentoDemonstrativo.ReceitaAtividadeRural:
+          demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.ReceitaAtividadeRural;
           demonstrativoLCDPR.ValorEntrada = lancamento.Valor;
           break;
 
-        case TipoLancamentoDemonstrativo.PagamentoRecebimento:
-          demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.PagamentoRecebimento;
+        case TipoLancamentoDemonstrativo.ReceitaProdutosEntregueAdiantamento:
+          demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.ReceitaProdutosEntregueAdiantamento;
           demonstrativoLCDPR.ValorEntrada = lancamento.Valor;
           break;
       }
@@ -351,7 +351,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
             pessoa.RazaoSocial = lancamento.PessoaRazaoSocial;
             pessoa.NomeFantasia = lancamento.PessoaRazaoSocial;
             pessoa.CpfCnpj = DocumentExtensions.LimparEspacosEPontuacao(lancamento.PessoaCpfCnpj);
-            pessoa.Situacao = SituacaoPessoa.Ativa;
+            pessoa.Situacao = SituacaoPessoa.Ativo;
 
             context.Pessoas.Add(pessoa);
             context.SaveChanges();

@@ -89,7 +89,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
             }
             else
             {
-                lancamento.Situacao = SituacaoIntegracao.Rejeitado;
+                lancamento.Situacao = SituacaoIntegracao.Erro;
             }
         }
 

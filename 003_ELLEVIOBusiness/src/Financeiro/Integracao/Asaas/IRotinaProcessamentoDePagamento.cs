@@ -11,6 +11,6 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
         /// The context is passed in, not created, so the payment work shares the caller's context
         /// and its pending changes.
         /// </summary>
-        int ProcessarPagamento(ConfiguracoesRotinaProcessamentoDePagamento configuracoes, EllevioContext context, AsaasPaymentRootDto payment, int inscricaoId, int inscricaoConjugeId, PagamentoAnuidade anuidade, int mensalidadeId);
+        int ProcessarPagamento(ConfiguracoesRotinaProcessamentoDePagamento configuracoes, EllevioContext context, AsaasPaymentRootDto payment, int inscricaoId = 0, int inscricaoConjugeId = 0, PagamentoAnuidade pagamentoAnuidade = null, int mensalidadeId = 0);
     }
 }

@@ -62,7 +62,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 paymentInfo.Payment.Id,
                 paymentInfo.Payment.InvoiceNumber);
             titulo.Destinatario = null;
-            titulo.Classificacao = Classificacao.Despesa;
+            titulo.Classificacao = Classificacao.Pagamento;
             titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.IdRepasseStripe = paymentInfo.Id;
             titulo.IdPagamentoStripe = paymentInfo.Payment.Id;

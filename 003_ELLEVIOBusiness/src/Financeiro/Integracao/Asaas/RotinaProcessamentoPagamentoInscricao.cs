@@ -144,7 +144,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             titulo.Historico += $" - FATURA Nº: {paymentInfo.Payment.InvoiceNumber}";
 
             titulo.Destinatario = null;
-            titulo.Classificacao = Classificacao.Receita;
+            titulo.Classificacao = Classificacao.Recebimento;
             titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.IdRepasseStripe = paymentInfo.Id;
             titulo.IdPagamentoStripe = paymentInfo.Payment.Id;

@@ -1,6 +1,5 @@
 using ELLEVIO.Business.Convencao.Controladores;
 using ELLEVIO.Business.Financeiro.Integracao.Asaas.Model;
-using ELLEVIO.Business.Integracao;
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
@@ -72,8 +71,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Parcelas = 1,
                 Historico = $"INSCRIÇÃO NORDAVEL : {DateTime.Now.Year} - PARTICIPANTES: {nomes}" ,
                 Destinatario = null,
-                Classificacao = Classificacao.AReceber,
-                Situacao = SituacaoTitulo.BaixadoConciliado,
+                Classificacao = Classificacao.Recebimento,
+                Situacao = SituacaoTitulo.Quitado,
             };
 
             //SGI-529 Resumir historico se passar de 500 caracteres
@@ -116,7 +115,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
 
             // This repeats the status ProcessarTitulo already set, so the title is always settled
             // and reconciled once it has a settlement.
-            titulo.Situacao = SituacaoTitulo.BaixadoConciliado;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa> { baixa };
         }
 

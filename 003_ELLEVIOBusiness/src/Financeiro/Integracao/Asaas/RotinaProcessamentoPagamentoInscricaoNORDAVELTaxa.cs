@@ -1,6 +1,5 @@
 using ELLEVIO.Business.Convencao.Controladores;
 using ELLEVIO.Business.Financeiro.Integracao.Asaas.Model;
-using ELLEVIO.Business.Integracao;
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
@@ -45,8 +44,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Parcelas = 1,
                 Historico = $"TARIFA NORDAVEL : {System.DateTime.Now.Year} - ID DO REPASSE: {payout.automatic_payout_id} - ID DO PAGAMENTO: {paymentIntent.Id}",
                 Destinatario = null,
-                Classificacao = Classificacao.APagar,
-                Situacao = SituacaoTitulo.BaixadoConciliado,
+                Classificacao = Classificacao.Pagamento,
+                Situacao = SituacaoTitulo.Quitado,
             };
 
             //Release #5879 - adicionar IDs da Stripe
@@ -79,7 +78,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             };
             baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
-            titulo.Situacao = SituacaoTitulo.BaixadoConciliado;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa> { baixa };
         }
 

@@ -1,7 +1,6 @@
 using ELLEVIO.Business.Convencao;
 using ELLEVIO.Business.Convencao.Controladores;
 using ELLEVIO.Business.Financeiro.Integracao.Asaas.Model;
-using ELLEVIO.Business.Integracao;
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
@@ -58,8 +57,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Parcelas = 1,
                 Historico = $"TARIFA REF. INSCRIÇÃO: {inscricao.Reuniao.ReuniaoId:000}/{inscricao.InscricaoId:000000}",
                 Destinatario = null,
-                Classificacao = Classificacao.APagar,
-                Situacao = SituacaoTitulo.BaixadoConciliado,
+                Classificacao = Classificacao.Pagamento,
+                Situacao = SituacaoTitulo.Quitado,
             };
             // If InvoiceNumber is null, string concatenation treats it as empty and leaves only "
             // - FATURA Nº: ".
@@ -89,7 +88,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             };
             baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
-            titulo.Situacao = SituacaoTitulo.BaixadoConciliado;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa> { baixa };
         }
 

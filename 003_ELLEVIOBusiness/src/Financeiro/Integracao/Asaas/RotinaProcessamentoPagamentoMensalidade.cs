@@ -81,8 +81,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Parcelas = 1,
                 Historico = $"MENSALIDADE: {mensalidade.IgrejaId:000}-{mensalidade.Ano:0000}.{mensalidade.Mes:00} - ID DO PAGAMENTO: {paymentInfo.Payment.Id} - FATURA Nº: {paymentInfo.Payment.InvoiceNumber}",
                 Destinatario = null,
-                Classificacao = Classificacao.AReceber,
-                Situacao = SituacaoTitulo.BaixadoConciliado,
+                Classificacao = Classificacao.Recebimento,
+                Situacao = SituacaoTitulo.Quitado,
             };
 
             //Release #5879 - adicionar IDs da Stripe
@@ -116,7 +116,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             };
             baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
-            titulo.Situacao = SituacaoTitulo.BaixadoConciliado;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa> { baixa };
         }
 

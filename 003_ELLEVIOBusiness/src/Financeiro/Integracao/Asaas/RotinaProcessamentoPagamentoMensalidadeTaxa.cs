@@ -1,6 +1,4 @@
 using ELLEVIO.Business.Convencao.Controladores;
-using ELLEVIO.Business.Seguranca.Singletons;
-using ELLEVIO.Shared.Singletons;
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
@@ -57,7 +55,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
         {
             Titulo titulo = new Titulo();
 
-            titulo.FilialId = ELLEVIO.Shared.Singletons.FilialSingleton.Instancia.FilialLogada.FilialId;
+            titulo.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
             titulo.PessoaId = idPessoaStripe;
             titulo.NotaFiscal = mensalidade.MensalidadeId.ToString("000000");
             // Church 7, month 3 gives "TAR-007-<year>.03 - " followed by SecureSubstring(12) of
@@ -73,9 +71,9 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             titulo.Parcelas = 1;
             titulo.Historico = $"TARIFA REF. MENSALIDADE: {mensalidade.IgrejaId:000}-{mensalidade.Ano:0000}.{mensalidade.Mes:00} - ID PAGTO: {paymentInfo.Payment.Id} - ID REPASSE: {paymentInfo.Id} - FATURA Nº: {paymentInfo.Payment.InvoiceNumber}";
             titulo.Destinatario = null;
-            titulo.Classificacao = Classificacao.Despesa;
+            titulo.Classificacao = Classificacao.Pagamento;
 
-            titulo.Situacao = SituacaoTitulo.Completo;
+            titulo.Situacao = SituacaoTitulo.Quitado;
 
             titulo.IdRepasseStripe = paymentInfo.Id;
             titulo.IdPagamentoStripe = paymentInfo.Payment.Id;
@@ -99,7 +97,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             baixa.Descontos = 0;
             baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
-            titulo.Situacao = SituacaoTitulo.Completo;
+            titulo.Situacao = SituacaoTitulo.Quitado;
             titulo.Baixas = new List<Baixa> { baixa };
         }
         private void ProcessarLancamentoBancario(Titulo titulo, int idContaBancaria, int idHistorico)
@@ -112,7 +110,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             lancamento.HistoricoId = idHistorico;
             lancamento.Complemento = titulo.Historico;
             lancamento.Favorecido = "ASAAS GESTAO FINANCEIRA INSTITUICAO DE PAGAMENTO S.A.";
-            lancamento.Sinal = Sinal.Saida;
+            lancamento.Sinal = Sinal.Debito;
             lancamento.Valor = baixa.ValorTotal;
             // The entry counts as reconciled on its own date.
             lancamento.DataConciliado = lancamento.Data;

@@ -5,7 +5,6 @@ using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Shared.Utils;
 
 namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 {
@@ -116,7 +115,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
         
         /// <summary>
         /// Membro is sigla and name joined by a space and trimmed, so an empty sigla with name
-        /// "Ana" gives "Ana". Tipo "C" reads as Convencional and any other value as Igreja.
+        /// "Ana" gives "Ana". Tipo "C" reads as Compromisso and any other value as Evento.
         /// </summary>
         protected override ApontamentoDto Mapear(IDataRecord record)
         {
@@ -128,7 +127,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
                 Assunto = record["Assunto"].ToStringOrEmpty(),
                 Descricao = record["Descricao"].ToStringOrEmpty(),
                 Local = record["Local"].ToStringOrEmpty(),
-                Tipo = record["Tipo"].ToStringOrEmpty().Equals("C") ? TipoApontamento.Convencional : TipoApontamento.Igreja,
+                Tipo = record["Tipo"].ToStringOrEmpty().Equals("C") ? TipoApontamento.Compromisso : TipoApontamento.Evento,
                 Membro = $"{record["Sigla"].ToStringOrEmpty()} {record["Nome"].ToStringOrEmpty()}".Trim(),
                 Igreja = $"{record["razaosocial"].ToStringOrEmpty() ?? ""}".Trim()
             };

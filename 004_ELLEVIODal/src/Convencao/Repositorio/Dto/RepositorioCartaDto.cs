@@ -5,7 +5,6 @@ using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Shared.Utils;
 
 namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 {

@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Shared.Utils;
 
 namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 {

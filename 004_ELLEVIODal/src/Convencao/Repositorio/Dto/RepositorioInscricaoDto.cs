@@ -2,7 +2,6 @@ using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
 using ELLEVIO.Model.Convencao.Tipos;
-using MRUtils;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
@@ -90,8 +89,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
             item.ValorInscricao = record["valorinscricao"].ToDecimalOrZero();
             item.ValorAnuidade = record["valoranuidade"].ToDecimalOrZero();
             item.ReferenciaAnuidade = record["referenciaanuidade"].ToStringOrEmpty();
-            // Only "I" maps to Inscricao. Every other code maps to Visitante.
-            item.Tipo = record["tipoinscricao"].ToString().Equals("I") ? TipoInscricao.Inscricao : TipoInscricao.Visitante;
+            // Only "I" maps to Internet. Every other code maps to Local.
+            item.Tipo = record["tipoinscricao"].ToString().Equals("I") ? TipoInscricao.Internet : TipoInscricao.Local;
             item.Quitado = record["quitado"].ToString().Equals("S");
             // This is derived, not stored: any TituloId above zero counts as credited.
             item.CreditadoEmContaCorrente = record["TituloId"].ToIntOrZero() > 0;

@@ -5,8 +5,6 @@ using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Model.Global;
-using MRUtils;
 using System.Text;
 
 namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
@@ -89,8 +87,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
             // Any situacao other than Ativo or Inativo adds no status filter.
             switch (situacao)
             {
-                case TipoSituacao.Ativo: valorParametroSituacao = "A"; break;
-                case TipoSituacao.Inativo: valorParametroSituacao = "I"; break;
+                case TipoSituacao.Ativos: valorParametroSituacao = "A"; break;
+                case TipoSituacao.Inativos: valorParametroSituacao = "I"; break;
             }
 
             if (valorParametroSituacao.Length > 0)
@@ -159,8 +157,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 
             switch (situacao)
             {
-                case TipoSituacao.Ativo: valorParametroSituacao = "A"; break;
-                case TipoSituacao.Inativo: valorParametroSituacao = "I"; break;
+                case TipoSituacao.Ativos: valorParametroSituacao = "A"; break;
+                case TipoSituacao.Inativos: valorParametroSituacao = "I"; break;
             }
 
             if (valorParametroSituacao.Length > 0)

@@ -6,7 +6,6 @@ using System.IO;
 using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Shared.Utils;
  
 namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 {

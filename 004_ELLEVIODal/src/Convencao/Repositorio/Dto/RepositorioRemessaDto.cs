@@ -1,6 +1,5 @@
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao.Dto;
-using MRUtils;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;

@@ -5,7 +5,6 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio.Dto
     using System.Data;
     using System.Text;
 
-    using Global;
     using Interfaces;
     using Model.Igrejas;
     using Model.Igrejas.Dto;

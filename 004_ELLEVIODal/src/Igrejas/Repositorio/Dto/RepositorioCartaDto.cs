@@ -2,7 +2,6 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio.Dto
 {
     using global::ELLEVIO.Dal.Igrejas.Servicos;
     using global::ELLEVIO.Dal.Interfaces;
-    using global::ELLEVIO.Dal.Global;
     using global::ELLEVIO.Model.Igrejas;
     using global::ELLEVIO.Model.Igrejas.Dto;
     using System;

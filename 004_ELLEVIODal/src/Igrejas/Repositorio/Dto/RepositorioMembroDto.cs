@@ -116,10 +116,10 @@ WHERE tm.cpf=@cpf ORDER BY tm.nome", "@cpf", cpf ?? string.Empty);
 
             switch (situacao)
             {
-                case TipoSituacao.Ativo:
+                case TipoSituacao.Ativos:
                     valorSituacao = "A";
                     break;
-                case TipoSituacao.Inativo:
+                case TipoSituacao.Inativos:
                     valorSituacao = "I";
                     break;
             }
@@ -185,10 +185,10 @@ WHERE tm.cpf=@cpf ORDER BY tm.nome", "@cpf", cpf ?? string.Empty);
 
             switch (situacao)
             {
-                case TipoSituacao.Ativo:
+                case TipoSituacao.Ativos:
                     valorSituacao = "A";
                     break;
-                case TipoSituacao.Inativo:
+                case TipoSituacao.Inativos:
                     valorSituacao = "I";
                     break;
             }

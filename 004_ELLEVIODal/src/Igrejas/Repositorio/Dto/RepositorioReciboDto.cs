@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using ELLEVIO.Dal.Interfaces;
-using ELLEVIO.Dal.Security;
 using ELLEVIO.Model.Igrejas.Dto;
 
 namespace ELLEVIO.Dal.Igrejas.Repositorio.Dto

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Zaabee.SequentialGuid;
 
 namespace ELLEVIO.Model.Contabilidade.Integracao.Elmeza
 {

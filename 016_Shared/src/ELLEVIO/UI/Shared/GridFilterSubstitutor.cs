@@ -1,7 +1,5 @@
 using DevExpress.Data.Filtering;
-using DevExpress.Data.Filtering.Exceptions;
 using DevExpress.Data.Filtering.Helpers;
-using static DevExpress.Data.Filtering.Helpers.ClientCriteriaLazyPatcherBase;
 
 namespace ELLEVIO.UI.Shared
 {
@@ -10,6 +8,11 @@ namespace ELLEVIO.UI.Shared
     /// </summary>
     public class GridFilterSubstitutor : AggregatesCommonProcessingBase
     {
+        static GridFilterSubstitutor()
+        {
+            CriteriaOperator.RegisterCustomFunction(new RemoveDiacriticsFunction());
+        }
+
         static CriteriaOperator WrapIntoCustomFunction(CriteriaOperator param)
         {
             // Resolved by name at evaluation, so this string must match

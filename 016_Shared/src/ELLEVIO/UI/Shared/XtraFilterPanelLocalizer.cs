@@ -1,4 +1,3 @@
-using ELLEVIO.UI.Shared.Helpers;
 using DevExpress.XtraEditors;
 
 

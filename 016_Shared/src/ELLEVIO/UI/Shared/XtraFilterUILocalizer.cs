@@ -1,5 +1,4 @@
 using DevExpress.Utils.Filtering.Internal;
-using ELLEVIO.UI.Shared.Helpers;
 
 namespace ELLEVIO.UI.Shared
 {

@@ -3,7 +3,6 @@ using ELLEVIO.Business.Financeiro.Comandos;
 using ELLEVIO.Business.Financeiro.Consultas;
 using ELLEVIO.Business.Financeiro.Controladores;
 using ELLEVIO.Dal;
-using ELLEVIO.Dal.Cadastro;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Exceptions;
 using ELLEVIO.Model.Financeiro;
@@ -22,7 +21,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
         public void Estornar(ClsBoleto b)
         {
             // Any other origin goes to Proximo. Without a next handler the slip is left unchanged.
-            if (b.Origem != OrigemBoleto.ContasAReceber && b.Origem != OrigemBoleto.PlataformaCarteiraDigital)
+            if (b.Origem != OrigemBoleto.ContasAReceber)
             {
                 if (Proximo != null) Proximo.Estornar(b);
                 return;
@@ -42,7 +41,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
                 if (new ConsultaSituacaoCaixa().VerificarBloqueioInterno(boleto.DataLiquidacao.ToDateTime(), context)) throw new RegraDeNegocioException(ServicoMensagemValidacaoSingleton.MontarMensagemCaixaBloqueado(boleto.DataLiquidacao.ToDateTime()));
 
                 // Reopens the slip with no settlement value, date or fee.
-                boleto.Situacao = SituacaoBoleto.Aberto;
+                boleto.Situacao = SituacaoBoleto.Registrado;
                 boleto.ValorLiquidacao = 0;
                 boleto.DataLiquidacao = null;
                 boleto.ValorTarifa = 0;

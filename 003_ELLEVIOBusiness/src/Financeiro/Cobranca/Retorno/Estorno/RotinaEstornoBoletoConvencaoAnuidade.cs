@@ -23,7 +23,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
 
         public void Estornar(ClsBoleto b)
         {
-            if (b.Origem != OrigemBoleto.ConvencaoAnuidade)
+            if (b.Origem != OrigemBoleto.AnuidadeConvencao)
             {
                 // A slip of another origin goes to the next handler. If there is none, the call
                 // returns having done nothing.
@@ -57,7 +57,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
                 // until Commit at the end.
                 new RepositorioAnuidade(context.Database.Connection).MarcarAnuidadesComoNaoPagas(anudidades, membroId, context);
 
-                boleto.Situacao = SituacaoBoleto.Aberto;
+                boleto.Situacao = SituacaoBoleto.Registrado;
                 boleto.ValorLiquidacao = 0;
                 boleto.DataLiquidacao = null;
                 boleto.ValorTarifa = 0;

@@ -24,7 +24,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
         public void Estornar(ClsBoleto b)
         {
             // A slip of another origin is passed to Proximo, if one is set.
-            if (b.Origem != OrigemBoleto.ConvencaoInscricao)
+            if (b.Origem != OrigemBoleto.InscricaoConvencao)
             {
                 if (Proximo != null) Proximo.Estornar(b);
                 return;
@@ -57,7 +57,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
                 repoInscricao.MarcarInscricoesComoNaoPagas(inscricoes, context);
 
                 // The slip returns to open with settlement value, date and fee cleared.
-                boleto.Situacao = SituacaoBoleto.Aberto;
+                boleto.Situacao = SituacaoBoleto.Registrado;
                 boleto.ValorLiquidacao = 0;
                 boleto.DataLiquidacao = null;
                 boleto.ValorTarifa = 0;

@@ -23,7 +23,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
         {
             // A slip of another origin is passed on to Proximo, or dropped when no next handler
             // exists.
-            if (b.Origem != OrigemBoleto.ConvencaoMensalidade)
+            if (b.Origem != OrigemBoleto.MensalidadeConvencao)
             {
                 if (Proximo != null) Proximo.Estornar(b);
                 return;
@@ -45,7 +45,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
                 if (new ConsultaSituacaoCaixa().VerificarBloqueioInterno(boleto.DataLiquidacao.ToDateTime(), context)) throw new RegraDeNegocioException(ServicoMensagemValidacaoSingleton.MontarMensagemCaixaBloqueado(boleto.DataLiquidacao.ToDateTime()));
 
                 // Back to open: settlement value, fee and date are all cleared.
-                boleto.Situacao = SituacaoBoleto.Aberto;
+                boleto.Situacao = SituacaoBoleto.Registrado;
                 boleto.ValorLiquidacao = 0;
                 boleto.DataLiquidacao = null;
                 boleto.ValorTarifa = 0;

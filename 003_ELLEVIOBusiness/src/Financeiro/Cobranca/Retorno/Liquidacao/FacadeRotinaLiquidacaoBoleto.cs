@@ -97,7 +97,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
                     {
                         // Accepted by default, then overwritten below when the boleto is missing
                         // or already settled.
-                        retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Aceito;
+                        retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Sucesso;
 
                         var boleto = new ControladorBoleto().Consultar(context).Where(x => x.NossoNumero == retorno.NossoNumero && x.CarteiraId == carteira.CarteiraId).FirstOrDefault();
                         if (boleto != null)
@@ -110,13 +110,13 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
                             }
                             else
                             {
-                                retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Rejeitado;
+                                retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Ignorado;
                                 retorno.ResultadoProcessamentoMensagem = "Boleto já se encontra liquidado";
                             }
                         }
                         else
                         {
-                            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Erro;
+                            retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Falha;
                             retorno.ResultadoProcessamentoMensagem = "Boleto não encontrado";
                         }
                     }
