@@ -170,7 +170,6 @@ namespace DevExpress.XtraEditors
         bool _show = true; string _caption = "";
         public GroupControl() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public Locations CaptionLocation { get; set; }
         public BorderStyles BorderStyle { get; set; }
@@ -245,13 +244,12 @@ namespace DevExpress.XtraEditors
         public object EditValue { get; set; }
     }
 
-    public class StepProgressBarItemContentBlock { public string Caption { get; set; } public string Description { get; set; } }
+    public class StepProgressBarItemContentBlock { public string Caption { get; set; } }
 
     public class StepProgressBarItem : Component
     {
         public string Name { get; set; }
         public StepProgressBarItemState State { get; set; }
-        public StepProgressBarItemContentBlock ContentBlock1 { get; } = new StepProgressBarItemContentBlock();
         public StepProgressBarItemContentBlock ContentBlock2 { get; } = new StepProgressBarItemContentBlock();
     }
 }

@@ -182,16 +182,11 @@ namespace DevExpress.XtraEditors
             Select(_value);
         }
 
-        /// <summary>Re-reads the data source (after the list was changed in place).</summary>
-        public void RefreshEditValue() => ApplyProperties();
-
         public object EditValue
         {
             get => _value;
             set { var old = _value; _value = value; Select(value); if (!Equals(old, value)) RaiseEditValueChanged(); }
         }
-
-        public object GetSelectedDataRow() => SelectedIndex >= 0 ? Items[SelectedIndex] : null;
 
         int IndexOfValue(object v)
         {
@@ -244,17 +239,6 @@ namespace DevExpress.XtraEditors
             }
             base.OnLeave(e);
         }
-    }
-
-    public class LookUpEdit : LookUpEditBase
-    {
-        public LookUpEdit()
-        {
-            Properties = new RepositoryItemLookUpEdit();
-            Properties.PropertiesChanged += (s, e) => ApplyProperties();
-        }
-        public RepositoryItemLookUpEdit Properties { get; }
-        protected override RepositoryItemButtonEdit Props => Properties;
     }
 
     public class SearchLookUpEdit : LookUpEditBase

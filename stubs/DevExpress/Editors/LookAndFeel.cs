@@ -11,13 +11,11 @@ namespace DevExpress.LookAndFeel
         static UserLookAndFeel _default;
         public static UserLookAndFeel Default => _default ??= new UserLookAndFeel();
         string _skin = "Basic";
-        public string SkinName { get => _skin; set { _skin = value; StyleChanged?.Invoke(this, EventArgs.Empty); } }
-        public string ActiveSkinName => SkinName;
+        public string SkinName { get => _skin; set => _skin = value; }
         public string ActiveSvgPaletteName { get; set; } = "";
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
-        public event EventHandler StyleChanged;
         public void SetSkinStyle(string skinName) => SkinName = skinName;
         public void SetSkinStyle(string skinName, string palette) { ActiveSvgPaletteName = palette ?? ""; SkinName = skinName; }
     }

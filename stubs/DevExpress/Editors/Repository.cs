@@ -98,7 +98,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         readonly ComboBox _owner;
-        public RepositoryItemComboBox() : this(new ComboBox()) { }
         internal RepositoryItemComboBox(ComboBox owner) { _owner = owner; }
         public ComboBox.ObjectCollection Items => _owner.Items;
     }
@@ -111,13 +110,10 @@ namespace DevExpress.XtraEditors.Repository
         public string ValueMember { get => _value; set { _value = value ?? ""; OnChanged(); } }
     }
 
-    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase { }
-
     public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
     {
         /// <summary>The grid view laid out for the popup; the stand-in lists the DisplayMember texts.</summary>
         public object PopupView { get; set; }
-        public object View => PopupView;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -139,8 +135,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public int Minimum { get; set; }
         public int Maximum { get; set; } = 100;
-        public int Step { get; set; } = 10;
-        public bool ShowTitle { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }

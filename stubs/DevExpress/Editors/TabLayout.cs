@@ -15,7 +15,6 @@ namespace DevExpress.XtraTab
         DefaultBoolean _show = DefaultBoolean.Default;
         internal readonly List<XtraTabPage> AllPages = new List<XtraTabPage>();
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (value != null && TabPages.Contains(value)) SelectedTab = value; } }
-        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public DefaultBoolean ShowTabHeader
         {
             get => _show;

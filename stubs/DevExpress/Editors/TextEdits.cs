@@ -169,10 +169,4 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         protected override void ApplyProperties() { base.ApplyProperties(); ScrollBars = Properties.ScrollBars; }
     }
-
-    public class ButtonEdit : TextEdit
-    {
-        protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemButtonEdit();
-        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
-    }
 }

@@ -11,7 +11,6 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum HorzAlignment { Default, Near, Center, Far }
     public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum ToolTipAnchor { Default, BottomRight, Cursor, Object }
 
@@ -41,12 +40,11 @@ namespace DevExpress.Utils
 
     public class TextOptions
     {
-        HorzAlignment _h; VertAlignment _v; WordWrap _w;
+        HorzAlignment _h; VertAlignment _v;
         internal event EventHandler Changed;
         void Set() => Changed?.Invoke(this, EventArgs.Empty);
         public HorzAlignment HAlignment { get => _h; set { _h = value; Set(); } }
         public VertAlignment VAlignment { get => _v; set { _v = value; Set(); } }
-        public WordWrap WordWrap { get => _w; set { _w = value; Set(); } }
 
         public ContentAlignment ToContentAlignment()
         {
@@ -69,13 +67,12 @@ namespace DevExpress.Utils
         public bool UseBackColor { get => _back; set { _back = value; Set(); } }
         public bool UseBorderColor { get => _border; set { _border = value; Set(); } }
         public bool UseTextOptions { get => _text; set { _text = value; Set(); } }
-        public bool UseImage { get; set; }
     }
 
     /// <summary>Holds what is set on an appearance; owners apply it through Changed.</summary>
     public class AppearanceObject
     {
-        Font _font; Color _fore = Color.Empty, _back = Color.Empty, _back2 = Color.Empty, _border = Color.Empty;
+        Font _font; Color _fore = Color.Empty, _back = Color.Empty, _border = Color.Empty;
         public event EventHandler Changed;
         public AppearanceObject() { Options.Changed += (s, e) => OnChanged(); TextOptions.Changed += (s, e) => OnChanged(); }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
@@ -83,9 +80,7 @@ namespace DevExpress.Utils
         public Font Font { get => _font; set { _font = value; Options.UseFont = true; OnChanged(); } }
         public Color ForeColor { get => _fore; set { _fore = value; Options.UseForeColor = true; OnChanged(); } }
         public Color BackColor { get => _back; set { _back = value; Options.UseBackColor = true; OnChanged(); } }
-        public Color BackColor2 { get => _back2; set { _back2 = value; OnChanged(); } }
         public Color BorderColor { get => _border; set { _border = value; Options.UseBorderColor = true; OnChanged(); } }
-        public object Tag { get; set; }
         protected void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
 
         /// <summary>Puts the set colours, font and alignment on a Windows Forms control.</summary>
@@ -113,11 +108,7 @@ namespace DevExpress.Utils
         public Image Image { get => _image; set { _image = value; Changed?.Invoke(this, EventArgs.Empty); } }
         public Image LargeImage { get; set; }
         public Icon Icon { get; set; }
-        public object SvgImage { get; set; }
-        public Size SvgImageSize { get; set; }
         public bool AllowImage { get; set; } = true;
-        public int ImageIndex { get; set; } = -1;
-        public object Images { get; set; }
     }
 
     public class KeyShortcut
@@ -131,7 +122,6 @@ namespace DevExpress.Utils
         public PointFloat(float x, float y) { X = x; Y = y; }
         public float X { get; set; }
         public float Y { get; set; }
-        public PointF ToPointF() => new PointF(X, Y);
     }
 
     public class BaseToolTipItem { }
@@ -139,7 +129,6 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; }
         public bool AllowHtmlText { get; set; }
-        public Image Image { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
@@ -164,7 +153,6 @@ namespace DevExpress.Utils.Menu
         public string Caption { get; set; }
         public Image Image { get; set; }
         public EventHandler Click { get; }
-        public object Tag { get; set; }
     }
 
     public class DXPopupMenu
