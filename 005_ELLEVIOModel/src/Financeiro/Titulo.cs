@@ -173,7 +173,7 @@ namespace ELLEVIO.Model.Financeiro
                                 titulo.Parcelas = totalParcelas;
                                 titulo.Historico = this.Historico;
                                 titulo.Valor = parcela.Valor;
-                                // In DataEmissao mode every instalment keeps this title's issue
+                                // In UsarDataEmissaoDoTitulo mode every instalment keeps this title's issue
                                 // date; otherwise each is issued on its own due date.
                                 titulo.DataEmissao = modo == ModoDataEmissaoParcelas.UsarDataEmissaoDoTitulo ? this.DataEmissao : parcela.DataVencimento;
                                 titulo.DataVencimento = parcela.DataVencimento;

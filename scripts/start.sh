@@ -1,0 +1,11 @@
+#!/usr/bin/env bash
+# Sets the database up when absent, builds the program, writes its server settings beside the
+# executable and starts it (under xvfb-run where there is no display).
+set -euo pipefail
+cd "$(dirname "$0")/.."
+bash scripts/setup-db.sh
+dotnet build 001_ELLEVIO/ELLEVIO.csproj
+SAIDA=001_ELLEVIO/bin/Debug/net48
+printf 'ServerName=127.0.0.1\nPort=3306\nDatabase=%s\nUser=ellevio\nPassword=ellevio\n' "${ELLEVIO_DB:-ellevio}" > "$SAIDA/servidor.conf"
+export MONO_IOMAP=all
+if [ -n "${DISPLAY:-}" ]; then exec mono "$SAIDA/ELLEVIO.exe"; else exec xvfb-run -a mono "$SAIDA/ELLEVIO.exe"; fi
