@@ -7,6 +7,7 @@ namespace ELLEVIO.Business
         /// </summary>
         Quadrado = 100,
         UmPara1Ponto25 = 125,
-        UmPara1Ponto33 = 133
+        UmPara1Ponto33 = 133,
+        AzulEscuro
     }
 }

@@ -10,6 +10,13 @@ namespace ELLEVIO.Model.Convencao.Tipos
         Ano2 = 2,
         Ano3 = 3,
         Bacharel = 4,
-        Correspondencia = 5
+        Correspondencia = 5,
+        Monitor = 6,
+        Basico = 7,
+        Biblico = 8,
+        Fundamental = 9,
+        Medio = 10,
+        Tecnico = 11,
+        Doutorado = 12
     }
 }
