@@ -20,13 +20,14 @@ namespace ELLEVIO.UI.Associacao
         private readonly TextEdit[] txtDia = new TextEdit[12];
         private readonly CheckEdit chkAberto;
 
-        public FormExercicioNovo(object id, ModoTela modo, ITelaGrid telaGrid) : base(id, modo, telaGrid, "Exercício", 500, 250)
+        public FormExercicioNovo(object id, ModoTela modo, ITelaGrid telaGrid) : base(id, modo, telaGrid, "Exercício", 500, 270)
         {
             txtExercicioId = Campo("Exercício (ano)", Texto(4), 12, 16, 100);
             txtExercicioId.Properties.ReadOnly = Modo != ModoTela.Incluir;
             txtExercicioId.TabStop = Modo == ModoTela.Incluir;
-            for (int i = 0; i < 12; i++) txtDia[i] = Campo("Venc. " + Meses[i].ToLower(), Texto(2), 12 + i % 6 * 80, 60 + i / 6 * 44, 74);
-            chkAberto = Campo(null, new CheckEdit { Text = "Exercício aberto" }, 12, 148, 200);
+            Controls.Add(new LabelControl { Text = "Dia de vencimento de cada mês", Location = new System.Drawing.Point(12, 62) });
+            for (int i = 0; i < 12; i++) txtDia[i] = Campo(Meses[i], Texto(2), 12 + i % 6 * 80, 80 + i / 6 * 44, 74);
+            chkAberto = Campo(null, new CheckEdit { Text = "Exercício aberto" }, 12, 168, 200);
         }
 
         protected override Control PrimeiroCampo => Modo == ModoTela.Incluir ? txtExercicioId : txtDia[0];

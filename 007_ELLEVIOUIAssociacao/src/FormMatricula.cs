@@ -71,7 +71,8 @@ namespace ELLEVIO.UI.Associacao
 
             try
             {
-                await Task.Run(() => new ComandoCancelarMatricula().Executar(matricula));
+                // Read again so the months charged since the grid was loaded are not written back.
+                await Task.Run(() => new ComandoCancelarMatricula().Executar(new ControladorMatricula().Consultar().First(m => m.MatriculaId == matricula.MatriculaId)));
                 await AtualizarAsync();
             }
             catch (Exception ex)

@@ -12,8 +12,8 @@ using System.Windows.Forms;
 namespace ELLEVIO.UI.Associacao
 {
     /// <summary>
-    /// Document type editor: the template is a Word 97-2003 (.doc) file whose variables
-    /// (see FormVariavel) are replaced when the file is generated.
+    /// Document type editor: the template is a .doc (or RTF) file whose variables (see
+    /// FormVariavel) are replaced when the file is generated.
     /// </summary>
     public class FormTipoDocumentoNovo : FormEdicao
     {
@@ -27,7 +27,7 @@ namespace ELLEVIO.UI.Associacao
             txtDocumentoId = Campo("Código", Codigo(), 12, 16, 70);
             txtNome = Campo("Nome", Texto(80), 12, 60, 456);
             txtDescricao = Campo("Descrição", new MemoEdit { Height = 70 }, 12, 104, 456);
-            btnCarregarArquivo = Campo("Modelo (.doc)", new SimpleButton { Text = "Carregar..." }, 12, 196, 90);
+            btnCarregarArquivo = Campo("Modelo", new SimpleButton { Text = "Carregar..." }, 12, 196, 90);
             lblArquivo = Campo(null, new LabelControl(), 110, 200, 358);
             btnCarregarArquivo.Click += btnCarregarArquivo_Click;
         }
@@ -42,7 +42,7 @@ namespace ELLEVIO.UI.Associacao
 
         private void btnCarregarArquivo_Click(object sender, EventArgs e)
         {
-            using (var dialogo = new OpenFileDialog { Filter = "Documentos do Word 97-2003 (*.doc)|*.doc" })
+            using (var dialogo = new OpenFileDialog { Filter = "Documentos (*.doc;*.rtf)|*.doc;*.rtf" })
             {
                 if (dialogo.ShowDialog(this) != DialogResult.OK) return;
 

@@ -11,11 +11,11 @@ namespace ELLEVIO.UI.Associacao
     {
         public ReportMensalidadesEmAberto(Image logotipo, string filial, int mesInicial, int mesFinal)
             : base(logotipo, filial, string.Format("Mensalidades em aberto - meses {0:00} a {1:00}", mesInicial, mesFinal),
-                ("Matricula.MatriculaId", "Matrícula", 160, "{0:00000}"),
-                ("Exercicio.ExercicioId", "Exercício", 160, null),
-                ("Matricula.Pessoa.RazaoSocial", "Nome", 620, null),
-                ("Matricula.Pessoa.TelefoneCelular", "Celular", 260, null),
-                ("Matricula.Categoria.Nome", "Categoria", 620, null))
+                ("Matricula.MatriculaId", "Matrícula", 200, "{0:00000}"),
+                ("Exercicio.ExercicioId", "Exercício", 200, null),
+                ("Matricula.Pessoa.RazaoSocial", "Nome", 560, null),
+                ("Matricula.Pessoa.TelefoneCelular", "Celular", 320, null),
+                ("Matricula.Categoria.Nome", "Categoria", 540, null))
         {
         }
     }

@@ -11,11 +11,11 @@ namespace ELLEVIO.UI.Associacao
     {
         public ReportRelacaoMatriculados(Image logotipo, string filial, int exercicio)
             : base(logotipo, filial, "Relação de matriculados do exercício " + exercicio,
-                ("MatriculaId", "Matrícula", 160, "{0:00000}"),
-                ("Pessoa.RazaoSocial", "Nome", 620, null),
-                ("Pessoa.TelefoneCelular", "Celular", 260, null),
-                ("Instituicao.Nome", "Instituição", 420, null),
-                ("Curso.Nome", "Curso", 360, null))
+                ("MatriculaId", "Matrícula", 200, "{0:00000}"),
+                ("Pessoa.RazaoSocial", "Nome", 560, null),
+                ("Pessoa.TelefoneCelular", "Celular", 320, null),
+                ("Instituicao.Nome", "Instituição", 400, null),
+                ("Curso.Nome", "Curso", 340, null))
         {
         }
     }

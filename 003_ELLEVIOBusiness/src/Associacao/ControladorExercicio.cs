@@ -31,7 +31,7 @@ namespace ELLEVIO.Business.Associacao
             {
                 // Insert versus update is decided by querying the key, not by checking for zero.
                 // An id with no row is therefore inserted under that id.
-                var obj = dbContext.Exercicios.Where(x => x.ExercicioId == exercicio.ExercicioId).FirstOrDefault();
+                var obj = dbContext.Exercicios.AsNoTracking().Where(x => x.ExercicioId == exercicio.ExercicioId).FirstOrDefault();
 
                 if (obj == null)
                 {
