@@ -210,8 +210,7 @@ namespace ELLEVIO.UI.Cadastros
         {
             return Exigir(!string.IsNullOrEmpty(txtRazaoSocial.Text), "Informe a razão social.", txtRazaoSocial)
                 && Exigir(_lookupMunicipio.LookupController.GetSelectedItem() != null, "Informe o município.", ctlMunicipio)
-                && Exigir(txtPlano[0].EditValue.ToIntOrZero() >= 1 && txtPlano[0].EditValue.ToIntOrZero() <= 5, "Informe os graus do plano de contas (1 a 5).", txtPlano[0])
-                && Exigir(!chkUsarIntegracaoContabil.Checked || txtDataInicioIntegracaoContabil.EditValue.IsDateTime(), "É obrigatório informar a data de início da integração contábil", txtDataInicioIntegracaoContabil);
+                && Exigir(txtPlano[0].EditValue.ToIntOrZero() >= 1 && txtPlano[0].EditValue.ToIntOrZero() <= 5, "Informe os graus do plano de contas (1 a 5).", txtPlano[0]);
         }
     }
 }

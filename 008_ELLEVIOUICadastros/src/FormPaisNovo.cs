@@ -12,12 +12,13 @@ namespace ELLEVIO.UI.Cadastros
 
         public FormPaisNovo(object id, ModoTela modo, ITelaGrid telaGrid) : base(id, modo, telaGrid, "País", 440, 170)
         {
-            txtPaisId = Campo("Código", Codigo(), 12, 16, 70);
+            // The country code is typed by the user (it is not generated), and is fixed once saved.
+            txtPaisId = Campo("Código", modo == ModoTela.Incluir ? Texto(5) : Codigo(), 12, 16, 70);
             txtNome = Campo("Nome", Texto(60), 12, 60, 320);
             txtSigla = Campo("Sigla", Texto(3), 340, 60, 80);
         }
 
-        protected override Control PrimeiroCampo => txtNome;
+        protected override Control PrimeiroCampo => Modo == ModoTela.Incluir ? txtPaisId : txtNome;
 
         protected override object NovaEntidade() => new Pais();
 
@@ -36,17 +37,22 @@ namespace ELLEVIO.UI.Cadastros
         public override void PopularEntidade()
         {
             var e = (Pais)Entidade;
+            e.PaisId = txtPaisId.EditValue.ToIntOrZero();
             e.Nome = txtNome.Text;
             e.Sigla = txtSigla.Text;
         }
 
         public override void LimparCampos()
         {
-            txtPaisId.EditValue = 0;
+            txtPaisId.EditValue = null;
             txtNome.EditValue = string.Empty;
             txtSigla.EditValue = string.Empty;
         }
 
-        public override bool Validar() => Exigir(!string.IsNullOrEmpty(txtNome.Text), "Informe o nome.", txtNome);
+        public override bool Validar()
+        {
+            return Exigir(txtPaisId.EditValue.ToIntOrZero() > 0, "Informe o código.", txtPaisId)
+                && Exigir(!string.IsNullOrEmpty(txtNome.Text), "Informe o nome.", txtNome);
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace ELLEVIO.Business.Cadastros
             {
                 if (!entidade.DataInicioIntegracaoContabil.HasValue)
                 {
-                    new RegraDeNegocioException("É obrigatório informar a data de início da integração contábil");
+                    throw new RegraDeNegocioException("É obrigatório informar a data de início da integração contábil");
                 }
             }
 

@@ -29,8 +29,6 @@ namespace ELLEVIO.UI.Estoque
 
         #region Construtores
 
-        public FormBaseEstoque() : this("", "&OK") { }
-
         protected FormBaseEstoque(string titulo, string textoConfirmar)
         {
             SuspendLayout();
@@ -62,12 +60,15 @@ namespace ELLEVIO.UI.Estoque
         /// </summary>
         protected T Campo<T>(string rotulo, T controle, int largura) where T : Control
         {
-            var label = new LabelControl { Text = rotulo, Location = new Point(_x, _y), AutoSize = true };
-            label.Font = new Font(label.Font, FontStyle.Bold);
+            if (rotulo.Length > 0)
+            {
+                var label = new LabelControl { Text = rotulo, Location = new Point(_x, _y), AutoSize = true };
+                label.Font = new Font(label.Font, FontStyle.Bold);
+                Controls.Add(label);
+            }
             controle.Location = new Point(_x, _y + 19);
             controle.Width = largura;
             if (controle is TextEdit t) t.EnterMoveNextControl = true;
-            Controls.Add(label);
             Controls.Add(controle);
             _x += largura + 8;
             _direita = Math.Max(_direita, _x);

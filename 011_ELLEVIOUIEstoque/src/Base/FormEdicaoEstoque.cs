@@ -78,8 +78,10 @@ namespace ELLEVIO.UI.Estoque
                 {
                     Entidade = await Task.Run(() => Consultar(_id));
                     txtCodigo.EditValue = Codigo(Entidade);
-                    Popular(Entidade);
                 }
+
+                // A new record is shown too, so the fields start at its defaults.
+                Popular(Entidade);
 
                 FinalizarOperacao();
                 this.ChangeFocus(PrimeiroCampo);

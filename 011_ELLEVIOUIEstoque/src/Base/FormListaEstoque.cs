@@ -26,6 +26,7 @@ namespace ELLEVIO.UI.Estoque
         protected readonly GridView gridView1;
         private readonly FlowLayoutPanel panelBotoes;
         private readonly IProgressInfoAdapter _progressInfoAdapter;
+        private readonly SimpleButton btnFechar;
 
         #endregion
 
@@ -59,7 +60,7 @@ namespace ELLEVIO.UI.Estoque
                 gridView1.DoubleClick += (s, e) => Abrir(ModoTela.Alterar);
             }
             Botao("A&tualizar", async (s, e) => await AtualizarAsync());
-            Botao("&Fechar", (s, e) => Close());
+            btnFechar = Botao("&Fechar", (s, e) => Close());
 
             Controls.Add(gridControl1);
             Controls.Add(marquee);
@@ -90,6 +91,8 @@ namespace ELLEVIO.UI.Estoque
             var botao = new SimpleButton { Text = texto, Size = new Size(90, 26) };
             botao.Click += click;
             panelBotoes.Controls.Add(botao);
+            // The close button stays the last one.
+            if (btnFechar != null) panelBotoes.Controls.SetChildIndex(btnFechar, panelBotoes.Controls.Count - 1);
             return botao;
         }
 

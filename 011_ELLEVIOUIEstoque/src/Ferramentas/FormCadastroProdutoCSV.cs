@@ -78,7 +78,7 @@ namespace ELLEVIO.UI.Estoque.Ferramentas
                     Descricao = colunas[0].Trim().ToUpper(),
                     PermiteFracionamento = true,
                     PermiteEstoqueNegativo = false,
-                    Tipo = TipoProduto.MercadoriaParaRevenda,
+                    Tipo = TipoProduto.Produto,
                     Ativo = true
                 };
                 // Each product is saved at once, before the entry, so it has an id when logged and

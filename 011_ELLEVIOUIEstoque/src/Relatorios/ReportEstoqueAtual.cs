@@ -12,7 +12,7 @@ namespace ELLEVIO.UI.Estoque
             porLocalizacao ? "Estoque atual por localização física" : "Estoque atual", subtitulo,
             porLocalizacao ? "Localizacao|Localização: {0}" : "NomeDeposito|Depósito: {0}",
             "CodigoInternoProduto|Código|180", porLocalizacao ? "NomeDeposito|Depósito|250" : "NomeCategoria|Categoria|250",
-            "DescricaoProduto|Descrição|520", "UnidadeMedida|Unid.|100", "Saldo|Saldo|220|{0:n4}", "CustoMedio|Custo médio|200|{0:n4}",
+            "DescricaoProduto|Descrição|600", "UnidadeMedida|Unid.|100", "Saldo|Saldo|220|{0:n4}", "CustoMedio|Custo médio|240|{0:n4}",
             "ValorTotalPorCustoMedio|Valor total|230|{0:n2}|S")
         {
         }

@@ -13,8 +13,8 @@ namespace ELLEVIO.UI.Estoque
     {
         public ReportFichaMovimentacaoEstoque(Image logotipo, string filial) : base(logotipo, filial, "Ficha de movimento de estoque", "",
             "Movimento.MovimentoId|Movimento: {0:000000}",
-            "Item.Produto.ProdutoId|Código|150|{0:00000}", "Item.Produto.Descricao|Produto|800", "Item.Produto.UnidadeMedida.Sigla|Unid.|100",
-            "Item.Quantidade|Quantidade|200|{0:n4}", "Item.ValorUnitario|Valor unitário|220|{0:n4}", "Item.ValorDesconto|Desconto|200|{0:n2}",
+            "Item.Produto.ProdutoId|Código|150|{0:00000}", "Item.Produto.Descricao|Produto|750", "Item.Produto.UnidadeMedida.Sigla|Unid.|100",
+            "Item.Quantidade|Quantidade|200|{0:n4}", "Item.ValorUnitario|Valor unitário|250|{0:n4}", "Item.ValorDesconto|Desconto|220|{0:n2}",
             "Item.ValorTotal|Total|230|{0:n2}|S")
         {
             GroupHeader.HeightF = 250F;

@@ -10,9 +10,9 @@ namespace ELLEVIO.UI.Estoque
     {
         public ReportMovimentacaoEstoque(Image logotipo, string filial, string subtitulo, string grupo) : base(logotipo, filial,
             "Movimentação de estoque", subtitulo, grupo,
-            "DataEmissao|Emissão|170|{0:dd/MM/yyyy}", "MovimentoId|Movimento|150|{0:000000}", "NumeroNota|Nota|150", "RazaoSocial|Pessoa|400",
+            "DataEmissao|Emissão|170|{0:dd/MM/yyyy}", "NumeroNota|Nota|150", "RazaoSocial|Pessoa|500",
             "DepositoOrigem|Origem|250", "DepositoDestino|Destino|250", "Descricao|Produto|500", "UnidadeMedida|Unid.|100",
-            "Quantidade|Quantidade|200|{0:n4}", "ValorUnitario|Valor unitário|200|{0:n4}", "ValorTotal|Valor total|220|{0:n2}|S")
+            "Quantidade|Quantidade|200|{0:n4}", "ValorUnitario|Valor unitário|250|{0:n4}", "ValorTotal|Valor total|220|{0:n2}|S")
         {
         }
     }
