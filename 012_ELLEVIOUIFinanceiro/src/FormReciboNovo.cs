@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using EscritaPorExtenso;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Cadastros;
 using ELLEVIO.Business.Financeiro;
@@ -442,7 +441,7 @@ namespace ELLEVIO.UI.Financeiro
         private Pessoa SelecionarPessoa()
         {
             Pessoa pessoa = null;
-            using (FormSelecionarPessoa formPessoa = new FormSelecionarPessoa(TipoSituacao.Ativo))
+            using (FormSelecionarPessoa formPessoa = new FormSelecionarPessoa(TipoSituacao.Ativos))
             {
                 formPessoa.ShowDialog();
                 pessoa = formPessoa.PessoaSelecionada;

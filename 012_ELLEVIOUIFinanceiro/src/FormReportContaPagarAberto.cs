@@ -110,7 +110,7 @@ namespace ELLEVIO.UI.Financeiro
             _imprimirHistorico = cboImprimirHistorico.SelectedIndex == 0;
 
             _filtro = new FiltroRelatorioTitulo();
-            _filtro.Situacao = FiltroSituacaoTitulo.Aberto;
+            _filtro.Situacao = FiltroSituacaoTitulo.EmAberto;
 
             // A date range is applied only when both ends parse; a single filled end is ignored.
             if (txtDataEmissaoInicio.Text.IsDateTime() && txtDataEmissaoFinal.Text.IsDateTime())
@@ -213,7 +213,7 @@ namespace ELLEVIO.UI.Financeiro
                     .AsNoTracking()
                     .ToList();
 
-                (_, _listaContas, _) = new ConsultaDependenciasDeTitulo().Executar(Sinal.Menos);
+                (_, _listaContas, _) = new ConsultaDependenciasDeTitulo().Executar(Sinal.Debito);
 
                 _listaSafra = new ControladorSafra().Consultar().OrderBy(x => x.Nome).AsNoTracking().ToList();
 

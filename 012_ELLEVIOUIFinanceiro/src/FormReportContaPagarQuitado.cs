@@ -108,7 +108,7 @@ namespace ELLEVIO.UI.Financeiro
 
             _filtro = new FiltroRelatorioTitulo();
             _filtro.Classificacao = FiltroClassificacaoTitulo.Todos;
-            _filtro.Situacao = FiltroSituacaoTitulo.TodosQuitados;
+            _filtro.Situacao = FiltroSituacaoTitulo.Quitados;
 
             // A date range is applied only when both ends parse as dates. A range with only one
             // end filled is ignored.
@@ -145,7 +145,7 @@ namespace ELLEVIO.UI.Financeiro
             switch (cboFiltroContaBancaria.SelectedIndex)
             {
                 case 0:
-                    _filtro.TipoFiltroContaBancaria = FiltroContaBancaria.Todos;
+                    _filtro.TipoFiltroContaBancaria = FiltroContaBancaria.Todas;
                     break;
 
                 case 1:
@@ -248,7 +248,7 @@ namespace ELLEVIO.UI.Financeiro
                 // Each lookup gets its own list instead of sharing one instance with the other.
                 _listaDestinatarios = new ControladorPessoa().Consultar().ToList();
 
-                var dependencias = new ConsultaDependenciasDeTitulo().Executar(Sinal.Negativo);
+                var dependencias = new ConsultaDependenciasDeTitulo().Executar(Sinal.Debito);
 
                 _listaContas = dependencias.Item2;
                 _listaSafra = new ControladorSafra().Consultar().OrderBy(x => x.Nome).ToList();

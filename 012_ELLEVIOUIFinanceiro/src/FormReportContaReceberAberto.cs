@@ -115,7 +115,7 @@ namespace ELLEVIO.UI.Financeiro
 
             // A new filter is built on every click, and the status is always open titles.
             _filtro = new FiltroRelatorioTitulo();
-            _filtro.Situacao = FiltroSituacaoTitulo.Aberto;
+            _filtro.Situacao = FiltroSituacaoTitulo.EmAberto;
 
             // Both ends must parse as dates. A single filled date leaves the whole range unset.
             if(txtDataEmissaoInicio.Text.IsDateTime() && txtDataEmissaoFinal.Text.IsDateTime())
@@ -216,7 +216,7 @@ namespace ELLEVIO.UI.Financeiro
                 _listaDestinatarios = new ControladorPessoa().Consultar().AsNoTracking().ToList();
 
                 // Only the accounts of the tuple are used here.
-                var (documentos, contas, centroResultados) = new ConsultaDependenciasDeTitulo().Executar(Sinal.Receber);
+                var (documentos, contas, centroResultados) = new ConsultaDependenciasDeTitulo().Executar(Sinal.Credito);
                 _listaContas = contas;
 
                 _listaSafra = new ControladorSafra().Consultar()

@@ -108,8 +108,8 @@ namespace ELLEVIO.UI.Financeiro
             _agrupadoPorData = cboAgrupamento.SelectedIndex == 0;
 
             _filtro = new FiltroRelatorioTitulo();
-            _filtro.Classificacao = ELLEVIO.Model.Financeiro.FiltroClassificacaoTitulo.PagarReceber;
-            _filtro.Situacao = ELLEVIO.Model.Financeiro.FiltroSituacaoTitulo.Quitado;
+            _filtro.Classificacao = ELLEVIO.Model.Financeiro.FiltroClassificacaoTitulo.Todos;
+            _filtro.Situacao = ELLEVIO.Model.Financeiro.FiltroSituacaoTitulo.Quitados;
 
             // A range applies only when both ends parse as dates. If only one end is valid, that
             // range is ignored entirely.
@@ -159,7 +159,7 @@ namespace ELLEVIO.UI.Financeiro
                         return;
                     }
 
-                    _filtro.TipoFiltroContaBancaria = FiltroContaBancaria.ContaBancaria;
+                    _filtro.TipoFiltroContaBancaria = FiltroContaBancaria.Especifica;
                     _filtro.ContaBancariaId = contaBancaria.ContaId;
                     // The bank id is padded to three digits: BancoId 1 with agency 123 and number
                     // 456 shows "001 / 123 / 456".
@@ -236,7 +236,7 @@ namespace ELLEVIO.UI.Financeiro
                 _listaPessoas = new ControladorPessoa().Consultar().ToList();
                 _listaDestinatarios = new ControladorPessoa().Consultar().ToList();
 
-                (var documentos, var contas, var centros) = new ConsultaDependenciasDeTitulo().Executar(ELLEVIO.Model.Sinal.Entrada);
+                (var documentos, var contas, var centros) = new ConsultaDependenciasDeTitulo().Executar(ELLEVIO.Model.Sinal.Credito);
                 _listaContas = contas;
 
                 _listaSafra = new ControladorSafra().Consultar().OrderBy(x => x.Nome).ToList();
@@ -363,7 +363,7 @@ namespace ELLEVIO.UI.Financeiro
 
         public void Visualizar()
         {
-            _reportViewer.Show(_report, "Relatório de contas recebidas", isDocument: true);
+            _reportViewer.Show(_report, "Relatório de contas recebidas", true);
         }
 
         private void cboAgrupamento_SelectedIndexChanged(object sender, EventArgs e)

@@ -36,7 +36,7 @@ namespace ELLEVIO.UI.Financeiro
         public FormSubnivel2Novo(
       object id,
       ModoTela modo,
-      ITelaGrid telaGrid)
+      ITelaGrid telaGrid = null)
         {
             this.InitializeComponent();
             this._progressInfoAdapter = (IProgressInfoAdapter)new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);

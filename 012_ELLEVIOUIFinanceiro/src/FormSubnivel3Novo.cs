@@ -2,12 +2,10 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Financeiro;
-using ELLEVIO.Model.Comercial;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
 using ELLEVIO.UI.Cadastros;
@@ -45,7 +43,7 @@ namespace ELLEVIO.UI.Financeiro
         public FormSubnivel3Novo(
             object id,
             ELLEVIO.UI.Shared.ModoTela modo,
-            ELLEVIO.UI.Shared.ITelaGrid telaGrid)
+            ELLEVIO.UI.Shared.ITelaGrid telaGrid = null)
         {
             InitializeComponent();
             this._progressInfoAdapter = (ELLEVIO.UI.Shared.IProgressInfoAdapter)new ELLEVIO.UI.Shared.DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
@@ -91,7 +89,7 @@ namespace ELLEVIO.UI.Financeiro
             catch (Exception ex)
             {
                 this.FinalizarOperacao();
-                ELLEVIO.UI.Shared.TratadorDeErro.Instancia.Tratar(ex);
+                TratadorDeErro.Instancia.Tratar(ex);
                 // The dialog closes after any load failure, so a half-populated form is never left
                 // open for saving.
                 this.Close();
@@ -141,7 +139,7 @@ namespace ELLEVIO.UI.Financeiro
 
         public void DesabilitarCampos()
         {
-            DXControlsExtensions.MakeAllDXControlsReadOnly(this.Controls);
+            this.Controls.MakeAllDXControlsReadOnly();
         }
 
         public void LimparCampos()
@@ -236,7 +234,7 @@ namespace ELLEVIO.UI.Financeiro
                 // The dialog stays open after a save error so the entry can be retried, unlike
                 // load failures, which close it.
                 this.FinalizarOperacao();
-                ELLEVIO.UI.Shared.TratadorDeErro.Instancia.Tratar(ex);
+                TratadorDeErro.Instancia.Tratar(ex);
             }
         }
         [DebuggerNonUserCode]

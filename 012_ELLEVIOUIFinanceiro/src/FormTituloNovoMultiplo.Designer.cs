@@ -15,17 +15,11 @@ using System.Linq;
 using System;
 using DevExpress.XtraEditors.Controls;
 using System.Diagnostics;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Business.Contabilidade;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraCharts.Native;
-using ELLEVIO.Model.Consultas.Financeiro;
-using ELLEVIO.Business.Consultas.Financeiro;
-using ELLEVIO.Shared.Util;
 using ELLEVIO.Business.Cadastros;
-using DevExpress.XtraGrid.Views.Layout.Events;
 
 namespace ELLEVIO.UI.Financeiro
 {

@@ -189,13 +189,13 @@ namespace ELLEVIO.UI.Financeiro
         public void AcionarRotinaLancamentoAPagarAvulso()
         {
             // A null record and mode Novo open an empty entry for a new payable.
-            // Classificacao.Despesa makes it a payable, and the receivable variant passes Receita
+            // Classificacao.Pagamento makes it a payable, and the receivable variant passes Recebimento
             // instead. The using block disposes the modal form once ShowDialog returns.
             using (var tela = new FormTituloNovoAvulso(
                 null,
                 ModoTela.Novo,
                 null,
-                Classificacao.Despesa,
+                Classificacao.Pagamento,
                 Preferencias,
                 new TelaCadastroPessoa(),
                 0,
@@ -212,7 +212,7 @@ namespace ELLEVIO.UI.Financeiro
                 null,
                 ModoTela.Novo,
                 null,
-                Classificacao.Despesa,
+                Classificacao.Pagamento,
                 new TelaCadastroPessoa(),
                 0))
             {
@@ -226,7 +226,7 @@ namespace ELLEVIO.UI.Financeiro
                 null,
                 ModoTela.Novo,
                 null,
-                Classificacao.Receita,
+                Classificacao.Recebimento,
                 Preferencias,
                 new TelaCadastroPessoa(),
                 0,
@@ -242,7 +242,7 @@ namespace ELLEVIO.UI.Financeiro
                 null,
                 ModoTela.Novo,
                 null,
-                Classificacao.Receita,
+                Classificacao.Recebimento,
                 new TelaCadastroPessoa(),
                 0))
             {
@@ -255,19 +255,19 @@ namespace ELLEVIO.UI.Financeiro
             // In Pagar and Receber modes the person id 0 is passed. A person id matters only in
             // Pessoa mode. Passing this lets the grid call back into these menu actions, for
             // example the mirror report.
-            new FormTituloMestreDetalhe(ModoVisualizacaoTitulos.Pagar, 0, ReportViewer, this) { Text = "Contas a pagar", MdiParent = FormParent }.Show();
+            new FormTituloMestreDetalhe(ModoVisualizacaoTitulos.ContasPagar, 0, ReportViewer, this) { Text = "Contas a pagar", MdiParent = FormParent }.Show();
         }
 
         public void AcionarRotinaLancamentosDeTitulosAReceber()
         {
-            new FormTituloMestreDetalhe(ModoVisualizacaoTitulos.Receber, 0, ReportViewer, this) { Text = "Contas a receber", MdiParent = FormParent }.Show();
+            new FormTituloMestreDetalhe(ModoVisualizacaoTitulos.ContasReceber, 0, ReportViewer, this) { Text = "Contas a receber", MdiParent = FormParent }.Show();
         }
 
         public void AcionarRotinaLancamentosDeTituloPorPessoa()
         {
-            // Only people selectable for TipoSituacao.Movimentacao are offered. A null result
-            // means cancel.
-            Pessoa pessoa = new SelecionadorDePessoa().Selecionar(TipoSituacao.Movimentacao);
+            // Every person is offered, inactive ones included, since they may still have titles.
+            // A null result means cancel.
+            Pessoa pessoa = new SelecionadorDePessoa().Selecionar(TipoSituacao.Todos);
             if (pessoa != null)
             {
                 new FormTituloMestreDetalhe(ModoVisualizacaoTitulos.Pessoa, pessoa.PessoaId, ReportViewer, this)
@@ -487,7 +487,7 @@ namespace ELLEVIO.UI.Financeiro
         /// </summary>
         public async Task AcionarRotinaRelatorioPlanoDeContas()
         {
-            Preferencias.StateManager.ChangeState(RibbonState.EmPesquisa, "Preparando...");
+            Preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
             try
             {
                 // The query runs on a worker thread. After the await, execution resumes on the UI
@@ -514,11 +514,11 @@ namespace ELLEVIO.UI.Financeiro
                 // database while rendering.
                 report.DataSource = dados;
                 ReportViewer.Show(report, "Relatório de plano de contas", true);
-                Preferencias.StateManager.ChangeState(RibbonState.Aguardando);
+                Preferencias.StateManager.ChangeState(RibbonState.Normal);
             }
             catch (Exception exc)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.Aguardando);
+                Preferencias.StateManager.ChangeState(RibbonState.Normal);
                 // Errors from the query or the viewer are handed to the shared error handler and
                 // not rethrown. The caller's task completes normally.
                 TratadorDeErro.Instancia.Tratar(exc);
@@ -527,7 +527,7 @@ namespace ELLEVIO.UI.Financeiro
 
         public async Task AcionarRotinaRelatorioContasBancarias()
         {
-            Preferencias.StateManager.ChangeState(RibbonState.EmPesquisa, "Preparando...");
+            Preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
             try
             {
                 // Every bank account returned by Consultar is listed, with no filter on branch or
@@ -543,11 +543,11 @@ namespace ELLEVIO.UI.Financeiro
                 var report = new ReportContaBancaria(Preferencias.ParametroGeralLogotipoImagem, FilialSingleton.Instancia.FilialLogada.RazaoSocial);
                 report.DataSource = dados;
                 ReportViewer.Show(report, "Relatório de contas bancárias", true);
-                Preferencias.StateManager.ChangeState(RibbonState.Aguardando);
+                Preferencias.StateManager.ChangeState(RibbonState.Normal);
             }
             catch (Exception exc)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.Aguardando);
+                Preferencias.StateManager.ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(exc);
             }
         }
@@ -736,7 +736,7 @@ namespace ELLEVIO.UI.Financeiro
             // The report gets a one-item list, because a report data source is a collection.
             report.DataSource = new List<TituloDto>() { titulo };
             // Any classification other than Despesa gets the receivables title.
-            var tipo = titulo.Classificacao == Classificacao.Despesa ? "Espelho de contas a pagar" : "Espelho de contas a receber";
+            var tipo = titulo.Classificacao == Classificacao.Pagamento ? "Espelho de contas a pagar" : "Espelho de contas a receber";
             ReportViewer.Show(report, tipo, true);
         }
 

@@ -1,5 +1,4 @@
 using DevExpress.Drawing;
-using DevExpress.XtraReports.Parameters;
 using ELLEVIO.Model.Financeiro;
 using System;
 using System.Drawing;

@@ -36,8 +36,8 @@ namespace ELLEVIO.UI.Financeiro
             // PAGAR" title.
             if (titulo == null) return;
 
-            // Any classification other than Saida prints as receivable.
-            string classificacao = titulo.Classificacao == Model.Classificacao.Saida ? "CONTAS A PAGAR" : "CONTAS A RECEBER";
+            // Any classification other than Pagamento prints as receivable.
+            string classificacao = titulo.Classificacao == Model.Classificacao.Pagamento ? "CONTAS A PAGAR" : "CONTAS A RECEBER";
 
             lblTituloRelatorio.Text = $"ESPELHO DE {classificacao}";
 

@@ -757,9 +757,9 @@ namespace ELLEVIO.UI.Financeiro
             lblPeriodo.Text = _definicao.DataInicial.ToString("dd/MM/yyyy") +
                               " ATÉ " +
                               _definicao.DataFinal.ToString("dd/MM/yyyy");
-            lblRegime.Text = (_definicao.Regime == ELLEVIO.Model.Financeiro.RegimeRelatorio.CAIXA) ? "CAIXA" : "COMPETÊNCIA";
+            lblRegime.Text = (_definicao.Regime == ELLEVIO.Model.Financeiro.RegimeRelatorio.Caixa) ? "CAIXA" : "COMPETÊNCIA";
 
-            if (_definicao.Categoria == ELLEVIO.Model.Financeiro.CategoriaRelatorio.DESPESAS)
+            if (_definicao.Categoria == ELLEVIO.Model.Financeiro.CategoriaRelatorio.Despesas)
                 lblCategoriaRelatorio.Text = "RELATÓRIO FINANCEIRO ANALÍTICO POR CONTA: DESPESAS";
             else
                 lblCategoriaRelatorio.Text = "RELATÓRIO FINANCEIRO ANALÍTICO POR CONTA: RECEITAS";

@@ -10,7 +10,6 @@ using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Business;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -110,7 +109,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
                     return FiltroSituacaoTitulo.EmAberto;
                 }
 
-                return FiltroSituacaoTitulo.Quitado;
+                return FiltroSituacaoTitulo.Quitados;
             }
             set 
             {
@@ -122,7 +121,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
                     case FiltroSituacaoTitulo.EmAberto:
                         this.cboSituacao.SelectedIndex = 1;
                         break; 
-                    case FiltroSituacaoTitulo.Quitado:
+                    case FiltroSituacaoTitulo.Quitados:
                         this.cboSituacao.SelectedIndex = 2;
                         break;
                     default:
@@ -156,7 +155,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
                 }
                 else
                 {
-                    filtro.Situacao = FiltroSituacaoTitulo.Quitado;
+                    filtro.Situacao = FiltroSituacaoTitulo.Quitados;
                 }
 
                 filtro.PessoaId = this.PessoaId;

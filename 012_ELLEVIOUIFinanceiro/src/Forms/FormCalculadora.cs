@@ -40,15 +40,15 @@ namespace ELLEVIO.UI.Financeiro.Forms
             // order of cboTipoMulta.
             var tipoMulta = cboTipoMulta.SelectedIndex == 0 ? TipoMulta.Percentual : TipoMulta.Valor;
             var indexMulta = txtIndiceMulta.EditValue.ToDecimal();
-            var tipoJuros = TipoJuro.PorcentoAoDia;
+            var tipoJuros = TipoJuro.PercentualDia;
             // Cases follow the item order of cboTipoJuros. With no selection the PorcentoAoDia
             // default stays, which the checks above only allow when the interest index is zero.
             switch (cboTipoJuros.SelectedIndex)
             {
-                case 0: tipoJuros = TipoJuro.PorcentoAoMes; break;
-                case 1: tipoJuros = TipoJuro.PorcentoAoDia; break;
-                case 2: tipoJuros = TipoJuro.ValorAoMes; break;
-                case 3: tipoJuros = TipoJuro.ValorAoDia; break;
+                case 0: tipoJuros = TipoJuro.PercentualMes; break;
+                case 1: tipoJuros = TipoJuro.PercentualDia; break;
+                case 2: tipoJuros = TipoJuro.JurosMes; break;
+                case 3: tipoJuros = TipoJuro.JurosDia; break;
             }
             var indexJuros = txtIndiceJuros.EditValue.ToDecimal();
             try

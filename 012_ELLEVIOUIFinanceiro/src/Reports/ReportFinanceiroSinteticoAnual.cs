@@ -28,7 +28,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
 
             // Any category other than Custos gets the income title. The year is always taken from
             // DataInicial.
-            if(definicao.Categoria== CategoriaRelatorio.Custos)
+            if(definicao.Categoria== CategoriaRelatorio.Despesas)
             {
                 lblCategoriaRelatorio.Text = string.Format("DESPESAS DO EXERCÍCIO DE {0}", definicao.DataInicial.Year);
             }
@@ -152,7 +152,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
 
                 // When payees are listed, account rows always keep their divider, whatever
                 // OcultarTotalizacaoDosGrupos says.
-                if (_definicao.NivelRelatorio == NivelRelatorio.ContasEPessoasDosPagamentos)
+                if (_definicao.NivelRelatorio == NivelRelatorio.Lancamentos)
                 {
                     linhaDivisoriaInferior.Visible = true;
                 }

@@ -42,7 +42,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
 
             // Any category other than SAIDAS gets the income title. The year comes from
             // DataInicial only.
-            if (definicao.Categoria == CategoriaRelatorio.SAIDAS)
+            if (definicao.Categoria == CategoriaRelatorio.Despesas)
                 this.lblCategoriaRelatorio.Text = string.Format("SAÍDAS DO ANO DE {0}", definicao.DataInicial.Year);
             else
                 this.lblCategoriaRelatorio.Text = string.Format("ENTRADAS DE DÍZIMOS E OFERTAS DO ANO DE {0}", definicao.DataInicial.Year);
