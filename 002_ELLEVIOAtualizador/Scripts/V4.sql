@@ -485,6 +485,8 @@ CREATE TABLE cnv_inscricao (
   boletoid int,
   tituloid int,
   titulodespesaid int,
+  idpagamento varchar(255),
+  idpagamentometadados longtext,
   PRIMARY KEY (inscricaoid)
 );
 CREATE TABLE cnv_mensalidade (

@@ -6,7 +6,6 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
 using ELLEVIO.Shared;
-using ELLEVIO.UI.Convencao.Membros.Filtros;
 using ELLEVIO.UI.Shared;
 using ELLEVIO.Shared.Services;
 using Newtonsoft.Json;

@@ -5,7 +5,6 @@ using ELLEVIO.Business.Convencao.Controladores;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Model.Global;
 using ELLEVIO.UI.Convencao.Reports;
 using System;
 using System.Collections.Generic;
@@ -56,7 +55,7 @@ namespace ELLEVIO.UI.Convencao
         /// </summary>
         public async Task MontarRelatorioDeCampos()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -85,7 +84,7 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioDeIgrejas()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -113,7 +112,7 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioDeCargos()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -139,11 +138,11 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioDeFuncoes()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
-                var itens = new ControladorFuncao().Consultar();
+                var itens = new ControladorFuncao().Consultar().ToList();
 
                 var report = new ReportFuncoes(_preferencias.ParametroGeralLogotipoImagem, _preferencias.FilialRazaoSocial)
                 {
@@ -165,11 +164,11 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioDeEscolaridades()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
-                var itens = new ControladorEscolaridade().Consultar();
+                var itens = new ControladorEscolaridade().Consultar().ToList();
 
                 var report = new ReportEscolaridades(_preferencias.ParametroGeralLogotipoImagem, _preferencias.FilialRazaoSocial)
                 {
@@ -191,11 +190,11 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioDeFormacoes()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
-                var itens = new ControladorFormacao().Consultar();
+                var itens = new ControladorFormacao().Consultar().ToList();
 
                 var report = new ReportFormacoes(_preferencias.ParametroGeralLogotipoImagem, _preferencias.FilialRazaoSocial)
                 {
@@ -217,7 +216,7 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioDeProfissoes()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -243,11 +242,11 @@ namespace ELLEVIO.UI.Convencao
 
         public async Task MontarRelatorioDeOcorrencias()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
-                var itens = new ControladorOcorrencia().Consultar();
+                var itens = new ControladorOcorrencia().Consultar().ToList();
 
                 var report = new ReportOcorrencias(_preferencias.ParametroGeralLogotipoImagem, _preferencias.FilialRazaoSocial)
                 {
@@ -273,11 +272,11 @@ namespace ELLEVIO.UI.Convencao
 
             // The member dialog opens before the ribbon switches to Processing, so cancelling it
             // returns here with the ribbon state unchanged.
-            var membroSelecionado = selecionador.Mostrar(TipoSituacao.Ativo);
+            var membroSelecionado = selecionador.Mostrar(TipoSituacao.Ativos);
 
             if (membroSelecionado is null) return;
 
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -322,11 +321,11 @@ namespace ELLEVIO.UI.Convencao
 
             // The member dialog opens before the ribbon switches to Processing, so cancelling it
             // returns here with the ribbon state unchanged.
-            var membroSelecionado = selecionador.Mostrar(TipoSituacao.Ativo);
+            var membroSelecionado = selecionador.Mostrar(TipoSituacao.Ativos);
 
             if (membroSelecionado is null) return;
 
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -373,7 +372,7 @@ namespace ELLEVIO.UI.Convencao
 
                 // This runs after the success check, so the ribbon returns to Ready whether or not
                 // a report was shown.
-                _preferencias.StateManager.ChangeState(RibbonState.Ready, "Pronto.");
+                _preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             },
                 System.Threading.Tasks.TaskScheduler.FromCurrentSynchronizationContext()
             );
@@ -381,7 +380,7 @@ namespace ELLEVIO.UI.Convencao
 
         public async Task MontarRelatorioResultadoReuniao(ReuniaoDto reuniao)
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -430,7 +429,7 @@ namespace ELLEVIO.UI.Convencao
 
         public async System.Threading.Tasks.Task MontarRelatorioPresidentesDeCampo(ReuniaoDto reuniao)
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -470,7 +469,7 @@ namespace ELLEVIO.UI.Convencao
 
         public async Task MontarRelatorioPresidentesDeCampoComFoto(ReuniaoDto reuniao)
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {
@@ -499,7 +498,7 @@ namespace ELLEVIO.UI.Convencao
 
         private async System.Threading.Tasks.Task MontarRelatorioStub()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.Processing, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await System.Threading.Tasks.Task.Run(() =>
             {

@@ -5,7 +5,6 @@ using ELLEVIO.UI.Convencao.Reports;
 using ELLEVIO.UI.Convencao.Utilitarios;
 using System;
 using System.Windows.Forms;
-using DevExpress.Utils.MVVM.Services;
 using ELLEVIO.Shared.Services;
 
 namespace ELLEVIO.UI.Convencao
@@ -168,13 +167,13 @@ namespace ELLEVIO.UI.Convencao
                 await relatorio.MontarRelatorioDeCampos();
                 // The state change comes after the await, so the status bar shows "Pronto." only
                 // once the report has finished building.
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
                 // The state is reset before the error is handled. If Tratar throws, the ribbon has
                 // already been restored.
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
 
@@ -185,11 +184,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeIgrejas();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -199,11 +198,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeCargos();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -213,11 +212,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeFuncoes();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -227,11 +226,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeEscolaridades();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -241,11 +240,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeFormacoes();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -255,11 +254,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeProfissoes();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -269,11 +268,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioDeOcorrencias();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -288,11 +287,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioPresidentesDeCampo(reuniao);
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -302,11 +301,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioPresidentesDeCampoComFoto(reuniao);
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -335,11 +334,11 @@ namespace ELLEVIO.UI.Convencao
             {
                 var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                 await relatorio.MontarRelatorioFichaVeltavex();
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -364,11 +363,11 @@ namespace ELLEVIO.UI.Convencao
                 // This is the plain RALVAVEX sheet, with both flags false, no selection object and an
                 // empty text filter.
                 await relatorio.MontarRelatorioFichaRALVAVEX(false, false, null, "");
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
             }
             catch (Exception ex)
             {
-                Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -386,11 +385,11 @@ namespace ELLEVIO.UI.Convencao
                 {
                     var relatorio = new GerenciadorDeRelatoriosConvencao(Preferencias, ReportViewer);
                     await relatorio.MontarRelatorioResultadoReuniao(reuniao);
-                    Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                    Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 }
                 catch (Exception ex)
                 {
-                    Preferencias.StateManager.ChangeState(RibbonState.ShowMain, "Pronto.");
+                    Preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                     TratadorDeErro.Instancia.Tratar(ex);
                 }
             }

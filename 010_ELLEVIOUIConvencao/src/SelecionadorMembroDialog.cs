@@ -2,6 +2,7 @@ using ELLEVIO.Business;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Convencao;
 using System;
+using Tipos = ELLEVIO.Model.Convencao.Tipos;
 
 namespace ELLEVIO.UI.Convencao
 {
@@ -13,7 +14,7 @@ namespace ELLEVIO.UI.Convencao
         public Membro Mostrar(TipoSituacao situacao)
         {
             Membro membro;
-            using (FormSelecionarMembro frm = new FormSelecionarMembro(situacao, Tipos.ModoSelecao.Botao, Aspecto.AzulEscuro, null))
+            using (FormSelecionarMembro frm = new FormSelecionarMembro(situacao, Tipos.ModoSelecao.Simples, Aspecto.AzulEscuro, null))
             {
                 frm.ShowDialog();
                 // Read after ShowDialog returns but before the using block disposes the form.
@@ -28,7 +29,7 @@ namespace ELLEVIO.UI.Convencao
         /// </summary>
         public void Mostrar(TipoSituacao situacao, Func<Membro, bool> callback)
         {
-            using (FormSelecionarMembro frm = new FormSelecionarMembro(situacao, Tipos.ModoSelecao.Tabela, Aspecto.AzulEscuro, callback))
+            using (FormSelecionarMembro frm = new FormSelecionarMembro(situacao, Tipos.ModoSelecao.Multipla, Aspecto.AzulEscuro, callback))
             {
                 frm.ShowDialog();
                 frm.Close();

@@ -10,6 +10,7 @@ using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.UI.Cadastros.Servicos;
+using ELLEVIO.UI.Convencao.Reports;
 using ELLEVIO.UI.Financeiro.Forms;
 using ELLEVIO.UI.Financeiro.Servicos;
 using ELLEVIO.Shared;

@@ -23,13 +23,20 @@ namespace ELLEVIO.Business.Producao
         {
             // Loads the full graph an edit screen needs: inputs with product unit and depot,
             // machines with asset, crew with person. Returns null when no activity has this id.
-            return EllevioContext.Default().Atividades
+            // Machines and crew load apart: MySql.Data misreads the bit columns of the UNION that
+            // one query over the three collections makes.
+            var context = EllevioContext.Default();
+            var atividade = context.Atividades
                 .Include(a => a.Plantio)
                 .Include(a => a.Insumos.Select(i => i.Produto.UnidadeMedida))
                 .Include(a => a.Insumos.Select(d => d.Deposito))
-                .Include(a => a.Maquinas.Select(m => m.Patrimonio))
-                .Include(a => a.Equipe.Select(e => e.Pessoa))
                 .Where(a => a.AtividadeId == atividadeId).FirstOrDefault();
+            if (atividade != null)
+            {
+                context.Entry(atividade).Collection(a => a.Maquinas).Query().Include(m => m.Patrimonio).Load();
+                context.Entry(atividade).Collection(a => a.Equipe).Query().Include(e => e.Pessoa).Load();
+            }
+            return atividade;
         }
 
         public void Excluir(Atividade entidade)

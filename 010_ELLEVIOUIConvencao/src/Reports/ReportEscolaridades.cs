@@ -1,5 +1,6 @@
 namespace ELLEVIO.UI.Convencao.Reports
 {
+    using DevExpress.XtraPrinting;
     using DevExpress.XtraReports.UI;
     using System;
     using System.Collections.Generic;

@@ -6,6 +6,7 @@ using ELLEVIO.Model.Convencao;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using Tipos = ELLEVIO.Model.Convencao.Tipos;
 
 namespace ELLEVIO.UI.Convencao.Reports
 {
@@ -236,7 +237,7 @@ namespace ELLEVIO.UI.Convencao.Reports
 			// (1962).
 			switch (currentItem.CursoTeologia)
 			{
-				case Tipos.Curso.NaoPossui:
+				case Tipos.Curso.Nenhum:
 					lblCursoTeologico.Visible = false;
 					break;
 				case Tipos.Curso.Basico:

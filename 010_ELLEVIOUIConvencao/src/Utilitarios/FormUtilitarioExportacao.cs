@@ -6,6 +6,7 @@ using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Tipos = ELLEVIO.Model.Convencao.Tipos;
 
 namespace ELLEVIO.UI.Convencao.Utilitarios
 {
@@ -24,7 +25,7 @@ namespace ELLEVIO.UI.Convencao.Utilitarios
 				var controlador = new ControladorMembro(uow);
 
 				var membros = controlador.Consultar()
-					.Where(x => x.Situacao == Tipos.Situacao.AGUARDANDO)
+					.Where(x => x.Situacao == Tipos.Situacao.Ativo && !x.Liberado)
 					.Where(x => x.Igreja.IgrejaId == 41 || x.Igreja.IgrejaId == 86)
 					.ToList();
 

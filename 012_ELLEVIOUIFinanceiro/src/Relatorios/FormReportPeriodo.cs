@@ -140,31 +140,4 @@ namespace ELLEVIO.UI.Financeiro
             }
         }
     }
-
-    /// <summary>General report of a period: the grouped entries of the period with the opening and closing balances.</summary>
-    public class FormRelatorioFechamentoDoPeriodo : FormRelatorioFinanceiro
-    {
-        public FormRelatorioFechamentoDoPeriodo(IReportViewer reportViewer, IPreferencias preferencias) : base(reportViewer, preferencias.ParametroGeralLogotipoImagem, preferencias.FilialRazaoSocial, "Relatório financeiro geral do período")
-        {
-            Periodo();
-        }
-
-        protected override XtraReport Gerar()
-        {
-            var fechamento = new RotinaRelatorioFechamentoDoPeriodo().RecuperarFechamento(DataInicial, DataFinal);
-            var filtro = $"PERÍODO: {DataInicial:dd/MM/yyyy} ATÉ {DataFinal:dd/MM/yyyy}   SALDO ANTERIOR: {fechamento.SaldoAnterior:n2}   SALDO ATUAL: {fechamento.SaldoAtual:n2}";
-            return new ReportFechamentoDoPeriodo(_logotipo, _filial, filtro) { DataSource = fechamento.Lancamentos };
-        }
-
-        private class ReportFechamentoDoPeriodo : ReportListagem
-        {
-            public ReportFechamentoDoPeriodo(Image logotipo, string filial, string filtro) : base(logotipo, filial, "RELATÓRIO FINANCEIRO GERAL DO PERÍODO", filtro)
-            {
-                Agrupar("Grupo", "");
-                Coluna("DESCRIÇÃO", "Titulo", 430);
-                Coluna("ENTRADAS", "Credito", 110, "n2", true);
-                Coluna("SAÍDAS", "Debito", 110, "n2", true);
-            }
-        }
-    }
 }
