@@ -1095,6 +1095,7 @@ namespace ELLEVIO.UI.Contabilidade
             this.btnCadastrarPessoa.TabIndex = 3;
             this.btnCadastrarPessoa.TabStop = false;
             this.btnCadastrarPessoa.Text = "Cadastrar &pessoa - F2";
+            this.btnCadastrarPessoa.Click += new System.EventHandler(this.btnCadastrarPessoa_Click);
             // 
             // FormLancamentoContabilNovo
             // 

@@ -1,7 +1,6 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ELLEVIO.Business;
@@ -299,9 +298,9 @@ namespace ELLEVIO.UI.Contabilidade
         {
             ContaContabil conta = this.LookUpContas.GetSelectedItem();
 
-            // Accounts without LCDPR, or with type ND, clear and lock the LCDPR group, so LCDPR
+            // Accounts without LCDPR, or with type NaoSeAplica, clear and lock the LCDPR group, so LCDPR
             // data cannot be kept on an account that does not take it.
-            if (conta == null || !conta.HabilitaLcdpr || conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.ND)
+            if (conta == null || !conta.HabilitaLcdpr || conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.NaoSeAplica)
             {
                 LimparCamposLCDPR();
                 this.groupLCDPR.Enabled = false;
@@ -315,10 +314,10 @@ namespace ELLEVIO.UI.Contabilidade
             if (conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.Receita)
                 cboTipoLancamento.SelectedIndex = 0;
             else
-            if (conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.DespesaCusteio)
+            if (conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.Despesa)
                 cboTipoLancamento.SelectedIndex = 1;
             else
-            if (conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.DespesaInvestimento)
+            if (conta.TipoLancamentoLcdpr == TipoLancamentoLivroDigital.ReceitaPorAdiantamento)
                 cboTipoLancamento.SelectedIndex = 2;
 
             cboTipoLancamento.ReadOnly = true;
@@ -521,7 +520,7 @@ namespace ELLEVIO.UI.Contabilidade
                 return false;
             }
 
-            if (!txtHistorico.HasText())
+            if (!txtHistorico.Text.HasText())
             {
                 CustomMessageBox.Instance.ShowWarningMessage("Informe o histórico do lançamento.");
                 this.ChangeFocus(ctlHistorico);
@@ -604,7 +603,7 @@ namespace ELLEVIO.UI.Contabilidade
         {
             // Fills the free-text history with the chosen history description only when the user
             // has typed nothing, so typed text is never overwritten.
-            if (!txtHistorico.HasText() && LookUpHistoricos.GetSelectedItem() != null)
+            if (!txtHistorico.Text.HasText() && LookUpHistoricos.GetSelectedItem() != null)
                 txtHistorico.Text = LookUpHistoricos.GetSelectedItem().Descricao;
         }
 
@@ -621,16 +620,16 @@ namespace ELLEVIO.UI.Contabilidade
                 // Combo indexes 0, 1 and 2 map to cash, bank account and in-transit cash; any
                 // other index yields null.
                 if (cboForma.SelectedIndex == -1) return null;
-                if (cboForma.SelectedIndex == 0) return FormaPagamentoRecebimentoDemonstrativo.DinheiroEspecie;
+                if (cboForma.SelectedIndex == 0) return FormaPagamentoRecebimentoDemonstrativo.Especie;
                 if (cboForma.SelectedIndex == 1) return FormaPagamentoRecebimentoDemonstrativo.ContaBancaria;
-                if (cboForma.SelectedIndex == 2) return FormaPagamentoRecebimentoDemonstrativo.NumerarioTransito;
+                if (cboForma.SelectedIndex == 2) return FormaPagamentoRecebimentoDemonstrativo.NumerarioEmTransito;
                 
                 return null;
             }
             set
             {
                 if (value == null) cboForma.SelectedIndex = -1;
-                else if (value == FormaPagamentoRecebimentoDemonstrativo.DinheiroEspecie) cboForma.SelectedIndex = 0;
+                else if (value == FormaPagamentoRecebimentoDemonstrativo.Especie) cboForma.SelectedIndex = 0;
                 else if (value == FormaPagamentoRecebimentoDemonstrativo.ContaBancaria) cboForma.SelectedIndex = 1;
                 else cboForma.SelectedIndex = 2;
             }

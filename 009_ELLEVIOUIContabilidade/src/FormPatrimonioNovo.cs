@@ -11,7 +11,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using ELLEVIO.Business.Cadastros;
 using ELLEVIO.Business.Contabilidade;
-using ELLEVIO.Classes;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Shared.Services;
@@ -256,7 +255,7 @@ namespace ELLEVIO.UI.Contabilidade
                 this.ChangeFocus(ctlIndice);
                 return false;
             }
-            else if (!txtDescricao.HasText())
+            else if (!txtDescricao.Text.HasText())
             {
                 CustomMessageBox.Instance.ShowWarningMessage("Informe a descrição do bem.");
                 this.ChangeFocus(txtDescricao);

@@ -8,6 +8,7 @@ using ELLEVIO.UI.Contabilidade.Consultas;
 using ELLEVIO.UI.Contabilidade.Forms;
 using ELLEVIO.UI.Contabilidade.Forms.Integracao;
 using ELLEVIO.UI.Contabilidade.Reports;
+using ELLEVIO.UI.Shared;
 using System;
 using System.Data.Entity;
 using System.Linq;
@@ -81,7 +82,7 @@ namespace ELLEVIO.UI.Contabilidade
 
             if (periodo != null)
             {
-                using (var frm = new FormLancamentoContabilNovo(periodo: periodo))
+                using (var frm = new FormLancamentoContabilNovo(null, ModoTela.Adicionar, null, periodo: periodo))
                 {
                     frm.ShowDialog();
                 }
@@ -94,7 +95,7 @@ namespace ELLEVIO.UI.Contabilidade
 
             if (periodo != null)
             {
-                using (var frm = new FormLancamentoContabilNovoPartidaDobrada(periodo: periodo))
+                using (var frm = new FormLancamentoContabilNovoPartidaDobrada(null, ModoTela.Adicionar, null, periodo: periodo))
                 {
                     frm.ShowDialog();
                 }
@@ -174,10 +175,10 @@ namespace ELLEVIO.UI.Contabilidade
             // Any other answer returns with no state change.
             if (CustomMessageBox.Instance.ShowQuestionMessage(msg.ToString(), "Exportar lançamentos para Livro Digital do Produtor Rural?") == DialogResult.Yes)
             {
-                // The ribbon is set to Executing before the background work starts, and both paths
-                // below put it back to Initial. Any new exit path inside the try has to reset the
+                // The ribbon is set to InfiniteProgress before the background work starts, and both paths
+                // below put it back to Normal. Any new exit path inside the try has to reset the
                 // state as well, or the ribbon stays busy.
-                Preferencias.StateManager.ChangeState(RibbonState.Executing, $"Exportando lançamentos do exercício {exercicio} para o Livro Digital do Produtor Rural...");
+                Preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, $"Exportando lançamentos do exercício {exercicio} para o Livro Digital do Produtor Rural...");
                 try
                 {
                     // Task.Run keeps the export off the UI thread. The await resumes on the UI
@@ -185,14 +186,14 @@ namespace ELLEVIO.UI.Contabilidade
                     int postAffected = await Task.Run(() => new ControladorLancamentoContabil().ExportarParaLCDPR(exercicio));
                     // The state is reset before the success message so the ribbon is usable while
                     // the modal message is shown.
-                    Preferencias.StateManager.ChangeState(RibbonState.Initial);
+                    Preferencias.StateManager.ChangeState(RibbonState.Normal);
                     CustomMessageBox.Instance.ShowInformationMessage($"Exportação realizada com sucesso!\n\n{postAffected} lançamentos exportados.");
                 }
                 catch (Exception ex)
                 {
                     // The state is reset before the error handler runs, so the ribbon is restored
                     // even if the handler shows a modal dialog.
-                    Preferencias.StateManager.ChangeState(RibbonState.Initial);
+                    Preferencias.StateManager.ChangeState(RibbonState.Normal);
                     TratadorDeErro.Instancia.Tratar(ex);
                 }
             }

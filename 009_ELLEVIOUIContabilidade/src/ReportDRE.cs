@@ -90,12 +90,12 @@ namespace ELLEVIO.UI.Contabilidade
 
 			this.lblSaldo.Text = row.Saldo.ToString("n2");
 			this.lblSaldoAcumulado.Text = row.SaldoAcumulado.ToString("n2");
-			// Group rows show Saldo, not SaldoAcumulado, in the group column.
+			// Group-summary rows show Saldo, not SaldoAcumulado, in the group column.
 			this.lblSaldoGrupo.Text = row.Saldo.ToString("n2");
 
 			switch (row.LancamentoInfo.Tipo)
 			{
-				case ELLEVIO.Model.Contabilidade.Dto.TipoLancamentoDRE.Valor:
+				case ELLEVIO.Model.Contabilidade.Dto.TipoLancamentoDRE.ContaAnalitica:
 					this.lblSaldo.Visible = true;
 
 					// A zero accumulated balance is left blank rather than printed as 0,00.
@@ -103,13 +103,13 @@ namespace ELLEVIO.UI.Contabilidade
 						this.lblSaldoAcumulado.Visible = true;
 					break;
 
-				case ELLEVIO.Model.Contabilidade.Dto.TipoLancamentoDRE.Grupo:
+				case ELLEVIO.Model.Contabilidade.Dto.TipoLancamentoDRE.ContaResumoDeGrupo:
 					this.lblSaldoGrupo.Visible = true;
 					this.Detail.HeightF = 50;
 					break;
 
-				// Nota rows show only the account code and title.
-				case ELLEVIO.Model.Contabilidade.Dto.TipoLancamentoDRE.Nota:
+				// Synthetic-account rows show only the account code and title.
+				case ELLEVIO.Model.Contabilidade.Dto.TipoLancamentoDRE.ContaSintetica:
 					break;
 			}
 		}

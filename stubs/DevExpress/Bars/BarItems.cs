@@ -26,11 +26,7 @@ namespace DevExpress.XtraBars
         public BarItemLink Link { get; }
     }
 
-    public class BarItemImageOptions
-    {
-        public Image Image { get; set; }
-        public Image LargeImage { get; set; }
-    }
+    public class BarItemImageOptions : ImageOptions { }
 
     /// <summary>A command shown by ribbons, status bars and menus; each shown copy is a tool strip item kept in step.</summary>
     public class BarItem : Component

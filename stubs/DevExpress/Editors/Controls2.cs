@@ -96,6 +96,8 @@ namespace DevExpress.XtraEditors
         ToolTip _tip; string _toolTip;
         public SimpleButton()
         {
+            // A skinned button paints its own face; it does not take a dark parent's colour.
+            BackColor = SystemColors.Control;
             ImageOptions.Changed += (s, e) => ApplyImage();
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }

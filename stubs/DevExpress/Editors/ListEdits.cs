@@ -273,8 +273,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Check list of CheckedListBoxItem rows.</summary>
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public CheckedListBoxControl() { CheckOnClick = true; Items = new CheckedItemList(this); }
         public new CheckedItemList Items { get; }
         public void CheckAll() { for (int i = 0; i < base.Items.Count; i++) SetItemChecked(i, true); }

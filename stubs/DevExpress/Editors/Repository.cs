@@ -75,7 +75,7 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get => _maxLength; set { _maxLength = value; OnChanged(); } }
         public char PasswordChar { get => _pwd; set { _pwd = value; OnChanged(); } }
         public bool UseSystemPasswordChar { get => _sysPwd; set { _sysPwd = value; OnChanged(); } }
-        public bool UseAdvancedMode { get; set; }
+        public DefaultBoolean UseAdvancedMode { get; set; }
         public AdvancedModeOptions AdvancedModeOptions { get; } = new AdvancedModeOptions();
     }
 

@@ -89,7 +89,8 @@ namespace DevExpress.Utils
             if (c == null) return;
             if (_font != null && Options.UseFont) c.Font = _font;
             if (!_fore.IsEmpty && Options.UseForeColor) c.ForeColor = _fore;
-            if (!_back.IsEmpty && Options.UseBackColor) c.BackColor = _back;
+            // A transparent colour on a control that cannot show one keeps the control's own colour.
+            if (!_back.IsEmpty && Options.UseBackColor) try { c.BackColor = _back; } catch (ArgumentException) { }
             if (Options.UseTextOptions)
             {
                 if (c is TextBox t) t.TextAlign = TextOptions.ToHorizontalAlignment();
@@ -128,7 +129,7 @@ namespace DevExpress.Utils
     public class ToolTipItem : BaseToolTipItem
     {
         public string Text { get; set; }
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
     public class ToolTipSeparatorItem : BaseToolTipItem { }
@@ -176,7 +177,7 @@ namespace DevExpress.Utils.VisualEffects
 
     public class AdornerElement { public bool Visible { get; set; } = true; public object TargetElement { get; set; } }
 
-    public class BadgeImageOptions { public bool AllowImage { get; set; } = true; }
+    public class BadgeImageOptions { public DefaultBoolean AllowImage { get; set; } = DefaultBoolean.True; }
     public class BadgeProperties
     {
         public string Text { get; set; }
@@ -191,8 +192,10 @@ namespace DevExpress.Utils.VisualEffects
         public TargetElementRegion TargetElementRegion { get; set; }
     }
 
-    public class AdornerUIManager : System.ComponentModel.Component
+    public class AdornerUIManager : System.ComponentModel.Component, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public AdornerUIManager(System.ComponentModel.IContainer container) { container?.Add(this); }
         public List<AdornerElement> Elements { get; } = new List<AdornerElement>();
         public Control Owner { get; set; }

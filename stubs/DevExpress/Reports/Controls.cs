@@ -160,8 +160,10 @@ namespace DevExpress.XtraReports.UI
         public XRSummary Summary { get; set; } = new XRSummary();
     }
 
-    public class XRRichText : XRLabel
+    public class XRRichText : XRLabel, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string[] Lines { get => (Text ?? "").Replace("\r\n", "\n").Split('\n'); set { Text = string.Join(Environment.NewLine, value ?? new string[0]); OnSizeChanged(); } }
         /// <summary>RTF as saved by the designer; the plain text of it is kept for printing.</summary>
         public string SerializableRtfString
@@ -210,8 +212,10 @@ namespace DevExpress.XtraReports.UI
         public XtraReport ReportSource { get; set; }
     }
 
-    public class XRTable : XRControl
+    public class XRTable : XRControl, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public XRTableRowCollection Rows { get; }
         public XRTable() { Rows = new XRTableRowCollection(this); }
     }

@@ -14,9 +14,11 @@ using DevExpress.XtraPrinting.Drawing;
 
 namespace DevExpress.DataAccess.ObjectBinding
 {
-    public class ObjectDataSource : Component
+    public class ObjectDataSource : Component, ISupportInitialize
     {
         public ObjectDataSource() { }
+        public void BeginInit() { }
+        public void EndInit() { }
         public ObjectDataSource(IContainer container) { container?.Add(this); }
         public string Name { get; set; }
         public object DataSource { get; set; }

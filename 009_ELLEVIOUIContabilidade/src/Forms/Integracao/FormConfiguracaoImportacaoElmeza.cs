@@ -253,7 +253,7 @@ namespace ELLEVIO.UI.Contabilidade.Forms.Integracao
 
             // The LCDPR lookup is filled only for OutraConta. With the same-account choice, the
             // stored LCDPR account is the accounting account and is shown in the first lookup.
-            if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.OutraConta)
+            if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.ContaDiferente)
             {
                 ctlContaBancariaLcdpr.EditValue = _configuracao.ContaBancariaParaLCDPR?.ContaId;
             }
@@ -321,11 +321,11 @@ namespace ELLEVIO.UI.Contabilidade.Forms.Integracao
 
             // For cash in transit ("Numerário em trânsito"), no LCDPR account is kept, even if one
             // was picked earlier in the hidden lookup.
-            if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.MesmaContaContabilidade)
+            if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.MesmaConta)
             {
                 _configuracao.ContaBancariaParaLCDPR = LookupContaContabilidade.GetSelectedItem();
             }
-            else if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.OutraConta)
+            else if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.ContaDiferente)
             {
                 _configuracao.ContaBancariaParaLCDPR = LookupContaDemonstrativo.GetSelectedItem();
             }

@@ -25,7 +25,7 @@ namespace ELLEVIO.UI.Shared
 
         private SearchLookUpEdit _control;
         private System.Windows.Forms.Control _textControl;
-        private Func<T, object> _value, _text, _text2;
+        private Func<T, object> _value, _text, _text2, _display;
         private string _separator = " - ";
         private int _displayLength;
         private List<Linha> _linhas = new List<Linha>();
@@ -45,6 +45,8 @@ namespace ELLEVIO.UI.Shared
 
         public IDXSearchLookUpEditController<T> Text2Property(Expression<Func<T, object>> property) { _text2 = property.Compile(); return this; }
 
+        public IDXSearchLookUpEditController<T> DisplayProperty(Expression<Func<T, object>> property) { _display = property.Compile(); return this; }
+
         public IDXSearchLookUpEditController<T> Separator(string separator) { _separator = separator ?? ""; return this; }
 
         public IDXSearchLookUpEditController<T> TextControl(System.Windows.Forms.Control control) { _textControl = control; return this; }
@@ -61,7 +63,7 @@ namespace ELLEVIO.UI.Shared
             {
                 Item = x,
                 Valor = _value?.Invoke(x),
-                Codigo = Codigo(_value?.Invoke(x)),
+                Codigo = Codigo((_display ?? _value)?.Invoke(x)),
                 Descricao = Texto(x)
             }).ToList();
 

@@ -21,6 +21,9 @@ namespace ELLEVIO.UI.Shared
 
         IDXSearchLookUpEditController<T> Text2Property(Expression<Func<T, object>> property);
 
+        /// <summary>What the editor shows as the code of a row, in place of the value.</summary>
+        IDXSearchLookUpEditController<T> DisplayProperty(Expression<Func<T, object>> property);
+
         IDXSearchLookUpEditController<T> Separator(string separator);
 
         IDXSearchLookUpEditController<T> TextControl(System.Windows.Forms.Control control);
