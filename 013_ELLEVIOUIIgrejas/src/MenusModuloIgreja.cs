@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Igrejas;
 using ELLEVIO.Model;
+using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.UI.Igreja;
 using ELLEVIO.UI.Igreja.Utilitarios;
@@ -260,7 +261,7 @@ namespace ELLEVIO.UI.Igrejas
             SelecionadorMembroDialog selecionador = new SelecionadorMembroDialog(Preferencias);
             // Only active members allowed by the permission filter are offered. A null result
             // means nothing was chosen, so no report is built and the task completes at once.
-            Membro membro = selecionador.Mostrar(TipoSituacao.Ativo, FiltroPermissao.Permitidos);
+            Membro membro = selecionador.Mostrar(TipoSituacao.Ativos, FiltroPermissao.Permitidos);
             if (membro == null) return;
             await new MontadorDeRelatorios(Preferencias, ReportViewer).MontarRelatorioDeFichaDeMembro(membro);
         }
@@ -270,7 +271,7 @@ namespace ELLEVIO.UI.Igrejas
             SelecionadorMembroDialog selecionador = new SelecionadorMembroDialog(Preferencias);
             // Same selection rule as the member record: active, permitted members only, and a null
             // choice ends the routine before any report work.
-            Membro membro = selecionador.Mostrar(TipoSituacao.Ativo, FiltroPermissao.Permitidos);
+            Membro membro = selecionador.Mostrar(TipoSituacao.Ativos, FiltroPermissao.Permitidos);
             if (membro == null) return;
             await new MontadorDeRelatorios(Preferencias, ReportViewer).MontarRelatorioDeFichaVELTAVEX(membro);
         }
@@ -280,7 +281,7 @@ namespace ELLEVIO.UI.Igrejas
             SelecionadorMembroDialog selecionador = new SelecionadorMembroDialog(Preferencias);
             // Same selection rule as the member record: active, permitted members only, and a null
             // choice ends the routine before any report work.
-            Membro membro = selecionador.Mostrar(TipoSituacao.Ativo, FiltroPermissao.Permitidos);
+            Membro membro = selecionador.Mostrar(TipoSituacao.Ativos, FiltroPermissao.Permitidos);
             if (membro == null) return;
             await new MontadorDeRelatorios(Preferencias, ReportViewer).MontarRelatorioDeFichaRALVAVEX(membro);
         }

@@ -1,5 +1,6 @@
 using ELLEVIO.Business;
 using ELLEVIO.Business.Igrejas;
+using ELLEVIO.Model.Contabilidade;
 using ELLEVIO.UI.Igrejas.Tesouraria.Forms;
 using System;
 

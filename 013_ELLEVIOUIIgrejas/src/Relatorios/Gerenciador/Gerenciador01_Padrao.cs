@@ -33,7 +33,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         {
             get
             {
-                return Perfil.Perfil01;
+                return Perfil.Padrao;
             }
         }
 
@@ -211,7 +211,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
             string textoSituacao = "ATIVOS";
             switch (situacao)
             {
-                case Model.TipoSituacao.Inativo:
+                case Model.TipoSituacao.Inativos:
                     textoSituacao = "INATIVOS";
                     break;
                 case Model.TipoSituacao.Todos:

@@ -1,15 +1,10 @@
-using DevExpress.Printing.Core;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.Model.Igrejas.Tipos;
-using ELLEVIO.UI.Igrejas.Relatorios.Componentes;
-using ELLEVIO.UI.Igrejas.Relatorios.Igreja;
-using ELLEVIO.UI.Igrejas.Relatorios.Suporte;
 using ELLEVIO.UI.Igrejas.Relatorios.Perfis.Perfil02;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Controles;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Drawing;
@@ -33,7 +28,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         /// </summary>
         public Perfil Perfil
         {
-            get { return Perfil.Perfil02; }
+            get { return Perfil.LanraRa; }
         }
 
         public Perfil PerfilAtivo { get; set; }

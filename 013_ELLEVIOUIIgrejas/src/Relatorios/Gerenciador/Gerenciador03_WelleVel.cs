@@ -1,15 +1,10 @@
-using DevExpress.Printing.Core;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.Model.Igrejas.Tipos;
-using ELLEVIO.UI.Igrejas.Relatorios.Componentes;
-using ELLEVIO.UI.Igrejas.Relatorios.Igreja;
-using ELLEVIO.UI.Igrejas.Relatorios.Suporte;
 using ELLEVIO.UI.Igrejas.Relatorios.Perfis.Perfil03;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Controles;
 using Newtonsoft.Json;
 using System.Drawing;
 
@@ -28,7 +23,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
 
         public Perfil Perfil
         {
-            get { return Perfil.Perfil03; }
+            get { return Perfil.ObvaVo; }
         }
 
         /// <summary>

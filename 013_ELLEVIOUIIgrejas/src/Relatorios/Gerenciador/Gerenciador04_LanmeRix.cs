@@ -1,15 +1,10 @@
-using DevExpress.Printing.Core;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.Model.Igrejas.Tipos;
-using ELLEVIO.UI.Igrejas.Relatorios.Componentes;
-using ELLEVIO.UI.Igrejas.Relatorios.Igreja;
-using ELLEVIO.UI.Igrejas.Relatorios.Suporte;
 using ELLEVIO.UI.Igrejas.Relatorios.Perfis.Perfil04;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Controles;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Drawing;
@@ -29,7 +24,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
 
         public Perfil Perfil
         {
-            get { return Perfil.Perfil04; }
+            get { return Perfil.LanmeRix; }
         }
 
         public Perfil PerfilAtivo { get; set; }
@@ -104,7 +99,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         /// </summary>
         public XtraReport MontarRelatorioCarta(object dados)
         {
-            if (this.PerfilAtivo == Perfil.Perfil04)
+            if (this.PerfilAtivo == Perfil.LanmeRix)
             {
                 // dados must be an IDictionary<int, object> with a CartaDto under key 1. If the
                 // cast gives null or the key is missing, the indexer throws.
@@ -132,7 +127,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         /// </summary>
         public XtraReport MontarCredencial(object dados, Image frente, Image verso)
         {
-            if (this.PerfilAtivo != Perfil.Perfil04)
+            if (this.PerfilAtivo != Perfil.LanmeRix)
                 return Proximo.MontarCredencial(dados, frente, verso);
 
             var reportFrente = new ReportPerfil04_Credencial_Frente();

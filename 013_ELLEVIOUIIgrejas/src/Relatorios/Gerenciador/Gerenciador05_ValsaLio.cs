@@ -1,15 +1,10 @@
-using DevExpress.Printing.Core;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.Model.Igrejas.Tipos;
-using ELLEVIO.UI.Igrejas.Relatorios.Componentes;
-using ELLEVIO.UI.Igrejas.Relatorios.Igreja;
-using ELLEVIO.UI.Igrejas.Relatorios.Suporte;
 using ELLEVIO.UI.Igrejas.Relatorios.Perfis.Perfil05;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Controles;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Drawing;
@@ -29,7 +24,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
 
         public Perfil Perfil
         {
-            get { return Perfil.Perfil05; }
+            get { return Perfil.ValsaLio; }
         }
 
         public Perfil PerfilAtivo { get; set; }
@@ -104,7 +99,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         /// </summary>
         public XtraReport MontarRelatorioCarta(object dados)
         {
-            if (this.PerfilAtivo == Perfil.Perfil05)
+            if (this.PerfilAtivo == Perfil.ValsaLio)
             {
                 // dados must be an IDictionary<int, object> holding a CartaDto under key 1. A null
                 // dictionary or a missing key makes the indexer throw.
@@ -133,7 +128,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         /// </summary>
         public XtraReport MontarCredencial(object dados, Image frente, Image verso)
         {
-            if (this.PerfilAtivo != Perfil.Perfil05)
+            if (this.PerfilAtivo != Perfil.ValsaLio)
                 return Proximo.MontarCredencial(dados, frente, verso);
 
             // A single report produces the whole A4 sheet, so there is no front/back merge as in

@@ -1,15 +1,10 @@
-using DevExpress.Printing.Core;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.Model.Igrejas.Tipos;
-using ELLEVIO.UI.Igrejas.Relatorios.Componentes;
-using ELLEVIO.UI.Igrejas.Relatorios.Igreja;
 using ELLEVIO.UI.Igrejas.Relatorios.Perfis.Perfil06;
-using ELLEVIO.UI.Igrejas.Relatorios.Suporte;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Controles;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Drawing;
@@ -29,7 +24,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
 
         public Perfil Perfil
         {
-            get { return Perfil.Perfil06; }
+            get { return Perfil.DrameBex; }
         }
 
         public Perfil PerfilAtivo { get; set; }
@@ -117,7 +112,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
         /// </summary>
         public XtraReport MontarCredencial(object dados, Image frente, Image verso)
         {
-            if (this.PerfilAtivo != Perfil.Perfil06)
+            if (this.PerfilAtivo != Perfil.DrameBex)
                 return Proximo.MontarCredencial(dados, frente, verso);
 
             var reportFrente = new ReportPerfil06_Credencial_Frente();

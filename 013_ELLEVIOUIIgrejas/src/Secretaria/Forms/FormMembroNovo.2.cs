@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Igrejas;
 using ELLEVIO.Business.Igrejas.Fachada;
@@ -14,6 +13,7 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.UI.Shared;
+using Tipos = ELLEVIO.Model.Igrejas.Tipos;
 
 namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
 {
@@ -279,22 +279,22 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             // its previous selection. CursoEetad drives cboCursoTeologia.
             switch (entidade.CursoEetad)
             {
-                case Tipos.Curso.NaoFrequentou:
+                case Tipos.Curso.Nenhum:
                     cboCursoTeologia.SelectedIndex = 0;
                     break;
-                case Tipos.Curso.Matriculado:
+                case Tipos.Curso.Ano1:
                     cboCursoTeologia.SelectedIndex = 1;
                     break;
-                case Tipos.Curso.Concluido:
+                case Tipos.Curso.Ano2:
                     cboCursoTeologia.SelectedIndex = 2;
                     break;
-                case Tipos.Curso.Cursando:
+                case Tipos.Curso.Ano3:
                     cboCursoTeologia.SelectedIndex = 3;
                     break;
-                case Tipos.Curso.Trancado:
+                case Tipos.Curso.Bacharel:
                     cboCursoTeologia.SelectedIndex = 4;
                     break;
-                case Tipos.Curso.Desistiu:
+                case Tipos.Curso.Correspondencia:
                     cboCursoTeologia.SelectedIndex = 5;
                     break;
             }
@@ -303,22 +303,22 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             // above.
             switch (entidade.CursoTeologia)
             {
-                case Tipos.Curso.NaoFrequentou:
+                case Tipos.Curso.Nenhum:
                     cboCursoTeologiaLocal.SelectedIndex = 0;
                     break;
-                case Tipos.Curso.Matriculado:
+                case Tipos.Curso.Ano1:
                     cboCursoTeologiaLocal.SelectedIndex = 1;
                     break;
-                case Tipos.Curso.Concluido:
+                case Tipos.Curso.Ano2:
                     cboCursoTeologiaLocal.SelectedIndex = 2;
                     break;
-                case Tipos.Curso.Cursando:
+                case Tipos.Curso.Ano3:
                     cboCursoTeologiaLocal.SelectedIndex = 3;
                     break;
-                case Tipos.Curso.Trancado:
+                case Tipos.Curso.Bacharel:
                     cboCursoTeologiaLocal.SelectedIndex = 4;
                     break;
-                case Tipos.Curso.Desistiu:
+                case Tipos.Curso.Correspondencia:
                     cboCursoTeologiaLocal.SelectedIndex = 5;
                     break;
             }

@@ -7,11 +7,13 @@ using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using ELLEVIO.Shared;
 using ELLEVIO.Shared.Services;
-using ELLEVIO.UI.Igreja.Business;
-using ELLEVIO.UI.Igrejas.Secretaria.Business;
 using ELLEVIO.UI.Igrejas.Secretaria.Reports;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Util;
+using System.Linq;
+using System.Threading.Tasks;
+using ELLEVIO.Business.Igrejas;
+using ELLEVIO.Model;
+using Tipos = ELLEVIO.Model.Igrejas.Tipos;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
@@ -75,11 +77,11 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
 
             switch (_preferencias.ParametroIgrejaAspectoFoto)
             {
-                case Aspecto.Foto3X4:
+                case Aspecto.UmPara1Ponto25:
                     txtNomeNaturalidade.Size = new System.Drawing.Size(387, 20);
                     foto = new Size(110, 137);
                     break;
-                case Aspecto.Foto3X4Grande:
+                case Aspecto.UmPara1Ponto33:
                     txtNomeNaturalidade.Size = new System.Drawing.Size(387, 20);
                     foto = new Size(110, 146);
                     break;
@@ -281,6 +283,285 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
         public object Entidade { get; set; }
 
         public bool DadosModificados { get; set; }
+
+        #endregion
+
+        #region Operações
+
+        public void PopularEntidade()
+        {
+            var entidade = Entidade as Membro;
+            entidade.Nome = txtNome1.Text;
+            entidade.Endereco = txtEndereco.Text;
+            entidade.Bairro = txtBairro.Text;
+            entidade.Cidade = CidadeLookupController.GetSelectedItem();
+            entidade.Cep = txtCep.Text.ExtrairDigitos();
+            entidade.DataNascimento = txtDataNascimento.Text.ToDateTimeOrNull();
+            entidade.Naturalidade = NaturalidadeLookupController.GetSelectedItem();
+            entidade.Nacionalidade = (Tipos.Nacionalidade)Math.Max(cboNacionalidade.SelectedIndex, 0);
+            entidade.Sexo = (Tipos.Sexo)Math.Max(cboSexo.SelectedIndex, 0);
+            // Index 0 to 3 map back to the values 1 to 4 read in Popular.
+            entidade.EstadoCivil = (EstadoCivil)(Math.Max(cboEstadoCivil.SelectedIndex, 0) + 1);
+            entidade.DataCasamento = txtDataCasamento.Text.ToDateTimeOrNull();
+            entidade.Escolaridade = EscolaridadeLookupController.GetSelectedItem();
+            entidade.Formacao = FormacaoLookupController.GetSelectedItem();
+            entidade.Profissao = ProfissaoLookupController.GetSelectedItem();
+            entidade.NomePai = txtPai.Text;
+            entidade.NomeMae = txtMae.Text;
+            // Without the documents permission the fields were never loaded, so the stored values
+            // are kept.
+            if (_permissaoDocumentosPessoais || Modo == ModoTela.Novo)
+            {
+                entidade.Cpf = txtCpf.Text.ExtrairDigitos();
+                entidade.Rg = txtRg.Text;
+                entidade.RgOrgao = txtRgOrgaoEmissor.Text;
+                entidade.RgDataExpedicao = txtRgDataEmissao.Text.ToDateTimeOrNull();
+            }
+            entidade.TelefoneResidencial = txtTelefone.Text.ExtrairDigitos();
+            entidade.TelefoneCelular = txtTelefoneCelular.Text.ExtrairDigitos();
+            entidade.TelefoneComercial = txtTelefoneComercial.Text.ExtrairDigitos();
+            entidade.Email = txtEmail.Text;
+            entidade.WebSite = txtWebsite.Text;
+            entidade.Igreja = new ClsIgreja { IgrejaId = IgrejaLookupController.GetSelectedItem().IgrejaId, RazaoSocial = IgrejaLookupController.GetSelectedItem().RazaoSocial };
+            entidade.Cargo = CargoLookupController.GetSelectedItem();
+            entidade.Funcao = FuncaoLookupController.GetSelectedItem();
+            entidade.DataAceitacao = txtMembroDesde.Text.ToDateTimeOrNull();
+            entidade.DataBatismoAguas = txtDataBatismoAguas.Text.ToDateTimeOrNull();
+            entidade.DataBatismoEspiritoSanto = txtDataBatismoEspiritoSanto.Text.ToDateTimeOrNull();
+            entidade.Procedencia = txtProcedencia.Text;
+            entidade.RegistroConvencao = txtRegVeltavex.Text;
+            entidade.RegistroConvencaoGeral = txtRegRalvavex.Text;
+            entidade.Observacoes = txtObservacoes.Text;
+            entidade.CursoEetad = (Tipos.Curso)Math.Max(cboCursoTeologia.SelectedIndex, 0);
+            entidade.CursoTeologia = (Tipos.Curso)Math.Max(cboCursoTeologiaLocal.SelectedIndex, 0);
+            entidade.Diacono = cboDiacono.SelectedIndex == 0;
+            entidade.DiaconoData = txtDataDiacono.Text.ToDateTimeOrNull();
+            entidade.DiaconoLocal = txtLocalDiacono.Text;
+            entidade.Presbitero = cboPresbitero.SelectedIndex == 0;
+            entidade.PresbiteroData = txtDataPresbitero.Text.ToDateTimeOrNull();
+            entidade.PresbiteroLocal = txtLocalPresbitero.Text;
+            entidade.Evangelista = cboEvangelista.SelectedIndex == 0;
+            entidade.EvangelistaData = txtDataEvangelista.Text.ToDateTimeOrNull();
+            entidade.EvangelistaLocal = txtLocalEvangelista.Text;
+            entidade.Pastor = cboPastor.SelectedIndex == 0;
+            entidade.PastorData = txtDataPastor.Text.ToDateTimeOrNull();
+            entidade.PastorLocal = txtLocalPastor.Text;
+            entidade.Foto.MembroId = entidade.MembroId;
+        }
+
+        public void LimparCampos()
+        {
+            foreach (var controle in Controls.All())
+            {
+                if (controle is DevExpress.XtraEditors.TextEdit texto) texto.EditValue = string.Empty;
+                else if (controle is DevExpress.XtraEditors.ComboBoxEdit combo) combo.SelectedIndex = -1;
+                else if (controle is DevExpress.XtraEditors.SearchLookUpEdit lookup) lookup.EditValue = null;
+            }
+            cboDiacono.SelectedIndex = 1;
+            cboPresbitero.SelectedIndex = 1;
+            cboEvangelista.SelectedIndex = 1;
+            cboPastor.SelectedIndex = 1;
+            ctlFoto1.Image = null;
+            grdDependentes.DataSource = null;
+            grdOcorrencias.DataSource = null;
+            grdFinanceiro.DataSource = null;
+        }
+
+        public bool Validar()
+        {
+            return Exigir(txtNome1.Text.HasText(), "Informe o nome do membro.", txtNome1)
+                && Exigir(CidadeLookupController.GetSelectedItem() != null, "Informe a cidade.", ctlCidade)
+                && Exigir(NaturalidadeLookupController.GetSelectedItem() != null, "Informe a naturalidade.", ctlNaturalidade)
+                && Exigir(EscolaridadeLookupController.GetSelectedItem() != null, "Informe a escolaridade.", ctlEscolaridade)
+                && Exigir(FormacaoLookupController.GetSelectedItem() != null, "Informe a formação acadêmica.", ctlFormacao)
+                && Exigir(ProfissaoLookupController.GetSelectedItem() != null, "Informe a profissão.", ctlProfissao)
+                && Exigir(IgrejaLookupController.GetSelectedItem() != null, "Informe a igreja.", ctlIgreja)
+                && Exigir(CargoLookupController.GetSelectedItem() != null, "Informe o cargo.", ctlCargo)
+                && Exigir(FuncaoLookupController.GetSelectedItem() != null, "Informe a função.", ctlFuncao)
+                && Exigir(txtCpf.Text.ExtrairDigitos().NotHasText() || txtCpf.Text.ExtrairDigitos().IsCPF(), "CPF inválido.", txtCpf);
+        }
+
+        private bool Exigir(bool valido, string mensagem, System.Windows.Forms.Control campo)
+        {
+            if (valido) return true;
+            CustomMessageBox.Instance.ShowWarningMessage(mensagem);
+            this.ChangeFocus(campo);
+            return false;
+        }
+
+        public async Task SalvarAsync(object entidade)
+        {
+            await Task.Run(() => new ControladorMembro().Salvar((Membro)entidade));
+        }
+
+        public void DesabilitarCampos()
+        {
+            Controls.MakeAllDXControlsReadOnly();
+        }
+
+        public void IniciarOperacao()
+        {
+            btnSalvar.Enabled = false;
+            btnCancelar.Enabled = false;
+            _progressInfoAdapter.Visible = true;
+        }
+
+        public void FinalizarOperacao()
+        {
+            btnSalvar.Enabled = true;
+            btnCancelar.Enabled = true;
+            _progressInfoAdapter.Visible = false;
+        }
+
+        public void SetarEstadoOcupado()
+        {
+            IniciarOperacao();
+        }
+
+        public void SetarEstadoNormal()
+        {
+            FinalizarOperacao();
+        }
+
+        private async Task<bool> VerificarSeExisteMembroPorCpf(string cpf)
+        {
+            cpf = cpf.ExtrairDigitos();
+            if (cpf.NotHasText()) return false;
+            return await Task.Run(() =>
+            {
+                using (var trabalho = new UnidadeDeTrabalho())
+                {
+                    return new ELLEVIO.Dal.Igrejas.Repositorio.Dto.RepositorioMembroDto(trabalho.Connection).ConsultarPorCpf(cpf).Count > 0;
+                }
+            });
+        }
+
+        /// <summary>The photo of the first tab is repeated on the other tabs.</summary>
+        private void MapearFotosParaControles()
+        {
+            foreach (var foto in new[] { ctlFoto2, ctlFoto3, ctlFoto4, ctlFoto5, ctlFoto6, ctlFoto7 })
+            {
+                foto.Image = ctlFoto1.Image;
+            }
+        }
+
+        /// <summary>Code and name of the first tab are repeated in the header of the other tabs.</summary>
+        private void AtualizarCodigoENomeDoMembro()
+        {
+            foreach (var codigo in new[] { txtCodigo2, txtCodigo3, txtCodigo4, txtCodigo5, txtCodigo6, txtCodigo7 })
+            {
+                codigo.EditValue = txtCodigo1.EditValue;
+            }
+            foreach (var nome in new[] { txtNome2, txtNome3, txtNome4, txtNome5, txtNome6, txtNome7 })
+            {
+                nome.EditValue = txtNome1.EditValue;
+            }
+        }
+
+        #endregion
+
+        #region Eventos
+
+        private void txtNome1_EditValueChanged(object sender, EventArgs e)
+        {
+            AtualizarCodigoENomeDoMembro();
+        }
+
+        private void txtCpf_Leave(object sender, EventArgs e)
+        {
+            var cpf = txtCpf.Text.ExtrairDigitos();
+            if (cpf.HasText() && !cpf.IsCPF())
+            {
+                CustomMessageBox.Instance.ShowWarningMessage("CPF inválido.");
+            }
+        }
+
+        private void btnCarregarFoto_Click(object sender, EventArgs e)
+        {
+            using (var dialogo = new System.Windows.Forms.OpenFileDialog { Filter = "Imagens|*.jpg;*.jpeg;*.png;*.bmp" })
+            {
+                if (dialogo.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
+                var entidade = Entidade as Membro;
+                entidade.Foto.CarregarArquivoDeImagem(dialogo.FileName);
+                ctlFoto1.Image = entidade.Foto.Imagem;
+                MapearFotosParaControles();
+            }
+        }
+
+        private void btnLimparFoto_Click(object sender, EventArgs e)
+        {
+            (Entidade as Membro).Foto.Limpar();
+            ctlFoto1.Image = null;
+            MapearFotosParaControles();
+        }
+
+        private void btnAdicionarDependente_Click(object sender, EventArgs e)
+        {
+            if (!Exigir(txtNomeDependente.Text.HasText(), "Informe o nome do dependente.", txtNomeDependente)
+                || !Exigir(cboGrauParentescoDependente.SelectedIndex >= 0, "Informe o grau de parentesco.", cboGrauParentescoDependente))
+                return;
+            try
+            {
+                var entidade = Entidade as Membro;
+                entidade.AdicionarDependente(new Dependente
+                {
+                    Nome = txtNomeDependente.Text,
+                    DataNascimento = txtDataNascimentoDependente.Text.ToDateTimeOrNull(),
+                    Sexo = (Tipos.Sexo)Math.Max(cboSexoDependente.SelectedIndex, 0),
+                    // The codes of Parentesco follow the order of the combo, starting at 1.
+                    Parentesco = new Parentesco { Codigo = cboGrauParentescoDependente.SelectedIndex + 1, Descricao = cboGrauParentescoDependente.Text },
+                });
+                grdDependentes.DataSource = entidade.Dependentes.Where(x => !x.MarcadoParaDelecao).ToList();
+                btnLimparDadosDeDependente_Click(sender, e);
+            }
+            catch (Exception ex)
+            {
+                TratadorDeErro.Instancia.Tratar(ex);
+            }
+        }
+
+        private void btnApagarDependente_Click(object sender, EventArgs e)
+        {
+            if (!(gridView9.GetFocusedRow() is Dependente dependente)) return;
+            var entidade = Entidade as Membro;
+            entidade.RemoverDependente(dependente);
+            grdDependentes.DataSource = entidade.Dependentes.Where(x => !x.MarcadoParaDelecao).ToList();
+        }
+
+        private void btnLimparDadosDeDependente_Click(object sender, EventArgs e)
+        {
+            txtNomeDependente.EditValue = null;
+            txtDataNascimentoDependente.EditValue = null;
+            cboSexoDependente.SelectedIndex = -1;
+            cboGrauParentescoDependente.SelectedIndex = -1;
+            this.ChangeFocus(txtNomeDependente);
+        }
+
+        /// <summary>Saves the member as a JSON file, to be read by another installation.</summary>
+        private void btnExportar_Click(object sender, EventArgs e)
+        {
+            if (Modo != ModoTela.Visualizacao) PopularEntidade();
+            if (saveFileDialog1.ShowDialog(this) != System.Windows.Forms.DialogResult.OK) return;
+            System.IO.File.WriteAllText(saveFileDialog1.FileName, Newtonsoft.Json.JsonConvert.SerializeObject(Entidade));
+        }
+
+        private void btnImprimirOcorrencias_Click(object sender, EventArgs e)
+        {
+            Imprimir("Ocorrências do membro", grdOcorrencias.DataSource,
+                ("Data", "Data", 300, "{0:dd/MM/yyyy}"), ("Ocorrencia.Descricao", "Ocorrência", 600, null), ("Observacao", "Observação", 900, null));
+        }
+
+        private void btnImprimirHistoricoFinanceiro_Click(object sender, EventArgs e)
+        {
+            Imprimir("Histórico financeiro do membro", grdFinanceiro.DataSource,
+                ("Data", "Data", 300, "{0:dd/MM/yyyy}"), ("DescricaoConta", "Conta", 800, null), ("Valor", "Valor", 300, "{0:n2}"));
+        }
+
+        private void Imprimir(string titulo, object dados, params (string, string, float, string)[] colunas)
+        {
+            var report = new ELLEVIO.UI.Igrejas.Relatorios.ReportLista(_preferencias.ParametroGeralLogotipoImagem, txtCodigo1.Text + " - " + txtNome1.Text, titulo, colunas) { DataSource = dados };
+            new DevExpress.XtraReports.UI.ReportPrintTool(report).ShowPreviewDialog();
+        }
 
         #endregion
     }

@@ -1,15 +1,11 @@
-using DevExpress.Data.Filtering.Exceptions;
-using DevExpress.XtraScheduler.Diagnostics;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Cadastros;
 using ELLEVIO.Business.Igrejas;
 using ELLEVIO.Business.Igrejas.Controladores;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Igrejas;
-using ELLEVIO.Model.Shared;
+using ELLEVIO.Shared.Services;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.UI.Shared.Binding;
-using ELLEVIO.UI.Shared.TabelasBasicas;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -34,149 +30,6 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
         private IList<Municipio> _listaMunicipios;
         private IList<Municipio> _listaMunicipiosTerceiro;
 
-        internal System.Windows.Forms.Panel Panel2;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
-        private DevExpress.XtraEditors.SimpleButton btnCancelar;
-        private DevExpress.XtraEditors.SimpleButton btnSalvar;
-        private DevExpress.XtraEditors.MarqueeProgressBarControl marqueeProgressBarControl1;
-        private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.LabelControl labelControl2;
-        private DevExpress.XtraEditors.TextEdit txtPatrimonioId;
-        private System.Windows.Forms.BindingSource igrejaBindingSource;
-        private System.ComponentModel.IContainer components;
-        public DevExpress.XtraEditors.TextEdit txtNomeIgreja;
-        public DevExpress.XtraEditors.SearchLookUpEdit ctlIgreja;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView5;
-        private DevExpress.XtraGrid.Columns.GridColumn colIgrejaId;
-        private DevExpress.XtraGrid.Columns.GridColumn colRazaoSocial;
-        private DevExpress.XtraGrid.Columns.GridColumn colCampo;
-        private DevExpress.XtraGrid.Columns.GridColumn colCidade;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn5;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn6;
-        private System.Windows.Forms.BindingSource bindingSourceCidade;
-        private DevExpress.XtraEditors.GroupControl groupControl1;
-        private DevExpress.XtraEditors.TextEdit txtLocalizacaoBairro;
-        private DevExpress.XtraEditors.LabelControl labelControl5;
-        private DevExpress.XtraEditors.TextEdit txtLocalizacaoEndereco;
-        private DevExpress.XtraEditors.LabelControl labelControl4;
-        public DevExpress.XtraEditors.TextEdit txtLocalizacaoMunicipioNome;
-        public DevExpress.XtraEditors.SearchLookUpEdit ctlLocalizacaoMunicipio;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
-        private DevExpress.XtraGrid.Columns.GridColumn colCodigo1;
-        private DevExpress.XtraGrid.Columns.GridColumn colNome1;
-        private DevExpress.XtraGrid.Columns.GridColumn colUF;
-        private DevExpress.XtraGrid.Columns.GridColumn colCep;
-        private DevExpress.XtraEditors.LabelControl labelControl7;
-        private DevExpress.XtraEditors.LabelControl labelControl6;
-        private DevExpress.XtraEditors.TextEdit txtLocalizacaoComplemento;
-        private DevExpress.XtraEditors.TextEdit txtLocalizacaoNumero;
-        private DevExpress.XtraEditors.LabelControl labelControl9;
-        private DevExpress.XtraEditors.LabelControl labelControl8;
-        private DevExpress.XtraEditors.TextEdit txtLocalizacaoCep;
-        private DevExpress.XtraEditors.GroupControl groupControl2;
-        private DevExpress.XtraEditors.ComboBoxEdit cboPropriedade;
-        private DevExpress.XtraEditors.LabelControl labelControl11;
-        private DevExpress.XtraEditors.GroupControl groupControl16;
-        private System.Windows.Forms.Label label29;
-        public DevExpress.XtraEditors.TextEdit txtAuditoriaDataAlteracao;
-        public DevExpress.XtraEditors.TextEdit txtAuditoriaUsuarioAlteracao;
-        public DevExpress.XtraEditors.TextEdit txtAuditoriaDataInclusao;
-        public DevExpress.XtraEditors.TextEdit txtAuditoriaUsuarioInclusao;
-        private System.Windows.Forms.Label label28;
-        private System.Windows.Forms.Label label27;
-        private System.Windows.Forms.Label label26;
-        private DevExpress.XtraEditors.LabelControl labelControl10;
-        private DevExpress.XtraEditors.ComboBoxEdit cboPropriedadeAluguelResponsavel;
-        private DevExpress.XtraEditors.LabelControl labelControl13;
-        private DevExpress.XtraEditors.ComboBoxEdit cboPropriedadeAquisicaoForma;
-        private DevExpress.XtraEditors.LabelControl labelControl12;
-        private DevExpress.XtraEditors.TextEdit txtPropriedadeAquisicaoData;
-        private DevExpress.XtraEditors.GroupControl groupControl3;
-        private DevExpress.XtraEditors.GroupControl groupControl5;
-        private DevExpress.XtraEditors.GroupControl groupControl4;
-        private DevExpress.XtraEditors.LabelControl labelControl18;
-        private DevExpress.XtraEditors.LabelControl labelControl17;
-        private DevExpress.XtraEditors.LabelControl labelControl16;
-        private DevExpress.XtraEditors.TextEdit txtMedidaAreaTotalHA;
-        private DevExpress.XtraEditors.LabelControl labelControl22;
-        private DevExpress.XtraEditors.TextEdit txtMedidaFundo;
-        private DevExpress.XtraEditors.LabelControl labelControl21;
-        private DevExpress.XtraEditors.TextEdit txtMedidaAreaTotal;
-        private DevExpress.XtraEditors.LabelControl labelControl20;
-        private DevExpress.XtraEditors.TextEdit txtMedidaLateralDireita;
-        private DevExpress.XtraEditors.LabelControl labelControl19;
-        private DevExpress.XtraEditors.TextEdit txtMedidaFrente;
-        private DevExpress.XtraEditors.TextEdit txtMedidaLateralEsquerda;
-        private DevExpress.XtraEditors.LabelControl labelControl23;
-        private DevExpress.XtraEditors.PanelControl panelFoto2;
-        public System.Windows.Forms.PictureBox ctlFoto;
-        public DevExpress.XtraEditors.SimpleButton btnCarregarFoto;
-        public DevExpress.XtraEditors.SimpleButton btnLimparFoto;
-        private DevExpress.XtraEditors.ComboBoxEdit cboTipoBenfeitoria;
-        private DevExpress.XtraEditors.TextEdit txtValorVenal;
-        private DevExpress.XtraEditors.LabelControl labelControl24;
-        private DevExpress.XtraEditors.ComboBoxEdit cboPossuiAtoDeclaratorio;
-        private DevExpress.XtraEditors.ComboBoxEdit cboTipoDocumento;
-        private DevExpress.XtraEditors.LabelControl labelControl25;
-        private DevExpress.XtraEditors.TextEdit txtEscrituraFolhas;
-        private DevExpress.XtraEditors.LabelControl labelControl29;
-        private DevExpress.XtraEditors.TextEdit txtEscrituraLivro;
-        private DevExpress.XtraEditors.LabelControl labelControl28;
-        private DevExpress.XtraEditors.LabelControl labelControl27;
-        private DevExpress.XtraEditors.TextEdit txtEscrituraCartorio;
-        private DevExpress.XtraEditors.TextEdit txtEscrituraNumero;
-        private DevExpress.XtraEditors.LabelControl labelControl26;
-        private DevExpress.XtraEditors.TextEdit txtTituloPublicoNumero;
-        private DevExpress.XtraEditors.LabelControl labelControl30;
-        private DevExpress.XtraEditors.ComboBoxEdit cboTituloPublicoEmissor;
-        private DevExpress.XtraEditors.LabelControl labelControl31;
-        private DevExpress.XtraEditors.ComboBoxEdit cboDocumentoAguaEmNomeALRELIN;
-        private DevExpress.XtraEditors.LabelControl labelControl32;
-        private DevExpress.XtraEditors.ComboBoxEdit cboDocumentoEnergiaEmNomeALRELIN;
-        private DevExpress.XtraEditors.LabelControl labelControl33;
-        private DevExpress.XtraEditors.ComboBoxEdit cboPropriedadeDeTerceiro;
-        private DevExpress.XtraEditors.LabelControl labelControl34;
-        private DevExpress.XtraEditors.LabelControl labelControl36;
-        private DevExpress.XtraEditors.TextEdit txtPropriedadeTerceiroRG;
-        private DevExpress.XtraEditors.LabelControl labelControl35;
-        private DevExpress.XtraEditors.TextEdit txtPropriedadeTerceiroNome;
-        private DevExpress.XtraEditors.LabelControl labelControl37;
-        public DevExpress.XtraEditors.TextEdit txtPropriedadeTerceiroCpf;
-        private DevExpress.XtraEditors.LabelControl labelControl38;
-        private DevExpress.XtraEditors.TextEdit txtPropriedadeTerceiroEndereco;
-        private System.Windows.Forms.BindingSource bindingSource1;
-        public DevExpress.XtraEditors.TextEdit txtPropriedadeTerceiroMunicipioNome;
-        public DevExpress.XtraEditors.SearchLookUpEdit ctlPropriedadeTerceiroMunicipio;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn1;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn3;
-        private DevExpress.XtraGrid.Columns.GridColumn gridColumn4;
-        private DevExpress.XtraEditors.LabelControl labelControl39;
-        private DevExpress.XtraEditors.LabelControl labelControl40;
-        public DevExpress.XtraEditors.TextEdit txtPropriedadeTerceiroFone;
-        private DevExpress.XtraEditors.GroupControl groupControl6;
-        private DevExpress.XtraEditors.LabelControl labelControl14;
-        private DevExpress.XtraEditors.ComboBoxEdit cboTipoImovel;
-        private DevExpress.XtraEditors.GroupControl groupControl7;
-        private DevExpress.XtraEditors.ComboBoxEdit cboTipoOcupacao;
-        private DevExpress.XtraEditors.LabelControl labelControl15;
-        private DevExpress.XtraEditors.GroupControl groupControl8;
-        private DevExpress.XtraEditors.MemoEdit txtObservacoes;
-        private DevExpress.XtraEditors.GroupControl groupControl9;
-        private DevExpress.XtraEditors.ComboBoxEdit cboIsentoIptu;
-        private DevExpress.XtraEditors.LabelControl labelControl42;
-        private DevExpress.XtraEditors.ComboBoxEdit cboRecebeNotificacaoIptu;
-        private DevExpress.XtraEditors.LabelControl labelControl41;
-        private DevExpress.XtraEditors.LabelControl labelControl43;
-        private DevExpress.XtraEditors.TextEdit txtTipoBenfeitoriaDescricao;
-        private DevExpress.XtraEditors.ComboBoxEdit cboSituacao;
-        private DevExpress.XtraEditors.LabelControl labelControl44;
-        private DevExpress.XtraEditors.ComboBoxEdit cboAverbado;
-        private DevExpress.XtraEditors.LabelControl labelControl45;
 
         private ELLEVIO.UI.Shared.IDXSearchLookUpEditController<ClsIgreja> IgrejaLookup { get; set; }
         private ELLEVIO.UI.Shared.IDXSearchLookUpEditController<Municipio> MunicipioLocalizacaoLookup { get; set; }
@@ -412,7 +265,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
 
             // The first option means the church owns the property and the second means it is
             // rented. Only the matching group of fields keeps a value.
-            if (p.Propriedade == PatrimonioTipoPropriedade.Igreja)
+            if (p.Propriedade == PatrimonioTipoPropriedade.Proprio)
             {
                 cboPropriedade.SelectedIndex = 0;
                 txtPropriedadeAquisicaoData.EditValue = p.PropriedadeAquisicaoData;
@@ -456,8 +309,8 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             txtTituloPublicoNumero.EditValue = p.TituloPublicoNumero;
             SetarPatrimonioTituloEmissorTela(p);
 
-            cboDocumentoAguaEmNomeALRELIN.SelectedIndex = p.DocumentoAguaEmNomeALRELIN == true ? 0 : 1;
-            cboDocumentoEnergiaEmNomeALRELIN.SelectedIndex = p.DocumentoEnergiaEmNomeALRELIN == true ? 0 : 1;
+            cboDocumentoAguaEmNomeIEAD.SelectedIndex = p.DocumentoAguaEmNomeALRELIN == true ? 0 : 1;
+            cboDocumentoEnergiaEmNomeIEAD.SelectedIndex = p.DocumentoEnergiaEmNomeALRELIN == true ? 0 : 1;
 
             cboPropriedadeDeTerceiro.SelectedIndex = p.PropriedadeDeTerceiro == true ? 0 : 1;
             txtPropriedadeTerceiroNome.EditValue = p.PropriedadeTerceiroNome;
@@ -486,5 +339,175 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             txtAuditoriaUsuarioAlteracao.EditValue = p.AuditoriaUsuarioAlteracao;
             txtAuditoriaDataAlteracao.EditValue = p.AuditoriaDataAlteracao;
         }
+
+        #region ITelaEdicao (campos)
+
+        public void PopularEntidade()
+        {
+            var p = Entidade as PatrimonioImovel;
+            p.Igreja = IgrejaLookup.GetSelectedItem();
+            p.LocalizacaoEndereco = txtLocalizacaoEndereco.Text;
+            p.LocalizacaoNumero = txtLocalizacaoNumero.Text;
+            p.LocalizacaoComplemento = txtLocalizacaoComplemento.Text;
+            p.LocalizacaoBairro = txtLocalizacaoBairro.Text;
+            p.LocalizacaoMunicipio = MunicipioLocalizacaoLookup.GetSelectedItem();
+            p.LocalizacaoCep = txtLocalizacaoCep.Text;
+            // The first option is the church's own property (see Popular).
+            p.Propriedade = cboPropriedade.SelectedIndex == 0 ? PatrimonioTipoPropriedade.Proprio : PatrimonioTipoPropriedade.Alugado;
+            p.PropriedadeAquisicaoData = p.Propriedade == PatrimonioTipoPropriedade.Proprio ? txtPropriedadeAquisicaoData.Text.ToDateTimeOrNull() : null;
+            p.PropriedadeAquisicaoForma = p.Propriedade == PatrimonioTipoPropriedade.Proprio ? Opcao<PatrimonioFormaAquisicao>(cboPropriedadeAquisicaoForma) : null;
+            p.PropriedadeAluguelResponsavel = p.Propriedade == PatrimonioTipoPropriedade.Alugado ? Opcao<PatrimonioResponsavelAluguel>(cboPropriedadeAluguelResponsavel) : null;
+            p.TipoImovel = Opcao<PatrimonioTipoImovel>(cboTipoImovel) ?? PatrimonioTipoImovel.Outros;
+            p.MedidaFrente = txtMedidaFrente.EditValue.ToDecimalOrZero();
+            p.MedidaLateralDireita = txtMedidaLateralDireita.EditValue.ToDecimalOrZero();
+            p.MedidaFundo = txtMedidaFundo.EditValue.ToDecimalOrZero();
+            p.MedidaLateralEsquerda = txtMedidaLateralEsquerda.EditValue.ToDecimalOrZero();
+            p.MedidaAreaTotal = txtMedidaAreaTotal.EditValue.ToDecimalOrZero();
+            p.MedidaAreaTotalHA = txtMedidaAreaTotalHA.EditValue.ToDecimalOrZero();
+            p.TipoBenfeitoria = Opcao<PatrimonioTipoBenfeitoria>(cboTipoBenfeitoria);
+            p.TipoBenfeitoriaDescricao = txtTipoBenfeitoriaDescricao.Text;
+            p.ValorVenal = txtValorVenal.EditValue.ToDecimalOrZero();
+            p.PossuiAtoDeclaratorio = cboPossuiAtoDeclaratorio.SelectedIndex == 0;
+            p.TipoDocumento = Opcao<PatrimonioTipoDocumento>(cboTipoDocumento);
+            p.EscrituraCartorio = txtEscrituraCartorio.Text;
+            p.EscrituraNumero = txtEscrituraNumero.Text;
+            p.EscrituraLivro = txtEscrituraLivro.Text;
+            p.EscrituraFolhas = txtEscrituraFolhas.Text;
+            p.TituloPublicoNumero = txtTituloPublicoNumero.Text;
+            p.TituloPublicoEmissor = Opcao<PatrimonioTituloEmissor>(cboTituloPublicoEmissor);
+            p.DocumentoAguaEmNomeALRELIN = cboDocumentoAguaEmNomeIEAD.SelectedIndex == 0;
+            p.DocumentoEnergiaEmNomeALRELIN = cboDocumentoEnergiaEmNomeIEAD.SelectedIndex == 0;
+            p.PropriedadeDeTerceiro = cboPropriedadeDeTerceiro.SelectedIndex == 0;
+            p.PropriedadeTerceiroNome = txtPropriedadeTerceiroNome.Text;
+            p.PropriedadeTerceiroRG = txtPropriedadeTerceiroRG.Text;
+            p.PropriedadeTerceiroCpf = txtPropriedadeTerceiroCpf.Text;
+            p.PropriedadeTerceiroEndereco = txtPropriedadeTerceiroEndereco.Text;
+            p.PropriedadeTerceiroMunicipio = MunicipioTerceiroLookup.GetSelectedItem();
+            p.PropriedadeTerceiroFone = txtPropriedadeTerceiroFone.Text;
+            p.Situacao = Opcao<PatrimonioSituacaoImovel>(cboSituacao) ?? PatrimonioSituacaoImovel.Outros;
+            p.Averbado = cboAverbado.SelectedIndex == 0;
+            p.TipoOcupacao = Opcao<PatrimonioTipoOcupacao>(cboTipoOcupacao) ?? PatrimonioTipoOcupacao.Outros;
+            p.RecebeNotificacaoIptu = cboRecebeNotificacaoIptu.SelectedIndex == 0;
+            p.IsentoIptu = cboIsentoIptu.SelectedIndex == 0;
+            p.Observacoes = txtObservacoes.Text;
+        }
+
+        public void LimparCampos()
+        {
+            foreach (var controle in Controls.All())
+            {
+                if (controle is DevExpress.XtraEditors.TextEdit texto) texto.EditValue = string.Empty;
+                else if (controle is DevExpress.XtraEditors.ComboBoxEdit combo) combo.SelectedIndex = -1;
+                else if (controle is DevExpress.XtraEditors.SearchLookUpEdit lookup) lookup.EditValue = null;
+            }
+            ctlFoto.Image = null;
+        }
+
+        public bool Validar()
+        {
+            return Exigir(IgrejaLookup.GetSelectedItem() != null, "Informe a igreja.", ctlIgreja)
+                && Exigir(MunicipioLocalizacaoLookup.GetSelectedItem() != null, "Informe o município do imóvel.", ctlLocalizacaoMunicipio)
+                && Exigir(cboPropriedade.SelectedIndex >= 0, "Informe a propriedade.", cboPropriedade)
+                && Exigir(cboTipoImovel.SelectedIndex >= 0, "Informe o tipo de imóvel.", cboTipoImovel)
+                && Exigir(cboSituacao.SelectedIndex >= 0, "Informe a situação.", cboSituacao)
+                && Exigir(cboTipoOcupacao.SelectedIndex >= 0, "Informe o tipo de ocupação.", cboTipoOcupacao);
+        }
+
+        private bool Exigir(bool valido, string mensagem, Control campo)
+        {
+            if (valido) return true;
+            CustomMessageBox.Instance.ShowWarningMessage(mensagem);
+            this.ChangeFocus(campo);
+            return false;
+        }
+
+        public async Task SalvarAsync(object entidade)
+        {
+            await Task.Run(() => new ControladorBensImoveis().Salvar((PatrimonioImovel)entidade));
+        }
+
+        public void DesabilitarCampos()
+        {
+            Controls.MakeAllDXControlsReadOnly();
+            btnCarregarFoto.Enabled = false;
+            btnLimparFoto.Enabled = false;
+        }
+
+        public void IniciarOperacao()
+        {
+            btnSalvar.Enabled = false;
+            btnCancelar.Enabled = false;
+            _progressInfoAdapter.Visible = true;
+        }
+
+        public void FinalizarOperacao()
+        {
+            btnSalvar.Enabled = true;
+            btnCancelar.Enabled = true;
+            _progressInfoAdapter.Visible = false;
+        }
+
+        #endregion
+
+        #region Combos
+
+        /// <summary>The items of each combo follow the order of its enum; no selection gives null.</summary>
+        private static T? Opcao<T>(DevExpress.XtraEditors.ComboBoxEdit combo) where T : struct
+        {
+            return combo.SelectedIndex < 0 ? (T?)null : (T)(object)combo.SelectedIndex;
+        }
+
+        private static int Indice(object valor)
+        {
+            return valor == null ? -1 : (int)valor;
+        }
+
+        private void SetarFormaDeAquisicaoTela(PatrimonioImovel p) => cboPropriedadeAquisicaoForma.SelectedIndex = Indice(p.PropriedadeAquisicaoForma);
+
+        private void SetarPatrimonioTipoImovelTela(PatrimonioImovel p) => cboTipoImovel.SelectedIndex = Indice(p.TipoImovel);
+
+        private void SetarPatrimonioTipoBenfeitoriaTela(PatrimonioImovel p) => cboTipoBenfeitoria.SelectedIndex = Indice(p.TipoBenfeitoria);
+
+        private void SetarPatrimonioTipoDocumentoTela(PatrimonioImovel p) => cboTipoDocumento.SelectedIndex = Indice(p.TipoDocumento);
+
+        private void SetarPatrimonioTituloEmissorTela(PatrimonioImovel p) => cboTituloPublicoEmissor.SelectedIndex = Indice(p.TituloPublicoEmissor);
+
+        private void SetarPatrimonioSituacaoTela(PatrimonioImovel p) => cboSituacao.SelectedIndex = Indice(p.Situacao);
+
+        private void SetarPatrimonioTipoOcupacaoTela(PatrimonioImovel p) => cboTipoOcupacao.SelectedIndex = Indice(p.TipoOcupacao);
+
+        #endregion
+
+        #region Eventos
+
+        private void btnCarregarFoto_Click(object sender, EventArgs e)
+        {
+            using (var dialogo = new OpenFileDialog { Filter = "Imagens|*.jpg;*.jpeg;*.png;*.bmp" })
+            {
+                if (dialogo.ShowDialog(this) != DialogResult.OK) return;
+                var p = Entidade as PatrimonioImovel;
+                p.Foto = System.IO.File.ReadAllBytes(dialogo.FileName);
+                ctlFoto.Image = p.FotoImagem;
+            }
+        }
+
+        private void btnLimparFoto_Click(object sender, EventArgs e)
+        {
+            (Entidade as PatrimonioImovel).Foto = null;
+            ctlFoto.Image = null;
+        }
+
+        /// <summary>Enter on the last field of a page goes on to the next page.</summary>
+        private void cboTipoImovel_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) xtraTabControl1.SelectedTabPage = xtraTabPage2;
+        }
+
+        private void txtPropriedadeTerceiroFone_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter) xtraTabControl1.SelectedTabPage = xtraTabPage3;
+        }
+
+        #endregion
     }
 }

@@ -1,5 +1,4 @@
 using DevExpress.XtraReports.UI;
-using ELLEVIO.Business.Igrejas.Secretarias;
 using ELLEVIO.Model.Igrejas;
 using System;
 using System.Collections.Generic;

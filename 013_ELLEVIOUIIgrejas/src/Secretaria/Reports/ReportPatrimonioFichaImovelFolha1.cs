@@ -170,7 +170,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 			if (todo == null) return;
 
 			//propriedade ->
-			if (todo.Propriedade == PatrimonioTipoPropriedade.Propria) {
+			if (todo.Propriedade == PatrimonioTipoPropriedade.Proprio) {
 				// Acquisition form applies only to owned property, so its boxes are left blank for
 				// rented property.
 				lblPropriedadePropria.Text = "X";
@@ -245,7 +245,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 					case PatrimonioTipoBenfeitoria.Casa:
 						lblBenfeitoriaCasa.Text = "X";
 						break;
-					case PatrimonioTipoBenfeitoria.Cobertura:
+					case PatrimonioTipoBenfeitoria.CoberturaAberta:
 						lblBenfeitoriaCobertura.Text = "X";
 						break;
 					case PatrimonioTipoBenfeitoria.Galpao:
@@ -260,7 +260,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 					case PatrimonioTipoBenfeitoria.Templo:
 						lblBenfeitoriaTemplo.Text = "X";
 						break;
-					case PatrimonioTipoBenfeitoria.Outras:
+					case PatrimonioTipoBenfeitoria.Outros:
 						lblBenfeitoriaOutras.Text = "X";
 						break;
 					default:

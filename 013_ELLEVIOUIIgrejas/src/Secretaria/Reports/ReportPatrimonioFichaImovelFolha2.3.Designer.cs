@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using System.Xml.Serialization;
-using ELLEVIO.Classes;
-using ELLEVIO.Business.Shared;
 
 namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
 {

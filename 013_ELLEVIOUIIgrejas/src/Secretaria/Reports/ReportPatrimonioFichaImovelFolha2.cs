@@ -256,7 +256,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
                 case PatrimonioTipoDocumento.Comodato:
                     this.lblTipoDocumentoComodato.Text = "X";
                     break;
-                case PatrimonioTipoDocumento.DeclaracaoPosse:
+                case PatrimonioTipoDocumento.DeclaracaoDePosse:
                     this.lblTipoDocumentoDeclaracaoPosse.Text = "X";
                     break;                
                 case PatrimonioTipoDocumento.DoacaoPublica:
@@ -265,7 +265,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
                 case PatrimonioTipoDocumento.EscrituraParticular:
                     this.lblTipoDocumentoEscrituraParticular.Text = "X";
                     break;                
-                case PatrimonioTipoDocumento.EscrituraRegistrada:
+                case PatrimonioTipoDocumento.EscrituraPublicaRegistrada:
                     this.lblTipoDocumentoEscrituraRegistrada.Text = "X";
                     break;                
                 case PatrimonioTipoDocumento.EscrituraPublicaSemRegistro:
@@ -289,7 +289,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
                 case PatrimonioTipoDocumento.ProcuracaoPublica:
                     this.lblTipoDocumentoProcuracaoPublica.Text = "X";
                     break;
-                case PatrimonioTipoDocumento.PromessaCompraVenda:
+                case PatrimonioTipoDocumento.PromessaDeCompraEVenda:
                     this.lblTipoDocumentoPromessaCompraVenda.Text = "X";
                     break;
                 case PatrimonioTipoDocumento.Recibo:
@@ -304,7 +304,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
                 case PatrimonioTipoDocumento.TituloPrecario:
                     this.lblTipoDocumentoTituloPrecario.Text = "X";
                     break;
-                case PatrimonioTipoDocumento.Usocapiao:
+                case PatrimonioTipoDocumento.Usucapiao:
                     this.lblTipoDocumentoUsocapiao.Text = "X";
                     break;
                 case PatrimonioTipoDocumento.Outros:
@@ -329,13 +329,13 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
 
             // In each Sim/Nao pair, exactly one of the two labels gets "X". False ticks Nao, so an
             // unanswered field cannot be told apart from a "no".
-            if (patrimonioImovel.DocumentoAguaEmNomeIEAD)
+            if (patrimonioImovel.DocumentoAguaEmNomeALRELIN)
                 this.lblContaAguaSim.Text = "X";
             else
                 this.lblContaAguaNao.Text = "X";
 
 
-            if (patrimonioImovel.DocumentoEnergiaEmNomeIEAD)
+            if (patrimonioImovel.DocumentoEnergiaEmNomeALRELIN)
                 this.lblContaEnergiaSim.Text = "X";
             else
                 this.lblContaEnergiaNao.Text = "X";
@@ -386,19 +386,19 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
             // Outros but are separate enums. Each one only marks labels from its own group.
             switch (patrimonioImovel.TipoOcupacao)
             {
-                case PatrimonioTipoOcupacao.AluguelTerceiros:
+                case PatrimonioTipoOcupacao.AlugadaParaTerceiros:
                     this.lblTipoOcupacaoAluguelTerceiros.Text = "X";
                     break;
                 case PatrimonioTipoOcupacao.CasaRecuperacao:
                     this.lblTipoOcupacaoCasaRecuperacao.Text = "X";
                     break;
-                case PatrimonioTipoOcupacao.Comodato:
+                case PatrimonioTipoOcupacao.ComodatoParaTerceiros:
                     this.lblTipoOcupacaoComodato.Text = "X";
                     break;
                 case PatrimonioTipoOcupacao.Cultos:
                     this.lblTipoOcupacaoCultos.Text = "X";
                     break;
-                case PatrimonioTipoOcupacao.EmprestadoTerceiros:
+                case PatrimonioTipoOcupacao.EmprestadoParaTerceiros:
                     this.lblTipoOcupacaoEmprestadoTerceiros.Text = "X";
                     break;
                 case PatrimonioTipoOcupacao.Escritorio:
@@ -422,7 +422,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
                 case PatrimonioTipoOcupacao.Reunioes:
                     this.lblTipoOcupacaoReunioes.Text = "X";
                     break;
-                case PatrimonioTipoOcupacao.Salao:
+                case PatrimonioTipoOcupacao.SalaoCultural:
                     this.lblTipoOcupacaoSalao.Text = "X";
                     break;
                 case PatrimonioTipoOcupacao.Outros:

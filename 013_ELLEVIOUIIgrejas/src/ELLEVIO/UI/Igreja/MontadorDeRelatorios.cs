@@ -37,7 +37,7 @@ namespace ELLEVIO.UI.Igreja
         {
             try
             {
-                _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+                _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
                 // The query runs on a pool thread; the await comes back on the UI context, so the
                 // chain is built there and the viewer is opened there.
@@ -51,11 +51,11 @@ namespace ELLEVIO.UI.Igreja
 
                 // Freed only after the viewer is shown; if showing throws, the catch frees the
                 // ribbon instead.
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -66,7 +66,7 @@ namespace ELLEVIO.UI.Igreja
         /// </summary>
         public async Task MontarRelatorioDeCargos()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -77,7 +77,7 @@ namespace ELLEVIO.UI.Igreja
             {
                 // The continuation runs on the captured UI context so the ribbon and the viewer
                 // are touched from the UI thread; this must be called from that thread.
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 // IsFaulted is checked before Result because reading Result on a faulted task
                 // would rethrow. A null report is skipped, so nothing is shown.
                 if (!task.IsFaulted && task.Result != null)
@@ -87,7 +87,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeFuncoes()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -96,7 +96,7 @@ namespace ELLEVIO.UI.Igreja
                 return gerenciador.MontarRelatorioFuncoes(dados);
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de funções");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -104,7 +104,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeOcorrencias()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -113,7 +113,7 @@ namespace ELLEVIO.UI.Igreja
                 return gerenciador.MontarRelatorioOcorrencias(dados);
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de ocorrências");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -123,7 +123,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeEscolaridades()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -132,7 +132,7 @@ namespace ELLEVIO.UI.Igreja
                 return gerenciador.MontarRelatorioEscolaridades(dados);
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de escolaridades");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -141,7 +141,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeFormacoes()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -150,7 +150,7 @@ namespace ELLEVIO.UI.Igreja
                 return gerenciador.MontarRelatorioFormacoes(dados);
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de formações acadêmicas");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -159,7 +159,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeProfissoes()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -168,7 +168,7 @@ namespace ELLEVIO.UI.Igreja
                 return gerenciador.MontarRelatorioProfissoes(dados);
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de profissões");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -180,7 +180,7 @@ namespace ELLEVIO.UI.Igreja
         /// </summary>
         public async Task MontarRelatorioDeFichaDeMembro(Model.Igrejas.Membro membro)
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -196,7 +196,7 @@ namespace ELLEVIO.UI.Igreja
 
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Ficha de membro");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -205,7 +205,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeFichaVELTAVEX(Model.Igrejas.Membro membro)
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -219,7 +219,7 @@ namespace ELLEVIO.UI.Igreja
 
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Ficha VELTAVEX");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -227,7 +227,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDeFichaRALVAVEX(Model.Igrejas.Membro membro)
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -254,7 +254,7 @@ namespace ELLEVIO.UI.Igreja
 
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Ficha RALVAVEX");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -262,7 +262,7 @@ namespace ELLEVIO.UI.Igreja
 
         public async Task MontarRelatorioDePlanoDeContas()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run(() =>
             {
@@ -272,7 +272,7 @@ namespace ELLEVIO.UI.Igreja
 
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de plano de contas");
             }, TaskScheduler.FromCurrentSynchronizationContext());
@@ -284,14 +284,14 @@ namespace ELLEVIO.UI.Igreja
         /// </summary>
         private async Task MontarRelatorioStub()
         {
-            _preferencias.StateManager.ChangeState(RibbonState.ProcessamentoEmAndamento, "Preparando...");
+            _preferencias.StateManager.ChangeState(RibbonState.InfiniteProgress, "Preparando...");
 
             await Task.Run<XtraReport>(() =>
             {
-                return null;
+                return (XtraReport)null;
             }).ContinueWith(task =>
             {
-                _preferencias.StateManager.ChangeState(RibbonState.Livre);
+                _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 if (!task.IsFaulted && task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de ...");
             }, TaskScheduler.FromCurrentSynchronizationContext());
