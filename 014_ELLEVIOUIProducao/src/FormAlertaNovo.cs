@@ -216,7 +216,7 @@ namespace ELLEVIO.UI.Producao
 
         public void DesabilitarCampos()
         {
-            DXControlsExtensions.MakeAllDXControlsReadOnly(this.Controls);
+            ControlExtensions.MakeAllDXControlsReadOnly(this.Controls);
         }
 
         public void LimparCampos()

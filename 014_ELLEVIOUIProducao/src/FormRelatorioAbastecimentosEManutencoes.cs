@@ -1,17 +1,12 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Estoque;
 using ELLEVIO.Business.Producao;
-using ELLEVIO.Dal.Agricola;
 using ELLEVIO.Dal.Estoque;
-using ELLEVIO.IoC;
 using ELLEVIO.Model.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
 using ELLEVIO.Model.Producao;
-using ELLEVIO.Shared.Domain.Models;
 using ELLEVIO.Shared.Services;
-using ELLEVIO.UI.Producao.Reports;
 using ELLEVIO.UI.Shared;
 using System;
 using System.Collections.Generic;

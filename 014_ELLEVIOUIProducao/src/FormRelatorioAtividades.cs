@@ -10,7 +10,6 @@ using ELLEVIO.Business.Producao;
 using ELLEVIO.Dal.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
 using ELLEVIO.Model.Producao;
-using ELLEVIO.UI.Producao.Reports;
 using ELLEVIO.UI.Shared;
 using ELLEVIO.Shared.Services;
 

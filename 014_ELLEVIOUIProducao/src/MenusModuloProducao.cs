@@ -6,7 +6,6 @@ using ELLEVIO.Business.Cadastros;
 using ELLEVIO.Business.Producao;
 using ELLEVIO.Model.Estoque.Dto;
 using ELLEVIO.Model.Producao;
-using ELLEVIO.UI.Shared.Reports;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

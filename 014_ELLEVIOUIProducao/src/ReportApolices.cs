@@ -1,10 +1,7 @@
 using DevExpress.XtraReports.UI;
 using System.Drawing;
 using System.ComponentModel;
-using ELLEVIO.UI.Producao.Reports;
 using ELLEVIO.Model.Producao;
-using DevExpress.Data.Filtering;
-using DevExpress.Data.Summary;
 
 namespace ELLEVIO.UI.Producao
 {
@@ -40,17 +37,17 @@ namespace ELLEVIO.UI.Producao
             // otherwise a red row would carry its colour into the rows after it.
             switch (apolice.Sinalizacao)
             {
-                case SinalizacaoApolice.Branco:
+                case SinalizacaoApolice.EmVigencia:
                     labelDataVigenciaFinal.ForeColor = Color.Black;
                     labelMensagem.ForeColor = Color.Black;
                     break;
 
-                case SinalizacaoApolice.Vermelho:
+                case SinalizacaoApolice.Vencida:
                     labelDataVigenciaFinal.ForeColor = Color.Red;
                     labelMensagem.ForeColor = Color.Red;
                     break;
 
-                case SinalizacaoApolice.Amarelo:
+                case SinalizacaoApolice.EmVigenciaComVencimentoProximo:
                     labelDataVigenciaFinal.ForeColor = Color.Black;
                     labelMensagem.ForeColor = Color.Black;
                     break;

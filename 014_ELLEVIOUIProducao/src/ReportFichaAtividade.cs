@@ -295,7 +295,7 @@ namespace ELLEVIO.UI.Producao
             // xrLabel20
             // 
             xrLabel20.Dpi = 254F;
-            xrLabel20.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Observacoes]") });
+            xrLabel20.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "[Observacao]") });
             xrLabel20.Font = new DevExpress.Drawing.DXFont("Consolas", 10F);
             xrLabel20.LocationFloat = new DevExpress.Utils.PointFloat(351.4535F, 251.9166F);
             xrLabel20.Multiline = true;

@@ -419,7 +419,7 @@ namespace ELLEVIO.Dal.Estoque
 
                         // The flag is compared as text, so its string form must be exactly "1" for
                         // the machine to count as its own.
-                        if (dr["MaquinaPropria"].ToString().Equals("1")) //Máquina própria
+                        if (Convert.ToBoolean(dr["MaquinaPropria"])) //Máquina própria
                         {
                             item.Destino = $"{dr["Nome"]}";
                             // For an own machine the plate is preferred. The chassis is shown only
