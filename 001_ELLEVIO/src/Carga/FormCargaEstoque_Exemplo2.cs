@@ -122,7 +122,7 @@ namespace ELLEVIO.Carga
                     this.AtualizarMensagem(String.Format("Adicionando pessoa : {0}", i + 1));
 
                 Pessoa pessoa = new Pessoa();
-                pessoa.Tipo = TipoPessoa.Fornecedor;
+                pessoa.Tipo = TipoPessoa.Juridica;
                 pessoa.RazaoSocial = String.Format("PESSOA {0:00000}", i + 1);
                 pessoa.NomeFantasia = pessoa.RazaoSocial;
                 // Only the id is set, so a municipality with id 1 must already exist.
@@ -191,7 +191,7 @@ namespace ELLEVIO.Carga
                 produto.Categoria = new CategoriaProduto() { CategoriaProdutoId = catId };
                 produto.UnidadeMedida = new UnidadeMedida() { UnidadeMedidaId = 1 };
                 produto.Marca = new Marca() { MarcaId =  1 };
-                produto.Tipo = TipoProduto.Revenda;
+                produto.Tipo = TipoProduto.Produto;
                 produto.Ativo = true;
                 produto.Descricao = String.Format("PRODUTO {0:00000}", i + 1);
 
@@ -308,7 +308,7 @@ namespace ELLEVIO.Carga
 
                     if (movimentacoes.Count == maxTransacoes)
                     {
-                        controladorMovimentoEstoque.Persistir(movimentacoes);
+                        movimentacoes.ForEach(controladorMovimentoEstoque.Salvar);
                         movimentacoes.Clear();
                     }
                 }

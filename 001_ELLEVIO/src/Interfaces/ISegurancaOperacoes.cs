@@ -1,7 +1,5 @@
 using ELLEVIO.Shared.Model;
-using DevExpress.Utils.Win;
 using DevExpress.XtraBars;
-using DevExpress.XtraSplashScreen;
 
 namespace ELLEVIO.Interfaces
 {

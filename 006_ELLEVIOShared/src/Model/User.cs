@@ -86,7 +86,10 @@ namespace ELLEVIO.Shared.Model
 
     public class UserAccessDeniedException : Exception { }
 
-    public class CredentialInvalidException : Exception { }
+    public class CredentialInvalidException : Exception
+    {
+        public CredentialInvalidException() : base("Nome de usuário ou senha incorretos") { }
+    }
 
     public class UserInactiveException : Exception { }
 }

@@ -26,15 +26,25 @@ namespace ELLEVIO.UI.Servicos
             // Start runs the check on the calling thread, so IsUpdateAvaliable and CurrentVersion
             // are already set when CheckForUpdates returns.
             AutoUpdater.Synchronous = true;
-            // Handling this event takes over from the library's own dialogs; the messages below
-            // are shown instead.
-            AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
         }
 
+        /// <summary>
+        /// Handling the event takes over from the library's own dialogs; the messages below are
+        /// shown instead. The event is static, so this instance listens only during its own
+        /// (synchronous) check and an earlier updater does not answer again.
+        /// </summary>
         public void CheckForUpdates(bool onlyCheckForUpdates = false)
         {
             _onlyCheckForUpdates = onlyCheckForUpdates;
-            AutoUpdater.Start();
+            AutoUpdater.CheckForUpdateEvent += AutoUpdaterOnCheckForUpdateEvent;
+            try
+            {
+                AutoUpdater.Start();
+            }
+            finally
+            {
+                AutoUpdater.CheckForUpdateEvent -= AutoUpdaterOnCheckForUpdateEvent;
+            }
         }
 
         private void AutoUpdaterOnCheckForUpdateEvent(UpdateInfoEventArgs args)

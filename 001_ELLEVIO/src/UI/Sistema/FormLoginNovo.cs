@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using ELLEVIO.Business.Geral;
 using ELLEVIO.UI.Shared;
 using ELLEVIO.Business;
-using ELLEVIO.Model.Cadastros.Utils;
 using ELLEVIO.Shared.Model;
 using ELLEVIO.Business.Igrejas.Servicos;
 

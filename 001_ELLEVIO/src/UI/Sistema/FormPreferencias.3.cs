@@ -4,10 +4,8 @@ using DevExpress.XtraEditors;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Financeiro;
-using ELLEVIO.Model.Igreja;
 using ELLEVIO.Shared;
 using ELLEVIO.UI.Shared;
-using ELLEVIO.Model.Convencao;
 using ELLEVIO.Atualizador;
 
 namespace ELLEVIO.UI.Sistema

@@ -19,7 +19,6 @@ using System.Threading.Tasks;
 using ELLEVIO.Interfaces;
 using ELLEVIO.Business.Geral;
 using System.Linq;
-using DevExpress.XtraGrid.Views.Layout;
 using Rectangle = System.Drawing.Rectangle;
 using PointF = System.Drawing.PointF;
 
@@ -399,15 +398,15 @@ namespace ELLEVIO.UI.Sistema
         }
 
         /// <summary>
-        /// Startup disables menus and opens backstage tab 7. Stand_By re-applies permissions.
-        /// In_Progress shows the percentage bar, and Awaiting_Info shows the marquee. The two bars
+        /// Disabled disables menus and opens backstage tab 7. Normal re-applies permissions.
+        /// Progress shows the percentage bar, and InfiniteProgress shows the marquee. The two bars
         /// are never visible at the same time.
         /// </summary>
         public void ChangeState(RibbonState state, string informationText)
         {
             switch (state)
             {
-                case RibbonState.Startup:
+                case RibbonState.Disabled:
 
                     ProgressInfoService.Instance.Adapter.Visible = false;
                     InfiniteProgressInfoService.Instance.Adapter.Visible = false;
@@ -419,7 +418,7 @@ namespace ELLEVIO.UI.Sistema
 
                     break;
 
-                case RibbonState.Stand_By:
+                case RibbonState.Normal:
 
                     HideBackstage();
                     ProgressInfoService.Instance.Adapter.Visible = false;
@@ -431,7 +430,7 @@ namespace ELLEVIO.UI.Sistema
 
                     break;
 
-                case RibbonState.In_Progress:
+                case RibbonState.Progress:
                     UpdateInformationText("");
 
                     InfiniteProgressInfoService.Instance.Adapter.Visible = false;
@@ -443,7 +442,7 @@ namespace ELLEVIO.UI.Sistema
 
                     break;
 
-                case RibbonState.Awaiting_Info:
+                case RibbonState.InfiniteProgress:
                     UpdateInformationText("");
 
                     ProgressInfoService.Instance.Adapter.Visible = false;
@@ -465,8 +464,8 @@ namespace ELLEVIO.UI.Sistema
         }
 
         /// <summary>
-        /// Ignored unless In_Progress made the percentage bar visible, so late updates after
-        /// Stand_By do nothing.
+        /// Ignored unless Progress made the percentage bar visible, so late updates after
+        /// Normal do nothing.
         /// </summary>
         public void UpdateProgress(string informationText, int percentage)
         {

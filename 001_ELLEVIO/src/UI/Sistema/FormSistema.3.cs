@@ -1,26 +1,18 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
-using ELLEVIO.Classes;
 using ELLEVIO.Business;
-using ELLEVIO.UI.Forms;
 using System.Drawing;
 using System.Diagnostics;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 
-using ELLEVIO.UI.Utils;
 using AutoUpdaterDotNET;
-using ELLEVIO.Utils;
-using ELLEVIO.Dal.DataCore.SQL;
 using ELLEVIO.Dal;
-using ELLEVIO.DataCore;
 using ELLEVIO.UI.Associacao;
 using ELLEVIO.Interfaces;
-using ELLEVIO.Interfaces.Actions;
 
 namespace ELLEVIO.UI.Sistema
 {

@@ -1,10 +1,6 @@
 using DevExpress.XtraBars;
 using ELLEVIO.Business;
-using ELLEVIO.Business.Gerenciamento;
-using ELLEVIO.Classes;
 using ELLEVIO.Interfaces;
-using ELLEVIO.Model.Implementation.Gerenciamento;
-using ELLEVIO.Model.Infrastructure.CrossCutting;
 using ELLEVIO.UI.Associacao;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -5,27 +5,16 @@ using ELLEVIO.Business.Cadastros;
 using ELLEVIO.Business.Convencao;
 using ELLEVIO.Business.Estoque;
 using ELLEVIO.Business.Estoque.Servicos;
-using ELLEVIO.Business.Financeiro.ContasBancarias;
-using ELLEVIO.Business.Helpers;
 using ELLEVIO.Business.Servicos;
-using ELLEVIO.Interfaces.Extensions;
 using ELLEVIO.Model.Convencao.Dto;
-using ELLEVIO.Model.Convencao.Enumeradores;
 using ELLEVIO.Model.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
-using ELLEVIO.Model.Financeiro.Enumeradores;
-using ELLEVIO.Model.Financeiro.RemessaItau;
-using ELLEVIO.Model.Financeiro.RetornoItau;
-using ELLEVIO.SharedObjects.ClosedXml;
 using ELLEVIO.UI.Cadastros.Servicos;
 using ELLEVIO.UI.Contabilidade;
 using ELLEVIO.UI.Convencao;
 using ELLEVIO.UI.Estoque;
-using ELLEVIO.UI.Estoque.Impressoes.RP;
 using ELLEVIO.UI.Estoque.Servicos;
 using ELLEVIO.UI.Financeiro;
-using ELLEVIO.UI.Sistema.Servicos;
-using ELLEVIO.UI.Sistema.Servicos.MenusModulos;
 using System;
 using System.Threading.Tasks;
 
@@ -36,22 +25,6 @@ namespace ELLEVIO.UI.Sistema
     /// </summary>
     public partial class FormSistema : RibbonForm, IRibbonStateManager
     {
-        #region Propriedades
-
-        /// <summary> Menus do Módulo Contabilidade </summary>
-        MenusModuloContabilidade MenusModuloContabilidade { get; set; }
-
-        /// <summary> Menus do Módulo Convenção </summary>
-        MenusModuloConvencao MenusModuloConvencao { get; set; }
-
-        /// <summary> Menus do Módulo Estoque </summary>
-        MenusModuloEstoque MenusModuloEstoque { get; set; }
-
-        /// <summary> Menus do Módulo Financeiro </summary>
-        MenusModuloFinanceiro MenusModuloFinanceiro { get; set; }
-
-        #endregion
-
         #region Botões de Menu - Contabilidade
 
         /// <summary>
@@ -63,7 +36,7 @@ namespace ELLEVIO.UI.Sistema
         {
             // Processing is set before the await so the ribbon shows work in progress for the
             // whole report. Both the success and the error path set it back to Ready.
-            ChangeState(RibbonState.Processing);
+            ChangeState(RibbonState.InfiniteProgress);
 
             try
             {
@@ -71,13 +44,13 @@ namespace ELLEVIO.UI.Sistema
                 // This runs after the await, back on the UI thread, because the WinForms
                 // synchronization context resumes the continuation there. That makes it valid to
                 // touch the ribbon state here.
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
                 // The ribbon returns to Ready before the error is reported, so it never stays in
                 // Processing while the error handler runs.
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -93,42 +66,42 @@ namespace ELLEVIO.UI.Sistema
         }
 
         /// <summary>
-        /// This is the accounting classifications report with the account description printed.
+        /// This is the accounting classifications report in alphabetical order.
         /// </summary>
         private async void btnContabilidade_ClassificacoesContabeis_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ChangeState(RibbonState.Processing);
+            ChangeState(RibbonState.InfiniteProgress);
 
             try
             {
-                // The flag chooses between the description layout and the code-only layout of the
+                // The flag chooses between the alphabetical layout and the code-order layout of the
                 // same report. The handler that follows passes false.
-                await MenusModuloContabilidade.AcionarRotinaRelatorioClassificacoesContabeis(imprimirDescricaoDaConta: true);
-                ChangeState(RibbonState.Ready);
+                await MenusModuloContabilidade.AcionarRotinaRelatorioClassificacoesContabeis(ordemAlfabetica: true);
+                ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
 
         /// <summary>
-        /// This is the same report as the one above, printed by account code only, without the
-        /// description.
+        /// This is the same report as the one above, in account code order instead of
+        /// alphabetical order.
         /// </summary>
         private async void btnContabilidade_ClassificacoesContabeisCodigo_ItemClick(object sender, ItemClickEventArgs e)
         {
-            ChangeState(RibbonState.Processing);
+            ChangeState(RibbonState.InfiniteProgress);
 
             try
             {
-                await MenusModuloContabilidade.AcionarRotinaRelatorioClassificacoesContabeis(imprimirDescricaoDaConta: false);
-                ChangeState(RibbonState.Ready);
+                await MenusModuloContabilidade.AcionarRotinaRelatorioClassificacoesContabeis(ordemAlfabetica: false);
+                ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -452,7 +425,7 @@ namespace ELLEVIO.UI.Sistema
         {
             try
             {
-                ChangeState(RibbonState.Processing, "Atualizando custo médio...");
+                ChangeState(RibbonState.InfiniteProgress, "Atualizando custo médio...");
 
                 // The whole recalculation runs on a thread-pool thread so the form keeps
                 // repainting. The controller is created inside the lambda and is only used on that
@@ -464,13 +437,13 @@ namespace ELLEVIO.UI.Sistema
 
                 // This is reached only after the background task completes without throwing, and
                 // it runs back on the UI thread.
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
                 // An exception thrown inside Task.Run is rethrown here by the await. The ribbon is
                 // reset before the error is handled.
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -483,7 +456,7 @@ namespace ELLEVIO.UI.Sistema
         {
             try
             {
-                ChangeState(RibbonState.Processing, "Atualizando último preço de compra...");
+                ChangeState(RibbonState.InfiniteProgress, "Atualizando último preço de compra...");
 
                 // The update runs off the UI thread; the controller is created and used only
                 // inside the lambda.
@@ -492,12 +465,12 @@ namespace ELLEVIO.UI.Sistema
                     new ControladorProduto().AtualizarUltimoPrecoDeCompra();
                 });
 
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
                 // The state goes back to Ready first, then the error is passed to TratadorDeErro.
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
@@ -532,14 +505,14 @@ namespace ELLEVIO.UI.Sistema
         {
             try
             {
-                ChangeState(RibbonState.Processing);
+                ChangeState(RibbonState.InfiniteProgress);
                 // Processing covers the full await; Ready is set on both exit paths.
                 await MenusModuloEstoque.AcionarMenuRelatorioProdutos();
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
             }
             catch (Exception ex)
             {
-                ChangeState(RibbonState.Ready);
+                ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }

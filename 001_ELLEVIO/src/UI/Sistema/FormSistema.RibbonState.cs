@@ -135,7 +135,7 @@ namespace ELLEVIO.UI.Sistema
 
         private void btnSeguranca_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var securityManager = new ELLEVIO.UI.Seguranca.SecurityDialogsManager(ELLEVIO.Business.Seguranca.SecurityConfiguration.ConnectionString, Shared.UsuarioLogadoSingleton.User, this);
+            var securityManager = new ELLEVIO.UI.Seguranca.SecurityDialogsManager(ELLEVIO.Business.Seguranca.SecurityConfiguration.ConnectionString, ELLEVIO.Shared.UsuarioLogadoSingleton.User, this);
             securityManager.ShowManagerDialog(this);
         }
 
@@ -185,7 +185,7 @@ namespace ELLEVIO.UI.Sistema
             // the dialog.
             ribbonControl.HideApplicationButtonContentControl();
 
-            var securityManager = new ELLEVIO.UI.Seguranca.SecurityDialogsManager(ELLEVIO.Business.Seguranca.SecurityConfiguration.ConnectionString, Shared.UsuarioLogadoSingleton.User, this);
+            var securityManager = new ELLEVIO.UI.Seguranca.SecurityDialogsManager(ELLEVIO.Business.Seguranca.SecurityConfiguration.ConnectionString, ELLEVIO.Shared.UsuarioLogadoSingleton.User, this);
             securityManager.ShowManagerDialog(this);
         }
 
@@ -197,7 +197,7 @@ namespace ELLEVIO.UI.Sistema
 
         private void btnTrocarSenha_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            var securityManager = new ELLEVIO.UI.Seguranca.SecurityDialogsManager(ELLEVIO.Business.Seguranca.SecurityConfiguration.ConnectionString, Shared.UsuarioLogadoSingleton.User, this);
+            var securityManager = new ELLEVIO.UI.Seguranca.SecurityDialogsManager(ELLEVIO.Business.Seguranca.SecurityConfiguration.ConnectionString, ELLEVIO.Shared.UsuarioLogadoSingleton.User, this);
             securityManager.ShowChangePasswordDialog(ELLEVIO.Shared.UsuarioLogadoSingleton.User.LoginName);
         }
 
