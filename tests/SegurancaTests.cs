@@ -41,6 +41,24 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void APermissaoGravadaParaUmUsuarioValeNoProximoLogin()
+        {
+            var gerenciador = new UserManager(new SecurityManager().Authenticate("admin", "admin"));
+            var usuario = gerenciador.GetUserByLoginName("operador") ?? gerenciador.CreateNewUser();
+            usuario.LoginName = "operador";
+            usuario.FullName = "Operador";
+            usuario.Password = BCrypt.Net.BCrypt.HashPassword("segredo");
+            usuario.IsActive = true;
+            foreach (var permissao in usuario.Permissions)
+                permissao.IsPermitted = permissao.Operation.Identifier == "ARQ_V_PAIS";
+            gerenciador.SaveUser(usuario);
+
+            var logado = new SecurityManager().Authenticate("operador", "segredo");
+            Assert.True(logado.HasPermission("ARQ_V_PAIS"));
+            Assert.False(logado.HasPermission("ARQ_V_PESSOA"));
+        }
+
+        [Fact]
         public void AFilialDaSementeEhLidaPeloRepositorio()
         {
             var filial = Assert.Single(new RepositorioFilial().Consultar());

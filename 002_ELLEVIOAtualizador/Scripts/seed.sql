@@ -244,6 +244,7 @@ VALUES (1, 1, 'ADMINISTRADOR', 'admin', 1, '', '$2a$10$lTBkwigBZf.rJcDHxqheluItk
 INSERT INTO GUsuarioPermissao (usuarioid, operacaoid, permitido) SELECT 1, operacaoid, 1 FROM GOperacao ORDER BY operacaoid;
 INSERT INTO sis_configuracao (Chave, ValorTexto) VALUES
 ('VersaoMinimaAplicacao', '1.0.0.0'),
+('UrlAtualizacao', 'atualizacao.xml'),
 ('Cliente', 'EMPRESA PADRAO'),
 ('TipoDePesquisaNoGrid', 'P'),
 ('ModuloArmazem', 'S'),

@@ -97,7 +97,7 @@ namespace AutoUpdaterDotNET
         private static Uri Endereco(string endereco)
         {
             if (string.IsNullOrWhiteSpace(endereco)) throw new WebException("Endereço de atualização não configurado");
-            var uri = Uri.TryCreate(endereco, UriKind.Absolute, out var u) ? u : new Uri(Path.GetFullPath(endereco));
+            var uri = Uri.TryCreate(endereco, UriKind.Absolute, out var u) ? u : new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, endereco));
             var local = uri.IsFile && !uri.IsUnc || uri.IsLoopback || string.Equals(uri.Host, Dns.GetHostName(), StringComparison.OrdinalIgnoreCase)
                         || string.Equals(uri.Host, Environment.MachineName, StringComparison.OrdinalIgnoreCase);
             if (!local) throw new WebException("O endereço de atualização não está nesta máquina: " + uri.Host);

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using ELLEVIO.Business;
+using ELLEVIO.UI.Shared;
+using ELLEVIO.UI.Sistema;
+
+namespace ELLEVIO.Tests
+{
+    /// <summary>
+    /// The program on a UI thread of its own, started as Main starts it: the login dialog, then
+    /// the main window. Actions run on that thread; the windows they open are noted and closed.
+    /// </summary>
+    public sealed class Tela
+    {
+        static Tela _instancia;
+        public static Tela Instancia => _instancia ?? (_instancia = new Tela());
+
+        readonly Form _raiz;
+        readonly List<string> _excecoes = new List<string>();
+        public FormSistema Sistema { get; private set; }
+
+        Tela()
+        {
+            Banco.Iniciar();
+            var pronto = new ManualResetEventSlim();
+            Form raiz = null;
+            var thread = new Thread(() =>
+            {
+                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+                Application.ThreadException += (s, e) => { lock (_excecoes) _excecoes.Add(e.Exception.ToString()); };
+                LocalizerHelper.LoadLocalizers();
+                raiz = new Form { ShowInTaskbar = false };
+                var handle = raiz.Handle;
+                pronto.Set();
+                Application.Run();
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            pronto.Wait();
+            _raiz = raiz;
+        }
+
+        public T Executar<T>(Func<T> funcao) => (T)_raiz.Invoke(funcao);
+
+        public static object Campo(object alvo, string nome) =>
+            alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(alvo);
+
+        static string Log => Path.Combine(Application.StartupPath, "ELLEVIO.log");
+
+        /// <summary>
+        /// Logs in through FormLoginNovo; true when the dialog accepted the user.
+        /// </summary>
+        public bool Entrar(string usuario, string senha, List<string> mensagens = null)
+        {
+            FormLoginNovo login = null;
+            var abertas = Abrir(() => { login = new FormLoginNovo(); login.Show(); }, manter: true);
+            Executar(() => { ((Control)Campo(login, "txtNomeLogin")).Text = usuario; ((Control)Campo(login, "txtSenha")).Text = senha; return 0; });
+            var vistas = Abrir(() => ((Button)Campo(login, "btnOk")).PerformClick(), ate: () => !login.Visible);
+            mensagens?.AddRange(vistas);
+            bool aceito = Executar(() => !login.Visible);
+            Executar(() => { login.Dispose(); return 0; });
+            return aceito;
+        }
+
+        /// <summary>
+        /// Logs the administrator in and opens the main window, once.
+        /// </summary>
+        public FormSistema AbrirSistema()
+        {
+            if (Sistema == null)
+            {
+                Assert(Entrar("admin", "admin"), "login");
+                NovoSistema();
+            }
+            return Sistema;
+        }
+
+        /// <summary>
+        /// Closes the main window and opens a new one, which runs the start-up checks again.
+        /// </summary>
+        public List<string> NovoSistema()
+        {
+            var anterior = Sistema;
+            if (anterior != null) Executar(() => { anterior.Dispose(); return 0; });
+            return Abrir(() => { Sistema = new FormSistema(); Sistema.Show(); }, manter: true);
+        }
+
+        static void Assert(bool condicao, string oque) { if (!condicao) throw new InvalidOperationException(oque); }
+
+        /// <summary>
+        /// Clicks a ribbon item of the main window by its field name.
+        /// </summary>
+        public List<string> Clicar(string campo)
+        {
+            var item = (BarItem)Campo(AbrirSistema(), campo);
+            var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Abrir(() => clique.Invoke(item, new object[] { null }));
+        }
+
+        /// <summary>
+        /// Runs the action on the UI thread and returns the type names of the windows it opened
+        /// ("MessageBox: text" for message boxes, "ERRO: ..." for errors logged or thrown), each
+        /// closed again unless <paramref name="manter"/>.
+        /// </summary>
+        public List<string> Abrir(Action acao, bool manter = false, Func<bool> ate = null)
+        {
+            var antes = new HashSet<Form>(Executar(() => Application.OpenForms.Cast<Form>().ToList()));
+            long log = File.Exists(Log) ? new FileInfo(Log).Length : 0;
+            lock (_excecoes) _excecoes.Clear();
+            var vistas = new List<string>();
+            var feito = _raiz.BeginInvoke(acao);
+            var calmo = DateTime.Now;
+            var limite = DateTime.Now.AddSeconds(60);
+            while (DateTime.Now < limite)
+            {
+                Thread.Sleep(100);
+                var novas = Executar(() => Application.OpenForms.Cast<Form>().Where(f => !antes.Contains(f) && f.Visible).ToList());
+                if (novas.Count > 0) Thread.Sleep(400);
+                foreach (var f in novas)
+                {
+                    antes.Add(f);
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f);
+                    vistas.Add(texto != null ? "MessageBox: " + texto : f.GetType().Name);
+                    if (!manter || texto != null)
+                        Executar(() => { if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close(); return 0; });
+                    calmo = DateTime.Now;
+                }
+                if (novas.Count == 0 && feito.IsCompleted && (ate?.Invoke() ?? true) && DateTime.Now - calmo > TimeSpan.FromSeconds(0.5)) break;
+            }
+            if (File.Exists(Log) && new FileInfo(Log).Length > log)
+                using (var r = new StreamReader(new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+                {
+                    r.BaseStream.Seek(log, SeekOrigin.Begin);
+                    vistas.Add("ERRO: " + r.ReadToEnd());
+                }
+            lock (_excecoes) vistas.AddRange(_excecoes.Select(e => "ERRO: " + e));
+            return vistas;
+        }
+    }
+}
