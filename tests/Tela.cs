@@ -133,7 +133,7 @@ namespace ELLEVIO.Tests
                         Executar(() => { if (f.Modal) f.DialogResult = DialogResult.Cancel; else f.Close(); return 0; });
                     calmo = DateTime.Now;
                 }
-                if (novas.Count == 0 && feito.IsCompleted && (ate?.Invoke() ?? true) && DateTime.Now - calmo > TimeSpan.FromSeconds(0.5)) break;
+                if (novas.Count == 0 && feito.IsCompleted && (ate == null || ate() || vistas.Count > 0) && DateTime.Now - calmo > TimeSpan.FromSeconds(0.5)) break;
             }
             if (File.Exists(Log) && new FileInfo(Log).Length > log)
                 using (var r = new StreamReader(new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
