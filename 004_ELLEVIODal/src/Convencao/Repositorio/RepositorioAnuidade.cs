@@ -136,7 +136,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
         {
             IList<int> anuidadesConsultadas = new List<int>();
 
-            var cmd = "SELECT referencia FROM cnv_boleto_anuidade ba WHERE ba.boleto_id={0}";
+            var cmd = "SELECT referencia FROM cnv_boleto_anuidade ba WHERE ba.boletoid={0}";
 
             var referencia = context.Database.SqlQuery<string>(cmd, boletoId).FirstOrDefault();
 

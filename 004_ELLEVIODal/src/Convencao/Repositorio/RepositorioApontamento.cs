@@ -104,7 +104,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
         private string SqlSelect
         {
-            get { return "SELECT * FROM apontamento"; }
+            get { return "SELECT * FROM cnv_apontamento"; }
         }
 
         private string SqlInsert
@@ -143,7 +143,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             get
             {
                 var sql = new StringBuilder();
-                sql.AppendLine("UPDATE igr_apontamento SET ");
+                sql.AppendLine("UPDATE cnv_apontamento SET ");
                 sql.AppendLine("   datainicio = @datainicio, ");
                 sql.AppendLine("   datafinal = @datafinal, ");
                 sql.AppendLine("   assunto = @assunto, ");

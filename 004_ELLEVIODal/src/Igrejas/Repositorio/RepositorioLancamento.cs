@@ -464,8 +464,8 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 sb.AppendLine("       tp.descricao as tp_descricao,  ");
                 sb.AppendLine(" ");
                 sb.AppendLine("       tm.cargoid as tm_cargoid,  ");
-                sb.AppendLine("       cargoid as tg_cargoid,  ");
-                sb.AppendLine("       tg.descricao as nome,  ");
+                sb.AppendLine("       tg.cargoid as tg_cargoid,  ");
+                sb.AppendLine("       tg.nome as nome,  ");
                 sb.AppendLine("       tg.sigla as tg_sigla,  ");
                 sb.AppendLine("       tg.contaid as tg_contaid,  ");
                 sb.AppendLine("       tg.fixo as tg_fixo,  ");
@@ -516,7 +516,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 sb.AppendLine("                          left join igr_escolaridade te ON tm.escolaridadeid = te.escolaridadeid ");
                 sb.AppendLine("                          left join igr_formacao tf ON tm.formacaoid = tf.formacaoid ");
                 sb.AppendLine("                          left join igr_profissao tp ON tm.profissaoid = tp.profissaoid ");
-                sb.AppendLine("                          left join igr_cargo tg ON tm.cargoid = cargoid ");
+                sb.AppendLine("                          left join igr_cargo tg ON tm.cargoid = tg.cargoid ");
                 sb.AppendLine("                          left join igr_funcao tu ON tm.funcaoid = tu.funcaoid ");
                 sb.AppendLine("                          left join igr_igreja ti ON tm.igrejaid = ti.igrejaid  ");
                 sb.AppendLine("                          left join cad_municipio tci ON ti.municipioid = tci.MunicipioId ");
