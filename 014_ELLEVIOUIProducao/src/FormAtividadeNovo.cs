@@ -95,23 +95,7 @@ namespace ELLEVIO.UI.Producao
 
         protected override void Salvar(object entidade) => new ControladorAtividade().Salvar((Atividade)entidade);
 
-        /// <summary>Runs an item change; on success clears the item fields and shows the items again.</summary>
-        private void Executar(Action acao, params Control[] limpar)
-        {
-            try
-            {
-                acao();
-                Limpar(limpar);
-                MostrarItens();
-                if (limpar.Length > 0) this.ChangeFocus(limpar[0]);
-            }
-            catch (Exception ex)
-            {
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
-        }
-
-        private void MostrarItens()
+        protected override void MostrarItens()
         {
             gridInsumos.DataSource = Atividade.BindingInsumos;
             gridMaquinas.DataSource = Atividade.BindingMaquinas;

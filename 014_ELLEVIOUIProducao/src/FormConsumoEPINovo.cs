@@ -71,20 +71,7 @@ namespace ELLEVIO.UI.Producao
 
         protected override void Salvar(object entidade) => new ControladorConsumoEpi().Salvar((ConsumoEpi)entidade);
 
-        private void Executar(Action acao, params Control[] limpar)
-        {
-            try
-            {
-                acao();
-                Limpar(limpar);
-                gridInsumos.DataSource = Consumo.BindingInsumos;
-                if (limpar.Length > 0) this.ChangeFocus(limpar[0]);
-            }
-            catch (Exception ex)
-            {
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
-        }
+        protected override void MostrarItens() => gridInsumos.DataSource = Consumo.BindingInsumos;
 
         public override Task CarregarDependenciasAsync()
         {

@@ -62,6 +62,25 @@ namespace ELLEVIO.UI.Producao
             return grade;
         }
 
+        /// <summary>Runs an item change; on success clears the item fields and shows the items again.</summary>
+        protected void Executar(Action acao, params System.Windows.Forms.Control[] limpar)
+        {
+            try
+            {
+                acao();
+                Limpar(limpar);
+                MostrarItens();
+                if (limpar.Length > 0) this.ChangeFocus(limpar[0]);
+            }
+            catch (Exception ex)
+            {
+                TratadorDeErro.Instancia.Tratar(ex);
+            }
+        }
+
+        /// <summary>Binds the item grids to the entity's item lists.</summary>
+        protected virtual void MostrarItens() { }
+
         /// <summary>Empties text fields and pickers.</summary>
         protected static void Limpar(params System.Windows.Forms.Control[] campos)
         {

@@ -99,20 +99,7 @@ namespace ELLEVIO.UI.Producao
             ctlPlantio.Enabled = cboTipoCusto.SelectedIndex == 1;
         }
 
-        private void Executar(Action acao, params Control[] limpar)
-        {
-            try
-            {
-                acao();
-                Limpar(limpar);
-                gridInsumos.DataSource = Manutencao.BindingInsumos;
-                if (limpar.Length > 0) this.ChangeFocus(limpar[0]);
-            }
-            catch (Exception ex)
-            {
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
-        }
+        protected override void MostrarItens() => gridInsumos.DataSource = Manutencao.BindingInsumos;
 
         public override Task CarregarDependenciasAsync()
         {
