@@ -8,6 +8,7 @@ using ELLEVIO.UI.Shared;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -27,13 +28,24 @@ namespace ELLEVIO.UI.Cadastros
         protected readonly GridView gridView1 = new GridView();
         private readonly List<SimpleButton> _botoes = new List<SimpleButton>();
 
-        protected FormCadastroGrid(string titulo, bool permiteExcluir = true)
+        /// <summary>Columns as "Campo|Título|formato"; without edicao only Atualizar and Fechar.</summary>
+        protected FormCadastroGrid(string titulo, bool edicao, params string[] colunas) : this(titulo, edicao, edicao)
+        {
+            foreach (var coluna in colunas.Select(x => x.Split('|'))) Coluna(coluna[0], coluna[1], 120, coluna.Length > 2 ? coluna[2] : null);
+        }
+
+        protected FormCadastroGrid(string titulo, bool permiteExcluir = true, bool edicao = true)
         {
             Text = titulo;
             ClientSize = new Size(960, 560);
-            Botao("&Incluir", (s, e) => AbrirEditor(ModoTela.Incluir));
-            Botao("&Alterar", (s, e) => AbrirEditor(ModoTela.Alterar));
-            Botao("C&onsultar", (s, e) => AbrirEditor(ModoTela.Consulta));
+            if (edicao)
+            {
+                Botao("&Incluir", (s, e) => AbrirEditor(ModoTela.Incluir));
+                Botao("&Alterar", (s, e) => AbrirEditor(ModoTela.Alterar));
+                Botao("C&onsultar", (s, e) => AbrirEditor(ModoTela.Consulta));
+                gridView1.DoubleClick += (s, e) => AbrirEditor(ModoTela.Alterar);
+                gridView1.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) AbrirEditor(ModoTela.Alterar); };
+            }
             if (permiteExcluir) Botao("&Excluir", btnExcluir_Click);
             Botao("A&tualizar", async (s, e) => await AtualizarAsync());
             Botao("&Fechar", (s, e) => Close());
@@ -44,8 +56,6 @@ namespace ELLEVIO.UI.Cadastros
             gridView1.OptionsBehavior.Editable = false;
             gridView1.OptionsView.ColumnAutoWidth = false;
             gridView1.FocusRectStyle = DrawFocusRectStyle.RowFocus;
-            gridView1.DoubleClick += (s, e) => AbrirEditor(ModoTela.Alterar);
-            gridView1.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) AbrirEditor(ModoTela.Alterar); };
             Controls.AddRange(new Control[] { grdDados, pnlBotoes, marqueeProgressBarControl1 });
             _progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(marqueeProgressBarControl1);
             grdDados.ConfigureGridControlStyle();
@@ -56,9 +66,11 @@ namespace ELLEVIO.UI.Cadastros
         protected abstract IEnumerable<T> Consultar();
 
         /// <summary>The editor of one record; a null id opens it empty.</summary>
-        protected abstract Form CriarEditor(object id, ModoTela modo);
+        protected virtual Form CriarEditor(object id, ModoTela modo) => null;
 
-        protected abstract object ObterId(T item);
+        protected virtual object ObterId(T item) => null;
+
+        protected T LinhaSelecionada => gridView1.GetFocusedRow() as T;
 
         /// <summary>Runs on a worker thread.</summary>
         protected virtual void Excluir(T item)
@@ -78,12 +90,13 @@ namespace ELLEVIO.UI.Cadastros
             return coluna;
         }
 
-        private void Botao(string texto, EventHandler acao)
+        protected SimpleButton Botao(string texto, EventHandler acao)
         {
             var botao = new SimpleButton { Text = texto, Size = new Size(90, 26), Location = new Point(8 + _botoes.Count * 96, 7) };
             botao.Click += acao;
             _botoes.Add(botao);
             pnlBotoes.Controls.Add(botao);
+            return botao;
         }
 
         private void AbrirEditor(ModoTela modo)

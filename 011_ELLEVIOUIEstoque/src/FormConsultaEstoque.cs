@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using ELLEVIO.Business.Estoque;
 using ELLEVIO.Model.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
+using ELLEVIO.UI.Cadastros;
 
 namespace ELLEVIO.UI.Estoque
 {
@@ -10,7 +11,7 @@ namespace ELLEVIO.UI.Estoque
     /// Stock balances of the logged-in branch per deposit and product. Opened with a filter (a
     /// deposit or a product) and as a picker, it returns the balance chosen in Selecionado.
     /// </summary>
-    public class FormConsultaEstoque : FormListaEstoque<SaldoEstoqueDto>
+    public class FormConsultaEstoque : FormCadastroGrid<SaldoEstoqueDto>
     {
         private readonly object _filtro;
 

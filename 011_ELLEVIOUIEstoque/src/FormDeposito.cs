@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Estoque;
 using ELLEVIO.Model.Estoque;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Shared;
 
 namespace ELLEVIO.UI.Estoque
@@ -11,7 +12,7 @@ namespace ELLEVIO.UI.Estoque
     /// <summary>
     /// Deposits of the logged-in branch.
     /// </summary>
-    public class FormDeposito : FormListaEstoque<Deposito>
+    public class FormDeposito : FormCadastroGrid<Deposito>
     {
         public FormDeposito() : base("Depósitos", true, "DepositoId|Código|000", "Nome|Nome", "Filial.RazaoSocial|Filial") { }
 
@@ -21,9 +22,9 @@ namespace ELLEVIO.UI.Estoque
             return new ControladorDeposito().Consultar().Where(x => x.FilialId == filialId).OrderBy(x => x.Nome);
         }
 
-        protected override Form CriarTelaEdicao(object id, ModoTela modo) => new FormDepositoNovo(id, modo, this);
+        protected override Form CriarEditor(object id, ModoTela modo) => new FormDepositoNovo(id, modo, this);
 
-        protected override object Id(Deposito linha) => linha.DepositoId;
+        protected override object ObterId(Deposito linha) => linha.DepositoId;
 
         protected override void Excluir(Deposito linha) => new ControladorDeposito().Excluir(linha);
     }

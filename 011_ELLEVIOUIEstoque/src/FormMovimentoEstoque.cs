@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Shared;
 
 namespace ELLEVIO.UI.Estoque
@@ -13,7 +14,7 @@ namespace ELLEVIO.UI.Estoque
     /// Stock movements of the logged-in branch (entries, internal transfers and adjustments); the
     /// movement sheet of the selected one is printed through the module's menus.
     /// </summary>
-    public class FormMovimentoEstoque : FormListaEstoque<MovimentoEstoqueDto>
+    public class FormMovimentoEstoque : FormCadastroGrid<MovimentoEstoqueDto>
     {
         private readonly ITelaCadastro _telaCadastroPessoa;
         private readonly ITelaCadastro _telaCadastroProduto;
@@ -44,10 +45,10 @@ namespace ELLEVIO.UI.Estoque
         protected override IEnumerable<MovimentoEstoqueDto> Consultar() =>
             new ControladorMovimentoEstoque().ConsultarDto().OrderByDescending(x => x.DataEmissao).ThenByDescending(x => x.MovimentoId);
 
-        protected override Form CriarTelaEdicao(object id, ModoTela modo) =>
+        protected override Form CriarEditor(object id, ModoTela modo) =>
             new FormMovimentoEstoqueNovo(id, modo, this, _telaCadastroPessoa, _telaCadastroProduto);
 
-        protected override object Id(MovimentoEstoqueDto linha) => linha.MovimentoId;
+        protected override object ObterId(MovimentoEstoqueDto linha) => linha.MovimentoId;
 
         protected override void Excluir(MovimentoEstoqueDto linha)
         {

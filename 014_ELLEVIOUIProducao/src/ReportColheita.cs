@@ -1,3 +1,4 @@
+using ELLEVIO.UI.Cadastros.Reports;
 using System.Drawing;
 
 namespace ELLEVIO.UI.Producao
@@ -6,7 +7,7 @@ namespace ELLEVIO.UI.Producao
     /// Harvest loads; DataSource is a list of Colheita with planting, storage and driver loaded.
     /// The filters chosen print under the title.
     /// </summary>
-    public class ReportColheita : ReportListagemProducao
+    public class ReportColheita : ReportListagem
     {
         public ReportColheita(Image logotipo, string filial, string filtro)
             : base(logotipo, filial, "Relatório de colheita", filtro, null, null,

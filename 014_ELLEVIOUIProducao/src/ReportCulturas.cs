@@ -1,3 +1,4 @@
+using ELLEVIO.UI.Cadastros.Reports;
 using System.Drawing;
 
 namespace ELLEVIO.UI.Producao
@@ -5,7 +6,7 @@ namespace ELLEVIO.UI.Producao
     /// <summary>
     /// Crops listing; DataSource is a list of Cultura.
     /// </summary>
-    public class ReportCulturas : ReportListagemProducao
+    public class ReportCulturas : ReportListagem
     {
         public ReportCulturas(Image logotipo, string filial)
             : base(logotipo, filial, "Relatório de culturas", null, null, null,

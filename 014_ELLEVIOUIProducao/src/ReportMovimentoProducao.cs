@@ -1,4 +1,5 @@
 using ELLEVIO.Model.Producao;
+using ELLEVIO.UI.Cadastros.Reports;
 using System;
 using System.Drawing;
 
@@ -9,7 +10,7 @@ namespace ELLEVIO.UI.Producao
     /// or by destination (planting, machine or employee); the period and filter print under the
     /// title.
     /// </summary>
-    public abstract class ReportMovimentoProducao : ReportListagemProducao
+    public abstract class ReportMovimentoProducao : ReportListagem
     {
         protected ReportMovimentoProducao(Image logotipo, string filial, string titulo, string filtro, bool agruparPorData, string destino)
             : base(logotipo, filial, titulo, filtro, agruparPorData ? "DataEmissao" : "Destino", agruparPorData ? "Data: {0:dd/MM/yyyy}" : destino + ": {0}",

@@ -1,3 +1,4 @@
+using ELLEVIO.UI.Cadastros.Reports;
 using System.Drawing;
 
 namespace ELLEVIO.UI.Producao
@@ -5,7 +6,7 @@ namespace ELLEVIO.UI.Producao
     /// <summary>
     /// Assets listing; DataSource is a list of PatrimonioProducao.
     /// </summary>
-    public class ReportPatrimonio : ReportListagemProducao
+    public class ReportPatrimonio : ReportListagem
     {
         public ReportPatrimonio(Image logotipo, string filial, string filtro)
             : base(logotipo, filial, "Lista de patrimônio", filtro, null, null,

@@ -1,3 +1,4 @@
+using ELLEVIO.UI.Cadastros.Reports;
 using System.Drawing;
 
 namespace ELLEVIO.UI.Producao
@@ -6,7 +7,7 @@ namespace ELLEVIO.UI.Producao
     /// Plantings listing, one group per season; DataSource is a list of Plantio with season,
     /// crop, area and product loaded, in season order.
     /// </summary>
-    public class ReportPlantios : ReportListagemProducao
+    public class ReportPlantios : ReportListagem
     {
         public ReportPlantios(Image logotipo, string filial)
             : base(logotipo, filial, "Relatório de plantios", null, "Safra.Nome", "Safra: {0}",

@@ -1,5 +1,6 @@
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Model.Cadastros;
+using ELLEVIO.UI.Cadastros.Reports;
 using System.Drawing;
 using System.Linq;
 
@@ -9,7 +10,7 @@ namespace ELLEVIO.UI.Producao
     /// Rural properties, each followed by its areas; DataSource is a list of PropriedadeRural with
     /// Municipio and Areas loaded.
     /// </summary>
-    public class ReportPropriedadesAreas : ReportListagemProducao
+    public class ReportPropriedadesAreas : ReportListagem
     {
         private readonly XRSubreport subAreas = new XRSubreport { LocationFloat = new DevExpress.Utils.PointFloat(160f, 42f), SizeF = new SizeF(1660f, 42f) };
 

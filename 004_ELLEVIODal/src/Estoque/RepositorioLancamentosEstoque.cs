@@ -31,6 +31,7 @@ namespace ELLEVIO.Dal.Estoque
                     while (dr.Read())
                     {
                         var itemEstoque = new MovimentoEstoqueItemDto();
+                        itemEstoque.MovimentoId = dr["MovimentoId"].ToInt();
                         // The stored Tipo number is cast straight to TipoMovimentacao.
                         itemEstoque.Tipo = (TipoMovimentacao)dr["Tipo"].ToInt();
                         itemEstoque.DataEmissao = dr["DataEmissao"].ToDateTime();

@@ -13,6 +13,13 @@ namespace ELLEVIO.UI.Cadastros.Reports
     public abstract class ReportListagem : XtraReport
     {
         protected ReportListagem(Image logotipo, string filial, string titulo, params (string Campo, string Titulo, float Largura, string Formato)[] colunas)
+            : this(logotipo, filial, titulo, null, null, null, colunas)
+        {
+        }
+
+        /// <summary>With a subtitle under the title (the filters used) and, when grupo is given, one group per value of that field.</summary>
+        protected ReportListagem(Image logotipo, string filial, string titulo, string subtitulo, string grupo, string formatoGrupo,
+            params (string Campo, string Titulo, float Largura, string Formato)[] colunas)
         {
             var fonte = new DXFont("Consolas", 9.75f);
             var negrito = new DXFont("Consolas", 12f, DXFontStyle.Bold);
@@ -24,6 +31,7 @@ namespace ELLEVIO.UI.Cadastros.Reports
             cabecalho.Controls.AddRange(new XRControl[] {
                 Rotulo(filial, 0, 0, 1550, 53, negrito),
                 Rotulo(titulo.ToUpper(), 0, 53, 1550, 53, negrito),
+                Rotulo(subtitulo, 0, 106, 1550, 53, fonte, false),
                 new XRPictureBox { Image = logotipo, LocationFloat = new DevExpress.Utils.PointFloat(1600f, 0f), SizeF = new SizeF(220f, 220f), Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage },
                 new XRPageInfo { PageInfo = PageInfo.DateTime, TextFormatString = "{0:dd/MM/yyyy}", LocationFloat = new DevExpress.Utils.PointFloat(1566f, 106f), SizeF = new SizeF(254f, 53f), Font = fonte },
                 Linha(222.6f), Linha(277.6f) });
@@ -53,11 +61,19 @@ namespace ELLEVIO.UI.Cadastros.Reports
             PageWidth = 2100;
             PageHeight = 2970;
             Margins = new DXMargins(140f, 140f, 180f, 180f);
+            if (grupo == null) return;
+
+            var rotuloGrupo = Rotulo(null, 0, 10, 1820, 53, new DXFont("Consolas", 9.75f, DXFontStyle.Bold), false);
+            rotuloGrupo.DataBindings.Add(new XRBinding("Text", null, grupo, formatoGrupo));
+            var cabecalhoGrupo = new GroupHeaderBand { HeightF = 63f };
+            cabecalhoGrupo.GroupFields.Add(new GroupField(grupo));
+            cabecalhoGrupo.Controls.Add(rotuloGrupo);
+            Bands.Add(cabecalhoGrupo);
         }
 
-        private static XRLabel Rotulo(string texto, float x, float y, float largura, float altura, DXFont fonte)
+        private static XRLabel Rotulo(string texto, float x, float y, float largura, float altura, DXFont fonte, bool cresce = true)
         {
-            return new XRLabel { Text = texto ?? "", Font = fonte, LocationFloat = new DevExpress.Utils.PointFloat(x, y), SizeF = new SizeF(largura, altura), Padding = new PaddingInfo(5, 5, 0, 0, 254f) };
+            return new XRLabel { Text = texto ?? "", Font = fonte, CanGrow = cresce, LocationFloat = new DevExpress.Utils.PointFloat(x, y), SizeF = new SizeF(largura, altura), Padding = new PaddingInfo(5, 5, 0, 0, 254f) };
         }
 
         private static XRLine Linha(float y)

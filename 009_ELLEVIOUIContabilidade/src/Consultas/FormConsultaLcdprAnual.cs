@@ -4,7 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Contabilidade;
 using ELLEVIO.Model.Contabilidade.Dto;
-using ELLEVIO.UI.Contabilidade.Forms;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Contabilidade.Reports;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -48,7 +48,7 @@ namespace ELLEVIO.UI.Contabilidade.Consultas
 
         protected override Control PrimeiroCampo => grdDados;
 
-        protected override async Task CarregarAsync()
+        public override async Task CarregarDependenciasAsync()
         {
             _resumo = await Task.Run(() => new ControladorDemonstrativo().ConsultarResumoAnual(_exercicio));
             grdDados.DataSource = _resumo;

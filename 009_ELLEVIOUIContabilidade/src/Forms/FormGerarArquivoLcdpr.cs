@@ -3,6 +3,7 @@ using ELLEVIO.Business;
 using ELLEVIO.Business.Contabilidade;
 using ELLEVIO.Business.Contabilidade.Lcdpr;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Contabilidade.Reports;
 using System;
 using System.IO;

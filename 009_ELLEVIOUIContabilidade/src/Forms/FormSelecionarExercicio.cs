@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Windows.Forms;
 

@@ -1,5 +1,6 @@
 using DevExpress.XtraEditors;
 using ELLEVIO.Model.Contabilidade;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Linq;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Business;
-using ELLEVIO.UI.Contabilidade.Forms;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Shared;
 using System.Threading.Tasks;
 
@@ -30,10 +30,6 @@ namespace ELLEVIO.UI.Contabilidade.Reports
 
         /// <summary>False when ProcessarAsync already laid the pages out.</summary>
         protected bool CriarDocumento { get; set; } = true;
-
-        protected override Task CarregarAsync() => CarregarDependenciasAsync();
-
-        public virtual Task CarregarDependenciasAsync() => Task.CompletedTask;
 
         public abstract Task ProcessarAsync();
 

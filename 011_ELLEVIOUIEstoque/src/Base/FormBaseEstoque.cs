@@ -1,57 +1,25 @@
 using System;
 using System.Drawing;
 using System.Linq.Expressions;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
-using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Shared;
 
 namespace ELLEVIO.UI.Estoque
 {
     /// <summary>
-    /// Dialog of the stock module: fields laid out in rows (label above the editor), a marquee bar
-    /// at the top and the confirm/cancel buttons at the bottom right.
+    /// Dialog of the stock module: fields laid out in rows (label above the editor).
     /// </summary>
-    public class FormBaseEstoque : XtraForm
+    public class FormBaseEstoque : FormDialogo
     {
-        #region Campos
-
-        protected readonly IProgressInfoAdapter _progressInfoAdapter;
-        protected readonly SimpleButton btnConfirmar;
-        protected readonly SimpleButton btnCancelar;
-        private readonly MarqueeProgressBarControl marqueeProgressBarControl1;
         private int _x = 12, _y = 16, _direita, _baixo;
 
-        #endregion
-
-        #region Construtores
-
-        protected FormBaseEstoque(string titulo, string textoConfirmar)
+        protected FormBaseEstoque(string titulo, string textoConfirmar) : base(titulo, textoConfirmar)
         {
-            SuspendLayout();
-            marqueeProgressBarControl1 = new MarqueeProgressBarControl { Dock = DockStyle.Top, Height = 8, Visible = false };
-            btnConfirmar = new SimpleButton { Text = textoConfirmar, Size = new Size(85, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-            btnCancelar = new SimpleButton { Text = "&Cancelar", Size = new Size(85, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-            btnConfirmar.Click += async (s, e) => await ConfirmarAsync();
-            btnCancelar.Click += (s, e) => Close();
-            Controls.Add(marqueeProgressBarControl1);
-            _progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(marqueeProgressBarControl1);
-
-            Text = titulo;
-            AutoScaleMode = AutoScaleMode.Font;
-            FormBorderStyle = FormBorderStyle.FixedSingle;
-            KeyPreview = true;
-            MaximizeBox = false;
-            MinimizeBox = false;
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.CenterScreen;
-            ResumeLayout(false);
         }
-
-        #endregion
 
         #region Layout
 
@@ -146,44 +114,11 @@ namespace ELLEVIO.UI.Estoque
         }
 
         /// <summary>
-        /// Sizes the window to the fields and puts the buttons under them.
+        /// Sizes the window to the fields; the buttons go under them.
         /// </summary>
         protected void FinalizarLayout(int larguraMinima = 0)
         {
-            int largura = Math.Max(Math.Max(_direita + 4, larguraMinima), 2 * 85 + 30);
-            ClientSize = new Size(largura, _baixo + 52);
-            btnCancelar.Location = new Point(largura - 85 - 12, _baixo + 16);
-            btnConfirmar.Location = new Point(btnCancelar.Left - 85 - 6, _baixo + 16);
-            Controls.Add(btnConfirmar);
-            Controls.Add(btnCancelar);
-        }
-
-        #endregion
-
-        #region Operação
-
-        protected virtual Task ConfirmarAsync() => Task.CompletedTask;
-
-        public void IniciarOperacao()
-        {
-            btnCancelar.Enabled = false;
-            btnConfirmar.Enabled = false;
-            _progressInfoAdapter.Visible = true;
-        }
-
-        public void FinalizarOperacao()
-        {
-            btnCancelar.Enabled = true;
-            btnConfirmar.Enabled = true;
-            _progressInfoAdapter.Visible = false;
-        }
-
-        protected bool Exigir(bool condicao, string mensagem, Control controle)
-        {
-            if (condicao) return true;
-            CustomMessageBox.Instance.ShowWarningMessage(mensagem);
-            this.ChangeFocus(controle);
-            return false;
+            ClientSize = new Size(Math.Max(Math.Max(_direita + 4, larguraMinima), 2 * 85 + 30), _baixo + 52);
         }
 
         #endregion

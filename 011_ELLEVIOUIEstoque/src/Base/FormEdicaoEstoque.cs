@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -22,7 +21,8 @@ namespace ELLEVIO.UI.Estoque
             TelaGrid = telaGrid;
             txtCodigo = Texto("Código", 70, 0, true);
             txtCodigo.TextAlign = HorizontalAlignment.Center;
-            Load += Form_Load;
+            btnCancelar.Text = Modo == ModoTela.Consultar ? "Fechar" : "&Cancelar";
+            btnConfirmar.Visible = Modo != ModoTela.Consultar;
         }
 
         #region Interface ITelaEdicao
@@ -42,8 +42,6 @@ namespace ELLEVIO.UI.Estoque
         /// <summary>Runs on a worker thread.</summary>
         protected virtual void CarregarDependencias() { }
 
-        protected virtual void PopularDependencias() { }
-
         /// <summary>Runs on a worker thread.</summary>
         protected abstract T Consultar(int id);
 
@@ -53,90 +51,46 @@ namespace ELLEVIO.UI.Estoque
 
         protected abstract void PopularEntidade(T entidade);
 
-        protected abstract bool Validar();
-
         /// <summary>Runs on a worker thread.</summary>
         protected abstract void Salvar(T entidade);
 
-        protected abstract Control PrimeiroCampo { get; }
-
         #endregion
 
-        private async void Form_Load(object sender, EventArgs e)
+        public override async Task CarregarDependenciasAsync()
         {
-            btnCancelar.Text = Modo == ModoTela.Consultar ? "Fechar" : "&Cancelar";
-            btnConfirmar.Visible = Modo != ModoTela.Consultar;
-
-            IniciarOperacao();
-            try
-            {
-                Entidade = new T();
-                await Task.Run(() => CarregarDependencias());
-                PopularDependencias();
-
-                if (_id > 0)
-                {
-                    Entidade = await Task.Run(() => Consultar(_id));
-                    txtCodigo.EditValue = Codigo(Entidade);
-                }
-
-                // A new record is shown too, so the fields start at its defaults.
-                Popular(Entidade);
-
-                FinalizarOperacao();
-                this.ChangeFocus(PrimeiroCampo);
-
-                if (Modo == ModoTela.Consultar)
-                {
-                    Controls.MakeAllDXControlsReadOnly();
-                }
-            }
-            catch (Exception ex)
-            {
-                FinalizarOperacao();
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
+            Entidade = new T();
+            await Task.Run(() => CarregarDependencias());
+            if (_id > 0) Entidade = await Task.Run(() => Consultar(_id));
         }
 
-        protected override async Task ConfirmarAsync()
+        /// <summary>A new record is shown too, so the fields start at its defaults.</summary>
+        protected override void Popular()
         {
-            if (!Validar())
+            if (_id > 0) txtCodigo.EditValue = Codigo(Entidade);
+            Popular(Entidade);
+            if (Modo == ModoTela.Consultar) Controls.MakeAllDXControlsReadOnly();
+        }
+
+        protected override async Task<bool> ConfirmarAsync()
+        {
+            var entidade = Entidade;
+            PopularEntidade(entidade);
+            await Task.Run(() => Salvar(entidade));
+            EntidadeSalva = entidade;
+            DadosModificados = true;
+
+            if (TelaGrid != null)
             {
-                return;
+                await TelaGrid.AtualizarAsync();
             }
 
-            IniciarOperacao();
-            try
-            {
-                var entidade = Entidade;
-                PopularEntidade(entidade);
-                await Task.Run(() => Salvar(entidade));
-                EntidadeSalva = entidade;
-                DadosModificados = true;
+            if (Modo != ModoTela.Incluir) return true;
 
-                if (TelaGrid != null)
-                {
-                    await TelaGrid.AtualizarAsync();
-                }
-
-                if (Modo == ModoTela.Incluir)
-                {
-                    Entidade = new T();
-                    txtCodigo.EditValue = null;
-                    Popular(Entidade);
-                    FinalizarOperacao();
-                    this.ChangeFocus(PrimeiroCampo);
-                }
-                else
-                {
-                    Close();
-                }
-            }
-            catch (Exception ex)
-            {
-                FinalizarOperacao();
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
+            Entidade = new T();
+            txtCodigo.EditValue = null;
+            Popular(Entidade);
+            this.ChangeFocus(PrimeiroCampo);
+            return false;
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Threading.Tasks;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Business;
@@ -19,60 +18,20 @@ namespace ELLEVIO.UI.Estoque
         {
             _preferencias = preferencias;
             _viewer = viewer;
-            Load += Form_Load;
-            // While the bar is visible, loading or processing is still running.
-            FormClosing += (s, e) => e.Cancel = _progressInfoAdapter.Visible;
         }
 
         protected XtraReport Relatorio { get; set; }
 
-        public virtual Task CarregarDependenciasAsync() => Task.CompletedTask;
-
-        protected virtual void PopularDependencias() { }
-
-        protected abstract bool Validar();
-
         /// <summary>Reads the filters (on the UI thread), then builds Relatorio off it.</summary>
         public abstract Task ProcessarAsync();
 
-        private async void Form_Load(object sender, EventArgs e)
+        protected override async Task<bool> ConfirmarAsync()
         {
-            IniciarOperacao();
-            try
-            {
-                await CarregarDependenciasAsync();
-                PopularDependencias();
-                FinalizarOperacao();
-            }
-            catch (Exception ex)
-            {
-                FinalizarOperacao();
-                TratadorDeErro.Instancia.Tratar(ex);
-                Close();
-            }
-        }
-
-        protected override async Task ConfirmarAsync()
-        {
-            if (!Validar())
-            {
-                return;
-            }
-
-            IniciarOperacao();
-            try
-            {
-                await ProcessarAsync();
-                FinalizarOperacao();
-                Hide();
-                _viewer.Show(Relatorio, Text, true);
-                Close();
-            }
-            catch (Exception ex)
-            {
-                FinalizarOperacao();
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
+            await ProcessarAsync();
+            FinalizarOperacao();
+            Hide();
+            _viewer.Show(Relatorio, Text, true);
+            return true;
         }
     }
 }

@@ -3,6 +3,7 @@ using ELLEVIO.Business.Financeiro.Comandos;
 using ELLEVIO.Business.Financeiro.Consultas;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Linq;
 using System.Threading.Tasks;

@@ -7,6 +7,7 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Cadastros.Dto;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Financeiro.Servicos;
 using System;
 using System.Collections.Generic;

@@ -9,6 +9,7 @@ using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Model.Financeiro.Cobranca;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

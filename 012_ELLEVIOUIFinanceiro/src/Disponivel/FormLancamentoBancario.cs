@@ -6,6 +6,7 @@ using ELLEVIO.Business.Financeiro.Consultas;
 using ELLEVIO.Model;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Shared;
 using System;
 using System.Collections.Generic;

@@ -6,6 +6,7 @@ using ELLEVIO.Business.Financeiro.Comandos;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Financeiro.Servicos;
 using System;
 using System.Collections.Generic;

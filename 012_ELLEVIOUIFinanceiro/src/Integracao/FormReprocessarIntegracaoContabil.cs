@@ -4,6 +4,7 @@ using ELLEVIO.Business.Financeiro.Comandos;
 using ELLEVIO.Model.Cadastros;
 using ELLEVIO.Model.Interfaces;
 using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,6 @@
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Business;
+using ELLEVIO.UI.Cadastros;
 using System.Drawing;
 using System.Threading.Tasks;
 

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using ELLEVIO.Business.Financeiro.Comandos;
 using ELLEVIO.Business.Financeiro.Consultas;
 using ELLEVIO.Model.Financeiro;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Forms;

@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using ELLEVIO.Business.Financeiro;
 using ELLEVIO.Business.Financeiro.Comandos;
 using ELLEVIO.Model.Financeiro;
+using ELLEVIO.UI.Cadastros;
 using System;
 using System.Collections.Generic;
 using System.Linq;

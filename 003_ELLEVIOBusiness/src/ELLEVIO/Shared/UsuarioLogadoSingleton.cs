@@ -18,7 +18,8 @@ namespace ELLEVIO.Shared
             // No warehouse means no permission.
             if (deposito is null) return false;
 
-            return User.HasPermission(deposito.ObterIdentificadorDeOperacaoDeSeguranca());
+            // As on the ribbon, an administrator needs no grant (a new warehouse's operation has none yet).
+            return User.IsAdministrator || User.HasPermission(deposito.ObterIdentificadorDeOperacaoDeSeguranca());
         }
 
         /// <summary>

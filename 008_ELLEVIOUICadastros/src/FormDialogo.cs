@@ -7,10 +7,10 @@ using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace ELLEVIO.UI.Financeiro
+namespace ELLEVIO.UI.Cadastros
 {
     /// <summary>
-    /// Dialog of the financial module: the fields laid out one under the other, the dependencies
+    /// Dialog: the fields laid out one under the other (or where Campo puts them), the dependencies
     /// loaded on opening, and the confirm button that runs ConfirmarAsync (closing with OK when it
     /// returns true).
     /// </summary>
@@ -24,15 +24,17 @@ namespace ELLEVIO.UI.Financeiro
         protected TextEdit txtDataInicial;
         protected TextEdit txtDataFinal;
 
-        protected FormDialogo(string titulo, string confirmar = "&OK")
+        protected FormDialogo(string titulo, string confirmar = "&OK", int largura = 450, int altura = 0)
         {
             Text = titulo;
+            ClientSize = new Size(largura, altura);
             btnConfirmar.Text = confirmar;
             FormBorderStyle = FormBorderStyle.FixedSingle;
             MaximizeBox = false;
             MinimizeBox = false;
             StartPosition = FormStartPosition.CenterParent;
             CancelButton = btnCancelar;
+            btnCancelar.Click += (s, e) => Close();
             btnConfirmar.Click += btnConfirmar_Click;
             Controls.AddRange(new Control[] { marqueeProgressBarControl1, btnConfirmar, btnCancelar });
             _progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(marqueeProgressBarControl1);
@@ -40,10 +42,19 @@ namespace ELLEVIO.UI.Financeiro
             FormClosing += (s, e) => e.Cancel = _progressInfoAdapter.Visible;
         }
 
+        public DialogResult Resultado => DialogResult;
+
+        protected virtual Control PrimeiroCampo => null;
+
         /// <summary>Runs the dialog's job; true closes it with OK.</summary>
-        protected abstract Task<bool> ConfirmarAsync();
+        protected virtual Task<bool> ConfirmarAsync() => Task.FromResult(true);
 
         protected virtual void PopularDependencias()
+        {
+        }
+
+        /// <summary>Fills the fields once the dependencies are in.</summary>
+        protected virtual void Popular()
         {
         }
 
@@ -65,12 +76,19 @@ namespace ELLEVIO.UI.Financeiro
 
         protected T Campo<T>(string rotulo, T controle, int largura, int x = 16) where T : Control
         {
-            if (rotulo != null) Controls.Add(new LabelControl { Text = rotulo, Location = new Point(x, _y) });
-            controle.Location = new Point(x, _y + 16);
+            Campo(rotulo, controle, x, _y, largura);
+            _y += 46;
+            return controle;
+        }
+
+        /// <summary>Puts the control at (x, y + 16) with its caption above it.</summary>
+        protected T Campo<T>(string rotulo, T controle, int x, int y, int largura) where T : Control
+        {
+            if (rotulo != null) Controls.Add(new LabelControl { Text = rotulo, Location = new Point(x, y) });
+            controle.Location = new Point(x, y + 16);
             controle.Width = largura;
             if (controle is TextEdit texto) texto.EnterMoveNextControl = true;
             Controls.Add(controle);
-            _y += 46;
             return controle;
         }
 
@@ -85,21 +103,30 @@ namespace ELLEVIO.UI.Financeiro
             txtDataFinal.EditValue = hoje.ToString("dd/MM/yyyy");
         }
 
-        protected static TextEdit Data()
+        protected static TextEdit Numero(object valor, int tamanho)
         {
-            var texto = new TextEdit();
+            var texto = new TextEdit { EditValue = valor };
+            texto.Properties.MaxLength = tamanho;
+            return texto;
+        }
+
+        protected static TextEdit Data(DateTime? valor = null)
+        {
+            var texto = new TextEdit { EditValue = valor?.ToString("dd/MM/yyyy") };
             texto.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
             texto.Properties.MaskSettings.Set("mask", "00/00/0000");
             return texto;
         }
 
-        protected ComboBoxEdit Opcoes(string rotulo, int largura, params object[] itens)
+        protected ComboBoxEdit Opcoes(string rotulo, int largura, params object[] itens) => Campo(rotulo, Opcoes(0, itens), largura);
+
+        protected static ComboBoxEdit Opcoes(int selecionado, params object[] itens)
         {
-            var combo = new ComboBoxEdit();
+            var combo = new ComboBoxEdit { EnterMoveNextControl = true };
             combo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             combo.Properties.Items.AddRange(itens);
-            combo.SelectedIndex = 0;
-            return Campo(rotulo, combo, largura);
+            combo.SelectedIndex = selecionado;
+            return combo;
         }
 
         protected SearchLookUpEdit Lista(string rotulo, string texto, string chave, int largura = 400)
@@ -137,7 +164,7 @@ namespace ELLEVIO.UI.Financeiro
 
         private async void Form_Load(object sender, EventArgs e)
         {
-            ClientSize = new Size(Math.Max(ClientSize.Width, 450), _y + 50);
+            ClientSize = new Size(ClientSize.Width, Math.Max(ClientSize.Height, _y + 50));
             btnConfirmar.Location = new Point(ClientSize.Width - 182, ClientSize.Height - 36);
             btnCancelar.Location = new Point(ClientSize.Width - 93, ClientSize.Height - 36);
             IniciarOperacao();
@@ -145,7 +172,9 @@ namespace ELLEVIO.UI.Financeiro
             {
                 await CarregarDependenciasAsync();
                 PopularDependencias();
+                Popular();
                 FinalizarOperacao();
+                if (PrimeiroCampo != null) this.ChangeFocus(PrimeiroCampo);
             }
             catch (Exception ex)
             {
