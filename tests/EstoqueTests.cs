@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Estoque;
-using ELLEVIO.Model.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
 using ELLEVIO.UI.Estoque;
 using ELLEVIO.Shared;
@@ -30,7 +28,9 @@ namespace ELLEVIO.Tests
             Assert.DoesNotContain(vistas, v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
             var deposito = new ControladorDeposito().Consultar().First(x => x.Nome == nome);
             Assert.Equal(1L, Convert.ToInt64(Banco.Valor("select count(*) from goperacao where Identificador = @i", ("@i", deposito.ObterIdentificadorDeOperacaoDeSeguranca()))));
-            Assert.True(UsuarioLogadoSingleton.TemPermissaoParaDeposito(deposito));
+            var permitido = UsuarioLogadoSingleton.TemPermissaoParaDeposito(deposito);
+            Banco.Valor("delete from est_deposito where DepositoId = @d; delete from goperacao where Identificador = @i", ("@d", deposito.DepositoId), ("@i", deposito.ObterIdentificadorDeOperacaoDeSeguranca()));
+            Assert.True(permitido);
         }
 
         [Fact]
@@ -49,6 +49,8 @@ namespace ELLEVIO.Tests
                 Filial = FilialSingleton.Instancia.FilialLogada, DataInicial = new DateTime(2001, 2, 3), DataFinal = new DateTime(2001, 2, 3), Tipo = TipoMovimentacaoEstoque.Entrada
             });
 
+            Banco.Valor("delete from est_movimento_item where MovimentoId = @m; delete from est_movimento where MovimentoId = @m; delete from est_produto where ProdutoId = @p; delete from est_unidade_medida where UnidadeMedidaId = @u; delete from cad_pessoa where PessoaId = @e",
+                ("@m", movimento), ("@p", produto), ("@u", unidade), ("@e", pessoa));
             Assert.Contains(itens, x => x.ProdutoId == produto && x.MovimentoId == movimento);
         }
     }

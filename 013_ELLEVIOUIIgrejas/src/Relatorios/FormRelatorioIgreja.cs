@@ -4,49 +4,31 @@ using ELLEVIO.Business;
 using ELLEVIO.Business.Igrejas;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
-using ELLEVIO.Shared.Services;
+using ELLEVIO.UI.Cadastros;
 using ELLEVIO.UI.Shared;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 
 namespace ELLEVIO.UI.Igrejas.Relatorios
 {
     /// <summary>
     /// Settings dialog of a report of the church module: the filters are read on the UI thread
     /// (Preparar), the report is built on a worker thread and handed to the viewer, and the dialog
-    /// closes. Closing is refused while the work runs.
+    /// closes.
     /// </summary>
-    public abstract class FormRelatorioIgreja : XtraForm, ITelaRelatorio
+    public abstract class FormRelatorioIgreja : FormDialogo, ITelaRelatorio
     {
         private readonly IReportViewer _viewer;
-        private readonly IProgressInfoAdapter _progressInfoAdapter;
-        private readonly MarqueeProgressBarControl marqueeProgressBarControl1 = new MarqueeProgressBarControl { Dock = DockStyle.Top, Height = 8 };
-        private readonly SimpleButton btnVisualizar = new SimpleButton { Text = "&Visualizar", Size = new Size(75, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
-        private readonly SimpleButton btnCancelar = new SimpleButton { Text = "&Cancelar", Size = new Size(75, 26), Anchor = AnchorStyles.Bottom | AnchorStyles.Right };
         private Func<XtraReport> _montar;
         private XtraReport _report;
         private IDXSearchLookUpEditController<ClsIgrejaDto> _igreja;
         private IDXSearchLookUpEditController<Cargo> _cargo;
 
-        protected FormRelatorioIgreja(IReportViewer viewer, string titulo, int altura)
+        protected FormRelatorioIgreja(IReportViewer viewer, string titulo, int altura) : base(titulo, "&Visualizar", 480, altura)
         {
             _viewer = viewer;
-            Text = titulo;
-            ClientSize = new Size(480, altura);
-            FormBorderStyle = FormBorderStyle.FixedSingle;
-            MaximizeBox = MinimizeBox = false;
-            StartPosition = FormStartPosition.CenterScreen;
-            btnVisualizar.Location = new Point(312, altura - 36);
-            btnCancelar.Location = new Point(393, altura - 36);
-            btnVisualizar.Click += btnVisualizar_Click;
-            btnCancelar.Click += (s, e) => Close();
-            Controls.AddRange(new Control[] { marqueeProgressBarControl1, btnVisualizar, btnCancelar });
-            _progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(marqueeProgressBarControl1);
-            Load += Form_Load;
-            FormClosing += (s, e) => e.Cancel = _progressInfoAdapter.Visible;
         }
 
         /// <summary>Title shown by the viewer.</summary>
@@ -61,15 +43,6 @@ namespace ELLEVIO.UI.Igrejas.Relatorios
 
         #region Campos
 
-        protected T Campo<T>(string rotulo, T controle, int x, int y, int largura) where T : Control
-        {
-            if (rotulo != null) Controls.Add(new LabelControl { Text = rotulo, Location = new Point(x, y) });
-            controle.Location = new Point(x, y + 16);
-            controle.Width = largura;
-            Controls.Add(controle);
-            return controle;
-        }
-
         protected static ComboBoxEdit Opcoes(params object[] itens)
         {
             var combo = new ComboBoxEdit { EnterMoveNextControl = true };
@@ -77,14 +50,6 @@ namespace ELLEVIO.UI.Igrejas.Relatorios
             combo.Properties.Items.AddRange(itens);
             combo.SelectedIndex = 0;
             return combo;
-        }
-
-        protected static TextEdit Data(DateTime valor)
-        {
-            var texto = new TextEdit { EnterMoveNextControl = true, EditValue = valor.ToString("dd/MM/yyyy") };
-            texto.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
-            texto.Properties.MaskSettings.Set("mask", "00/00/0000");
-            return texto;
         }
 
         /// <summary>Church picker; left empty, the report takes all churches.</summary>
@@ -107,60 +72,23 @@ namespace ELLEVIO.UI.Igrejas.Relatorios
                 .ValueProperty(x => x.CargoId).TextProperty(x => x.Descricao).TextControl(nome).DisplayLenght(2);
         }
 
-        protected bool Exigir(bool valido, string mensagem, Control campo)
-        {
-            if (valido) return true;
-            CustomMessageBox.Instance.ShowWarningMessage(mensagem);
-            this.ChangeFocus(campo);
-            return false;
-        }
-
         #endregion
 
-        private async void Form_Load(object sender, EventArgs e)
-        {
-            btnVisualizar.Enabled = btnCancelar.Enabled = false;
-            _progressInfoAdapter.Visible = true;
-            try
-            {
-                await CarregarDependenciasAsync();
-                _progressInfoAdapter.Visible = false;
-                btnVisualizar.Enabled = btnCancelar.Enabled = true;
-            }
-            catch (Exception ex)
-            {
-                _progressInfoAdapter.Visible = false;
-                TratadorDeErro.Instancia.Tratar(ex);
-                Close();
-            }
-        }
+        protected override bool Validar() => (_montar = Preparar()) != null;
 
-        private async void btnVisualizar_Click(object sender, EventArgs e)
+        protected override async Task<bool> ConfirmarAsync()
         {
-            _montar = Preparar();
-            if (_montar == null) return;
-            btnVisualizar.Enabled = btnCancelar.Enabled = false;
-            _progressInfoAdapter.Visible = true;
-            try
-            {
-                await ProcessarAsync();
-                _progressInfoAdapter.Visible = false;
-                Hide();
-                _viewer.Show(_report, TituloRelatorio);
-                Close();
-            }
-            catch (Exception ex)
-            {
-                btnVisualizar.Enabled = btnCancelar.Enabled = true;
-                _progressInfoAdapter.Visible = false;
-                TratadorDeErro.Instancia.Tratar(ex);
-            }
+            await ProcessarAsync();
+            FinalizarOperacao();
+            Hide();
+            _viewer.Show(_report, TituloRelatorio);
+            return true;
         }
 
         #region Interface ITelaRelatorio
 
         /// <summary>Fills the church and position pickers that the dialog has.</summary>
-        public virtual async Task CarregarDependenciasAsync()
+        public override async Task CarregarDependenciasAsync()
         {
             await Task.Run(() =>
             {
