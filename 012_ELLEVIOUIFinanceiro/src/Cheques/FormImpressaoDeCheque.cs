@@ -67,7 +67,7 @@ namespace ELLEVIO.UI.Financeiro
                 if (opcoes.ShowDialog(this) != DialogResult.OK) return;
                 var cheques = opcoes.UmChequePorTitulo
                     ? titulos.Select(t => Cheque(opcoes, t.ValorEmAberto, t.Pessoa?.RazaoSocial, TipoPagamentoCheque.Simples, t)).ToList()
-                    : new List<Cheque> { Cheque(opcoes, titulos.Sum(t => t.ValorEmAberto), titulos[0].Pessoa?.RazaoSocial, TipoPagamentoCheque.Multiplo, titulos.ToArray()) };
+                    : new List<Cheque> { Cheque(opcoes, titulos.Sum(t => t.ValorEmAberto), titulos[0].Pessoa?.RazaoSocial, TipoPagamentoCheque.Simples, titulos.ToArray()) };
                 await ExecutarAsync(() =>
                 {
                     opcoes.Imprimir(cheques);
@@ -89,7 +89,11 @@ namespace ELLEVIO.UI.Financeiro
                 Complemento = titulos[0].Historico,
                 Tipo = tipo
             };
-            foreach (var titulo in titulos) cheque.AdicionarTitulo(titulo);
+            foreach (var titulo in titulos)
+            {
+                cheque.AdicionarTitulo(titulo);
+                cheque.Baixas.Add(new Baixa { TituloId = titulo.TituloId, Data = cheque.DataEmissao, Valor = titulo.ValorEmAberto });
+            }
             return cheque;
         }
     }
@@ -159,11 +163,13 @@ namespace ELLEVIO.UI.Financeiro
 
         protected override Task<bool> ConfirmarAsync() => Task.FromResult(true);
 
-        /// <summary>Prints the cheques with these options; a model that prints to a file leaves the file's path in a message.</summary>
+        /// <summary>Prints the cheques with these options; a model that prints to a file writes them to the file named as the device.</summary>
         public void Imprimir(IList<Cheque> cheques)
         {
             var resultado = new ImpressoraDeCheques().Imprimir(cheques, Modelo, txtDispositivo.Text, txtNumeroInicial.EditValue.ToInt(), txtLocal.Text);
-            if (Modelo.ImprimirParaArquivo && File.Exists(resultado)) CustomMessageBox.Instance.ShowInformationMessage("Cheques gravados em " + resultado);
+            if (!Modelo.ImprimirParaArquivo) return;
+            File.WriteAllText(txtDispositivo.Text, resultado);
+            CustomMessageBox.Instance.ShowInformationMessage("Cheques gravados em " + txtDispositivo.Text);
         }
     }
 
