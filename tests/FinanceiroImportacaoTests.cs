@@ -18,15 +18,9 @@ namespace ELLEVIO.Tests
     /// The imports and cheque printing of the Financeiro page: each clicked on the ribbon, its
     /// screen filled as a user would, a file made here read, and the rows it writes read back.
     /// </summary>
-    public class FinanceiroImportacaoTests : IDisposable
+    public class FinanceiroImportacaoTests
     {
         static readonly Tela Tela = Tela.Instancia;
-        readonly CultureInfo _cultura = CultureInfo.DefaultThreadCurrentCulture;
-
-        // The program's Main makes pt-BR every thread's culture; the imports run on worker threads.
-        public FinanceiroImportacaoTests() => CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("pt-BR");
-
-        public void Dispose() => CultureInfo.DefaultThreadCurrentCulture = _cultura;
 
         #region Apoio
 

@@ -29,6 +29,8 @@ namespace ELLEVIO.Tests
         Tela()
         {
             Banco.Iniciar();
+            // As Main does: pt-BR for every thread, the workers of the screens too.
+            CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("pt-BR");
             var pronto = new ManualResetEventSlim();
             Form raiz = null;
             var thread = new Thread(() =>
