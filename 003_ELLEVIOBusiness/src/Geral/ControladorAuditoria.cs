@@ -33,7 +33,7 @@ namespace ELLEVIO.Business.Geral
 
             // A blank or whitespace-only filter adds no condition on the metadata.
             if (! string.IsNullOrWhiteSpace(filtro))
-                consulta = consulta.Where(x => x.Metadados.Contains(filtro));
+                consulta = consulta.Where(x => x.Metadados.IndexOf(filtro) >= 0); // the provider sends Contains(variable) as LIKE '%p__linq__0%'
 
             // Newest entries come first, ordered by RegistroId rather than by DataHora.
             return consulta.OrderByDescending(x => x.RegistroId).ToList();
