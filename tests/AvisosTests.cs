@@ -150,8 +150,7 @@ namespace ELLEVIO.Tests
             Tela.Instancia.AbrirSistema();
             long antes = Convert.ToInt64(Banco.Valor(sql));
             Tela.Instancia.NovoSistema();
-            Thread.Sleep(2000);
-            Assert.Equal(antes + 1, Convert.ToInt64(Banco.Valor(sql)));
+            Assert.Equal(antes + 1, Esperar(() => Convert.ToInt64(Banco.Valor(sql)), n => n > antes));
         }
 
         // The other jobs of the "Arquivo" page, run from their ribbon buttons.
