@@ -127,6 +127,10 @@ namespace ELLEVIO.Business.Contabilidade
                 {
                     repositorioLancamento.Salvar(par.Debito);
                     repositorioLancamento.Salvar(par.Credito);
+                    // The key marks both sides as imported, so the next reading of the sheet finds them.
+                    if (par.Debito.ChaveImportacaoElmeza != null)
+                        context.Database.ExecuteSqlCommand("UPDATE ctb_diario SET ChaveImportacaoElmeza = {0} WHERE LancamentoId IN ({1}, {2})",
+                            par.Debito.ChaveImportacaoElmeza, par.Debito.LancamentoId, par.Credito.LancamentoId);
                     context.PartidasContabeis.Add(new Partida { LancamentoDebitoId = par.Debito.LancamentoId, LancamentoCreditoId = par.Credito.LancamentoId });
                     if (par.Demonstrativo != null)
                         repositorioLcdpr.Salvar(par.Demonstrativo);
