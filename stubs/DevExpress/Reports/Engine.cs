@@ -266,7 +266,10 @@ namespace DevExpress.XtraReports.UI
             if (b != null) Place(b);
         }
 
-        void EmitPageHeader() => Emit(Band<PageHeaderBand>());
+        // As in DevExpress, the page header is laid out once the page's rows are printed (FinishPage), so what
+        // Detail.BeforePrint sets on it shows; its room is kept at the top of the page.
+        float _headerY = -1;
+        void EmitPageHeader() { var h = Band<PageHeaderBand>(); if (h == null || !h.Visible) return; _headerY = _y; _y += h.HeightF; }
 
         void NewPage(bool first = false)
         {
@@ -286,6 +289,9 @@ namespace DevExpress.XtraReports.UI
 
         void FinishPage()
         {
+            var hb = _headerY < 0 ? null : RenderBand(Band<PageHeaderBand>(), -1, false);
+            if (hb != null) Add(hb.Bricks, _headerY);
+            _headerY = -1;
             var pf = Band<PageFooterBand>();
             var fb = pf == null ? null : RenderBand(pf, -1, false, true);
             if (fb != null) Add(fb.Bricks, _size.Height - B - fb.Height);

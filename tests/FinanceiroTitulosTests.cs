@@ -1,0 +1,395 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ELLEVIO.Tests
+{
+    /// <summary>
+    /// Financeiro: titles, settlements, bank entries, the cash book and its lock, receipts, the
+    /// registers and the reports, each from its ribbon button on rows the test inserts.
+    /// </summary>
+    public class FinanceiroTitulosTests : IDisposable
+    {
+        static readonly Tela tela = Tela.Instancia;
+        readonly CultureInfo _cultura = Thread.CurrentThread.CurrentCulture;
+
+        // What the UI thread runs for the test carries the test thread's culture: pt-BR, as Program.Main sets.
+        public FinanceiroTitulosTests()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+            _abertas = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+        }
+
+        readonly List<Form> _abertas;
+
+        /// <summary>Closes what a failed test left open, newest first.</summary>
+        public void Dispose()
+        {
+            foreach (var form in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(f => !_abertas.Contains(f) && f != tela.Sistema).Reverse().ToList()))
+                Fechar(form);
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = _cultura;
+        }
+
+        /// <summary>The registers a title needs: person, document, expense and revenue accounts, bank account, history.</summary>
+        sealed class Base
+        {
+            public int Pessoa, Documento, ContaDespesa, ContaReceita, BancoId, ContaBancaria, Historico;
+            public string Marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+
+            public Base()
+            {
+                Pessoa = Id("INSERT INTO cad_pessoa (RazaoSocial, NomeFantasia, Situacao, MunicipioId, Tipo, EstadoCivil, CpfCnpj, Endereco, Bairro) VALUES (@n, @n, 1, 1, 'F', 'N', '11144477735', 'RUA 2', 'CENTRO')", ("@n", "PESSOA " + Marca));
+                Documento = Id("INSERT INTO fin_documento (Nome) VALUES (@n)", ("@n", "DOC " + Marca));
+                var setor = Id("INSERT INTO fin_setor (Nome) VALUES (@n)", ("@n", "SETOR " + Marca));
+                var centro = Id("INSERT INTO fin_centro_custo (Nome) VALUES (@n)", ("@n", "CENTRO " + Marca));
+                var fonte = Id("INSERT INTO fin_fonte_receita (Nome) VALUES (@n)", ("@n", "FONTE " + Marca));
+                ContaDespesa = Id("INSERT INTO fin_plano_conta (Nome, Ativo, SetorId, CentroCustoId, Sinal) VALUES (@n, 1, @s, @c, 'D')", ("@n", "DESPESA " + Marca), ("@s", setor), ("@c", centro));
+                ContaReceita = Id("INSERT INTO fin_plano_conta (Nome, Ativo, SetorId, FonteReceitaId, Sinal) VALUES (@n, 1, @s, @f, 'C')", ("@n", "RECEITA " + Marca), ("@s", setor), ("@f", fonte));
+                BancoId = Convert.ToInt32(Banco.Valor("SELECT COALESCE(MAX(BancoId), 0) + 1 FROM fin_banco"));
+                Banco.Valor("INSERT INTO fin_banco (BancoId, Nome) VALUES (@b, @n)", ("@b", BancoId), ("@n", "BANCO " + Marca));
+                ContaBancaria = Id("INSERT INTO fin_conta_bancaria (Agencia, Numero, Nome, BancoId, FilialId) VALUES ('1', @n, @n, @b, 1)", ("@n", "CC " + Marca), ("@b", BancoId));
+                Historico = Id("INSERT INTO fin_historico (Nome) VALUES (@n)", ("@n", "HIST " + Marca));
+            }
+        }
+
+        /// <summary>An open title of the base's person, with its cost line.</summary>
+        static int Titulo(Base b, string classificacao, decimal valor, string numero)
+        {
+            var id = Id("INSERT INTO fin_titulo (NumeroTitulo, Parcela, Parcelas, DataEmissao, DataVencimento, Valor, Historico, FilialId, PessoaId, DocumentoId, Classificacao, Situacao) VALUES (@n, 1, 1, '2026-02-01', '2026-02-20', @v, @n, 1, @p, @d, @c, 'A')",
+                ("@n", numero), ("@v", valor), ("@p", b.Pessoa), ("@d", b.Documento), ("@c", classificacao));
+            Banco.Valor("INSERT INTO fin_movimento_custo (Valor, TituloId, ContaId) VALUES (@v, @t, @c)", ("@v", valor), ("@t", id), ("@c", classificacao == "P" ? b.ContaDespesa : b.ContaReceita));
+            return id;
+        }
+
+        static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql + "; SELECT LAST_INSERT_ID()", p));
+
+        static void Esperar(Func<bool> condicao)
+        {
+            var limite = DateTime.Now.AddSeconds(60);
+            while (!tela.Executar(condicao)) { Assert.True(DateTime.Now < limite, "tempo esgotado: " + tela.Executar(() => string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.Visible ? "" : "(oculta)"))))); Thread.Sleep(100); }
+        }
+
+        /// <summary>No progress bar of the window runs (its loading or saving is over).</summary>
+        static void Ocioso(Form form)
+        {
+            Thread.Sleep(300);
+            Esperar(() => form.IsDisposed || !Todos(form).OfType<DevExpress.XtraEditors.MarqueeProgressBarControl>().Any(m => m.Visible));
+        }
+
+        static IEnumerable<Control> Todos(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
+
+        /// <summary>Clicks a ribbon item (as Tela.Clicar) and returns the window of type T it opens, loaded and kept open.</summary>
+        static T Janela<T>(string botao) where T : Form
+        {
+            var item = (DevExpress.XtraBars.BarItem)C(tela.AbrirSistema(), botao);
+            var clique = typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            return Dialogo<T>(() => clique.Invoke(item, new object[] { null }));
+        }
+
+        /// <summary>Runs the action on the UI thread without waiting and returns the window of type T it opens, loaded.</summary>
+        static T Dialogo<T>(Action acao) where T : Form
+        {
+            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+            tela.Sistema.BeginInvoke(acao);
+            Form nova = null;
+            Esperar(() => (nova = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !antes.Contains(f))) != null);
+            var form = nova as T;
+            Assert.True(form != null, nova.GetType().Name + ": " + nova.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(nova));
+            Ocioso(form);
+            return form;
+        }
+
+        static Button Botao(Form form, string texto) => tela.Executar(() => Todos(form).OfType<Button>().First(b => b.Text == texto));
+
+        /// <summary>Focuses the grid row whose property has the value.</summary>
+        static void Focar(Form form, string propriedade, object valor) => tela.Executar(() =>
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)C(form, "gridView1");
+            var lista = (System.Collections.IList)((DevExpress.XtraGrid.GridControl)C(form, "grdDados")).DataSource;
+            var i = lista.Cast<object>().ToList().FindIndex(x => Equals(x.GetType().GetProperty(propriedade).GetValue(x), valor));
+            Assert.True(i >= 0, "linha " + valor);
+            view.FocusedRowHandle = view.GetRowHandle(i);
+            return 0;
+        });
+
+        /// <summary>The field under the caption (the generic editors lay each caption 16 pixels above its field).</summary>
+        static void Rotulo(Form form, string rotulo, object valor) => tela.Executar(() =>
+        {
+            var l = Todos(form).OfType<DevExpress.XtraEditors.LabelControl>().First(x => x.Text == rotulo);
+            var c = Todos(form).First(x => x.Left == l.Left && x.Top == l.Top + 16);
+            c.GetType().GetProperty("EditValue").SetValue(c, valor);
+            return 0;
+        });
+
+        /// <summary>A field of the window, declared in its class or a base class.</summary>
+        static object C(object form, string campo)
+        {
+            for (var t = form.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(campo, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(form);
+            }
+            throw new ArgumentException(campo);
+        }
+
+        static void Valor(object form, string campo, object valor) => tela.Executar(() => { var c = C(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
+
+        /// <summary>Clicks a button of the window; returns the messages and errors it raised once its work is over.</summary>
+        static List<string> Clicar(Form form, string botao)
+        {
+            var vistas = tela.Abrir(() => Pressionar((Button)C(form, botao)));
+            Ocioso(form);
+            return vistas;
+        }
+
+        /// <summary>Shows the tab pages that hold the button, as the user would, and clicks it.</summary>
+        static void Pressionar(Button botao)
+        {
+            for (Control c = botao; c != null; c = c.Parent)
+                if (c is TabPage pagina) ((TabControl)pagina.Parent).SelectedTab = pagina;
+            botao.PerformClick();
+        }
+
+        /// <summary>The text of the pages of the report preview the action opens (closed afterwards).</summary>
+        static string Relatorio(Action acao)
+        {
+            var antes = tela.Executar(() => Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().ToList());
+            var vistas = tela.Abrir(acao, manter: true);
+            Assert.True(Mensagens(vistas).SequenceEqual(new[] { "PrintPreviewFormEx" }), string.Join("\n", vistas));
+            var previa = tela.Executar(() => Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last(f => !antes.Contains(f)));
+            var texto = tela.Executar(() => string.Join("\n", previa.PrintingSystem.Pages.SelectMany(x => x.Bricks).Select(x => x.Text)));
+            Fechar(previa);
+            return texto;
+        }
+
+        static void Fechar(Form form)
+        {
+            tela.Executar(() => { form.Close(); return 0; });
+            Thread.Sleep(200);
+            tela.Executar(() => { form.Dispose(); return 0; });
+        }
+
+        /// <summary>The windows and messages, without the errors of the shared log (other programs beside write it too; an error of
+        /// this one also comes up as a message).</summary>
+        static List<string> Mensagens(List<string> vistas) => vistas.Where(v => !v.StartsWith("ERRO")).ToList();
+
+        static List<string> Nada(List<string> vistas)
+        {
+            Assert.True(Mensagens(vistas).Count == 0, string.Join("\n", vistas));
+            return vistas;
+        }
+
+        [Fact]
+        public void UmTituloAPagarAvulsoQuitadoGravaTituloCustoBaixaELancamentoBancario()
+        {
+            var b = new Base();
+            var form = Janela<ELLEVIO.UI.Financeiro.FormTituloNovoAvulso>("btnTituloPagarAvulso");
+            Valor(form, "ctlPessoa", b.Pessoa);
+            Valor(form, "ctlDocumento", b.Documento);
+            Valor(form, "txtNumeroTitulo", "NF" + b.Marca);
+            Valor(form, "txtDataEmissao", "01/03/2026");
+            Valor(form, "txtDataVencimento", "10/03/2026");
+            Valor(form, "txtValor", 150.00m);
+            Valor(form, "ctlConta", b.ContaDespesa);
+            Valor(form, "txtValorCusto", 150.00m);
+            Nada(Clicar(form, "btnAdicionarCusto"));
+            Valor(form, "txtDataQuitacao", "12/03/2026");
+            Valor(form, "txtJuros", 5.00m);
+            Valor(form, "ctlContaBancaria", "CC " + b.Marca);
+            Valor(form, "ctlHistoricoBancario", b.Historico);
+            Nada(Clicar(form, "btnSalvar"));
+            Fechar(form);
+
+            var titulo = Convert.ToInt32(Banco.Valor("SELECT TituloId FROM fin_titulo WHERE NumeroTitulo = @n AND PessoaId = @p", ("@n", "NF" + b.Marca), ("@p", b.Pessoa)));
+            Assert.Equal("P|Q|150.00", Banco.Valor("SELECT CONCAT(Classificacao, '|', Situacao, '|', Valor) FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
+            Assert.Equal(150.00m, Banco.Valor("SELECT SUM(Valor) FROM fin_movimento_custo WHERE TituloId = @t AND ContaId = @c", ("@t", titulo), ("@c", b.ContaDespesa)));
+            Assert.Equal("150.00|5.00", Banco.Valor("SELECT CONCAT(Valor, '|', Juros) FROM fin_baixa WHERE TituloId = @t", ("@t", titulo)));
+            Assert.Equal(1L, Banco.Valor("SELECT COUNT(*) FROM fin_lancamento_bancario WHERE ContaBancariaId = @c AND Data = '2026-03-12'", ("@c", b.ContaBancaria)));
+        }
+    
+        [Fact]
+        public void UmTituloAReceberParceladoGravaUmTituloPorParcela()
+        {
+            var b = new Base();
+            var form = Janela<ELLEVIO.UI.Financeiro.FormTituloNovoMultiplo>("btnTituloReceberMultiplo");
+            Valor(form, "ctlPessoa", b.Pessoa);
+            Valor(form, "ctlDocumento", b.Documento);
+            Valor(form, "txtNumeroTitulo", "PC" + b.Marca);
+            Valor(form, "txtDataEmissao", "01/03/2026");
+            Valor(form, "txtVencimentoBase", "10/03/2026");
+            Valor(form, "txtParcelaInicial", 1);
+            Valor(form, "txtParcelaFinal", 3);
+            Valor(form, "txtIntervalo", 30);
+            Valor(form, "txtValorParcelaIntervalado", 100.00m);
+            Nada(Clicar(form, "btnGerarParcelas"));
+            Valor(form, "ctlConta", b.ContaReceita);
+            Valor(form, "txtValorCusto", 300.00m);
+            Nada(Clicar(form, "btnAdicionarCusto"));
+            Nada(Clicar(form, "btnSalvar"));
+            Fechar(form);
+
+            Assert.Equal("1/3 2026-03-10 100.00 R A|2/3 2026-04-10 100.00 R A|3/3 2026-05-10 100.00 R A", Banco.Valor(
+                "SELECT GROUP_CONCAT(CONCAT(Parcela, '/', Parcelas, ' ', DATE(DataVencimento), ' ', Valor, ' ', Classificacao, ' ', Situacao) ORDER BY Parcela SEPARATOR '|') FROM fin_titulo WHERE NumeroTitulo = @n", ("@n", "PC" + b.Marca)));
+            Assert.Equal(300.00m, Banco.Valor("SELECT SUM(c.Valor) FROM fin_movimento_custo c JOIN fin_titulo t ON t.TituloId = c.TituloId WHERE t.NumeroTitulo = @n", ("@n", "PC" + b.Marca)));
+        }
+
+        [Fact]
+        public void ContasAPagarMostraOTituloEABaixaParcialNaoPassaDoValorEmAberto()
+        {
+            var b = new Base();
+            var id = Titulo(b, "P", 200.00m, "CP" + b.Marca);
+            var grade = Janela<ELLEVIO.UI.Financeiro.FormTituloMestreDetalhe>("btnFinanceiroContasPagar");
+            Focar(grade, "TituloId", id);
+
+            var baixa = Dialogo<ELLEVIO.UI.Financeiro.FormTituloBaixa>(() => Pressionar(Botao(grade, "&Baixar")));
+            Valor(baixa, "txtData", "05/03/2026");
+            Valor(baixa, "txtValor", 250.00m);
+            Assert.Contains("MessageBox: O valor da baixa deve ser maior que zero e não superior ao valor em aberto.", Clicar(baixa, "btnConfirmar"));
+            Valor(baixa, "txtValor", 80.00m);
+            Valor(baixa, "ctlContaBancaria", b.ContaBancaria);
+            Valor(baixa, "ctlHistorico", b.Historico);
+            Nada(Clicar(baixa, "btnConfirmar"));
+            Ocioso(grade);
+
+            Assert.Equal("P", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", id)));
+            Assert.Equal("80.00", Banco.Valor("SELECT GROUP_CONCAT(Valor) FROM fin_baixa WHERE TituloId = @t", ("@t", id)));
+            Assert.Equal("D 80.00", Banco.Valor("SELECT CONCAT(Sinal, ' ', Valor) FROM fin_lancamento_bancario WHERE ContaBancariaId = @c", ("@c", b.ContaBancaria)));
+            var linha = tela.Executar(() => ((List<ELLEVIO.Model.Financeiro.TituloDto>)((DevExpress.XtraGrid.GridControl)C(grade, "grdDados")).DataSource).First(x => x.TituloId == id));
+            Assert.Equal(120.00m, linha.ValorEmAberto);
+            Fechar(grade);
+        }
+    
+        [Fact]
+        public void OCaixaBloqueadoRecusaABaixaNoDiaEAposLiberadoAceita()
+        {
+            var b = new Base();
+            Periodo(Janela<ELLEVIO.UI.Financeiro.FormBloqueioCaixa>("btnFinanceiroBloquearCaixa"), "10/01/2001", "11/01/2001", "MessageBox: Caixa bloqueado no período.");
+            Assert.Equal("1|1|ADMIN", Banco.Valor("SELECT CONCAT(MIN(Bloqueado), '|', MAX(Bloqueado), '|', MAX(UsuarioOperacao)) FROM fin_situacao_caixa WHERE FilialId = 1 AND Data BETWEEN '2001-01-10' AND '2001-01-11'"));
+            var consulta = Janela<ELLEVIO.UI.Financeiro.FormConsultaBloqueioCaixa>("btnFinanceiroConsultarSituacao");
+            Assert.Contains(tela.Executar(() => ((ELLEVIO.UI.Financeiro.FormConsultaBloqueioCaixa)consulta).Dados), x => x.Data == new DateTime(2001, 1, 11) && x.Bloqueado);
+            Fechar(consulta);
+
+            var form = Janela<ELLEVIO.UI.Financeiro.FormTituloNovoAvulso>("btnTituloReceberAvulso");
+            Valor(form, "ctlPessoa", b.Pessoa);
+            Valor(form, "ctlDocumento", b.Documento);
+            Valor(form, "txtNumeroTitulo", "BQ" + b.Marca);
+            Valor(form, "txtDataEmissao", "11/01/2001");
+            Valor(form, "txtDataVencimento", "11/01/2001");
+            Valor(form, "txtValor", 40.00m);
+            Valor(form, "ctlConta", b.ContaReceita);
+            Valor(form, "txtValorCusto", 40.00m);
+            Nada(Clicar(form, "btnAdicionarCusto"));
+            Valor(form, "txtDataQuitacao", "11/01/2001");
+            Assert.Equal(new[] { "MessageBox: O caixa está bloqueado para modificação na data da baixa: 11/01/2001." }, Mensagens(Clicar(form, "btnSalvar")));
+            Assert.Equal(0L, Banco.Valor("SELECT COUNT(*) FROM fin_titulo WHERE NumeroTitulo = @n", ("@n", "BQ" + b.Marca)));
+
+            Periodo(Janela<ELLEVIO.UI.Financeiro.FormBloqueioCaixa>("btnFinanceiroLiberarCaixa"), "10/01/2001", "11/01/2001", "MessageBox: Caixa liberado no período.");
+            Assert.Equal(0L, Banco.Valor("SELECT COUNT(*) FROM fin_situacao_caixa WHERE FilialId = 1 AND Data BETWEEN '2001-01-10' AND '2001-01-11' AND Bloqueado = 1"));
+            Nada(Clicar(form, "btnSalvar"));
+            Fechar(form);
+            Assert.Equal("R|Q", Banco.Valor("SELECT CONCAT(Classificacao, '|', Situacao) FROM fin_titulo WHERE NumeroTitulo = @n", ("@n", "BQ" + b.Marca)));
+        }
+
+        static void Periodo(Form form, string inicio, string fim, string mensagem)
+        {
+            Valor(form, "txtDataInicial", inicio);
+            Valor(form, "txtDataFinal", fim);
+            Assert.Equal(new[] { mensagem }, Mensagens(Clicar(form, "btnConfirmar")));
+            Assert.True(tela.Executar(() => form.IsDisposed || !form.Visible));
+        }
+    
+        [Fact]
+        public void ODisponivelDaContaMostraOsLancamentosIncluiEConcilia()
+        {
+            var b = new Base();
+            Banco.Valor("INSERT INTO fin_lancamento_bancario (Data, Valor, Sinal, ContaBancariaId, HistoricoId, Documento) VALUES ('2026-02-01', 500, 'C', @c, @h, 'SALDO')", ("@c", b.ContaBancaria), ("@h", b.Historico));
+            var seletor = Janela<ELLEVIO.UI.Cadastros.FormSelecionar<ELLEVIO.Model.Financeiro.ContaBancaria>>("btnFinanceiroLancamentosBancarios");
+            Focar(seletor, "ContaId", b.ContaBancaria);
+            var grade = Dialogo<ELLEVIO.UI.Financeiro.FormLancamentoBancario>(() => Pressionar(Botao(seletor, "&Selecionar")));
+            var dados = (ELLEVIO.UI.Financeiro.FormLancamentoBancario)grade;
+            Assert.Equal(new[] { "SALDO" }, tela.Executar(() => dados.Dados.Select(x => x.Documento).ToArray()));
+
+            var editor = Dialogo<ELLEVIO.UI.Financeiro.FormLancamentoBancarioNovo>(() => Pressionar(Botao(grade, "&Incluir")));
+            Rotulo(editor, "Data", "03/02/2026");
+            Rotulo(editor, "Sinal", ELLEVIO.Model.Sinal.Debito);
+            Rotulo(editor, "Histórico", b.Historico);
+            Rotulo(editor, "Documento", "TARIFA");
+            Rotulo(editor, "Valor", "12,50");
+            Nada(Clicar(editor, "btnSalvar"));
+            Fechar(editor);
+            Ocioso(grade);
+            Assert.Equal("D 12.50 2026-02-03", Banco.Valor("SELECT CONCAT(Sinal, ' ', Valor, ' ', DATE(Data)) FROM fin_lancamento_bancario WHERE ContaBancariaId = @c AND Documento = 'TARIFA'", ("@c", b.ContaBancaria)));
+            Assert.Equal(new[] { "SALDO", "TARIFA" }, tela.Executar(() => dados.Dados.Select(x => x.Documento).ToArray()));
+
+            Focar(grade, "Documento", "TARIFA");
+            Nada(tela.Abrir(() => Pressionar(Botao(grade, "&Conciliar"))));
+            Ocioso(grade);
+            Assert.Equal(DateTime.Today, Banco.Valor("SELECT DataConciliado FROM fin_lancamento_bancario WHERE ContaBancariaId = @c AND Documento = 'TARIFA'", ("@c", b.ContaBancaria)));
+            Fechar(grade);
+        }
+    
+        [Fact]
+        public void UmReciboGravadoSaiImpressoComOValorPorExtenso()
+        {
+            var marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var grade = Janela<ELLEVIO.UI.Financeiro.FormRecibo>("btnFinanceiroRecibos");
+            var editor = Dialogo<ELLEVIO.UI.Financeiro.FormReciboNovo>(() => Pressionar(Botao(grade, "&Incluir")));
+            Valor(editor, "txtData", "15/04/2026");
+            Valor(editor, "txtValor", 1250.00m);
+            Valor(editor, "txtBeneficiarioNome", "BENEFICIARIO " + marca);
+            Valor(editor, "txtPagadorNome", "PAGADOR " + marca);
+            Valor(editor, "txtHistorico", "ALUGUEL DE ABRIL");
+            Nada(Clicar(editor, "btnSalvar"));
+            Fechar(editor);
+            Ocioso(grade);
+            Assert.Equal("1250.00|ALUGUEL DE ABRIL|1", Banco.Valor("SELECT CONCAT(Valor, '|', Historico, '|', FilialId) FROM fin_recibo WHERE PagadorNome = @n", ("@n", "PAGADOR " + marca)));
+
+            var id = Convert.ToInt32(Banco.Valor("SELECT ReciboId FROM fin_recibo WHERE PagadorNome = @n", ("@n", "PAGADOR " + marca)));
+            Focar(grade, "ReciboId", id);
+            var texto = Relatorio(() => Pressionar(Botao(grade, "&Imprimir")));
+            Assert.Contains("PAGADOR " + marca, texto);
+            Assert.Contains("a importância de mil duzentos e cinquenta reais, referente a ALUGUEL DE ABRIL", texto);
+            Fechar(grade);
+        }
+
+        [Fact]
+        public void OsLancamentosDoCaixaMostramEImprimemAsEntradasDoPeriodo()
+        {
+            var b = new Base();
+            var id = Titulo(b, "R", 75.00m, "CX" + b.Marca);
+            Banco.Valor("UPDATE fin_titulo SET DataEmissao = '2003-06-10' WHERE TituloId = @t", ("@t", id));
+            var filtro = Janela<ELLEVIO.UI.Financeiro.FormTituloLancamentosDoCaixaFiltro>("btnFinanceiroLancamentosCaixaConferencia");
+            Valor(filtro, "txtDataInicial", "01/06/2003");
+            Valor(filtro, "txtDataFinal", "30/06/2003");
+            var caixa = Dialogo<ELLEVIO.UI.Financeiro.FormTituloLancamentosDoCaixa>(() => Pressionar((Button)C(filtro, "btnConfirmar")));
+            Assert.Contains(tela.Executar(() => ((ELLEVIO.UI.Financeiro.FormTituloLancamentosDoCaixa)caixa).Dados), x => x.TituloId == id);
+            var texto = Relatorio(() => Pressionar(Botao(caixa, "&Imprimir")));
+            Assert.Contains("CX" + b.Marca, texto);
+            Assert.Contains("PERÍODO: 01/06/2003 ATÉ 30/06/2003", texto);
+            Fechar(caixa);
+        }
+    
+        [Fact]
+        public void OEspelhoDoTituloAReceberTrazCabecalhoCustosEBaixas()
+        {
+            var b = new Base();
+            var id = Titulo(b, "R", 90.00m, "ES" + b.Marca);
+            Banco.Valor("INSERT INTO fin_baixa (TituloId, Data, Valor, Juros, Descontos) VALUES (@t, '2026-02-25', 30, 0, 0)", ("@t", id));
+            Banco.Valor("UPDATE fin_titulo SET Situacao = 'P' WHERE TituloId = @t", ("@t", id));
+            var grade = Janela<ELLEVIO.UI.Financeiro.FormTituloMestreDetalhe>("btnFinanceiroContasReceber");
+            Focar(grade, "TituloId", id);
+            var texto = Relatorio(() => Pressionar(Botao(grade, "E&spelho")));
+            Assert.Contains("ESPELHO DE CONTAS A RECEBER", texto);
+            Assert.DoesNotContain("ESPELHO DE CONTAS A PAGAR", texto);
+            Assert.Contains("EMPRESA PADRAO", texto);
+            Assert.Contains("PESSOA " + b.Marca, texto);
+            Assert.Contains("RECEITA " + b.Marca, texto);
+            Assert.Contains("25/02/2026", texto);
+            Fechar(grade);
+        }
+    }
+}
