@@ -391,5 +391,92 @@ namespace ELLEVIO.Tests
             Assert.Contains("25/02/2026", texto);
             Fechar(grade);
         }
+    
+        public static TheoryData<string, string, string> Cadastros => new TheoryData<string, string, string>
+        {
+            { "btnFinanceiroHistoricosPadrao", "fin_historico", "Nome" },
+            { "btnFinanceiroDocumento", "fin_documento", "Nome" },
+            { "btnSetores", "fin_setor", "Nome" },
+            { "btnFonteReceita", "fin_fonte_receita", "Nome" },
+            { "btnCentroCusto", "fin_centro_custo", "Nome" },
+            { "btnSubnivel1", "fin_subnivel1", "Nome" },
+            { "btnSubnivel2", "fin_subnivel2", "Nome" },
+            { "btnSubnivel3", "fin_subnivel3", "Nome" },
+            { "btnSubnivel4", "fin_subnivel4", "Nome" },
+            { "btnGrupoResultado", "fin_grupo_resultado", "Nome" },
+            { "btnFinanceiroTabelas_Agrupadores", "fin_plano_conta_agrupador", "Titulo" },
+        };
+
+        /// <summary>Each register: Incluir opens its editor, the record saved is in its table and in the list.</summary>
+        [Theory]
+        [MemberData(nameof(Cadastros))]
+        public void UmCadastroGravaPeloEditorEApareceNaLista(string botao, string tabela, string coluna)
+        {
+            var nome = "CAD " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var lista = Janela<Form>(botao);
+            var editor = Dialogo<Form>(() => Pressionar(Botao(lista, "&Incluir")));
+            tela.Executar(() =>
+            {
+                var campos = Todos(editor).Where(c => c.Visible).ToList();
+                var texto = campos.OfType<DevExpress.XtraEditors.TextEdit>().First(t => !t.Properties.ReadOnly && t.GetType() == typeof(DevExpress.XtraEditors.TextEdit));
+                texto.EditValue = nome;
+                foreach (var combo in campos.OfType<DevExpress.XtraEditors.ComboBoxEdit>()) combo.SelectedIndex = 0;
+                return 0;
+            });
+            Nada(Clicar(editor, "btnSalvar"));
+            Fechar(editor);
+            Ocioso(lista);
+            Assert.Equal(1L, Banco.Valor($"SELECT COUNT(*) FROM {tabela} WHERE {coluna} = @n", ("@n", nome)));
+            Assert.Contains(tela.Executar(() => ((System.Collections.IList)((DevExpress.XtraGrid.GridControl)C(lista, "grdDados")).DataSource).Cast<object>().ToList()),
+                x => Equals(x.GetType().GetProperty(coluna).GetValue(x), nome));
+            Fechar(lista);
+        }
+    
+        [Fact]
+        public void UmaContaDeReceitaDoPlanoExigeAFonteDeReceita()
+        {
+            var b = new Base();
+            var setor = Convert.ToInt32(Banco.Valor("SELECT SetorId FROM fin_plano_conta WHERE ContaId = @c", ("@c", b.ContaReceita)));
+            var fonte = Convert.ToInt32(Banco.Valor("SELECT FonteReceitaId FROM fin_plano_conta WHERE ContaId = @c", ("@c", b.ContaReceita)));
+            var lista = Janela<ELLEVIO.UI.Financeiro.FormConta>("btnPlanoContas");
+            var editor = Dialogo<ELLEVIO.UI.Financeiro.FormContaNovo>(() => Pressionar(Botao(lista, "&Incluir")));
+            Rotulo(editor, "Nome", "DOACOES " + b.Marca);
+            Rotulo(editor, "Sinal", ELLEVIO.Model.Sinal.Credito);
+            Rotulo(editor, "Setor", setor);
+            Assert.Equal(new[] { "MessageBox: Informe a fonte de receita." }, Mensagens(Clicar(editor, "btnSalvar")));
+            Rotulo(editor, "Fonte de receita (receitas)", fonte);
+            Nada(Clicar(editor, "btnSalvar"));
+            Fechar(editor);
+            Fechar(lista);
+            Assert.Equal($"C|{setor}|{fonte}", Banco.Valor("SELECT CONCAT(Sinal, '|', SetorId, '|', FonteReceitaId) FROM fin_plano_conta WHERE Nome = @n", ("@n", "DOACOES " + b.Marca)));
+        }
+    
+        [Fact]
+        public void ACalculadoraDeJurosSomaMultaEJurosDosDiasEmAtrasoERecusaPagamentoNoFimDeSemana()
+        {
+            var form = Janela<Form>("btnFinanceiroCalculadoraJuros");
+            Valor(form, "txtDataVencimento", "02/03/2026");
+            Valor(form, "txtValorOriginal", 1000m);
+            Valor(form, "cboTipoMulta", "Percentual");
+            Valor(form, "txtIndiceMulta", 2m);
+            Valor(form, "cboTipoJuros", "Percentual/mês");
+            Valor(form, "txtIndiceJuros", 3m);
+            Valor(form, "txtDataPagamento", "12/03/2026");
+            Assert.Equal("10|20,00|10,00|1.030,00", tela.Executar(() => string.Join("|", new[] { "txtDiasDeAtraso", "txtValorMulta", "txtValorJuros", "txtValorFinal" }.Select(c => ((Control)C(form, c)).Text))));
+            Assert.Contains(Mensagens(tela.Abrir(() => Valor(form, "txtDataPagamento", "14/03/2026"))), m => m.StartsWith("MessageBox: A data de pagamento não pode ser sábado ou domingo"));
+            Fechar(form);
+        }
+
+        [Fact]
+        public void OContadorDeDinheiroTotalizaAsCedulasEZera()
+        {
+            var form = Janela<ELLEVIO.UI.Financeiro.FormContadorDinheiro>("btnFinanceiroContadorDinheiro");
+            Valor(form, "txtQuantidade_0", 3);
+            Valor(form, "txtQuantidade_11", 2);
+            Assert.Equal("600,10", tela.Executar(() => ((Control)C(form, "txtTotalGeral")).Text));
+            Nada(Clicar(form, "btnZerar"));
+            Assert.Equal("0,00", tela.Executar(() => ((Control)C(form, "txtTotalGeral")).Text));
+            Fechar(form);
+        }
     }
 }
