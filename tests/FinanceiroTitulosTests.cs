@@ -37,7 +37,7 @@ namespace ELLEVIO.Tests
         /// <summary>The registers a title needs: person, document, expense and revenue accounts, bank account, history.</summary>
         sealed class Base
         {
-            public int Pessoa, Documento, ContaDespesa, ContaReceita, BancoId, ContaBancaria, Historico;
+            public int Pessoa, Documento, ContaDespesa, ContaReceita, BancoId, ContaBancaria, Historico, Nivel1;
             public string Marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
 
             public Base()
@@ -47,8 +47,9 @@ namespace ELLEVIO.Tests
                 var setor = Id("INSERT INTO fin_setor (Nome) VALUES (@n)", ("@n", "SETOR " + Marca));
                 var centro = Id("INSERT INTO fin_centro_custo (Nome) VALUES (@n)", ("@n", "CENTRO " + Marca));
                 var fonte = Id("INSERT INTO fin_fonte_receita (Nome) VALUES (@n)", ("@n", "FONTE " + Marca));
-                ContaDespesa = Id("INSERT INTO fin_plano_conta (Nome, Ativo, SetorId, CentroCustoId, Sinal) VALUES (@n, 1, @s, @c, 'D')", ("@n", "DESPESA " + Marca), ("@s", setor), ("@c", centro));
-                ContaReceita = Id("INSERT INTO fin_plano_conta (Nome, Ativo, SetorId, FonteReceitaId, Sinal) VALUES (@n, 1, @s, @f, 'C')", ("@n", "RECEITA " + Marca), ("@s", setor), ("@f", fonte));
+                Nivel1 = Id("INSERT INTO fin_subnivel1 (Nome) VALUES (@n)", ("@n", "NIVEL " + Marca));
+                ContaDespesa = Id("INSERT INTO fin_plano_conta (Nome, Ativo, SetorId, CentroCustoId, Nivel1Id, Sinal) VALUES (@n, 1, @s, @c, @n1, 'D')", ("@n", "DESPESA " + Marca), ("@s", setor), ("@c", centro), ("@n1", Nivel1));
+                ContaReceita = Id("INSERT INTO fin_plano_conta (Nome, Ativo, SetorId, FonteReceitaId, Nivel1Id, Sinal) VALUES (@n, 1, @s, @f, @n1, 'C')", ("@n", "RECEITA " + Marca), ("@s", setor), ("@f", fonte), ("@n1", Nivel1));
                 BancoId = Convert.ToInt32(Banco.Valor("SELECT COALESCE(MAX(BancoId), 0) + 1 FROM fin_banco"));
                 Banco.Valor("INSERT INTO fin_banco (BancoId, Nome) VALUES (@b, @n)", ("@b", BancoId), ("@n", "BANCO " + Marca));
                 ContaBancaria = Id("INSERT INTO fin_conta_bancaria (Agencia, Numero, Nome, BancoId, FilialId) VALUES ('1', @n, @n, @b, 1)", ("@n", "CC " + Marca), ("@b", BancoId));
@@ -433,7 +434,7 @@ namespace ELLEVIO.Tests
         }
     
         [Fact]
-        public void UmaContaDeReceitaDoPlanoExigeAFonteDeReceita()
+        public void UmaContaDoPlanoExigeOSubnivel1EAsDeReceitaAFonte()
         {
             var b = new Base();
             var setor = Convert.ToInt32(Banco.Valor("SELECT SetorId FROM fin_plano_conta WHERE ContaId = @c", ("@c", b.ContaReceita)));
@@ -443,12 +444,14 @@ namespace ELLEVIO.Tests
             Rotulo(editor, "Nome", "DOACOES " + b.Marca);
             Rotulo(editor, "Sinal", ELLEVIO.Model.Sinal.Credito);
             Rotulo(editor, "Setor", setor);
+            Assert.Equal(new[] { "MessageBox: Selecione: Sub-nível 1." }, Mensagens(Clicar(editor, "btnSalvar")));
+            Rotulo(editor, "Sub-nível 1", b.Nivel1);
             Assert.Equal(new[] { "MessageBox: Informe a fonte de receita." }, Mensagens(Clicar(editor, "btnSalvar")));
             Rotulo(editor, "Fonte de receita (receitas)", fonte);
             Nada(Clicar(editor, "btnSalvar"));
             Fechar(editor);
             Fechar(lista);
-            Assert.Equal($"C|{setor}|{fonte}", Banco.Valor("SELECT CONCAT(Sinal, '|', SetorId, '|', FonteReceitaId) FROM fin_plano_conta WHERE Nome = @n", ("@n", "DOACOES " + b.Marca)));
+            Assert.Equal($"C|{setor}|{fonte}|{b.Nivel1}", Banco.Valor("SELECT CONCAT(Sinal, '|', SetorId, '|', FonteReceitaId, '|', Nivel1Id) FROM fin_plano_conta WHERE Nome = @n", ("@n", "DOACOES " + b.Marca)));
         }
     
         [Fact]
@@ -477,6 +480,101 @@ namespace ELLEVIO.Tests
             Nada(Clicar(form, "btnZerar"));
             Assert.Equal("0,00", tela.Executar(() => ((Control)C(form, "txtTotalGeral")).Text));
             Fechar(form);
+        }
+    
+        /// <summary>Rows of March of a year of their own (earlier runs leave theirs in other years) the reports print: a receivable received through the bank (reconciled), one open, a payable
+        /// paid by cheque (not reconciled), one open, and a post-dated bank entry; one set for the whole test run.</summary>
+        static readonly int Ano = 1950 + new Random().Next(50);
+
+        static readonly Lazy<Base> Movimento = new Lazy<Base>(() =>
+        {
+            var b = new Base();
+            var grupo = Id("INSERT INTO fin_grupo_resultado (Nome) VALUES (@n)", ("@n", "GRUPO " + b.Marca));
+            var agrupador = Id("INSERT INTO fin_plano_conta_agrupador (Titulo) VALUES (@n)", ("@n", "AGRUPADOR " + b.Marca));
+            Banco.Valor("UPDATE fin_plano_conta SET AgrupadorId = @a, TituloConta = CONCAT('TITULO ', Nome) WHERE ContaId IN (@r, @d)", ("@a", agrupador), ("@r", b.ContaReceita), ("@d", b.ContaDespesa));
+            var centro = Id("INSERT INTO fin_centro_resultado (Nome, Identificador, GrupoResultadoId) VALUES (@n, 'X', @g)", ("@n", "RESULTADO " + b.Marca), ("@g", grupo));
+            int Quitado(string classificacao, string numero, decimal valor, string data, string documento, string conciliado)
+            {
+                var t = Titulo(b, classificacao, valor, numero);
+                Banco.Valor("UPDATE fin_titulo SET DataEmissao = @d, DataVencimento = @d, Situacao = 'Q' WHERE TituloId = @t; UPDATE fin_movimento_custo SET CentroResultadoId = @c WHERE TituloId = @t", ("@d", data), ("@t", t), ("@c", centro));
+                var baixa = Id("INSERT INTO fin_baixa (TituloId, Data, Valor, Juros, Descontos) VALUES (@t, @d, @v, 0, 0)", ("@t", t), ("@d", data), ("@v", valor));
+                var lancamento = Id("INSERT INTO fin_lancamento_bancario (Data, DataConciliado, Valor, Sinal, ContaBancariaId, HistoricoId, Documento, Favorecido) VALUES (@d, @k, @v, @s, @c, @h, @doc, @f)",
+                    ("@d", data), ("@k", (object)conciliado ?? DBNull.Value), ("@v", valor), ("@s", classificacao == "R" ? "C" : "D"), ("@c", b.ContaBancaria), ("@h", b.Historico), ("@doc", documento), ("@f", "PESSOA " + b.Marca));
+                Banco.Valor("INSERT INTO fin_pagamento (BaixaId, LancamentoId) VALUES (@b, @l)", ("@b", baixa), ("@l", lancamento));
+                return t;
+            }
+            Quitado("R", "RR" + b.Marca, 300m, Ano + "-03-10", "DOC" + b.Marca, Ano + "-03-11");
+            Quitado("P", "PQ" + b.Marca, 50m, Ano + "-03-08", "CHQ" + b.Marca, null);
+            Banco.Valor("UPDATE fin_titulo SET DataEmissao = CONCAT(@a, '-03-05'), DataVencimento = CONCAT(@a, '-03-22') WHERE TituloId = @t", ("@a", Ano), ("@t", Titulo(b, "R", 80m, "RA" + b.Marca)));
+            Banco.Valor("UPDATE fin_titulo SET DataEmissao = CONCAT(@a, '-03-06'), DataVencimento = CONCAT(@a, '-03-20') WHERE TituloId = @t", ("@a", Ano), ("@t", Titulo(b, "P", 120m, "PA" + b.Marca)));
+            Banco.Valor("INSERT INTO fin_lancamento_bancario (Data, DataPreDatado, Valor, Sinal, ContaBancariaId, HistoricoId, Documento) VALUES (CONCAT(@a, '-03-15'), CONCAT(@a, '-03-25'), 10, 'D', @c, @h, @doc)", ("@a", Ano), ("@c", b.ContaBancaria), ("@h", b.Historico), ("@doc", "PRE" + b.Marca));
+            return b;
+        });
+
+        public static TheoryData<string, string, string> Relatorios => new TheoryData<string, string, string>
+        {
+            { "btnRelatorioFinanceiroContasAPagarAberto", "ctlPessoa={P}", "PA{M}" },
+            { "btnRelatorioFinanceiroContasAPagarQuitado", "ctlPessoa={P}", "PQ{M}" },
+            { "btnRelatorioFinanceiroContasAReceberAberto", "ctlPessoa={P}", "RA{M}" },
+            { "btnRelatorioFinanceiroContasAReceberQuitado", "ctlPessoa={P}", "RR{M}" },
+            { "btnFinanceiroExtratoReal", "ctlContaBancaria={C}", "DOC{M}" },
+            { "btnFinanceiroExtratoConciliado", "ctlContaBancaria={C}", "DOC{M}" },
+            { "btnFinanceiroExtratoNaoConciliado", "ctlContaBancaria={C}", "CHQ{M}" },
+            { "btnFinanceiroExtratoPreDatado", "ctlContaBancaria={C}", "PRE{M}" },
+            { "btnFinanceiroExtratoPorHistorico", "ctlContaBancaria={C}", "HIST {M}" },
+            { "btnFinanceiroRelFechamentoCaixa", "", "RR{M}" },
+            { "btnFinanceiroRelFinanceiroSintetico", "", "SETOR {M}" },
+            { "btnFinanceiro_RelatorioSinteticoAgrupadoPorConta", "", "RECEITA {M}" },
+            { "btnFinanceiroRelFinanceiroPorConta", "", "RECEITA {M}" },
+            { "btnFinanceiroRelFinanceiroSinteticoExercicio", "", "NIVEL {M}" },
+            { "btnFinanceiro_ReceitasDespesasPeriodo", "", "NIVEL {M}" },
+            { "btnFinanceiro_ReceitasDespesasExercicio", "", "NIVEL {M}" },
+            { "btnFinanceiro_RelatorioFinanceiroGeralPeriodo", "", "NIVEL {M}" },
+            { "btnFinanceiro_ReceitasDespesasPorClassificacaoContabil", "chkSemClassificacao=True", "SEM CLASSIFICAÇÃO" },
+            { "btnFinanceiroRelatorio_Resumo_EntradasSaidasPeriodo", "", "300,00" },
+            { "btnFinanceiroRelatorio_Igreja_EntradasSaidasAnual", "", "NIVEL {M}" },
+            { "btnFinanceiroRelatorioFichaDizimista", "ctlPessoa={P}", "RR{M}" },
+            { "btnFinanceiroRelGrupos", "", "GRUPO {M}" },
+            { "btnFinanceiroRelCentros", "", "RESULTADO {M}" },
+            { "btnFinanceiroRelHistoricos", "", "HIST {M}" },
+            { "btnFinanceiroRelDocumentos", "", "DOC {M}" },
+            { "btnFinanceiroRelPlano", "", "RECEITA {M}" },
+            { "btnFinanceiroRelContasBancarias", "", "CC {M}" },
+        };
+
+        /// <summary>Each report of the page, asked for March (or the year) of the rows with the options given, prints the rows of that time.</summary>
+        [Theory]
+        [MemberData(nameof(Relatorios))]
+        public void UmRelatorioDoFinanceiroImprimeAsLinhasDoPeriodo(string botao, string campos, string esperado)
+        {
+            var b = Movimento.Value;
+            string Trocar(string t) => t.Replace("{P}", b.Pessoa.ToString()).Replace("{C}", b.ContaBancaria.ToString()).Replace("{M}", b.Marca);
+            string texto;
+            var antes = tela.Executar(() => Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().ToList());
+            var form = Janela<Form>(botao);
+            if (form is DevExpress.XtraPrinting.Preview.PrintPreviewFormEx previa)
+            {
+                texto = tela.Executar(() => string.Join("\n", previa.PrintingSystem.Pages.SelectMany(x => x.Bricks).Select(x => x.Text)));
+            }
+            else
+            {
+                var valores = new Dictionary<string, object> { { "txtDataInicial", "01/03/" + Ano }, { "txtDataFinal", "31/03/" + Ano }, { "txtAno", Ano.ToString() } };
+                foreach (var par in campos.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries)) valores[par.Split('=')[0]] = Trocar(par.Split('=')[1]);
+                foreach (var v in valores)
+                {
+                    if (!Tem(form, v.Key)) continue;
+                    var valor = v.Value is string t && int.TryParse(t, out var n) && v.Key.StartsWith("ctl") ? n : v.Value is string t2 && bool.TryParse(t2, out var l) ? (object)l : v.Value;
+                    tela.Executar(() => { var c = C(form, v.Key); c.GetType().GetProperty(c is CheckBox ? "Checked" : "EditValue").SetValue(c, valor); return 0; });
+                }
+                texto = Relatorio(() => Pressionar((Button)C(form, Tem(form, "btnVisualizar") ? "btnVisualizar" : "btnConfirmar")));
+            }
+            Fechar(form);
+            Assert.True(texto.Contains(Trocar(esperado)), texto);
+        }
+
+        static bool Tem(object form, string campo)
+        {
+            try { return C(form, campo) != null; } catch (ArgumentException) { return false; }
         }
     }
 }

@@ -29,7 +29,8 @@ namespace ELLEVIO.UI.Financeiro
 
     /// <summary>
     /// An account of revenue (Crédito) belongs to a revenue source, one of expense to a cost
-    /// centre; the sector is always required, the sub-levels and the grouper are optional.
+    /// centre; the sector and sub-level 1 (the sub-level reports group by it) are always required, the other
+    /// sub-levels and the grouper are optional.
     /// </summary>
     public class FormContaNovo : FormRegistroNovo<Conta>
     {
@@ -52,7 +53,7 @@ namespace ELLEVIO.UI.Financeiro
             Referencia("FonteReceita", "Fonte de receita (receitas)", _fontes, "FonteReceitaId", largura: 230, obrigatorio: false);
             AoLado();
             Referencia("CentroCusto", "Centro de custo (despesas)", _centros, "CentroCustoId", largura: 234, obrigatorio: false);
-            Referencia("Subnivel1", "Sub-nível 1", _nivel1, "NivelId", largura: 230, obrigatorio: false);
+            Referencia("Subnivel1", "Sub-nível 1", _nivel1, "NivelId", largura: 230);
             AoLado();
             Referencia("Subnivel2", "Sub-nível 2", _nivel2, "NivelId", largura: 234, obrigatorio: false);
             Referencia("Subnivel3", "Sub-nível 3", _nivel3, "NivelId", largura: 230, obrigatorio: false);
