@@ -104,6 +104,17 @@ namespace ELLEVIO.Tests
             return form;
         }
 
+        /// <summary>Runs the action (which asks a question) and answers the message box it shows.</summary>
+        static void Responder(Action acao, DialogResult resposta)
+        {
+            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+            tela.Sistema.BeginInvoke(acao);
+            Form caixa = null;
+            Esperar(() => (caixa = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !antes.Contains(f))) != null);
+            Assert.NotNull(caixa.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(caixa));
+            tela.Executar(() => { caixa.DialogResult = resposta; return 0; });
+        }
+
         static Button Botao(Form form, string texto) => tela.Executar(() => Todos(form).OfType<Button>().First(b => b.Text == texto));
 
         /// <summary>Focuses the grid row whose property has the value.</summary>
@@ -575,6 +586,41 @@ namespace ELLEVIO.Tests
         static bool Tem(object form, string campo)
         {
             try { return C(form, campo) != null; } catch (ArgumentException) { return false; }
+        }
+    
+        [Fact]
+        public void OsTitulosPorPessoaMostramOsAReceberEOsAPagarDaPessoa()
+        {
+            var b = new Base();
+            var receber = Titulo(b, "R", 10m, "TR" + b.Marca);
+            var pagar = Titulo(b, "P", 20m, "TP" + b.Marca);
+            Titulo(new Base(), "R", 30m, "OUTRA" + b.Marca);
+            var seletor = Janela<ELLEVIO.UI.Cadastros.FormSelecionar<ELLEVIO.Model.Cadastros.Pessoa>>("btnFinanceiroTitulosPorPessoa");
+            Focar(seletor, "PessoaId", b.Pessoa);
+            var grade = Dialogo<ELLEVIO.UI.Financeiro.FormTituloMestreDetalhe>(() => Pressionar(Botao(seletor, "&Selecionar")));
+            var ids = tela.Executar(() => ((List<ELLEVIO.Model.Financeiro.TituloDto>)((DevExpress.XtraGrid.GridControl)C(grade, "grdDados")).DataSource).Select(x => x.TituloId).OrderBy(x => x).ToArray());
+            Assert.Equal(new[] { receber, pagar }, ids);
+            Assert.Contains("PESSOA " + b.Marca, tela.Executar(() => grade.Text));
+            Fechar(grade);
+        }
+
+        [Fact]
+        public void AlterandoOTituloExcluiSuaBaixaComOLancamentoBancarioEOTituloVoltaAAberto()
+        {
+            var b = new Base();
+            var id = Titulo(b, "R", 60m, "EB" + b.Marca);
+            var baixa = Id("INSERT INTO fin_baixa (TituloId, Data, Valor, Juros, Descontos) VALUES (@t, '2026-02-21', 25, 0, 0)", ("@t", id));
+            var lancamento = Id("INSERT INTO fin_lancamento_bancario (Data, Valor, Sinal, ContaBancariaId, HistoricoId) VALUES ('2026-02-21', 25, 'C', @c, @h)", ("@c", b.ContaBancaria), ("@h", b.Historico));
+            Banco.Valor("INSERT INTO fin_pagamento (BaixaId, LancamentoId) VALUES (@b, @l); UPDATE fin_titulo SET Situacao = 'P' WHERE TituloId = @t", ("@b", baixa), ("@l", lancamento), ("@t", id));
+            var grade = Janela<ELLEVIO.UI.Financeiro.FormTituloMestreDetalhe>("btnFinanceiroContasReceber");
+            Focar(grade, "TituloId", id);
+            var form = Dialogo<ELLEVIO.UI.Financeiro.FormTituloNovoAvulso>(() => Pressionar(Botao(grade, "&Alterar")));
+            Assert.Equal(25m, tela.Executar(() => ((IEnumerable<ELLEVIO.Model.Financeiro.BaixaDto>)((DevExpress.XtraGrid.GridControl)C(form, "grdBaixas")).DataSource).Sum(x => x.ValorDaBaixa)));
+            Responder(() => Pressionar((Button)C(form, "btnExcluirBaixa")), DialogResult.Yes);
+            Ocioso(form);
+            Assert.Equal("0|0|A", Banco.Valor("SELECT CONCAT((SELECT COUNT(*) FROM fin_baixa WHERE TituloId = @t), '|', (SELECT COUNT(*) FROM fin_lancamento_bancario WHERE LancamentoId = @l), '|', Situacao) FROM fin_titulo WHERE TituloId = @t", ("@t", id), ("@l", lancamento)));
+            Fechar(form);
+            Fechar(grade);
         }
     }
 }
