@@ -622,5 +622,35 @@ namespace ELLEVIO.Tests
             Fechar(form);
             Fechar(grade);
         }
+    
+        [Fact]
+        public void AConsultaDeLancamentosDeCustoSomaPorContaOsTitulosDoPeriodo()
+        {
+            var b = Movimento.Value;
+            var filtro = Janela<ELLEVIO.UI.Financeiro.FormConsultaLancamentoCustoFiltro>("btnFinanceiroAnaliseConsultaLancamentosCusto");
+            Valor(filtro, "txtDataInicial", "01/03/" + Ano);
+            Valor(filtro, "txtDataFinal", "31/03/" + Ano);
+            tela.Executar(() => { ((CheckBox)C(filtro, "chkAgruparPorConta")).Checked = true; return 0; });
+            var grade = Dialogo<ELLEVIO.UI.Financeiro.FormConsultaLancamentoCusto>(() => Pressionar((Button)C(filtro, "btnConfirmar")));
+            var linhas = tela.Executar(() => ((ELLEVIO.UI.Financeiro.FormConsultaLancamentoCusto)grade).Dados.Where(x => x.Nome.EndsWith(b.Marca)).ToDictionary(x => x.Nome, x => x.Valor));
+            Assert.Equal(new Dictionary<string, decimal> { { "RECEITA " + b.Marca, 380m }, { "DESPESA " + b.Marca, 170m } }, linhas);
+            Fechar(grade);
+        }
+
+        [Fact]
+        public void AProdutividadePorUsuarioContaOsTitulosIncluidosPeloUsuarioNoPeriodo()
+        {
+            var b = new Base();
+            var ano = 1900 + new Random().Next(40);
+            foreach (var n in new[] { "U1", "U2" })
+                Banco.Valor("UPDATE fin_titulo SET AuditoriaUsuarioInclusao = 1, AuditoriaDataInclusao = @d WHERE TituloId = @t", ("@d", new DateTime(ano, 5, 2)), ("@t", Titulo(b, "P", 5m, n + b.Marca)));
+            var periodo = Janela<ELLEVIO.UI.Financeiro.FormAnaliseProdutividadePorUsuarioSelecionaPeriodo>("btnFinanceiroAnaliseGraficoProdutividadePorUsuario");
+            Valor(periodo, "txtDataInicial", "01/05/" + ano);
+            Valor(periodo, "txtDataFinal", "31/05/" + ano);
+            var grade = Dialogo<ELLEVIO.UI.Financeiro.FormGrade<ELLEVIO.Model.Financeiro.ProdutividadeUsuarioDto>>(() => Pressionar((Button)C(periodo, "btnConfirmar")));
+            var linha = tela.Executar(() => ((ELLEVIO.UI.Financeiro.FormGrade<ELLEVIO.Model.Financeiro.ProdutividadeUsuarioDto>)grade).Dados.Single());
+            Assert.Equal(2, linha.QuantidadeInclusoesDeTitulo);
+            Fechar(grade);
+        }
     }
 }
