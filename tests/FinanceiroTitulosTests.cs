@@ -537,6 +537,7 @@ namespace ELLEVIO.Tests
             { "btnFinanceiroRelFinanceiroSintetico", "", "SETOR {M}" },
             { "btnFinanceiro_RelatorioSinteticoAgrupadoPorConta", "", "RECEITA {M}" },
             { "btnFinanceiroRelFinanceiroPorConta", "", "RECEITA {M}" },
+            { "btnFinanceiroRelPorGrupoOuCentro", "", "RESULTADO {M}" },
             { "btnFinanceiroRelFinanceiroSinteticoExercicio", "", "NIVEL {M}" },
             { "btnFinanceiro_ReceitasDespesasPeriodo", "", "NIVEL {M}" },
             { "btnFinanceiro_ReceitasDespesasExercicio", "", "NIVEL {M}" },

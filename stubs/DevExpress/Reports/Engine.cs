@@ -140,7 +140,8 @@ namespace DevExpress.XtraReports.UI
         }
 
         T Band<T>() where T : Band => R.Bands.OfType<T>().FirstOrDefault();
-        object Row => _cur >= 0 && _cur < _rows.Count ? _rows[_cur] : null;
+        // Before the first detail (report and page header) the current row is the first one, as in DevExpress.
+        object Row => _rows != null && _rows.Count > 0 && _cur < _rows.Count ? _rows[Math.Max(_cur, 0)] : null;
 
         public List<Page> BuildPages()
         {
