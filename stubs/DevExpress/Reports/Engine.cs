@@ -140,7 +140,8 @@ namespace DevExpress.XtraReports.UI
         }
 
         T Band<T>() where T : Band => R.Bands.OfType<T>().FirstOrDefault();
-        object Row => _cur >= 0 && _cur < _rows.Count ? _rows[_cur] : null;
+        // Before the first detail (report and page header) the current row is the first one, as in DevExpress.
+        object Row => _rows != null && _rows.Count > 0 && _cur < _rows.Count ? _rows[Math.Max(_cur, 0)] : null;
 
         public List<Page> BuildPages()
         {
@@ -266,7 +267,10 @@ namespace DevExpress.XtraReports.UI
             if (b != null) Place(b);
         }
 
-        void EmitPageHeader() => Emit(Band<PageHeaderBand>());
+        // As in DevExpress, the page header is laid out once the page's rows are printed (FinishPage), so what
+        // Detail.BeforePrint sets on it shows; its room is kept at the top of the page.
+        float _headerY = -1;
+        void EmitPageHeader() { var h = Band<PageHeaderBand>(); if (h == null || !h.Visible) return; _headerY = _y; _y += h.HeightF; }
 
         void NewPage(bool first = false)
         {
@@ -286,6 +290,9 @@ namespace DevExpress.XtraReports.UI
 
         void FinishPage()
         {
+            var hb = _headerY < 0 ? null : RenderBand(Band<PageHeaderBand>(), -1, false);
+            if (hb != null) Add(hb.Bricks, _headerY);
+            _headerY = -1;
             var pf = Band<PageFooterBand>();
             var fb = pf == null ? null : RenderBand(pf, -1, false, true);
             if (fb != null) Add(fb.Bricks, _size.Height - B - fb.Height);
