@@ -1,0 +1,331 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using ELLEVIO.Business.Financeiro;
+using ELLEVIO.Business.Financeiro.Cobranca;
+using ELLEVIO.Business.Financeiro.Consultas;
+using ELLEVIO.Model.Exceptions;
+using ELLEVIO.Model.Financeiro;
+using ELLEVIO.UI.Financeiro;
+using Xunit;
+
+namespace ELLEVIO.Tests
+{
+    /// <summary>
+    /// Bank collection of the Financeiro page: a slip made for an open receivable, the remittance
+    /// file written with its lines, a return file that settles the title, and the reprocessing of
+    /// the integrated accounting entries.
+    /// </summary>
+    public class FinanceiroCobrancaTests
+    {
+        #region Dados
+
+        static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql, p));
+
+        /// <summary>Id of the row found by the first query, else inserted by the second.</summary>
+        static int Garantir(string busca, string insercao, params (string, object)[] p) =>
+            Banco.Valor(busca, p) is object id && id != DBNull.Value ? Convert.ToInt32(id) : Id(insercao + "; SELECT LAST_INSERT_ID();", p);
+
+        static int ContaBancaria()
+        {
+            Banco.Valor("INSERT INTO fin_banco (BancoId, Nome) SELECT 237, 'BRADESCO' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM fin_banco WHERE BancoId = 237)");
+            return Garantir("SELECT ContaBancariaId FROM fin_conta_bancaria WHERE Nome = @n", "INSERT INTO fin_conta_bancaria (Nome, Agencia, Numero, BancoId, FilialId) VALUES (@n, '1234', '0012345', 237, 1)", ("@n", "CONTA COBRANCA TESTE"));
+        }
+
+        static int Historico() => Garantir("SELECT HistoricoId FROM fin_historico WHERE Nome = @n", "INSERT INTO fin_historico (Nome) VALUES (@n)", ("@n", "LIQUIDACAO DE BOLETO TESTE"));
+
+        static int Pessoa() => Garantir("SELECT PessoaId FROM cad_pessoa WHERE RazaoSocial = @n",
+            "INSERT INTO cad_pessoa (RazaoSocial, NomeFantasia, Endereco, Bairro, Cep, CpfCnpj, MunicipioId, Tipo, EstadoCivil, AtributoCliente) VALUES (@n, @n, 'RUA DAS FLORES 10', 'CENTRO', '74000000', '52998224725', 1, 'F', 'S', 1)",
+            ("@n", "SACADO COBRANCA TESTE"));
+
+        /// <summary>The Bradesco wallet all these tests share (remittances are numbered per wallet).</summary>
+        static int Carteira() => Garantir("SELECT CarteiraId FROM fin_carteira WHERE CedenteNome = @n",
+            "INSERT INTO fin_carteira (CedenteTipo, CedenteCpfCnpj, CedenteNome, CedenteEndereco, CedenteBairro, CedenteCep, CedenteCodigoBanco, CedenteConvenio, CedenteDigitoConvenio, " +
+            "CedenteContaBancariaAgencia, CedenteContaBancariaDigitoAgencia, CedenteContaBancariaNumero, CedenteContaBancariaDigitoConta, CedenteNumeroCarteira, CedenteModalidadeCarteira, CedenteTipoDocumento, MunicipioId, ContaBancariaId, HistoricoId) " +
+            "VALUES ('J', '11222333000181', @n, 'RUA 1', 'CENTRO', '74000000', 237, '4455667', 0, '1234', '5', '0012345', '6', '09', '', '', 1, @c, @h)",
+            ("@n", "CEDENTE COBRANCA TESTE"), ("@c", ContaBancaria()), ("@h", Historico()));
+
+        static int Documento() => Garantir("SELECT DocumentoId FROM fin_documento WHERE Nome = @n", "INSERT INTO fin_documento (Nome) VALUES (@n)", ("@n", "BOLETO TESTE"));
+
+        /// <summary>An open receivable of the branch for the test person.</summary>
+        static int Titulo(string numero, decimal valor) => Id(
+            "INSERT INTO fin_titulo (NumeroTitulo, Parcela, Parcelas, DataEmissao, Historico, Valor, DataVencimento, FilialId, PessoaId, DocumentoId, Classificacao, Situacao) " +
+            "VALUES (@num, 1, 1, CURDATE(), 'COBRANCA', @v, DATE_ADD(CURDATE(), INTERVAL 30 DAY), 1, @p, @d, 'R', 'A'); SELECT LAST_INSERT_ID();",
+            ("@num", numero), ("@v", valor), ("@p", Pessoa()), ("@d", Documento()));
+
+        /// <summary>The slip of the title, made by the program's generator (what "Gerar de título" runs).</summary>
+        static ClsBoleto Boleto(int titulo)
+        {
+            Tela.Instancia.AbrirSistema();
+            var id = Carteira();
+            var carteira = new ControladorCarteira().Consultar().First(c => c.CarteiraId == id);
+            var dto = new ConsultaTitulos().ConsultarTitulosAReceber(new FiltroRelatorioTitulo { FilialId = 1, TituloId = titulo }).Single();
+            return new GeradorDeBoleto().GerarBoletoDeTitulo(carteira, dto, OrigemBoleto.ContasAReceber);
+        }
+
+        /// <summary>Generates the wallet's remittance (the remittance screen's routine) and confirms it as sent.</summary>
+        static void RemessaEnviada()
+        {
+            var remessa = new GerenciadorDeRemessa().GerarRemessa(Carteira(), out _);
+            new GerenciadorDeRemessa().ConfirmarEnvio(remessa.RemessaId);
+        }
+
+        /// <summary>A 400-position line with the given values at their (1-based) positions.</summary>
+        static string Linha(params (int Posicao, string Valor)[] campos)
+        {
+            var linha = new string(' ', 400).ToCharArray();
+            foreach (var (posicao, valor) in campos) valor.CopyTo(0, linha, posicao - 1, valor.Length);
+            return new string(linha);
+        }
+
+        /// <summary>A Bradesco CNAB400 return line for the slip's nosso número ("009/NNNNNNNNNNN-D").</summary>
+        static string Detalhe(string nossoNumero, int ocorrencia, decimal valor, decimal pago, decimal tarifa)
+        {
+            var hoje = DateTime.Today.ToString("ddMMyy");
+            return Linha((1, "1"), (71, nossoNumero.Substring(4, 11)), (82, nossoNumero.Substring(16, 1)), (108, "9"), (109, ocorrencia.ToString("00")), (111, hoje),
+                (117, "DOC".PadRight(10)), (147, hoje), (153, ((long)(valor * 100)).ToString("D13")), (169, "01234"), (176, ((long)(tarifa * 100)).ToString("D13")),
+                (254, ((long)(pago * 100)).ToString("D13")), (296, hoje));
+        }
+
+        static string ArquivoDeRetorno(params string[] detalhes)
+        {
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno_" + Guid.NewGuid().ToString("N") + ".RET");
+            File.WriteAllLines(arquivo, new[] { Linha((1, "02RETORNO01COBRANCA"), (77, "237BRADESCO")) }.Concat(detalhes).Concat(new[] { Linha((1, "9")) }));
+            return arquivo;
+        }
+
+        static string Numero() => "T" + DateTime.Now.ToString("HHmmssfff");
+
+        #endregion
+
+        #region Tela
+
+        /// <summary>
+        /// Runs the action on the UI thread and answers the windows it opens: each new window is
+        /// handed to responder until it returns true; message boxes it does not take are cancelled.
+        /// Returns the window type names and "MessageBox: text" in order; stops when ate holds
+        /// (or, without ate, when all is calm).
+        /// </summary>
+        static List<string> Conduzir(Action acao, Func<Form, string, bool> responder = null, Func<List<string>, bool> ate = null)
+        {
+            var tela = Tela.Instancia;
+            tela.AbrirSistema();
+            var antes = new HashSet<Form>(tela.Executar(() => Application.OpenForms.Cast<Form>().ToList()));
+            var vistas = new List<string>();
+            var feito = tela.Executar(() => tela.Sistema.BeginInvoke(acao));
+            var calmo = DateTime.Now;
+            var limite = DateTime.Now.AddSeconds(60);
+            while (DateTime.Now < limite)
+            {
+                Thread.Sleep(150);
+                foreach (var f in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(x => !antes.Contains(x) && x.Visible).ToList()))
+                {
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string;
+                    var feitoAqui = tela.Executar(() => responder != null && responder(f, texto));
+                    var doSistema = f.GetType().Namespace == "System.Windows.Forms";
+                    if (!feitoAqui && !doSistema && DateTime.Now - calmo < TimeSpan.FromSeconds(20)) continue;
+                    antes.Add(f);
+                    vistas.Add(texto != null ? "MessageBox: " + texto : f.GetType().Name);
+                    if (!feitoAqui && doSistema) tela.Executar(() => { f.DialogResult = DialogResult.Cancel; return 0; });
+                    calmo = DateTime.Now;
+                }
+                if (feito.IsCompleted && (ate != null ? ate(vistas) : DateTime.Now - calmo > TimeSpan.FromSeconds(1))) break;
+            }
+            return vistas;
+        }
+
+        static Action Clique(string campo) => () =>
+            typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Tela.Campo(Tela.Instancia.Sistema, campo), new object[] { null });
+
+        static object Membro(object alvo, string nome)
+        {
+            for (var tipo = alvo.GetType(); tipo != null; tipo = tipo.BaseType)
+                if (tipo.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public) is FieldInfo campo) return campo.GetValue(alvo);
+            return null;
+        }
+
+        /// <summary>Types the path in a file dialog (Mono's dialog form) and presses its Open/Save button.</summary>
+        static bool Arquivo(Form f, string caminho)
+        {
+            if (!(Membro(f, "owner") is FileDialog dialogo)) return false;
+            ((ComboBox)Membro(dialogo, "fileNameComboBox")).Text = caminho;
+            f.BeginInvoke(new Action(((Button)Membro(dialogo, "openSaveButton")).PerformClick));
+            return true;
+        }
+
+        static Control Achar(Control raiz, Func<Control, bool> p) =>
+            p(raiz) ? raiz : raiz.Controls.Cast<Control>().Select(c => Achar(c, p)).FirstOrDefault(c => c != null);
+
+        /// <summary>Clicks the button after the current call returns (a click may open a modal dialog); false while it is off.</summary>
+        static bool Botao(Control tela, string texto)
+        {
+            var botao = (Button)Achar(tela, c => c is Button && c.Text == texto);
+            if (!botao.Enabled) return false;
+            tela.BeginInvoke(new Action(botao.PerformClick));
+            return true;
+        }
+
+        /// <summary>Waits (off the UI thread) until the screen's buttons are on again.</summary>
+        static void Pronto(Control tela, string texto)
+        {
+            for (int i = 0; i < 300 && !Tela.Instancia.Executar(() => Achar(tela, c => c is Button && c.Text == texto).Enabled); i++) Thread.Sleep(100);
+        }
+
+        /// <summary>Focuses the first grid row that holds; false while the grid has none.</summary>
+        static bool Focar<T>(Control tela, Func<T, bool> p)
+        {
+            var view = (ColumnView)((GridControl)Achar(tela, c => c is GridControl)).MainView;
+            for (int i = 0; i < view.RowCount; i++)
+                if (view.GetRow(i) is T item && p(item)) { view.FocusedRowHandle = i; return true; }
+            return false;
+        }
+
+        /// <summary>Picks the row in a picker dialog and confirms it.</summary>
+        static bool Escolher<T>(Form f, Func<T, bool> p)
+        {
+            if (!Focar(f, p)) return false;
+            Botao(f, "&Selecionar");
+            return true;
+        }
+
+        #endregion
+
+        [Fact]
+        public void UmBoletoEGeradoParaOTituloAReceberEImpresso()
+        {
+            int carteira = Carteira(), titulo = Titulo(Numero(), 150m);
+            Form boletos = null;
+
+            var vistas = Conduzir(Clique("btnFinanceiroConsultaBoletos"), (f, texto) =>
+            {
+                if (f is FormBoleto) { boletos = f; return Botao(f, "&Gerar de título"); }
+                if (f is FormSelecionarCarteira) return Escolher<ClsCarteira>(f, c => c.CarteiraId == carteira);
+                if (f is ELLEVIO.UI.Cadastros.FormSelecionar<TituloDto>) return Escolher<TituloDto>(f, t => t.TituloId == titulo);
+                return false;
+            }, v => v.Any(x => x.StartsWith("MessageBox")));
+
+            Assert.Contains("MessageBox: Boleto gerado.", vistas);
+            var boleto = Convert.ToInt32(Banco.Valor("SELECT BoletoId FROM fin_boleto WHERE TituloId = @t AND CarteiraId = @c AND Situacao = 1 AND Valor = 150", ("@t", titulo), ("@c", carteira)));
+            var html = Path.Combine(Path.GetTempPath(), $"boleto_{boleto:00000}.html");
+            File.Delete(html);
+
+            Pronto(boletos, "&Imprimir");
+            vistas = Conduzir(() => { Focar<ClsBoleto>(boletos, b => b.BoletoId == boleto); Botao(boletos, "&Imprimir"); }, ate: v => File.Exists(html));
+            Tela.Instancia.Executar(() => { boletos.Close(); return 0; });
+            Assert.True(File.Exists(html), string.Join(" | ", vistas));
+
+            var pagina = File.ReadAllText(html);
+            Assert.Contains("SACADO COBRANCA TESTE", pagina);
+            Assert.Contains("150,00", pagina);
+            Assert.Contains("009/" + boleto.ToString("00000000000"), pagina);
+        }
+
+        [Fact]
+        public void ARemessaGravaOArquivoComOsBoletosDaCarteiraEOEnvioOsPoeAguardandoRegistro()
+        {
+            var boleto = Boleto(Titulo(Numero(), 80.5m));
+            int carteira = Carteira();
+            Form tela = null;
+
+            var vistas = Conduzir(Clique("btnFinanceiroRemessa"), (f, texto) =>
+            {
+                if (f is FormSelecionarCarteira) return Escolher<ClsCarteira>(f, c => c.CarteiraId == carteira);
+                if (f is FormBoletoRemessa) { tela = f; return Botao(f, "&Gerar remessa"); }
+                return false;
+            }, v => v.Any(x => x.StartsWith("MessageBox")) && v.Last() != v.First(x => x.StartsWith("MessageBox")));
+
+            var numero = Convert.ToInt32(Banco.Valor("SELECT RemessaId FROM fin_boleto WHERE BoletoId = @b", ("@b", boleto.BoletoId)));
+            Assert.Contains(vistas, v => v.StartsWith($"MessageBox: Remessa {numero:000000} gerada com "));
+            var linhas = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(GerenciadorDeRemessa).Assembly.Location), numero.ToString("000000") + ".REM"));
+            Assert.All(linhas, l => Assert.Equal(400, l.Length));
+            Assert.StartsWith("01REMESSA01COBRANCA", linhas[0]);
+            Assert.Equal('9', linhas.Last()[0]);
+            var detalhe = Assert.Single(linhas, l => l[0] == '1' && l.Substring(70, 11) == boleto.BoletoId.ToString("00000000000"));
+            Assert.Equal("0000000008050", detalhe.Substring(126, 13));
+            Assert.Equal("52998224725", detalhe.Substring(223, 11));
+            Assert.Equal("E", Banco.Valor("SELECT Situacao FROM fin_remessa WHERE RemessaId = @r", ("@r", numero)));
+
+            Pronto(tela, "&Confirmar envio");
+            Conduzir(() => { Focar<Remessa>(tela, r => r.RemessaId == numero); Botao(tela, "&Confirmar envio"); }, ate: v => "V".Equals(Banco.Valor("SELECT Situacao FROM fin_remessa WHERE RemessaId = @r", ("@r", numero))));
+            Tela.Instancia.Executar(() => { tela.Close(); return 0; });
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b", ("@b", boleto.BoletoId))));
+        }
+
+        [Fact]
+        public void ORetornoRegistraELiquidaOBoletoEQuitaOTitulo()
+        {
+            var titulo = Titulo(Numero(), 200m);
+            var boleto = Boleto(titulo);
+            RemessaEnviada();
+            int carteira = Carteira();
+            var arquivo = ArquivoDeRetorno(Detalhe(boleto.NossoNumero, 2, 200m, 0m, 0m), Detalhe(boleto.NossoNumero, 6, 200m, 198.5m, 1.5m), Detalhe("009/99999999999-1", 6, 10m, 10m, 0m));
+            var preferencias = ELLEVIO.Business.Preferencias.Instancia;
+            var historico = preferencias.ParametroFinanceiroHistoricoBoleto;
+            preferencias.ParametroFinanceiroHistoricoBoleto = Historico();
+            Form tela = null;
+            try
+            {
+                var vistas = Conduzir(Clique("btnFinanceiroRetorno"), (f, texto) =>
+                {
+                    if (f is FormSelecionarCarteira) return Escolher<ClsCarteira>(f, c => c.CarteiraId == carteira);
+                    if (f is FormBoletoRetorno) { tela = f; return Botao(f, "&Abrir arquivo"); }
+                    if (Arquivo(f, arquivo)) return true;
+                    return false;
+                }, v => ((IList<ClsBoletoRetorno>)Tela.Campo(tela, "_retornos")).Count > 0);
+                Assert.Equal(3, ((IList<ClsBoletoRetorno>)Tela.Campo(tela, "_retornos")).Count);
+
+                Pronto(tela, "&Processar");
+                vistas = Conduzir(() => Botao(tela, "&Processar"), ate: v => v.Any(x => x.StartsWith("MessageBox")));
+                Assert.Equal(new[] { "MessageBox: Retorno processado." }, vistas);
+            }
+            finally
+            {
+                preferencias.ParametroFinanceiroHistoricoBoleto = historico;
+                if (tela != null) Tela.Instancia.Executar(() => { tela.Close(); return 0; });
+            }
+
+            var retornos = (IList<ClsBoletoRetorno>)Tela.Campo(tela, "_retornos");
+            Assert.Equal("Boleto não encontrado", retornos[2].ResultadoProcessamentoMensagem);
+            Assert.Equal(4, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b AND ValorLiquidacao = 198.5 AND ValorTarifa = 1.5", ("@b", boleto.BoletoId))));
+            Assert.Equal("Q", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
+            Assert.Equal(197m, Convert.ToDecimal(Banco.Valor("SELECT SUM(Valor) FROM fin_lancamento_bancario WHERE Documento = @n AND Sinal = 'C'", ("@n", boleto.NossoNumero))));
+        }
+
+        [Fact]
+        public void NaoSeGeraBoletoDeTituloQueJaTemBoleto()
+        {
+            var titulo = Titulo(Numero(), 30m);
+            Boleto(titulo);
+
+            Assert.Equal("Já existe um boleto gerado para este título", Assert.Throws<RegraDeNegocioException>(() => Boleto(titulo)).Message);
+        }
+
+        [Fact]
+        public void SemBoletosEmDigitacaoNaoHaRemessaEARemessaEnviadaNaoSeCancela()
+        {
+            Boleto(Titulo(Numero(), 40m));
+            RemessaEnviada();
+            var ultima = new GerenciadorDeRemessa().ObterUltimaRemessaParaCarteira(new ClsCarteira { CarteiraId = Carteira() });
+
+            Assert.Equal("Não há títulos para geração da remessa", Assert.Throws<RegraDeNegocioException>(() => new GerenciadorDeRemessa().GerarRemessa(Carteira(), out _)).Message);
+            Assert.Equal("Não é permitido o cancelamento de remessa enviada para o banco", Assert.Throws<RegraDeNegocioException>(() => new GerenciadorDeRemessa().CancelarRemessa(ultima, Carteira())).Message);
+        }
+
+        [Fact]
+        public void UmArquivoDeRetornoDeOutroBancoERecusado()
+        {
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno_756.RET");
+            File.WriteAllLines(arquivo, new[] { Linha((1, "02RETORNO01COBRANCA"), (77, "756SICOOB")) });
+
+            var erro = Assert.ThrowsAny<Exception>(() => new GerenciadorDeRemessa().AbrirArquivoDeRetorno(new ClsCarteira { CedenteCodigoBanco = 237 }, arquivo));
+            Assert.Contains("não é do banco 237", erro.Message);
+        }
+    }
+}
