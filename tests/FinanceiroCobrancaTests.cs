@@ -111,11 +111,19 @@ namespace ELLEVIO.Tests
         /// Runs the action on the UI thread and answers the windows it opens: each new window is
         /// handed to responder until it returns true; message boxes it does not take are cancelled.
         /// Returns the window type names and "MessageBox: text" in order; stops when ate holds
-        /// (or, without ate, when all is calm).
+        /// (or, without ate, when all is calm). Calls into the UI thread carry the caller's culture,
+        /// so the caller takes the program's (pt-BR) meanwhile.
         /// </summary>
         static List<string> Conduzir(Action acao, Func<Form, string, bool> responder = null, Func<List<string>, bool> ate = null)
         {
-            var tela = Tela.Instancia;
+            var cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            try { return Conduzir(Tela.Instancia, acao, responder, ate); }
+            finally { Thread.CurrentThread.CurrentCulture = cultura; }
+        }
+
+        static List<string> Conduzir(Tela tela, Action acao, Func<Form, string, bool> responder, Func<List<string>, bool> ate)
+        {
             tela.AbrirSistema();
             var antes = new HashSet<Form>(tela.Executar(() => Application.OpenForms.Cast<Form>().ToList()));
             var vistas = new List<string>();
@@ -326,6 +334,49 @@ namespace ELLEVIO.Tests
 
             var erro = Assert.ThrowsAny<Exception>(() => new GerenciadorDeRemessa().AbrirArquivoDeRetorno(new ClsCarteira { CedenteCodigoBanco = 237 }, arquivo));
             Assert.Contains("não é do banco 237", erro.Message);
+        }
+
+        [Fact]
+        public void OReprocessamentoRefazOsLancamentosIntegradosDasBaixasDoPeriodo()
+        {
+            int pessoa = Pessoa();
+            Func<string, string, int> conta = (codigo, sinal) => Garantir("SELECT ContaContabilId FROM ctb_conta_contabil WHERE Codred = @r AND FilialId = 1",
+                "INSERT INTO ctb_conta_contabil (CodigoConta, Grau, Codred, Titulo, Sinal, FilialId) VALUES (@r, 5, @r, @r, @s, 1)", ("@r", codigo), ("@s", sinal));
+            int debito = conta("90001", "D"), credito = conta("90002", "C");
+            int historico = Garantir("SELECT HistoricoId FROM ctb_historico WHERE Descricao = @d", "INSERT INTO ctb_historico (FilialId, Numero, Descricao) VALUES (1, 901, @d)", ("@d", "RECEBIMENTO INTEGRADO TESTE"));
+            int classificacao = Garantir("SELECT ClassificacaoContabilId FROM ctb_classificacao WHERE Descricao = @d",
+                "INSERT INTO ctb_classificacao (FilialId, Numero, Descricao, Tipo, ContaParaDebitarId, ContaParaCreditarId, HistoricoId) VALUES (1, 901, @d, 'R', @cd, @cc, @h)",
+                ("@d", "RECEITA INTEGRADA TESTE"), ("@cd", debito), ("@cc", credito), ("@h", historico));
+            var titulo = Titulo(Numero(), 120m);
+            Banco.Valor("UPDATE fin_titulo SET ClassificacaoContabilId = @c, Situacao = 'Q' WHERE TituloId = @t", ("@c", classificacao), ("@t", titulo));
+            var baixa = Id("INSERT INTO fin_baixa (Data, Valor, Juros, Descontos, ModoIntegracao, TituloId) VALUES (CURDATE(), 120, 0, 0, 0, @t); SELECT LAST_INSERT_ID();", ("@t", titulo));
+            Func<string, int> lancamento = sinal => Id("INSERT INTO ctb_diario (Numero, Data, Valor, Sinal, Fechamento, ContaContabilId, HistoricoId, FilialId) VALUES (0, CURDATE(), 1, @s, 'N', @c, @h, 1); SELECT LAST_INSERT_ID();",
+                ("@s", sinal), ("@c", sinal == "D" ? debito : credito), ("@h", historico));
+            var antiga = Id("INSERT INTO ctb_partida (LancamentoDebitoId, LancamentoCreditoId, BaixaId) VALUES (@d, @c, @b); SELECT LAST_INSERT_ID();", ("@d", lancamento("D")), ("@c", lancamento("C")), ("@b", baixa));
+            Tela.Instancia.AbrirSistema();
+            var filial = ELLEVIO.Business.FilialSingleton.Instancia.FilialLogada;
+            var (usar, inicio) = (filial.UsarIntegracaoContabil, filial.DataInicioIntegracaoContabil);
+            (filial.UsarIntegracaoContabil, filial.DataInicioIntegracaoContabil) = (true, new DateTime(2020, 1, 1));
+            List<string> vistas;
+            try
+            {
+                vistas = Conduzir(Clique("btnContabilidadeReprocessarRegimeCaixa"), (f, texto) =>
+                {
+                    if (!(f is FormReprocessarIntegracaoContabil)) return false;
+                    ((DevExpress.XtraEditors.TextEdit)Membro(f, "txtDataInicial")).EditValue = DateTime.Today.ToString("dd/MM/yyyy");
+                    ((DevExpress.XtraEditors.SearchLookUpEdit)Membro(f, "ctlPessoa")).EditValue = pessoa;
+                    return Botao(f, "&Processar");
+                }, v => v.Any(x => x.StartsWith("MessageBox")));
+            }
+            finally
+            {
+                (filial.UsarIntegracaoContabil, filial.DataInicioIntegracaoContabil) = (usar, inicio);
+            }
+
+            Assert.Contains("MessageBox: Reprocessamento concluído.", vistas);
+            Assert.Equal(0, Convert.ToInt32(Banco.Valor("SELECT COUNT(*) FROM ctb_partida WHERE PartidaId = @p", ("@p", antiga))));
+            Assert.Equal(2, Convert.ToInt32(Banco.Valor("SELECT COUNT(*) FROM ctb_partida p JOIN ctb_diario d ON d.LancamentoId IN (p.LancamentoDebitoId, p.LancamentoCreditoId) " +
+                "WHERE p.BaixaId = @b AND d.Valor = 120 AND d.ContaContabilId = IF(d.Sinal = 'D', @cd, @cc)", ("@b", baixa), ("@cd", debito), ("@cc", credito))));
         }
     }
 }
