@@ -307,12 +307,14 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void NaoSeGeraBoletoDeTituloQueJaTemBoleto()
+        public void NaoSeGeraBoletoDeTituloQueJaTemBoletoNemDeTituloAPagar()
         {
             var titulo = Titulo(Numero(), 30m);
             Boleto(titulo);
 
             Assert.Equal("Já existe um boleto gerado para este título", Assert.Throws<RegraDeNegocioException>(() => Boleto(titulo)).Message);
+            Assert.Equal("Não é permitido gerar boleto de título a pagar", Assert.Throws<RegraDeNegocioException>(() =>
+                new GeradorDeBoleto().GerarBoletoDeTitulo(new ClsCarteira(), new TituloDto { Classificacao = ELLEVIO.Model.Classificacao.Pagamento, BoletoId = "" }, OrigemBoleto.ContasAReceber)).Message);
         }
 
         [Fact]
@@ -377,6 +379,53 @@ namespace ELLEVIO.Tests
             Assert.Equal(0, Convert.ToInt32(Banco.Valor("SELECT COUNT(*) FROM ctb_partida WHERE PartidaId = @p", ("@p", antiga))));
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("SELECT COUNT(*) FROM ctb_partida p JOIN ctb_diario d ON d.LancamentoId IN (p.LancamentoDebitoId, p.LancamentoCreditoId) " +
                 "WHERE p.BaixaId = @b AND d.Valor = 120 AND d.ContaContabilId = IF(d.Sinal = 'D', @cd, @cc)", ("@b", baixa), ("@cd", debito), ("@cc", credito))));
+        }
+
+        /// <summary>Fills an editor's fields by property name (text, choice or the key of the record picked).</summary>
+        static void Preencher(Form editor, IDictionary<string, object> valores)
+        {
+            foreach (var campo in (System.Collections.IEnumerable)Membro(editor, "_campos"))
+            {
+                var propriedade = (PropertyInfo)campo.GetType().GetField("Item1").GetValue(campo);
+                if (valores.TryGetValue(propriedade.Name, out var valor))
+                {
+                    var controle = campo.GetType().GetField("Item2").GetValue(campo);
+                    controle.GetType().GetProperty("EditValue").SetValue(controle, valor);
+                }
+            }
+        }
+
+        [Fact]
+        public void UmaCarteiraIncluidaNoEditorFicaNaListaDaFilial()
+        {
+            var nome = "CEDENTE " + Numero();
+            int conta = ContaBancaria(), historico = Historico();
+            Form lista = null, editor = null;
+
+            Conduzir(Clique("btnFinanceiroCarteiras"), (f, texto) =>
+            {
+                if (f is FormCarteira) { lista = f; return Botao(f, "&Incluir"); }
+                if (!(f is FormCarteiraNovo) || !((Control)Membro(f, "btnSalvar")).Enabled) return false;
+                editor = f;
+                Preencher(f, new Dictionary<string, object>
+                {
+                    ["CedenteTipo"] = ELLEVIO.Model.TipoPessoa.Juridica, ["CedenteCpfCnpj"] = "11222333000181", ["CedenteNome"] = nome, ["CedenteEndereco"] = "RUA 1",
+                    ["CedenteMunicipio"] = 1, ["CedenteCep"] = "74000000", ["CedenteCodigoBanco"] = "237", ["CedenteConvenio"] = "4455667", ["CedenteDigitoConvenio"] = "0",
+                    ["CedenteNumeroCarteira"] = "09", ["CedenteContaBancariaAgencia"] = "1234", ["CedenteContaBancariaNumero"] = "0012345", ["ContaBancaria"] = conta, ["Historico"] = historico
+                });
+                return Botao(f, "&Salvar");
+            }, v => Banco.Valor("SELECT CarteiraId FROM fin_carteira WHERE CedenteNome = @n", ("@n", nome)) != null || v.Any(x => x.StartsWith("MessageBox")));
+            Tela.Instancia.Executar(() => { editor?.Close(); return 0; });
+            Thread.Sleep(500);
+            var linhas = Tela.Instancia.Executar(() =>
+            {
+                var view = (ColumnView)((GridControl)Achar(lista, c => c is GridControl)).MainView;
+                return Enumerable.Range(0, view.RowCount).Select(i => (ClsCarteira)view.GetRow(i)).ToList();
+            });
+            Tela.Instancia.Executar(() => { lista.Close(); return 0; });
+
+            Assert.Equal(237, Convert.ToInt32(Banco.Valor("SELECT CedenteCodigoBanco FROM fin_carteira WHERE CedenteNome = @n AND ContaBancariaId = @c AND HistoricoId = @h AND CedenteTipo = 'J'", ("@n", nome), ("@c", conta), ("@h", historico))));
+            Assert.Contains(linhas, c => c.CedenteNome == nome);
         }
     }
 }
