@@ -427,5 +427,49 @@ namespace ELLEVIO.Tests
             Assert.Equal(237, Convert.ToInt32(Banco.Valor("SELECT CedenteCodigoBanco FROM fin_carteira WHERE CedenteNome = @n AND ContaBancariaId = @c AND HistoricoId = @h AND CedenteTipo = 'J'", ("@n", nome), ("@c", conta), ("@h", historico))));
             Assert.Contains(linhas, c => c.CedenteNome == nome);
         }
+
+        [Fact]
+        public void UmBoletoLiquidadoNoBalcaoQuitaOTitulo()
+        {
+            var titulo = Titulo(Numero(), 95m);
+            var boleto = Boleto(titulo);
+            var preferencias = ELLEVIO.Business.Preferencias.Instancia;
+            var historico = preferencias.ParametroFinanceiroHistoricoBoleto;
+            preferencias.ParametroFinanceiroHistoricoBoleto = Historico();
+            Form tela = null;
+            List<string> vistas;
+            try
+            {
+                vistas = Conduzir(Clique("btnFinanceiroConsultaBoletos"), (f, texto) =>
+                {
+                    if (f is FormBoleto) { tela = f; return Focar<ClsBoleto>(f, b => b.BoletoId == boleto.BoletoId) && Botao(f, "&Liquidar"); }
+                    if (f.GetType().Name != "FormLiquidacaoBoleto") return false;
+                    ((DevExpress.XtraEditors.TextEdit)Membro(f, "txtValor")).EditValue = 94.5m;
+                    return Botao(f, "&Liquidar");
+                }, v => v.Any(x => x.StartsWith("MessageBox")));
+            }
+            finally
+            {
+                preferencias.ParametroFinanceiroHistoricoBoleto = historico;
+                if (tela != null) Tela.Instancia.Executar(() => { tela.Close(); return 0; });
+            }
+
+            Assert.Contains("MessageBox: Boleto liquidado.", vistas);
+            Assert.Equal(4, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b AND ValorLiquidacao = 94.5 AND DataLiquidacao = CURDATE()", ("@b", boleto.BoletoId))));
+            Assert.Equal("Q", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
+        }
+
+        [Fact]
+        public void CancelarARemessaDevolveOsBoletosParaANovaRemessa()
+        {
+            var boleto = Boleto(Titulo(Numero(), 60m));
+            var remessa = new GerenciadorDeRemessa().GerarRemessa(Carteira(), out _);
+
+            new GerenciadorDeRemessa().CancelarRemessa(remessa.RemessaId, Carteira());
+
+            Assert.Null(Banco.Valor("SELECT RemessaId FROM fin_remessa WHERE RemessaId = @r", ("@r", remessa.RemessaId)));
+            Assert.Equal(DBNull.Value, Banco.Valor("SELECT RemessaId FROM fin_boleto WHERE BoletoId = @b AND Situacao = 1", ("@b", boleto.BoletoId)));
+            RemessaEnviada();
+        }
     }
 }
