@@ -180,10 +180,10 @@ namespace ELLEVIO.Tests
             return true;
         }
 
-        /// <summary>Waits (off the UI thread) until the screen's buttons are on again.</summary>
-        static void Pronto(Control tela, string texto)
+        /// <summary>Waits (off the UI thread) until the screen's buttons are on again (and the condition holds).</summary>
+        static void Pronto(Control tela, string texto, Func<bool> tambem = null)
         {
-            for (int i = 0; i < 300 && !Tela.Instancia.Executar(() => Achar(tela, c => c is Button && c.Text == texto).Enabled); i++) Thread.Sleep(100);
+            for (int i = 0; i < 300 && !Tela.Instancia.Executar(() => Achar(tela, c => c is Button && c.Text == texto).Enabled && (tambem == null || tambem())); i++) Thread.Sleep(100);
         }
 
         /// <summary>Focuses the first grid row that holds; false while the grid has none.</summary>
@@ -470,6 +470,41 @@ namespace ELLEVIO.Tests
             Assert.Null(Banco.Valor("SELECT RemessaId FROM fin_remessa WHERE RemessaId = @r", ("@r", remessa.RemessaId)));
             Assert.Equal(DBNull.Value, Banco.Valor("SELECT RemessaId FROM fin_boleto WHERE BoletoId = @b AND Situacao = 1", ("@b", boleto.BoletoId)));
             RemessaEnviada();
+        }
+
+        [Fact]
+        public void UmContratoDeRadioParceladoGeraSeusTitulosAReceberUmaVez()
+        {
+            var numero = (int)(DateTime.Now.Ticks / 10000 % 900000) + 100000;
+            int pessoa = Pessoa(), documento = Documento();
+            int conta = Garantir("SELECT ContaId FROM fin_plano_conta WHERE Nome = @n", "INSERT INTO fin_plano_conta (Nome, TituloConta, SetorId, PosicaoConta, Ativo, Sinal) VALUES (@n, @n, 0, 0, 1, 'C')", ("@n", "RECEITA RADIO TESTE"));
+            var contrato = Id("INSERT INTO rad_contrato (NumeroContrato, Data, DataVigenciaInicial, DataVigenciaFinal, Produto, Material, Duracao, Posicao, QuantidadeInsercoesTotal, QuantidadeInsercoesPorDia, " +
+                "ValorPorInsercao, ValorDoContrato, FormaDePagamento, FinanceiroParcelas, FinanceiroIntervalo, FinanceiroDataVencimento, FinanceiroParcelasGeradas, FilialId, PessoaId, VendedorId) " +
+                "VALUES (@num, CURDATE(), CURDATE(), DATE_ADD(CURDATE(), INTERVAL 90 DAY), 'SPOT', 1, 30, 1, 90, 1, 3.5, 300, 2, 3, 30, CURDATE(), 0, 1, @p, @p); SELECT LAST_INSERT_ID();", ("@num", numero), ("@p", pessoa));
+            Tela.Instancia.AbrirSistema();
+            var preferencias = ELLEVIO.Business.Preferencias.Instancia;
+            var (documentoAntes, contaAntes) = (preferencias.ParametroRadioDocumentoPadrao, preferencias.ParametroRadioContaReceita);
+            (preferencias.ParametroRadioDocumentoPadrao, preferencias.ParametroRadioContaReceita) = (documento, conta);
+            Form tela = null;
+            List<string> vistas, novamente;
+            try
+            {
+                vistas = Conduzir(Clique("btnFinanceiroContratosRadio"), (f, texto) =>
+                    f is FormRadioContrato && Focar<ELLEVIO.Model.Financeiro.Radio.Contrato>(tela = f, c => c.ContratoId == contrato) && Botao(f, "&Gerar financeiro"),
+                    v => v.Any(x => x.StartsWith("MessageBox")));
+                Pronto(tela, "&Gerar financeiro", () => Focar<ELLEVIO.Model.Financeiro.Radio.Contrato>(tela, c => c.ContratoId == contrato && c.FinanceiroLancamentosGerados));
+                novamente = Conduzir(() => Botao(tela, "&Gerar financeiro"), ate: v => v.Any(x => x.StartsWith("MessageBox")));
+            }
+            finally
+            {
+                (preferencias.ParametroRadioDocumentoPadrao, preferencias.ParametroRadioContaReceita) = (documentoAntes, contaAntes);
+                if (tela != null) Tela.Instancia.Executar(() => { tela.Close(); return 0; });
+            }
+
+            Assert.Contains("MessageBox: Lançamentos financeiros gerados.", vistas);
+            Assert.Equal(new[] { "MessageBox: Os lançamentos financeiros deste contrato já foram gerados." }, novamente);
+            Assert.Equal("3|300.00|3", Banco.Valor("SELECT CONCAT(COUNT(*), '|', SUM(t.Valor), '|', SUM(c.Valor = t.Valor AND c.ContaId = @c)) FROM fin_titulo t JOIN fin_movimento_custo c ON c.TituloId = t.TituloId " +
+                "WHERE t.NumeroTitulo = @n AND t.PessoaId = @p AND t.Classificacao = 'R' AND t.Situacao = 'A'", ("@n", numero.ToString("000000")), ("@p", pessoa), ("@c", conta)));
         }
     }
 }
