@@ -240,18 +240,20 @@ namespace ELLEVIO.Tests
         {
             var boleto = Boleto(Titulo(Numero(), 80.5m));
             int carteira = Carteira();
+            var salvo = Path.Combine(Path.GetTempPath(), "remessa_" + Guid.NewGuid().ToString("N") + ".REM");
             Form tela = null;
 
             var vistas = Conduzir(Clique("btnFinanceiroRemessa"), (f, texto) =>
             {
                 if (f is FormSelecionarCarteira) return Escolher<ClsCarteira>(f, c => c.CarteiraId == carteira);
                 if (f is FormBoletoRemessa) { tela = f; return Botao(f, "&Gerar remessa"); }
-                return false;
-            }, v => v.Any(x => x.StartsWith("MessageBox")) && v.Last() != v.First(x => x.StartsWith("MessageBox")));
+                return Arquivo(f, salvo);
+            }, v => File.Exists(salvo));
 
             var numero = Convert.ToInt32(Banco.Valor("SELECT RemessaId FROM fin_boleto WHERE BoletoId = @b", ("@b", boleto.BoletoId)));
             Assert.Contains(vistas, v => v.StartsWith($"MessageBox: Remessa {numero:000000} gerada com "));
-            var linhas = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(GerenciadorDeRemessa).Assembly.Location), numero.ToString("000000") + ".REM"));
+            var linhas = File.ReadAllLines(salvo);
+            Assert.Equal(linhas, File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(GerenciadorDeRemessa).Assembly.Location), numero.ToString("000000") + ".REM")));
             Assert.All(linhas, l => Assert.Equal(400, l.Length));
             Assert.StartsWith("01REMESSA01COBRANCA", linhas[0]);
             Assert.Equal('9', linhas.Last()[0]);
@@ -505,6 +507,33 @@ namespace ELLEVIO.Tests
             Assert.Equal(new[] { "MessageBox: Os lançamentos financeiros deste contrato já foram gerados." }, novamente);
             Assert.Equal("3|300.00|3", Banco.Valor("SELECT CONCAT(COUNT(*), '|', SUM(t.Valor), '|', SUM(c.Valor = t.Valor AND c.ContaId = @c)) FROM fin_titulo t JOIN fin_movimento_custo c ON c.TituloId = t.TituloId " +
                 "WHERE t.NumeroTitulo = @n AND t.PessoaId = @p AND t.Classificacao = 'R' AND t.Situacao = 'A'", ("@n", numero.ToString("000000")), ("@p", pessoa), ("@c", conta)));
+        }
+
+        [Fact]
+        public void UmRetornoDoSicoobAchaOBoletoPeloNossoNumeroComDigitoELiquidaO()
+        {
+            var id = Garantir("SELECT CarteiraId FROM fin_carteira WHERE CedenteNome = @n",
+                "INSERT INTO fin_carteira (CedenteTipo, CedenteCpfCnpj, CedenteNome, CedenteEndereco, CedenteBairro, CedenteCep, CedenteCodigoBanco, CedenteConvenio, CedenteDigitoConvenio, " +
+                "CedenteContaBancariaAgencia, CedenteContaBancariaNumero, CedenteContaBancariaDigitoConta, CedenteNumeroCarteira, CedenteModalidadeCarteira, MunicipioId, ContaBancariaId, HistoricoId) " +
+                "VALUES ('J', '11222333000181', @n, 'RUA 1', 'CENTRO', '74000000', 756, '123456', 7, '3069', '0012345', '6', '1', '01', 1, @c, @h)",
+                ("@n", "CEDENTE SICOOB TESTE"), ("@c", ContaBancaria()), ("@h", Historico()));
+            Tela.Instancia.AbrirSistema();
+            var carteira = new ControladorCarteira().Consultar().First(c => c.CarteiraId == id);
+            var titulo = Titulo(Numero(), 70m);
+            var boleto = new GeradorDeBoleto().GerarBoletoDeTitulo(carteira, new ConsultaTitulos().ConsultarTitulosAReceber(new FiltroRelatorioTitulo { FilialId = 1, TituloId = titulo }).Single(), OrigemBoleto.ContasAReceber);
+            var hoje = DateTime.Today.ToString("ddMMyy");
+            var arquivo = Path.Combine(Path.GetTempPath(), "retorno_" + Guid.NewGuid().ToString("N") + ".RET");
+            File.WriteAllLines(arquivo, new[] { Linha((1, "02RETORNO01COBRANCA"), (77, "756SICOOB")),
+                Linha((1, "1"), (63, "0000" + boleto.NossoNumero.Substring(0, 7)), (74, boleto.NossoNumero.Substring(8, 1)), (109, "06"), (111, hoje), (147, hoje), (153, "0000000007000"), (176, hoje), (254, "0000000007000")) });
+            int historico = Historico();
+
+            var retornos = new GerenciadorDeRemessa().AbrirArquivoDeRetorno(carteira, arquivo);
+            new ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao.FacadeRotinaLiquidacaoBoleto().Liquidar(retornos, carteira, new ControladorHistorico().Consultar().First(h => h.HistoricoId == historico), carteira.ContaBancaria, 0, 0, 0, 0);
+
+            Assert.Matches(@"^\d{7}-\d$", boleto.NossoNumero);
+            Assert.Equal(boleto.NossoNumero, Assert.Single(retornos).NossoNumero);
+            Assert.Equal("Q", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
+            Assert.Equal(4, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b AND ValorLiquidacao = 70", ("@b", boleto.BoletoId))));
         }
     }
 }
