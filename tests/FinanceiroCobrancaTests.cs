@@ -52,6 +52,13 @@ namespace ELLEVIO.Tests
             "VALUES ('J', '11222333000181', @n, 'RUA 1', 'CENTRO', '74000000', 237, '4455667', 0, '1234', '5', '0012345', '6', '09', '', '', 1, @c, @h)",
             ("@n", "CEDENTE COBRANCA TESTE"), ("@c", ContaBancaria()), ("@h", Historico()));
 
+        /// <summary>A Sicoob wallet (its own remittance sequence).</summary>
+        static int CarteiraSicoob() => Garantir("SELECT CarteiraId FROM fin_carteira WHERE CedenteNome = @n",
+            "INSERT INTO fin_carteira (CedenteTipo, CedenteCpfCnpj, CedenteNome, CedenteEndereco, CedenteBairro, CedenteCep, CedenteCodigoBanco, CedenteConvenio, CedenteDigitoConvenio, " +
+            "CedenteContaBancariaAgencia, CedenteContaBancariaNumero, CedenteContaBancariaDigitoConta, CedenteNumeroCarteira, CedenteModalidadeCarteira, MunicipioId, ContaBancariaId, HistoricoId) " +
+            "VALUES ('J', '11222333000181', @n, 'RUA 1', 'CENTRO', '74000000', 756, '123456', 7, '3069', '0012345', '6', '1', '01', 1, @c, @h)",
+            ("@n", "CEDENTE SICOOB TESTE"), ("@c", ContaBancaria()), ("@h", Historico()));
+
         static int Documento() => Garantir("SELECT DocumentoId FROM fin_documento WHERE Nome = @n", "INSERT INTO fin_documento (Nome) VALUES (@n)", ("@n", "BOLETO TESTE"));
 
         /// <summary>An open receivable of the branch for the test person.</summary>
@@ -61,20 +68,22 @@ namespace ELLEVIO.Tests
             ("@num", numero), ("@v", valor), ("@p", Pessoa()), ("@d", Documento()));
 
         /// <summary>The slip of the title, made by the program's generator (what "Gerar de título" runs).</summary>
-        static ClsBoleto Boleto(int titulo)
+        static ClsBoleto Boleto(int titulo, int id = 0)
         {
             Tela.Instancia.AbrirSistema();
-            var id = Carteira();
+            id = id > 0 ? id : Carteira();
             var carteira = new ControladorCarteira().Consultar().First(c => c.CarteiraId == id);
             var dto = new ConsultaTitulos().ConsultarTitulosAReceber(new FiltroRelatorioTitulo { FilialId = 1, TituloId = titulo }).Single();
             return new GeradorDeBoleto().GerarBoletoDeTitulo(carteira, dto, OrigemBoleto.ContasAReceber);
         }
 
         /// <summary>Generates the wallet's remittance (the remittance screen's routine) and confirms it as sent.</summary>
-        static void RemessaEnviada()
+        static int RemessaEnviada(int carteira = 0)
         {
-            var remessa = new GerenciadorDeRemessa().GerarRemessa(Carteira(), out _);
-            new GerenciadorDeRemessa().ConfirmarEnvio(remessa.RemessaId);
+            carteira = carteira > 0 ? carteira : Carteira();
+            var remessa = new GerenciadorDeRemessa().GerarRemessa(carteira, out _);
+            new GerenciadorDeRemessa().ConfirmarEnvio(remessa.RemessaId, carteira);
+            return remessa.RemessaId;
         }
 
         /// <summary>A 400-position line with the given values at their (1-based) positions.</summary>
@@ -224,7 +233,7 @@ namespace ELLEVIO.Tests
             var html = Path.Combine(Path.GetTempPath(), $"boleto_{boleto:00000}.html");
             File.Delete(html);
 
-            Pronto(boletos, "&Imprimir");
+            Pronto(boletos, "&Imprimir", () => Focar<ClsBoleto>(boletos, b => b.BoletoId == boleto));
             vistas = Conduzir(() => { Focar<ClsBoleto>(boletos, b => b.BoletoId == boleto); Botao(boletos, "&Imprimir"); }, ate: v => File.Exists(html));
             Tela.Instancia.Executar(() => { boletos.Close(); return 0; });
             Assert.True(File.Exists(html), string.Join(" | ", vistas));
@@ -262,7 +271,7 @@ namespace ELLEVIO.Tests
             Assert.Equal("52998224725", detalhe.Substring(223, 11));
             Assert.Equal("E", Banco.Valor("SELECT Situacao FROM fin_remessa WHERE RemessaId = @r", ("@r", numero)));
 
-            Pronto(tela, "&Confirmar envio");
+            Pronto(tela, "&Confirmar envio", () => Focar<Remessa>(tela, r => r.RemessaId == numero));
             Conduzir(() => { Focar<Remessa>(tela, r => r.RemessaId == numero); Botao(tela, "&Confirmar envio"); }, ate: v => "V".Equals(Banco.Valor("SELECT Situacao FROM fin_remessa WHERE RemessaId = @r", ("@r", numero))));
             Tela.Instancia.Executar(() => { tela.Close(); return 0; });
             Assert.Equal(2, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b", ("@b", boleto.BoletoId))));
@@ -494,7 +503,7 @@ namespace ELLEVIO.Tests
                 vistas = Conduzir(Clique("btnFinanceiroContratosRadio"), (f, texto) =>
                     f is FormRadioContrato && Focar<ELLEVIO.Model.Financeiro.Radio.Contrato>(tela = f, c => c.ContratoId == contrato) && Botao(f, "&Gerar financeiro"),
                     v => v.Any(x => x.StartsWith("MessageBox")));
-                Pronto(tela, "&Gerar financeiro", () => Focar<ELLEVIO.Model.Financeiro.Radio.Contrato>(tela, c => c.ContratoId == contrato && c.FinanceiroLancamentosGerados));
+                Pronto(tela, "&Gerar financeiro", () => Focar<ELLEVIO.Model.Financeiro.Radio.Contrato>(tela, c => c.ContratoId == contrato && c.FinanceiroLancamentosGerados && c.Pessoa != null)); // the saved row loses its Pessoa; a reloaded one has it
                 novamente = Conduzir(() => Botao(tela, "&Gerar financeiro"), ate: v => v.Any(x => x.StartsWith("MessageBox")));
             }
             finally
@@ -512,11 +521,7 @@ namespace ELLEVIO.Tests
         [Fact]
         public void UmRetornoDoSicoobAchaOBoletoPeloNossoNumeroComDigitoELiquidaO()
         {
-            var id = Garantir("SELECT CarteiraId FROM fin_carteira WHERE CedenteNome = @n",
-                "INSERT INTO fin_carteira (CedenteTipo, CedenteCpfCnpj, CedenteNome, CedenteEndereco, CedenteBairro, CedenteCep, CedenteCodigoBanco, CedenteConvenio, CedenteDigitoConvenio, " +
-                "CedenteContaBancariaAgencia, CedenteContaBancariaNumero, CedenteContaBancariaDigitoConta, CedenteNumeroCarteira, CedenteModalidadeCarteira, MunicipioId, ContaBancariaId, HistoricoId) " +
-                "VALUES ('J', '11222333000181', @n, 'RUA 1', 'CENTRO', '74000000', 756, '123456', 7, '3069', '0012345', '6', '1', '01', 1, @c, @h)",
-                ("@n", "CEDENTE SICOOB TESTE"), ("@c", ContaBancaria()), ("@h", Historico()));
+            var id = CarteiraSicoob();
             Tela.Instancia.AbrirSistema();
             var carteira = new ControladorCarteira().Consultar().First(c => c.CarteiraId == id);
             var titulo = Titulo(Numero(), 70m);
@@ -534,6 +539,24 @@ namespace ELLEVIO.Tests
             Assert.Equal(boleto.NossoNumero, Assert.Single(retornos).NossoNumero);
             Assert.Equal("Q", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
             Assert.Equal(4, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b AND ValorLiquidacao = 70", ("@b", boleto.BoletoId))));
+        }
+
+        [Fact]
+        public void CadaCarteiraNumeraSuasRemessasEmSequenciaPropria()
+        {
+            Boleto(Titulo(Numero(), 45m));
+            RemessaEnviada();
+            int sicoob = CarteiraSicoob();
+            var anterior = new GerenciadorDeRemessa().ObterUltimaRemessaParaCarteira(new ClsCarteira { CarteiraId = sicoob });
+            var boleto = Boleto(Titulo(Numero(), 55m), sicoob);
+
+            var numero = RemessaEnviada(sicoob);
+
+            Assert.Equal(anterior + 1, numero);
+            var linhas = ((string)Banco.Valor("SELECT ConteudoArquivo FROM fin_remessa WHERE RemessaId = @r AND CarteiraId = @c AND Situacao = 'V'", ("@r", numero), ("@c", sicoob))).Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(3, linhas.Length);
+            Assert.StartsWith("01REMESSA01COBRANCA", linhas[0]);
+            Assert.Equal("0000" + boleto.NossoNumero.Replace("-", ""), linhas[1].Substring(62, 12));
         }
     }
 }

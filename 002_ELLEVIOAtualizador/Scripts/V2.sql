@@ -232,7 +232,7 @@ CREATE TABLE fin_remessa (
   CarteiraId int NOT NULL DEFAULT 0,
   ConteudoArquivo text,
   Situacao varchar(255),
-  PRIMARY KEY (RemessaId)
+  PRIMARY KEY (RemessaId, CarteiraId)
 );
 CREATE TABLE fin_setor (
   SetorId int NOT NULL AUTO_INCREMENT,

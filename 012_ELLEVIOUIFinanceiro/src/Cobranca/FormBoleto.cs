@@ -158,7 +158,7 @@ namespace ELLEVIO.UI.Financeiro
             Botao("&Confirmar envio", async (s, e) =>
             {
                 var remessa = Exigir();
-                if (remessa != null) await ExecutarAsync(() => new GerenciadorDeRemessa().ConfirmarEnvio(remessa.RemessaId));
+                if (remessa != null) await ExecutarAsync(() => new GerenciadorDeRemessa().ConfirmarEnvio(remessa.RemessaId, _carteira.CarteiraId));
             }, 110);
             Botao("C&ancelar remessa", async (s, e) =>
             {

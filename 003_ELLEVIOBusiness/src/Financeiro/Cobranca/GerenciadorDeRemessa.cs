@@ -90,12 +90,12 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
         /// <summary>
         ///     Confirma o envio da remessa
         /// </summary>
-        public void ConfirmarEnvio(int numeroRemessa)
+        public void ConfirmarEnvio(int numeroRemessa, int carteiraId)
         {
             using (var context = EllevioContext.Default())
             {
                 //Colocando a remessa na situação de enviada
-                var remessa = context.Remessas.Where(r => r.RemessaId == numeroRemessa).FirstOrDefault();
+                var remessa = context.Remessas.Where(r => r.RemessaId == numeroRemessa && r.CarteiraId == carteiraId).FirstOrDefault();
                 if (remessa == null)
                     throw new RegraDeNegocioException("Remessa " + numeroRemessa.ToString("000000") + " não encontrada");
 

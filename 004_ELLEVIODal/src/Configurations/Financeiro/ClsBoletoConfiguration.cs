@@ -10,7 +10,7 @@ namespace ELLEVIO.Dal.Configurations.Financeiro {
 
 			this.HasRequired(c => c.Carteira).WithMany().HasForeignKey(c => c.CarteiraId);
 			// A boleto need not belong to a remittance, so RemessaId may be empty.
-			this.HasOptional(c => c.Remessa).WithMany().HasForeignKey(c => c.RemessaId);
+			this.HasOptional(c => c.Remessa).WithMany().HasForeignKey(c => new { c.RemessaId, c.CarteiraId });
 
 			this.Ignore(x => x.SacadoTipo);
 			this.Property(x => x.SacadoTipoString).HasColumnName("SacadoTipo");

@@ -5,7 +5,8 @@ using ELLEVIO.Model.Financeiro;
 namespace ELLEVIO.Dal.Configurations.Financeiro {
 	class RemessaConfiguration : EntityTypeConfiguration<Remessa>	{
 		public RemessaConfiguration() {
-			this.HasKey(x => x.RemessaId);
+			// Each wallet numbers its own remittances.
+			this.HasKey(x => new { x.RemessaId, x.CarteiraId });
 			// The database does not generate remittance ids, so the caller sets RemessaId.
 			this.Property(x => x.RemessaId).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
 
