@@ -268,9 +268,9 @@ namespace DevExpress.XtraReports.UI
         }
 
         // As in DevExpress, the page header is laid out once the page's rows are printed (FinishPage), so what
-        // Detail.BeforePrint sets on it shows; its room is kept at the top of the page.
+        // Detail.BeforePrint sets on it shows; its room, as tall as it lays out (a label that grows), is kept at the top of the page.
         float _headerY = -1;
-        void EmitPageHeader() { var h = Band<PageHeaderBand>(); if (h == null || !h.Visible) return; _headerY = _y; _y += h.HeightF; }
+        void EmitPageHeader() { var h = Band<PageHeaderBand>(); if (h == null || !h.Visible) return; _headerY = _y; _y += Math.Max(h.HeightF, RenderBand(h, -1, false)?.Height ?? 0); }
 
         void NewPage(bool first = false)
         {
