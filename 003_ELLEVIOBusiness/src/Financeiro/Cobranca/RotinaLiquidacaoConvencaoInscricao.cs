@@ -65,8 +65,8 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
                 pessoa.CpfCnpj = boleto.SacadoCpfCnpj;
                 pessoa.Situacao = SituacaoPessoa.Ativo;
                 // The city is matched by name prefix within the state; with no match, municipality
-                // id 1 is used.
-                Municipio municipio = context.Municipios.Where(m => m.Nome.StartsWith(boleto.SacadoCidade) && m.Estado.Equals(boleto.SacadoUF)).FirstOrDefault();
+                // id 1 is used (IndexOf: the provider sends StartsWith(variable) as LIKE 'p__linq__0%').
+                Municipio municipio = context.Municipios.Where(m => m.Nome.IndexOf(boleto.SacadoCidade) == 0 && m.Estado.Equals(boleto.SacadoUF)).FirstOrDefault();
                 if (municipio != null)
                     pessoa.Municipio = municipio;
                 else
