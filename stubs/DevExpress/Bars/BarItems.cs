@@ -148,6 +148,7 @@ namespace DevExpress.XtraBars
             if (Edit is RepositoryItemMarqueeProgressBar) view = new ToolStripProgressBar { Style = ProgressBarStyle.Marquee };
             else if (Edit is RepositoryItemProgressBar) view = new ToolStripProgressBar();
             else view = new ToolStripTextBox { ReadOnly = true };
+            GC.SuppressFinalize(view); // Mono's ToolStripControlHost would dispose its control on the finalizer thread
             view.AutoSize = false;
             view.Width = EditWidth;
             return Register(view, link, false);

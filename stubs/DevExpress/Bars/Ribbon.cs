@@ -169,6 +169,7 @@ namespace DevExpress.XtraBars.Ribbon
                 header.Items.Add(new ToolStripButton(p.Text, null, (s, e) => { HideApplicationButtonContentControl(); SelectedPage = p; }) { Tag = p, Checked = p == selected });
             }
             var search = new ToolStripTextBox { Alignment = ToolStripItemAlignment.Right, Width = 160 };
+            GC.SuppressFinalize(search); // as in BarEditItem.CreateView
             search.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; ShowSearchMenu(search); } };
             header.Items.Add(search);
             if (selected != null && !selected.Visible && !MergedPages.Contains(selected)) SelectedPage = Pages.FirstOrDefault(p => p.Visible);

@@ -112,7 +112,8 @@ namespace DevExpress.XtraReports.UI
         static readonly Regex Cmp = new Regex(@"^\s*\[([^\]]+)\]\s*(==|=|<>|!=|>=|<=|>|<)\s*(.+?)\s*$");
         static readonly Graphics Measure = CreateMeasure();
         static readonly Dictionary<(string, float, int, int), Font> Fonts = new Dictionary<(string, float, int, int), Font>();
-        static Graphics CreateMeasure() { var g = Graphics.FromImage(new Bitmap(1, 1)); g.PageUnit = GraphicsUnit.Pixel; return g; }
+        static Bitmap _measureImage; // kept: the Graphics draws on it, and the reports lay out on worker threads too (hence the locks)
+        static Graphics CreateMeasure() { var g = Graphics.FromImage(_measureImage = new Bitmap(1, 1)); g.PageUnit = GraphicsUnit.Pixel; return g; }
 
         class Level { public int Number; public GroupHeaderBand Header; public GroupFooterBand Footer; public List<GroupField> Fields; public int[] Start, End; }
 
@@ -420,7 +421,8 @@ namespace DevExpress.XtraReports.UI
                     if (c.CanGrow && !string.IsNullOrEmpty(tb.Text) && tb.Font != null)
                     {
                         using var f = new Font(tb.Font.Name, tb.Font.SizeInPoints * R.Dpi / 72f, tb.Font.Style, GraphicsUnit.Pixel);
-                        var need = Measure.MeasureString(tb.Text, f, (int)Math.Max(1, c.WidthF - tb.PadL - tb.PadR)).Height + tb.PadT + tb.PadB;
+                        float need;
+                        lock (Measure) need = Measure.MeasureString(tb.Text, f, (int)Math.Max(1, c.WidthF - tb.PadL - tb.PadR)).Height + tb.PadT + tb.PadB;
                         if (need > h + 0.5f) { h = need; tb.Rect.Height = h; }
                     }
                     block.Bricks.Add(tb);
@@ -440,7 +442,8 @@ namespace DevExpress.XtraReports.UI
             if (df != null)
             {
                 var key = (df.Name, df.Size, (int)df.Style, (int)df.Unit);
-                if (!Fonts.TryGetValue(key, out var font)) Fonts[key] = font = df.ToFont();
+                Font font;
+                lock (Fonts) if (!Fonts.TryGetValue(key, out font)) Fonts[key] = font = df.ToFont();
                 b.Font = font;
             }
             b.ForeColor = c.ForeColor; b.BackColor = c.BackColor; b.BorderColor = c.BorderColor;
