@@ -69,6 +69,7 @@ namespace ELLEVIO.UI.Convencao
             txtBairro = Campo(p, "Bairro", Texto(40), 440, 60, 230);
             ctlCidade = Lookup(p, "Cidade", 12, 104, txtNomeCidade = Codigo());
             txtCep = Campo(p, "CEP", Texto(9), 440, 104, 100);
+            txtCep.EditValue = "";
             txtTelefone = Campo(p, "Telefone residencial", Texto(15), 12, 148, 140);
             txtTelefoneCelular = Campo(p, "Celular", Texto(15), 160, 148, 140);
             txtTelefoneComercial = Campo(p, "Telefone comercial", Texto(15), 308, 148, 140);

@@ -1,0 +1,391 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using Xunit;
+
+namespace ELLEVIO.Tests
+{
+    /// <summary>
+    /// The jobs of the ribbon page "Convenção", each from its ribbon button: the list shows its
+    /// rows, the editor saves and the row reads back, the reports fill from rows.
+    /// </summary>
+    public class ConvencaoTests
+    {
+        static readonly Tela tela = Tela.Instancia;
+
+        /// <summary>The culture Main sets for every thread (actions invoked from here run in the caller's).</summary>
+        public ConvencaoTests()
+        {
+            var cultura = new System.Globalization.CultureInfo("pt-BR");
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = cultura;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = cultura;
+        }
+
+        static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        /// <summary>Clicks the ribbon button and keeps the window it opens.</summary>
+        static Form AbrirTela(string botao, string tipo)
+        {
+            var item = (BarItem)Tela.Campo(tela.AbrirSistema(), botao);
+            var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            var vistas = tela.Abrir(() => clique.Invoke(item, new object[] { null }), manter: true);
+            Assert.Equal(tipo, vistas.FirstOrDefault());
+            Assert.DoesNotContain(vistas, v => v.StartsWith("ERRO"));
+            return Ultima(tipo);
+        }
+
+        static Form Ultima(string tipo) => tela.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
+
+        /// <summary>Closes every window the test left open, the topmost first.</summary>
+        static void FecharTudo()
+        {
+            foreach (var f in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != tela.Sistema).Reverse().ToList()))
+                Fechar(f);
+        }
+
+        static void Fechar(Form form) => tela.Executar(() => { if (form.Modal) form.DialogResult = DialogResult.Cancel; else form.Close(); form.Dispose(); return 0; });
+
+        static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
+        {
+            var limite = DateTime.Now.AddSeconds(30);
+            T v;
+            while (!pronto(v = valor()) && DateTime.Now < limite) Thread.Sleep(200);
+            return v;
+        }
+
+        /// <summary>The rows the list screen shows, once it has loaded them.</summary>
+        static List<object> Linhas(Form form) =>
+            Esperar(() => tela.Executar(() => (((GridControl)Tela.Campo(form, "grdDados")).DataSource as IEnumerable)?.Cast<object>().ToList()), l => l != null);
+
+        static Control Botao(Control pai, string texto) =>
+            pai.Controls.Cast<Control>().Select(c => c.Text == texto ? c : Botao(c, texto)).FirstOrDefault(c => c != null);
+
+        /// <summary>Clicks a button of the window and returns what it opened (kept open).</summary>
+        static List<string> Clicar(Form form, string texto)
+        {
+            var botao = tela.Executar(() => Botao(form, texto));
+            Assert.NotNull(botao);
+            return tela.Abrir(() => ((Button)botao).PerformClick(), manter: true);
+        }
+
+        /// <summary>Runs an action that opens a modal window and returns that window, open.</summary>
+        static Form Modal(Action acao, string tipo)
+        {
+            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+            tela.Sistema.BeginInvoke(acao);
+            var form = Esperar(() => tela.Executar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !antes.Contains(f) && f.Visible)), f => f != null);
+            Assert.Equal(tipo, form?.GetType().Name);
+            Thread.Sleep(500);
+            return form;
+        }
+
+        static Form Modal(Form form, string texto, string tipo)
+        {
+            var botao = tela.Executar(() => Botao(form, texto));
+            return Modal(() => ((Button)botao).PerformClick(), tipo);
+        }
+
+        static void Texto(Form form, string campo, object valor) => tela.Executar(() => { var c = Tela.Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
+
+        static object Banco1(string sql, params (string, object)[] p) => Esperar(() => Banco.Valor(sql, p), v => v != null && v != DBNull.Value);
+
+        public static TheoryData<string, string, string, string, string> Tabelas => new TheoryData<string, string, string, string, string>
+        {
+            { "btnConvencaoCampos", "FormCampo", "FormCampoNovo", "txtNome", "SELECT COUNT(*) FROM cnv_campo WHERE Nome = @v" },
+            { "btnConvencaoCargos", "FormCargo", "FormCargoNovo", "txtDescricao", "SELECT COUNT(*) FROM cnv_cargo WHERE Nome = @v" },
+            { "btnConvencaoFuncoes", "FormFuncao", "FormFuncaoNovo", "txtDescricao", "SELECT COUNT(*) FROM cnv_funcao WHERE Descricao = @v" },
+            { "btnConvencaoOcorrencias", "FormOcorrencia", "FormOcorrenciaNovo", "txtDescricao", "SELECT COUNT(*) FROM cnv_ocorrencia WHERE Descricao = @v" },
+            { "btnConvencaoEscolaridades", "FormEscolaridade", "FormEscolaridadeNovo", "txtDescricao", "SELECT COUNT(*) FROM cnv_escolaridade WHERE Descricao = @v" },
+            { "btnConvencaoFormacao", "FormFormacao", "FormFormacaoNovo", "txtDescricao", "SELECT COUNT(*) FROM cnv_formacao WHERE Descricao = @v" },
+            { "btnConvencaoProfissoes", "FormProfissao", "FormProfissaoNovo", "txtDescricao", "SELECT COUNT(*) FROM cnv_profissao WHERE descricao = @v" },
+        };
+
+        [Theory]
+        [MemberData(nameof(Tabelas))]
+        public void CadaTabelaIncluiUmRegistroQueALitaMostra(string botao, string lista, string editor, string campo, string sql)
+        {
+            var nome = Unico("T");
+            var form = AbrirTela(botao, lista);
+            try
+            {
+                Linhas(form);
+                var edicao = Modal(form, "&Incluir", editor);
+                Texto(edicao, campo, nome);
+                if (editor == "FormCargoNovo") Texto(edicao, "txtSigla", "TS");
+                if (editor == "FormOcorrenciaNovo") tela.Executar(() => ((ComboBoxEdit)Tela.Campo(edicao, "cboMovimentacao")).SelectedIndex = 1);
+                var vistas = Clicar(edicao, "&Salvar");
+                Assert.DoesNotContain(vistas, v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(1L, Convert.ToInt64(Esperar(() => Banco.Valor(sql, ("@v", nome)), v => Convert.ToInt64(v) > 0)));
+                Fechar(edicao);
+                Assert.Contains(Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+            }
+            finally { FecharTudo(); }
+        }
+
+        #region Dados
+
+        static readonly Random sorteio = new Random();
+
+        /// <summary>A row with the next key of the table; returns that key.</summary>
+        static int Inserir(string tabela, string chave, string colunas, params object[] valores)
+        {
+            var p = valores.Select((v, i) => ("@p" + i, v)).ToArray();
+            Banco.Valor($"INSERT INTO {tabela} ({chave}, {colunas}) SELECT COALESCE(MAX({chave}), 0) + 1, {string.Join(", ", p.Select(x => x.Item1))} FROM {tabela}", p);
+            return Convert.ToInt32(Banco.Valor($"SELECT MAX({chave}) FROM {tabela}"));
+        }
+
+        /// <summary>A valid CPF (check digits computed), different on each call.</summary>
+        static string Cpf()
+        {
+            var d = Enumerable.Range(0, 9).Select(_ => sorteio.Next(10)).ToList();
+            for (int n = 9; n < 11; n++) { var r = d.Select((x, i) => x * (n + 1 - i)).Sum() % 11; d.Add(r < 2 ? 0 : 11 - r); }
+            return string.Concat(d);
+        }
+
+        sealed class Base { public int Municipio, Campo, Igreja, Escolaridade, Formacao, Profissao, Cargo, Funcao; public string Igreja_; }
+
+        static Base _base;
+
+        /// <summary>A field with its head church and one row of each table a member points at.</summary>
+        static Base Dados()
+        {
+            if (_base != null) return _base;
+            var b = new Base { Municipio = Convert.ToInt32(Banco.Valor("SELECT MIN(MunicipioId) FROM cad_municipio")), Igreja_ = Unico("IGREJA") };
+            b.Campo = Inserir("cnv_campo", "CampoId", "Nome", Unico("CAMPO"));
+            b.Igreja = Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", b.Igreja_, b.Igreja_, b.Municipio, b.Campo, "S", 0);
+            b.Escolaridade = Inserir("cnv_escolaridade", "EscolaridadeId", "Descricao", Unico("ESC"));
+            b.Formacao = Inserir("cnv_formacao", "FormacaoId", "Descricao", Unico("FORM"));
+            b.Profissao = Inserir("cnv_profissao", "profissaoid", "descricao", Unico("PROF"));
+            var cargo = Banco.Valor("SELECT MIN(CargoId) FROM cnv_cargo");
+            b.Cargo = cargo is DBNull ? Inserir("cnv_cargo", "CargoId", "Nome, Sigla", "PASTOR", "PR") : Convert.ToInt32(cargo);
+            b.Funcao = Inserir("cnv_funcao", "FuncaoId", "Descricao", Unico("FUNC"));
+            // Saving a released member generates his dues for the latest fee year, which must exist.
+            if (Convert.ToInt64(Banco.Valor("SELECT COUNT(*) FROM cnv_anuidade")) == 0)
+                Banco.Valor("INSERT INTO cnv_anuidade (ano, valor, regularidade) VALUES (@a, 100, 'S')", ("@a", DateTime.Today.Year));
+            return _base = b;
+        }
+
+        static int NovoMembro(string nome, string cpf, string situacao = "A", string liberado = "S")
+        {
+            var b = Dados();
+            return Inserir("cnv_convencional", "convencionalid",
+                "nome, cpf, situacao, liberado, municipioid, naturalidadeid, escolaridadeid, formacaoid, profissaoid, igrejaid, cargoid, funcaoid, datanascimento, datafiliacao, estadocivil",
+                nome, cpf, situacao, liberado, b.Municipio, b.Municipio, b.Escolaridade, b.Formacao, b.Profissao, b.Igreja, b.Cargo, b.Funcao, new DateTime(1970, 5, 1), new DateTime(2000, 1, 1), "S");
+        }
+
+        #endregion
+
+        public static TheoryData<string, string, string> Relatorios => new TheoryData<string, string, string>
+        {
+            { "btnConvencaoRelatorioCampos", "cnv_campo", "CampoId, Nome" },
+            { "btnConvencaoRelatorioCargos", "cnv_cargo", "CargoId, Nome" },
+            { "btnConvencaoRelatorioFuncoes", "cnv_funcao", "FuncaoId, Descricao" },
+            { "btnConvencaoRelatorioEscolaridades", "cnv_escolaridade", "EscolaridadeId, Descricao" },
+            { "btnConvencaoRelatorioFormacoes", "cnv_formacao", "FormacaoId, Descricao" },
+            { "btnConvencaoRelatorioProfissoes", "cnv_profissao", "profissaoid, descricao" },
+            { "btnConvencaoRelatorioOcorrencias", "cnv_ocorrencia", "OcorrenciaId, Descricao" },
+        };
+
+        static List<string> Textos(Form preview) =>
+            tela.Executar(() => ((DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)preview).PrintingSystem.Pages.SelectMany(p => p.Bricks).Select(b => b.Text).Where(t => t != null).ToList());
+
+        [Theory]
+        [MemberData(nameof(Relatorios))]
+        public void CadaRelatorioDeTabelaMostraSuasLinhas(string botao, string tabela, string colunas)
+        {
+            var nome = Unico("R");
+            var chave = colunas.Split(',')[0];
+            Inserir(tabela, chave, colunas.Split(',')[1], nome);
+            var preview = AbrirTela(botao, "PrintPreviewFormEx");
+            try { Assert.Contains(Textos(preview), t => t.Contains(nome)); }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void IgrejaSalvaComCampoECidadeEApareceNaLista()
+        {
+            var b = Dados();
+            var nome = Unico("IGREJA");
+            var form = AbrirTela("btnConvencaoIgrejas", "FormIgreja");
+            try
+            {
+                Assert.Contains(Linhas(form), x => Props(x).Contains(b.Igreja_));
+                var edicao = Modal(form, "&Incluir", "FormIgrejaNovo");
+                Assert.Contains("MessageBox: Informe o nome da igreja.", Clicar(edicao, "&Salvar"));
+                Texto(edicao, "txtRazaoSocial", nome);
+                Texto(edicao, "ctlCampo", b.Campo);
+                Texto(edicao, "ctlMunicipio", b.Municipio);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(b.Campo, Convert.ToInt32(Banco1("SELECT campoid FROM cnv_igreja WHERE razaosocial = @n", ("@n", nome))));
+                Fechar(edicao);
+                Assert.Contains(Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+            }
+            finally { FecharTudo(); }
+        }
+
+        /// <summary>Fills the member editor's required fields.</summary>
+        static void PreencherMembro(Form edicao, string nome, string cpf)
+        {
+            var b = Dados();
+            Texto(edicao, "txtNome1", nome);
+            Texto(edicao, "txtCpf", cpf);
+            foreach (var (campo, valor) in new[] { ("ctlNaturalidade", b.Municipio), ("ctlCidade", b.Municipio), ("ctlEscolaridade", b.Escolaridade), ("ctlFormacao", b.Formacao),
+                ("ctlProfissao", b.Profissao), ("ctlIgreja", b.Igreja), ("ctlCargo", b.Cargo), ("ctlFuncao", b.Funcao) })
+                Texto(edicao, campo, valor);
+        }
+
+        [Fact]
+        public void MembroNovoSalvaEApareceNaLista()
+        {
+            var nome = Unico("MEMBRO");
+            var cpf = Cpf();
+            var existente = Unico("MEMBRO");
+            NovoMembro(existente, Cpf());
+            var form = AbrirTela("btnConvencaoMembros", "FormMembro");
+            try
+            {
+                Assert.Contains(Linhas(form), x => Props(x).Contains(existente));
+                var edicao = Modal(form, "&Incluir", "FormMembroNovo2");
+                PreencherMembro(edicao, nome, cpf);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(nome, Banco1("SELECT nome FROM cnv_convencional WHERE cpf = @c", ("@c", cpf)));
+                Fechar(edicao);
+                Assert.Contains(Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void MembroComCpfInvalidoNaoSalvaEComCpfRepetidoAvisa()
+        {
+            var cpf = Cpf();
+            var outro = Unico("MEMBRO");
+            NovoMembro(outro, cpf);
+            var edicao = Modal(() => new ELLEVIO.UI.Convencao.FormMembroNovo2(null, ELLEVIO.UI.Shared.ModoTela.Novo, null, ELLEVIO.Business.Aspecto.UmPara1Ponto33).Show(), "FormMembroNovo2");
+            try
+            {
+                var nome = Unico("MEMBRO");
+                PreencherMembro(edicao, nome, "12345678900");
+                Assert.Contains("MessageBox: O CPF informado é inválido!", Clicar(edicao, "&Salvar"));
+                Texto(edicao, "txtCpf", cpf);
+                var vistas = Clicar(edicao, "&Salvar");
+                Assert.Contains(vistas, v => v.StartsWith("MessageBox: Já existe convencional cadastrado com o CPF informado.") && v.Contains(outro));
+                Assert.Equal(2L, Convert.ToInt64(Esperar(() => Banco.Valor("SELECT COUNT(*) FROM cnv_convencional WHERE cpf = @c", ("@c", cpf)), v => Convert.ToInt64(v) > 1)));
+            }
+            finally { FecharTudo(); }
+        }
+
+        /// <summary>Focuses the grid row that shows the text.</summary>
+        static void Focar(Form form, string texto)
+        {
+            var linhas = Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(texto)));
+            var indice = linhas.FindIndex(x => Props(x).Contains(texto));
+            Assert.True(indice >= 0, texto);
+            tela.Executar(() => { var v = (DevExpress.XtraGrid.Views.Grid.GridView)Tela.Campo(form, "gridView1"); v.FocusedRowHandle = v.GetRowHandle(indice); return 0; });
+        }
+
+        static void Responder(Form caixa, DialogResult resposta) => tela.Executar(() => { caixa.DialogResult = resposta; return 0; });
+
+        [Fact]
+        public void ExercicioNovoGeraAsAnuidadesDosMembrosAtivos()
+        {
+            var membro = NovoMembro(Unico("MEMBRO"), Cpf());
+            var ano = Convert.ToInt32(Banco.Valor("SELECT MAX(ano) FROM cnv_anuidade")) + 1;
+            var form = AbrirTela("btnConvencaoExercicios", "FormAnuidade");
+            try
+            {
+                Linhas(form);
+                var edicao = Modal(form, "&Incluir", "FormAnuidadeNovo");
+                Texto(edicao, "txtAno", ano.ToString());
+                Texto(edicao, "txtValor", "150,00");
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(150m, Convert.ToDecimal(Banco1("SELECT valor FROM cnv_anuidade WHERE ano = @a", ("@a", ano))));
+                Assert.Equal(0, Convert.ToInt32(Banco1("SELECT quitado FROM cnv_movimento_anuidade WHERE ano = @a AND convencionalid = @m", ("@a", ano), ("@m", membro))));
+                Fechar(edicao);
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void CadastroProvisorioAprovadoPassaAosMembros()
+        {
+            var nome = Unico("PROVISORIO");
+            var membro = NovoMembro(nome, Cpf(), liberado: "N");
+            var form = AbrirTela("btnConvencaoCadastroProvisorio", "FormMembroCadastroProvisorio");
+            try
+            {
+                Focar(form, nome);
+                var pergunta = Modal(form, "A&provar cadastro", "MessageBoxForm");
+                Responder(pergunta, DialogResult.Yes);
+                Assert.Equal("S", Banco1("SELECT liberado FROM cnv_convencional WHERE convencionalid = @m AND liberado = 'S'", ("@m", membro)));
+                Assert.DoesNotContain(Esperar(() => Linhas(form), l => !l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+            }
+            finally { FecharTudo(); }
+        }
+
+        /// <summary>Picks the occurrence in the dialog and confirms it.</summary>
+        static void Ocorrencia(Form dialogo, string descricao)
+        {
+            tela.Executar(() => { var c = (ComboBoxEdit)Tela.Campo(dialogo, "cboOcorrencia"); c.SelectedIndex = c.Properties.Items.IndexOf(descricao); return 0; });
+            Assert.Empty(Clicar(dialogo, "&OK"));
+        }
+
+        [Fact]
+        public void MembroExcluidoComOcorrenciaFicaInativoEReadmitidoVolta()
+        {
+            var nome = Unico("MEMBRO");
+            var membro = NovoMembro(nome, Cpf());
+            var saida = Unico("SAIDA");
+            var entrada = Unico("ENTRADA");
+            Inserir("cnv_ocorrencia", "OcorrenciaId", "Descricao, Movimentacao", saida, "S");
+            Inserir("cnv_ocorrencia", "OcorrenciaId", "Descricao, Movimentacao", entrada, "E");
+            var form = AbrirTela("btnConvencaoMembros", "FormMembro");
+            try
+            {
+                Focar(form, nome);
+                Ocorrencia(Modal(form, "E&xcluir (ocorrência)...", "FormMembroOcorrencia"), saida);
+                Assert.Equal("I", Banco1("SELECT situacao FROM cnv_convencional WHERE convencionalid = @m AND situacao = 'I'", ("@m", membro)));
+            }
+            finally { FecharTudo(); }
+            form = AbrirTela("btnConvencaoInativos", "FormMembroInativo");
+            try
+            {
+                Focar(form, nome);
+                Ocorrencia(Modal(form, "&Readmitir (ocorrência)...", "FormMembroOcorrencia"), entrada);
+                Assert.Equal("A", Banco1("SELECT situacao FROM cnv_convencional WHERE convencionalid = @m AND situacao = 'A'", ("@m", membro)));
+                Assert.Equal(2L, Convert.ToInt64(Banco.Valor("SELECT COUNT(*) FROM cnv_movimento_ocorrencia WHERE convencionalid = @m", ("@m", membro))));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void ReuniaoSalvaEApareceNaLista()
+        {
+            var b = Dados();
+            var form = AbrirTela("btnConvencaoReunioes", "FormReuniao");
+            try
+            {
+                Linhas(form);
+                var edicao = Modal(form, "&Incluir", "FormReuniaoNovo");
+                Texto(edicao, "ctlIgreja", b.Igreja);
+                Texto(edicao, "txtDataInicial", "10/03/2031");
+                Texto(edicao, "txtDataFinal", "12/03/2031");
+                Texto(edicao, "txtValorNormal", "80,00");
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                var id = Convert.ToInt32(Banco1("SELECT MAX(reuniaoid) FROM cnv_reuniao WHERE igrejaid = @i AND datainicial = '2031-03-10' AND valorinscricaonormal = 80", ("@i", b.Igreja)));
+                Fechar(edicao);
+                Assert.Contains(Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(b.Igreja_))), x => Props(x).Contains(b.Igreja_));
+            }
+            finally { FecharTudo(); }
+        }
+
+        static string Props(object x) => string.Join("|", x.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => Convert.ToString(p.GetValue(x))));
+    }
+}
