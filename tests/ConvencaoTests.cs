@@ -41,6 +41,17 @@ namespace ELLEVIO.Tests
             return Ultima(tipo);
         }
 
+        /// <summary>A field of the object or of one of its base classes.</summary>
+        static object Campo(object alvo, string nome)
+        {
+            for (var t = alvo.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(alvo);
+            }
+            throw new MissingFieldException(alvo.GetType().Name, nome);
+        }
+
         static Form Ultima(string tipo) => tela.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
 
         /// <summary>Closes every window the test left open, the topmost first.</summary>
@@ -60,9 +71,17 @@ namespace ELLEVIO.Tests
             return v;
         }
 
+        static GridControl Grade(Form form)
+        {
+            for (var t = form.GetType(); t != null; t = t.BaseType)
+                foreach (var f in t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly))
+                    if (f.FieldType == typeof(GridControl)) return (GridControl)f.GetValue(form);
+            return null;
+        }
+
         /// <summary>The rows the list screen shows, once it has loaded them.</summary>
         static List<object> Linhas(Form form) =>
-            Esperar(() => tela.Executar(() => (((GridControl)Tela.Campo(form, "grdDados")).DataSource as IEnumerable)?.Cast<object>().ToList()), l => l != null);
+            Esperar(() => tela.Executar(() => (Grade(form).DataSource as IEnumerable)?.Cast<object>().ToList()), l => l != null);
 
         static Control Botao(Control pai, string texto) =>
             pai.Controls.Cast<Control>().Select(c => c.Text == texto ? c : Botao(c, texto)).FirstOrDefault(c => c != null);
@@ -283,12 +302,14 @@ namespace ELLEVIO.Tests
         }
 
         /// <summary>Focuses the grid row that shows the text.</summary>
-        static void Focar(Form form, string texto)
+        static void Focar(Form form, string texto) => Focar(form, x => Props(x).Contains(texto));
+
+        static void Focar(Form form, Func<object, bool> linha)
         {
-            var linhas = Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(texto)));
-            var indice = linhas.FindIndex(x => Props(x).Contains(texto));
-            Assert.True(indice >= 0, texto);
-            tela.Executar(() => { var v = (DevExpress.XtraGrid.Views.Grid.GridView)Tela.Campo(form, "gridView1"); v.FocusedRowHandle = v.GetRowHandle(indice); return 0; });
+            var linhas = Esperar(() => Linhas(form), l => l.Any(linha));
+            var indice = linhas.FindIndex(x => linha(x));
+            Assert.True(indice >= 0);
+            tela.Executar(() => { var v = (DevExpress.XtraGrid.Views.Grid.GridView)Campo(form, "gridView1"); v.FocusedRowHandle = v.GetRowHandle(indice); return 0; });
         }
 
         static void Responder(Form caixa, DialogResult resposta) => tela.Executar(() => { caixa.DialogResult = resposta; return 0; });
@@ -382,6 +403,69 @@ namespace ELLEVIO.Tests
                 var id = Convert.ToInt32(Banco1("SELECT MAX(reuniaoid) FROM cnv_reuniao WHERE igrejaid = @i AND datainicial = '2031-03-10' AND valorinscricaonormal = 80", ("@i", b.Igreja)));
                 Fechar(edicao);
                 Assert.Contains(Esperar(() => Linhas(form), l => l.Any(x => Props(x).Contains(b.Igreja_))), x => Props(x).Contains(b.Igreja_));
+            }
+            finally { FecharTudo(); }
+        }
+
+        sealed class Fin { public int Documento, ContaInscricao, ContaAnuidade, ContaBancaria, Historico; }
+
+        /// <summary>The document, cost accounts, bank account and history a registration's title is booked with.</summary>
+        static Fin Financeiro()
+        {
+            var setor = Inserir("fin_setor", "SetorId", "Nome", Unico("SETOR"));
+            var banco = Inserir("fin_banco", "BancoId", "Nome", Unico("BANCO"));
+            return new Fin
+            {
+                Documento = Inserir("fin_documento", "DocumentoId", "Nome, TipoDocumentoLcdpr", Unico("DOC"), 0),
+                ContaInscricao = Inserir("fin_plano_conta", "ContaId", "Nome, Ativo, IgnorarValoresAoAcumular, PosicaoConta, SetorId, Sinal", Unico("INSCRICOES"), 1, 0, 0, setor, "C"),
+                ContaAnuidade = Inserir("fin_plano_conta", "ContaId", "Nome, Ativo, IgnorarValoresAoAcumular, PosicaoConta, SetorId, Sinal", Unico("ANUIDADES"), 1, 0, 0, setor, "C"),
+                ContaBancaria = Inserir("fin_conta_bancaria", "ContaBancariaId", "Nome, LimiteCredito, TipoContaLcdpr, Encerrada, BancoId, FilialId", Unico("CAIXA"), 0, 0, 0, banco, 1),
+                Historico = Inserir("fin_historico", "HistoricoId", "Nome, ChequeEmitido", Unico("HIST"), 0),
+            };
+        }
+
+        static int NovaReuniao() => Inserir("cnv_reuniao", "reuniaoid",
+            "igrejaid, anoreferencia, datainicial, datafinal, valorinscricaonormal, valorinscricaomulher, valorinscricaolocal, valoranuidade, inscricaolocalliberada, datavencimentoboleto, inscricaowebdatainicial, inscricaowebdatafinal, encerrada",
+            Dados().Igreja, DateTime.Today.Year, DateTime.Today, DateTime.Today.AddDays(2), 80m, 60m, 50m, 0m, "S", DateTime.Today.AddDays(10), DateTime.Today, DateTime.Today, 0);
+
+        [Fact]
+        public void InscricaoNaReuniaoEscolhidaRegistraQuitaEImprimeORecibo()
+        {
+            var nome = Unico("INSCRITO");
+            var membro = NovoMembro(nome, Cpf());
+            var reuniao = NovaReuniao();
+            var fin = Financeiro();
+            var item = (BarItem)Tela.Campo(tela.AbrirSistema(), "btnConvencaoInscricoes");
+            var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            var seletor = Modal(() => clique.Invoke(item, new object[] { null }), "FormSelecionarReuniao");
+            try
+            {
+                Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.ReuniaoDto)x).ReuniaoId == reuniao);
+                Assert.Contains("FormMovimentoInscricao2", Clicar(seletor, "&Selecionar"));
+                Assert.Contains($"reunião {reuniao:000}", Ultima("FormMovimentoInscricao2").Text);
+                FecharTudo();
+
+                // The screen as the routine opens it, with the accounts the preferences would give.
+                var dto = tela.Executar(() => new ELLEVIO.Business.Convencao.ControladorReuniaoDto().Consultar().First(r => r.ReuniaoId == reuniao));
+                tela.Abrir(() => new ELLEVIO.UI.Convencao.FormMovimentoInscricao2(ELLEVIO.Business.Preferencias.Instancia, dto, fin.ContaAnuidade, fin.ContaInscricao, fin.Documento, 0,
+                    fin.ContaBancaria, fin.ContaBancaria, fin.Historico, null).Show(), manter: true);
+                var form = Ultima("FormMovimentoInscricao2");
+                Texto(form, "txtMembroId", membro.ToString());
+                var pergunta = Modal(form, "&Inscrever", "MessageBoxForm");
+                Responder(pergunta, DialogResult.Yes);
+                var titulo = Convert.ToInt32(Banco1("SELECT tituloid FROM cnv_inscricao WHERE reuniaoid = @r AND convencionalid = @m AND quitado = 'S'", ("@r", reuniao), ("@m", membro)));
+                // A member of the meeting's own field pays the local fee.
+                Assert.Equal(50m, Convert.ToDecimal(Banco.Valor("SELECT Valor FROM fin_titulo WHERE TituloId = @t", ("@t", titulo))));
+                Focar(form, nome);
+
+                Texto(form, "txtMembroId", membro.ToString());
+                Assert.Contains("MessageBox: Já existe inscrição para o membro informado", Clicar(form, "&Inscrever"));
+                // No printer is installed here: the stand-in prints the pages to image files.
+                var pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "impressao-sem-impressora");
+                Func<int> impressos = () => System.IO.Directory.Exists(pasta) ? System.IO.Directory.GetFiles(pasta).Length : 0;
+                var antes = impressos();
+                Assert.DoesNotContain(Clicar(form, "&Recibo"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(antes + 1, Esperar(impressos, n => n > antes));
             }
             finally { FecharTudo(); }
         }
