@@ -470,6 +470,44 @@ namespace ELLEVIO.Tests
             finally { FecharTudo(); }
         }
 
+        [Fact]
+        public void ProcessarRecebimentosLancaAInscricaoPagaPelaInternet()
+        {
+            var fin = Financeiro();
+            var membro = NovoMembro(Unico("PAGANTE"), Cpf());
+            // The routine takes the registrations of meeting 78.
+            if (Convert.ToInt64(Banco.Valor("SELECT COUNT(*) FROM cnv_reuniao WHERE reuniaoid = 78")) == 0)
+                Banco.Valor("UPDATE cnv_reuniao SET reuniaoid = 78 WHERE reuniaoid = @r", ("@r", NovaReuniao()));
+            var fatura = Unico("F").Replace(" ", "");
+            // What the payment service's notice leaves on the registration paid online.
+            var aviso = $"{{\"id\":\"evt_{fatura}\",\"event\":\"PAYMENT_RECEIVED\",\"payment\":{{\"id\":\"pay_{fatura}\",\"value\":80.0,\"netValue\":78.01,\"confirmedDate\":\"{DateTime.Today:yyyy-MM-dd}\",\"invoiceNumber\":\"{fatura}\"}}}}";
+            var inscricao = Inserir("cnv_inscricao", "inscricaoid", "reuniaoid, convencionalid, campoid, data, valorinscricao, valoranuidade, tipoinscricao, quitado, tituloid, idpagamento, idpagamentometadados",
+                78, membro, Dados().Campo, DateTime.Today, 80m, 0m, "W", "N", 0, "pay_" + fatura, aviso);
+            var anterior = ELLEVIO.Business.Preferencias.Instancia.ParametroConvencaoAsaasUltimaVerificacao;
+            var item = (BarItem)Tela.Campo(tela.AbrirSistema(), "btnConvencaoProcessarStripe");
+            var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            var form = Modal(() => clique.Invoke(item, new object[] { null }), "FormProcessamentoAsaas");
+            try
+            {
+                Texto(form, "txtContaBancaria", "");
+                Assert.Contains("MessageBox: Informe o período, a conta bancária e a pessoa da plataforma.", Clicar(form, "&Processar"));
+                Texto(form, "txtDataInicial", DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"));
+                Texto(form, "txtContaBancaria", fin.ContaBancaria.ToString());
+                Texto(form, "txtPessoaPlataforma", Banco.Valor("SELECT MIN(PessoaId) FROM cad_pessoa").ToString());
+                var codigos = (TextEdit[,])Campo(form, "txtCodigos");
+                tela.Executar(() => { for (int i = 0; i < 5; i++) { codigos[i, 0].EditValue = fin.Historico; codigos[i, 1].EditValue = i == 1 ? fin.ContaAnuidade : fin.ContaInscricao; codigos[i, 2].EditValue = fin.Documento; } return 0; });
+                var vistas = Clicar(form, "&Processar");
+                var titulo = Convert.ToInt32(Banco1("SELECT tituloid FROM cnv_inscricao WHERE inscricaoid = @i AND tituloid > 0", ("@i", inscricao)));
+                Assert.Contains(Esperar(() => vistas, v => v.Count > 0), v => v.EndsWith("recebimento(s) processado(s)."));
+                Assert.Equal(80m, Convert.ToDecimal(Banco.Valor("SELECT Valor FROM fin_titulo WHERE TituloId = @t AND Historico LIKE @h", ("@t", titulo), ("@h", "%" + fatura))));
+            }
+            finally
+            {
+                FecharTudo();
+                ELLEVIO.Business.Preferencias.Instancia.ParametroConvencaoAsaasUltimaVerificacao = anterior;
+            }
+        }
+
         static string Props(object x) => string.Join("|", x.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => Convert.ToString(p.GetValue(x))));
     }
 }
