@@ -414,11 +414,15 @@ namespace ELLEVIO.Tests
         {
             var setor = Inserir("fin_setor", "SetorId", "Nome", Unico("SETOR"));
             var banco = Inserir("fin_banco", "BancoId", "Nome", Unico("BANCO"));
+            var fonte = Inserir("fin_fonte_receita", "FonteReceitaId", "Nome", Unico("FONTE"));
+            var centro = Inserir("fin_centro_custo", "CentroCustoId", "Nome", Unico("CENTRO"));
+            var nivel = Inserir("fin_subnivel1", "NivelId", "Nome", Unico("NIVEL"));
+            const string conta = "Nome, Ativo, IgnorarValoresAoAcumular, PosicaoConta, SetorId, FonteReceitaId, CentroCustoId, Nivel1Id, Sinal";
             return new Fin
             {
                 Documento = Inserir("fin_documento", "DocumentoId", "Nome, TipoDocumentoLcdpr", Unico("DOC"), 0),
-                ContaInscricao = Inserir("fin_plano_conta", "ContaId", "Nome, Ativo, IgnorarValoresAoAcumular, PosicaoConta, SetorId, Sinal", Unico("INSCRICOES"), 1, 0, 0, setor, "C"),
-                ContaAnuidade = Inserir("fin_plano_conta", "ContaId", "Nome, Ativo, IgnorarValoresAoAcumular, PosicaoConta, SetorId, Sinal", Unico("ANUIDADES"), 1, 0, 0, setor, "C"),
+                ContaInscricao = Inserir("fin_plano_conta", "ContaId", conta, Unico("INSCRICOES"), 1, 0, 0, setor, fonte, centro, nivel, "C"),
+                ContaAnuidade = Inserir("fin_plano_conta", "ContaId", conta, Unico("ANUIDADES"), 1, 0, 0, setor, fonte, centro, nivel, "C"),
                 ContaBancaria = Inserir("fin_conta_bancaria", "ContaBancariaId", "Nome, LimiteCredito, TipoContaLcdpr, Encerrada, BancoId, FilialId", Unico("CAIXA"), 0, 0, 0, banco, 1),
                 Historico = Inserir("fin_historico", "HistoricoId", "Nome, ChequeEmitido", Unico("HIST"), 0),
             };
@@ -506,6 +510,148 @@ namespace ELLEVIO.Tests
                 FecharTudo();
                 ELLEVIO.Business.Preferencias.Instancia.ParametroConvencaoAsaasUltimaVerificacao = anterior;
             }
+        }
+
+        static Form AbrirModal(string botao, string tipo)
+        {
+            var item = (BarItem)Tela.Campo(tela.AbrirSistema(), botao);
+            var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Modal(() => clique.Invoke(item, new object[] { null }), tipo);
+        }
+
+        /// <summary>Clicks the button that shows the report and returns the texts of its pages.</summary>
+        static List<string> Visualizar(Form form, string botao = "&Visualizar")
+        {
+            var vistas = Clicar(form, botao);
+            Assert.DoesNotContain(vistas, v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+            Assert.Contains("PrintPreviewFormEx", vistas);
+            return Textos(Ultima("PrintPreviewFormEx"));
+        }
+
+        [Fact]
+        public void RelatorioDeMembrosMostraOsAtivosENaoOsInativos()
+        {
+            var ativo = Unico("ATIVO");
+            var inativo = Unico("INATIVO");
+            NovoMembro(ativo, Cpf());
+            NovoMembro(inativo, Cpf(), situacao: "I");
+            try
+            {
+                var textos = Visualizar(AbrirModal("btnConvencaoRelatorioMembros", "FormRelatorioMembros"));
+                Assert.Contains(textos, t => t.Contains(ativo));
+                Assert.DoesNotContain(textos, t => t.Contains(inativo));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Theory]
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void RelatorioDeInadimplentesMostraQuemDeveAnuidadesEmCadaAgrupamento(int agrupamento)
+        {
+            var devedor = Unico("DEVEDOR");
+            var emDia = Unico("EMDIA");
+            Banco.Valor("INSERT INTO cnv_movimento_anuidade (convencionalid, ano, quitado) VALUES (@m, 1999, 0)", ("@m", NovoMembro(devedor, Cpf())));
+            Banco.Valor("INSERT INTO cnv_movimento_anuidade (convencionalid, ano, quitado) VALUES (@m, 1999, 1)", ("@m", NovoMembro(emDia, Cpf())));
+            try
+            {
+                var form = AbrirModal("btnConvencaoRelatorioInadimplentes", "FormRelatorioMembrosInadimplentes");
+                tela.Executar(() => ((ComboBoxEdit)Campo(form, "cboAgrupado")).SelectedIndex = agrupamento);
+                var textos = Visualizar(form);
+                Assert.Contains(textos, t => t.Contains(devedor));
+                Assert.DoesNotContain(textos, t => t.Contains(emDia));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void RelatorioDePresidentesMostraOPresidenteDaSede()
+        {
+            var nome = Unico("PRESIDENTE");
+            var b = Dados();
+            Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("SEDE"), Unico("SEDE"), b.Municipio, b.Campo, "S", NovoMembro(nome, Cpf()));
+            try { Assert.Contains(Textos(AbrirTela("btnVeltavexRelatorioPresidentesDeCampo", "PrintPreviewFormEx")), t => t.Contains(nome)); }
+            finally { FecharTudo(); }
+        }
+
+        [Theory]
+        [InlineData("btnConvencaoRelatorioFichaVELTAVEX", false)]
+        [InlineData("btnConvencaoRelatorioFichaRALVAVEX", true)]
+        public void FichaDoMembroEscolhido(string botao, bool pergunta)
+        {
+            var nome = Unico("FICHA");
+            var membro = NovoMembro(nome, Cpf());
+            try
+            {
+                Form seletor;
+                if (pergunta)
+                {
+                    var caixa = AbrirModal(botao, "MessageBoxForm");
+                    seletor = Modal(() => Responder(caixa, DialogResult.No), "FormSelecionarMembro");
+                }
+                else seletor = AbrirModal(botao, "FormSelecionarMembro");
+                Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.MembroDto)x).MembroId == membro);
+                Assert.Contains(Visualizar(seletor, "&Selecionar"), t => t.Contains(nome));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void FichaParaConsagracaoDoMembroEscolhido()
+        {
+            var nome = Unico("CONSAGRADO");
+            var membro = NovoMembro(nome, Cpf());
+            try
+            {
+                var caixa = AbrirModal("btnConvencaoRelatorioFichaRALVAVEX", "MessageBoxForm");
+                var form = Modal(() => Responder(caixa, DialogResult.Yes), "FormRelatorioFichaParaConsagracao");
+                Texto(form, "txtData", "20/11/2026");
+                Texto(form, "txtLocal", "LOCAL DA CONSAGRACAO");
+                var seletor = Modal(form, "&Imprimir", "FormSelecionarMembro");
+                Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.MembroDto)x).MembroId == membro);
+                var textos = Visualizar(seletor, "&Selecionar");
+                Assert.Contains(textos, t => t.Contains(nome));
+                Assert.Contains(textos, t => t.Contains("LOCAL DA CONSAGRACAO"));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void ResultadoDaReuniaoMostraAsInscricoesPagas()
+        {
+            var pago = Unico("PAGO");
+            var pendente = Unico("PENDENTE");
+            var reuniao = NovaReuniao();
+            foreach (var (nome, quitado) in new[] { (pago, "S"), (pendente, "N") })
+                Inserir("cnv_inscricao", "inscricaoid", "reuniaoid, convencionalid, campoid, data, valorinscricao, valoranuidade, tipoinscricao, quitado, tituloid",
+                    reuniao, NovoMembro(nome, Cpf()), Dados().Campo, DateTime.Today, 80m, 0m, "L", quitado, 0);
+            try
+            {
+                var seletor = AbrirModal("btnConvencaoRelatorioResultadoReuniao", "FormSelecionarReuniao");
+                Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.ReuniaoDto)x).ReuniaoId == reuniao);
+                var textos = Visualizar(seletor, "&Selecionar");
+                Assert.Contains(textos, t => t.Contains(pago));
+                Assert.DoesNotContain(textos, t => t.Contains(pendente));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void ResultadoDoPeriodoPedeUmPeriodoValidoEMostraOsGrupos()
+        {
+            try
+            {
+                var form = AbrirModal("btnConvencaoRelatorioResultadoAnual", "FormRelatorioFechamentoDoPeriodo");
+                Texto(form, "txtDataFinal", "01/01/2000");
+                Assert.Contains("MessageBox: Informe um período válido.", Clicar(form, "&Visualizar"));
+                Texto(form, "txtDataInicial", "01/01/2001");
+                Texto(form, "txtDataFinal", "31/12/2001");
+                var textos = Visualizar(form);
+                Assert.Contains(textos, t => t.Contains("INSCRIÇÕES DE CONVENCIONAIS"));
+                Assert.Contains(textos, t => t.StartsWith("RESULTADO DO PERÍODO DE 01/01/2001 A 31/12/2001"));
+            }
+            finally { FecharTudo(); }
         }
 
         static string Props(object x) => string.Join("|", x.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => Convert.ToString(p.GetValue(x))));
