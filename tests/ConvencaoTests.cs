@@ -654,6 +654,93 @@ namespace ELLEVIO.Tests
             finally { FecharTudo(); }
         }
 
+        /// <summary>Picks the member in the member picker the action opens.</summary>
+        static Form EscolherMembro(Form form, string botao, int membro)
+        {
+            var seletor = Modal(form, botao, "FormSelecionarMembro");
+            Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.MembroDto)x).MembroId == membro);
+            Clicar(seletor, "&Selecionar");
+            return seletor;
+        }
+
+        [Fact]
+        public void CartaDeTransferenciaArquivadaMudaAIgrejaDoMembro()
+        {
+            var b = Dados();
+            var nome = Unico("TRANSFERIDO");
+            var membro = NovoMembro(nome, Cpf());
+            var destino = Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("DESTINO"), Unico("DESTINO"), b.Municipio, b.Campo, "N", 0);
+            var form = AbrirTela("btnConvencaoEmissaoCartas", "FormCarta");
+            try
+            {
+                Linhas(form);
+                var edicao = Modal(form, "&Incluir", "FormCartaNovo");
+                Assert.Contains("MessageBox: Selecione o membro.", Clicar(edicao, "&Salvar"));
+                EscolherMembro(edicao, "...", membro);
+                tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboTipo")).SelectedIndex = 2);
+                Assert.Contains("MessageBox: Informe a igreja de destino da transferência.", Clicar(edicao, "&Salvar"));
+                Texto(edicao, "ctlIgrejaDestino", destino);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejadestinoid FROM cnv_carta WHERE convencionalid = @m", ("@m", membro))));
+                Fechar(edicao);
+                Focar(form, nome);
+                Responder(Modal(form, "A&rquivar carta", "MessageBoxForm"), DialogResult.Yes);
+                Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejaid FROM cnv_convencional WHERE convencionalid = @m AND igrejaid = @d", ("@m", membro), ("@d", destino))));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void RemessaRecebeMembrosImprimeAsCredenciaisEAsMarcaImpressas()
+        {
+            var nome = Unico("CREDENCIADO");
+            var membro = NovoMembro(nome, Cpf());
+            var descricao = Unico("REMESSA");
+            var form = AbrirTela("btnConvencaoRemessaCredenciais", "FormRemessa");
+            try
+            {
+                Linhas(form);
+                var edicao = Modal(form, "&Incluir", "FormRemessaNovo");
+                Texto(edicao, "txtDescricao", descricao);
+                Texto(edicao, "txtResponsavel", "SECRETARIA");
+                Texto(edicao, "txtDataEmissao", DateTime.Today.ToString("dd/MM/yyyy"));
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                var remessa = Convert.ToInt32(Banco1("SELECT remessaid FROM cnv_remessa WHERE descricao = @d", ("@d", descricao)));
+                FecharTudo();
+                form = AbrirTela("btnConvencaoRemessaCredenciais", "FormRemessa");
+                Focar(form, descricao);
+                Fechar(EscolherMembro(form, "A&dicionar membros...", membro));
+                Assert.Equal("N", Banco1("SELECT impresso FROM cnv_remessa_credencial WHERE remessaid = @r AND convencionalid = @m", ("@r", remessa), ("@m", membro)));
+                Focar(form, descricao);
+                Assert.Contains(Visualizar(form, "Im&primir credenciais"), t => t.Contains(nome));
+                Focar(form, descricao);
+                Responder(Modal(form, "&Marcar como impressas", "MessageBoxForm"), DialogResult.Yes);
+                Assert.Equal("S", Banco1("SELECT impresso FROM cnv_remessa_credencial WHERE remessaid = @r AND convencionalid = @m AND impresso = 'S'", ("@r", remessa), ("@m", membro)));
+                Focar(form, descricao);
+                Assert.Contains("MessageBox: Não há credenciais a imprimir nesta remessa.", Clicar(form, "Im&primir credenciais"));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void ManutencaoDeFotosMostraEExcluiAFotoDoMembro()
+        {
+            var membro = NovoMembro(Unico("FOTOGRAFADO"), Cpf());
+            byte[] imagem;
+            using (var bmp = new System.Drawing.Bitmap(30, 40))
+            using (var ms = new System.IO.MemoryStream()) { bmp.Save(ms, System.Drawing.Imaging.ImageFormat.Png); imagem = ms.ToArray(); }
+            Banco.Valor("INSERT INTO cnv_foto (convencionalid, imagemraw, formato, largura, altura, tamanho, data) VALUES (@m, @i, 'P', 30, 40, @t, NOW())", ("@m", membro), ("@i", imagem), ("@t", imagem.Length));
+            try
+            {
+                var form = AbrirModal("btnConvencaoManutencaoFotos", "FormManutencaoFoto");
+                EscolherMembro(form, "&Membro...", membro);
+                Assert.Equal(40, Esperar(() => tela.Executar(() => ((PictureEdit)Campo(form, "picFoto")).Image?.Height ?? 0), h => h > 0));
+                Responder(Modal(form, "&Excluir foto", "MessageBoxForm"), DialogResult.Yes);
+                Assert.Equal(0L, Esperar(() => Convert.ToInt64(Banco.Valor("SELECT COUNT(*) FROM cnv_foto WHERE convencionalid = @m", ("@m", membro))), n => n == 0));
+            }
+            finally { FecharTudo(); }
+        }
+
         static string Props(object x) => string.Join("|", x.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => Convert.ToString(p.GetValue(x))));
     }
 }
