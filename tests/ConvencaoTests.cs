@@ -475,6 +475,15 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void InscricoesAbreAReuniaoAtual()
+        {
+            NovaReuniao();
+            var atual = Convert.ToInt32(Banco.Valor("SELECT MAX(reuniaoid) FROM cnv_reuniao"));
+            try { Assert.Contains($"reunião {atual:000}", Esperar(() => Linhas(AbrirTela("btnConvencaoInscricoes2", "FormMovimentoInscricao2")), l => l != null) != null ? Ultima("FormMovimentoInscricao2").Text : ""); }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
         public void ProcessarRecebimentosLancaAInscricaoPagaPelaInternet()
         {
             var fin = Financeiro();
