@@ -282,6 +282,39 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void MembroAlteradoGravaONovoNome()
+        {
+            var nome = Unico("MEMBRO");
+            var novo = Unico("ALTERADO");
+            var membro = NovoMembro(nome, Cpf());
+            var form = AbrirTela("btnConvencaoMembros", "FormMembro");
+            try
+            {
+                Focar(form, nome);
+                var edicao = Modal(form, "&Alterar", "FormMembroNovo2");
+                Assert.Equal(nome, Esperar(() => tela.Executar(() => ((Control)Campo(edicao, "txtNome1")).Text), t => t == nome));
+                Texto(edicao, "txtNome1", novo);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(novo, Banco1("SELECT nome FROM cnv_convencional WHERE convencionalid = @m AND nome = @n", ("@m", membro), ("@n", novo)));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
+        public void RelatorioDeIgrejasMostraAsIgrejas()
+        {
+            var b = Dados();
+            var menus = tela.Sistema.GetType().GetProperty("MenusModuloConvencao", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tela.AbrirSistema());
+            try
+            {
+                var vistas = tela.Abrir(() => ((ELLEVIO.UI.Convencao.MenusModuloConvencao)menus).AcionarRotinaRelatorioIgrejas(), manter: true);
+                Assert.Equal("PrintPreviewFormEx", vistas.FirstOrDefault());
+                Assert.Contains(Textos(Ultima("PrintPreviewFormEx")), t => t.Contains(b.Igreja_));
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
         public void MembroComCpfInvalidoNaoSalvaEComCpfRepetidoAvisa()
         {
             var cpf = Cpf();
@@ -468,8 +501,22 @@ namespace ELLEVIO.Tests
                 var pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "impressao-sem-impressora");
                 Func<int> impressos = () => System.IO.Directory.Exists(pasta) ? System.IO.Directory.GetFiles(pasta).Length : 0;
                 var antes = impressos();
-                Assert.DoesNotContain(Clicar(form, "&Recibo"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
-                Assert.Equal(antes + 1, Esperar(impressos, n => n > antes));
+                // The affiliation card shows the last fee paid; without one it prints nothing.
+                Banco.Valor("INSERT INTO cnv_movimento_anuidade (convencionalid, ano, quitado) VALUES (@m, 2020, 1)", ("@m", membro));
+                foreach (var botao in new[] { "&Recibo", "&Crachá", "Cartão de &filiação" })
+                {
+                    Focar(form, nome);
+                    Assert.DoesNotContain(Clicar(form, botao), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                    var ate = antes;
+                    Assert.True((antes = Esperar(impressos, n => n > ate)) > ate, botao);
+                }
+
+                Focar(form, nome);
+                Assert.Contains(Clicar(form, "&Entregar material"), v => v.StartsWith("MessageBox: Material entregue (sequência"));
+                Assert.Equal("S", Banco1("SELECT materialentregue FROM cnv_inscricao WHERE reuniaoid = @r AND convencionalid = @m AND materialentregue = 'S'", ("@r", reuniao), ("@m", membro)));
+                Focar(form, nome);
+                Responder(Modal(form, "E&xcluir inscrição", "MessageBoxForm"), DialogResult.Yes);
+                Assert.Equal(0L, Esperar(() => Convert.ToInt64(Banco.Valor("SELECT COUNT(*) FROM cnv_inscricao WHERE reuniaoid = @r AND convencionalid = @m", ("@r", reuniao), ("@m", membro))), n => n == 0));
             }
             finally { FecharTudo(); }
         }
