@@ -526,7 +526,12 @@ namespace ELLEVIO.Tests
         {
             NovaReuniao();
             var atual = Convert.ToInt32(Banco.Valor("SELECT MAX(reuniaoid) FROM cnv_reuniao"));
-            try { Assert.Contains($"reunião {atual:000}", Esperar(() => Linhas(AbrirTela("btnConvencaoInscricoes2", "FormMovimentoInscricao2")), l => l != null) != null ? Ultima("FormMovimentoInscricao2").Text : ""); }
+            try
+            {
+                var form = AbrirTela("btnConvencaoInscricoes2", "FormMovimentoInscricao2");
+                Assert.Contains($"reunião {atual:000}", form.Text);
+                Assert.NotNull(Linhas(form));
+            }
             finally { FecharTudo(); }
         }
 
@@ -553,7 +558,10 @@ namespace ELLEVIO.Tests
                 Assert.Contains("MessageBox: Informe o período, a conta bancária e a pessoa da plataforma.", Clicar(form, "&Processar"));
                 Texto(form, "txtDataInicial", DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"));
                 Texto(form, "txtContaBancaria", fin.ContaBancaria.ToString());
-                Texto(form, "txtPessoaPlataforma", Banco.Valor("SELECT MIN(PessoaId) FROM cad_pessoa").ToString());
+                var plataforma = Inserir("cad_pessoa", "PessoaId", "RazaoSocial, Situacao, AtributoFornecedor, AtributoCliente, AtributoFuncionario, AtributoTransportadora, AtributoMotorista, " +
+                    "AtributoVendedor, AtributoComprador, AtributoContador, AtributoContribuinteICMS, AtributoContribuinteIPI, AtributoConsumidorFinal, MunicipioId",
+                    Unico("PLATAFORMA"), 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, Dados().Municipio);
+                Texto(form, "txtPessoaPlataforma", plataforma.ToString());
                 var codigos = (TextEdit[,])Campo(form, "txtCodigos");
                 tela.Executar(() => { for (int i = 0; i < 5; i++) { codigos[i, 0].EditValue = fin.Historico; codigos[i, 1].EditValue = i == 1 ? fin.ContaAnuidade : fin.ContaInscricao; codigos[i, 2].EditValue = fin.Documento; } return 0; });
                 var vistas = Clicar(form, "&Processar");
