@@ -57,7 +57,7 @@ namespace ELLEVIO.Tests
         /// <summary>Closes every window the test left open, the topmost first.</summary>
         static void FecharTudo()
         {
-            foreach (var f in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != tela.Sistema).Reverse().ToList()))
+            foreach (var f in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != tela.Sistema).Reverse().Concat(tela.Sistema.MdiChildren).Distinct().ToList()))
                 Fechar(f);
         }
 
@@ -128,7 +128,7 @@ namespace ELLEVIO.Tests
 
         [Theory]
         [MemberData(nameof(Tabelas))]
-        public void CadaTabelaIncluiUmRegistroQueALitaMostra(string botao, string lista, string editor, string campo, string sql)
+        public void CadaTabelaIncluiUmRegistroQueAListaMostra(string botao, string lista, string editor, string campo, string sql)
         {
             var nome = Unico("T");
             var form = AbrirTela(botao, lista);
@@ -558,10 +558,11 @@ namespace ELLEVIO.Tests
                 Assert.Contains("MessageBox: Informe o período, a conta bancária e a pessoa da plataforma.", Clicar(form, "&Processar"));
                 Texto(form, "txtDataInicial", DateTime.Today.AddDays(-1).ToString("dd/MM/yyyy"));
                 Texto(form, "txtContaBancaria", fin.ContaBancaria.ToString());
-                var plataforma = Inserir("cad_pessoa", "PessoaId", "RazaoSocial, Situacao, AtributoFornecedor, AtributoCliente, AtributoFuncionario, AtributoTransportadora, AtributoMotorista, " +
-                    "AtributoVendedor, AtributoComprador, AtributoContador, AtributoContribuinteICMS, AtributoContribuinteIPI, AtributoConsumidorFinal, MunicipioId",
-                    Unico("PLATAFORMA"), 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, Dados().Municipio);
-                Texto(form, "txtPessoaPlataforma", plataforma.ToString());
+                // The platform's person, made as the program makes a member's.
+                var cpf = Cpf();
+                var dono = NovoMembro(Unico("PLATAFORMA"), cpf);
+                new ELLEVIO.Business.Cadastros.Servicos.ServicoSincronizacaoMembroPessoa().Sincronizar(new ELLEVIO.Business.Convencao.ControladorMembro().ConsultarPorId(dono));
+                Texto(form, "txtPessoaPlataforma", Banco1("SELECT PessoaId FROM cad_pessoa WHERE CpfCnpj = @c", ("@c", cpf)).ToString());
                 var codigos = (TextEdit[,])Campo(form, "txtCodigos");
                 tela.Executar(() => { for (int i = 0; i < 5; i++) { codigos[i, 0].EditValue = fin.Historico; codigos[i, 1].EditValue = i == 1 ? fin.ContaAnuidade : fin.ContaInscricao; codigos[i, 2].EditValue = fin.Documento; } return 0; });
                 var vistas = Clicar(form, "&Processar");
