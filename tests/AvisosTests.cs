@@ -305,6 +305,8 @@ namespace ELLEVIO.Tests
             {
                 tela.Executar(() => { foreach (var f in Application.OpenForms.OfType<ELLEVIO.UI.Cadastros.FormSelecionar<ELLEVIO.Model.Cadastros.Filial>>().ToList()) f.Close(); return 0; });
                 FilialSingleton.Instancia.FilialLogada = original;
+                Preferencias.Instancia.Recarregar();
+                Preferencias.Instancia.FilialRazaoSocial = original.RazaoSocial;
                 tela.NovoSistema();
                 Banco.Valor("DELETE FROM cad_filial WHERE FilialId = @f", ("@f", filial));
             }
