@@ -4,6 +4,8 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 export ELLEVIO_DB="${ELLEVIO_DB:-ellevio_test}" ELLEVIO_DB_FRESH=1 MONO_IOMAP=all
 LOG="$(mktemp)"
+# Mono's file dialogs open in the user's Desktop folder and refuse a path typed in them while it is missing.
+mkdir -p "$HOME/Desktop"
 rodar() {
     bash scripts/setup-db.sh
     mysql -e "DROP DATABASE IF EXISTS ${ELLEVIO_DB}_vazio; CREATE DATABASE ${ELLEVIO_DB}_vazio;

@@ -61,7 +61,7 @@ namespace ELLEVIO.Tests
                 Fechar(f);
         }
 
-        static void Fechar(Form form) => tela.Executar(() => { if (form.Modal) form.DialogResult = DialogResult.Cancel; else form.Close(); form.Dispose(); return 0; });
+        static void Fechar(Form form) => tela.Fechar(form);
 
         static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
         {

@@ -23,7 +23,7 @@ namespace ELLEVIO.Tests
             while (!tela.Executar(condicao)) { Assert.True(DateTime.Now < limite, "tempo esgotado"); Thread.Sleep(100); }
         }
 
-        static void Fechar(Form form) => tela.Executar(() => { form.Close(); form.Dispose(); return 0; });
+        static void Fechar(Form form) => tela.Fechar(form);
 
         /// <summary>A receipt in the account of the offerings (001.002.005) and an expense settled in a past March print in their groups, the
         /// title gives the balance of the bank accounts the day before and after, and the page header, which grows to two lines, keeps above the rows.</summary>

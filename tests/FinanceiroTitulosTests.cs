@@ -178,12 +178,7 @@ namespace ELLEVIO.Tests
             return texto;
         }
 
-        static void Fechar(Form form)
-        {
-            tela.Executar(() => { form.Close(); return 0; });
-            Thread.Sleep(200);
-            tela.Executar(() => { form.Dispose(); return 0; });
-        }
+        static void Fechar(Form form) => tela.Fechar(form);
 
         /// <summary>The windows and messages, without the errors of the shared log (other programs beside write it too; an error of
         /// this one also comes up as a message).</summary>

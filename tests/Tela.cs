@@ -108,6 +108,25 @@ namespace ELLEVIO.Tests
         }
 
         /// <summary>
+        /// Closes the window as its user does (Cancel for a dialog) and disposes it once it is closed: a dialog
+        /// disposed before its modal loop ends leaves the windows it disabled disabled.
+        /// </summary>
+        public void Fechar(Form form)
+        {
+            var fechada = false;
+            Executar(() =>
+            {
+                form.FormClosed += (s, e) => fechada = true;
+                if (form.IsDisposed) fechada = true;
+                else if (form.Modal) form.DialogResult = DialogResult.Cancel;
+                else form.Close();
+                return 0;
+            });
+            for (var limite = DateTime.Now.AddSeconds(10); !Executar(() => fechada || form.IsDisposed) && DateTime.Now < limite;) Thread.Sleep(50);
+            Executar(() => { form.Dispose(); return 0; });
+        }
+
+        /// <summary>
         /// Runs the action on the UI thread and returns the type names of the windows it opened
         /// ("MessageBox: text" for message boxes, "ERRO: ..." for errors logged or thrown), each
         /// closed again unless <paramref name="manter"/>.
