@@ -45,6 +45,8 @@ namespace ELLEVIO.UI.Convencao.Reports
                 this.ChangeFocus(txtData);
                 return;
             }
+            // Closing ends the modal loop (Mono enables the windows ShowDialog disabled only when the dialog closes).
+            DialogResult = DialogResult.OK;
             Hide();
             try
             {
