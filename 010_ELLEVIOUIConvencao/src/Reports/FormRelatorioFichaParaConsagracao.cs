@@ -45,7 +45,7 @@ namespace ELLEVIO.UI.Convencao.Reports
                 this.ChangeFocus(txtData);
                 return;
             }
-            // Closing ends the modal loop (Mono enables the windows ShowDialog disabled only when the dialog closes).
+            // The dialog closes here, before the picker and the report (Mono enables the windows ShowDialog disabled only when it closes).
             DialogResult = DialogResult.OK;
             Hide();
             try
@@ -58,7 +58,6 @@ namespace ELLEVIO.UI.Convencao.Reports
                 _preferencias.StateManager.ChangeState(RibbonState.Normal, "Pronto.");
                 TratadorDeErro.Instancia.Tratar(ex);
             }
-            Close();
         }
     }
 }
