@@ -18,7 +18,9 @@ for classe in "${classes[@]}"; do
     filtro="FullyQualifiedName~ELLEVIO.Tests.$classe."
     for vez in 1 2; do
         rc=0
-        timeout -k 30s 30m xvfb-run -a dotnet test tests/ELLEVIO.Tests.csproj --no-build --filter "$filtro" \
+        # The test host writes the program's ELLEVIO.log in its own folder, which every run on this machine
+        # shares: one host at a time, so that no run reads another's errors.
+        flock /tmp/ellevio-testhost.lock timeout -k 30s 30m xvfb-run -a dotnet test tests/ELLEVIO.Tests.csproj --no-build --filter "$filtro" \
             --logger "console;verbosity=normal" 2>&1 | tee "$LOG" || rc=$?
         [ "$rc" -ne 0 ] || break
         # Mono's runtime can abort on a native heap fault while windows are drawn: only then are the tests
