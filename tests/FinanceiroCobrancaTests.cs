@@ -356,7 +356,7 @@ namespace ELLEVIO.Tests
             Func<string, string, int> conta = (codigo, sinal) => Garantir("SELECT ContaContabilId FROM ctb_conta_contabil WHERE Codred = @r AND FilialId = 1",
                 "INSERT INTO ctb_conta_contabil (CodigoConta, Grau, Codred, Titulo, Sinal, FilialId) VALUES (@r, 5, @r, @r, @s, 1)", ("@r", codigo), ("@s", sinal));
             int debito = conta("90001", "D"), credito = conta("90002", "C");
-            int historico = Garantir("SELECT HistoricoId FROM ctb_historico WHERE Descricao = @d", "INSERT INTO ctb_historico (FilialId, Numero, Descricao) VALUES (1, 901, @d)", ("@d", "RECEBIMENTO INTEGRADO TESTE"));
+            int historico = Garantir("SELECT HistoricoId FROM ctb_historico WHERE Descricao = @d", "INSERT INTO ctb_historico (FilialId, Numero, Descricao) VALUES (1, 902, @d)", ("@d", "RECEBIMENTO INTEGRADO TESTE"));
             int classificacao = Garantir("SELECT ClassificacaoContabilId FROM ctb_classificacao WHERE Descricao = @d",
                 "INSERT INTO ctb_classificacao (FilialId, Numero, Descricao, Tipo, ContaParaDebitarId, ContaParaCreditarId, HistoricoId) VALUES (1, 901, @d, 'R', @cd, @cc, @h)",
                 ("@d", "RECEITA INTEGRADA TESTE"), ("@cd", debito), ("@cc", credito), ("@h", historico));
