@@ -148,6 +148,30 @@ namespace ELLEVIO.Tests
             finally { FecharTudo(); }
         }
 
+        [Fact]
+        public void CargoAlteradoGravaADescricaoEConsultadoAMostra()
+        {
+            var nome = Unico("CARGO");
+            var novo = Unico("ALTERADO");
+            var outro = Unico("CARGO");
+            Inserir("cnv_cargo", "CargoId", "Nome, Sigla", nome, "CA");
+            Inserir("cnv_cargo", "CargoId", "Nome, Sigla", outro, "CO");
+            var form = AbrirTela("btnConvencaoCargos", "FormCargo");
+            try
+            {
+                Focar(form, nome);
+                var edicao = Modal(form, "&Alterar", "FormCargoNovo");
+                Assert.Equal(nome, Esperar(() => tela.Executar(() => ((Control)Campo(edicao, "txtDescricao")).Text), t => t == nome));
+                Texto(edicao, "txtDescricao", novo);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(novo, Banco1("SELECT Nome FROM cnv_cargo WHERE Nome = @n", ("@n", novo)));
+                Focar(form, outro);
+                var consulta = Modal(form, "C&onsultar", "FormCargoNovo");
+                Assert.Equal(outro, Esperar(() => tela.Executar(() => ((Control)Campo(consulta, "txtDescricao")).Text), t => t == outro));
+            }
+            finally { FecharTudo(); }
+        }
+
         #region Dados
 
         static readonly Random sorteio = new Random();

@@ -122,13 +122,14 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         // An id of 0 loads nothing and leaves Entidade as the caller set it.
         if (id.ToIntOrZero() == 0)
             return;
+        int cargoId = id.ToInt();
         await Task.Run((Action)(() =>
         {
             ELLEVIO.Business.Convencao.ControladorCargo consultar = new ELLEVIO.Business.Convencao.ControladorCargo();
             // Runs on a worker thread and assigns Entidade from there; the awaiting Load handler
             // reads it only after the task completes. If no Cargo matches the id, Entidade becomes
             // null and Popular then throws, which the Load catch reports before closing the form.
-            Entidade = ((object)consultar.Consultar().Where<ELLEVIO.Model.Convencao.Cargo>(x => x.CargoId == id.ToInt()).FirstOrDefault<ELLEVIO.Model.Convencao.Cargo>());
+            Entidade = ((object)consultar.Consultar().Where<ELLEVIO.Model.Convencao.Cargo>(x => x.CargoId == cargoId).FirstOrDefault<ELLEVIO.Model.Convencao.Cargo>());
         }));
     }
 
