@@ -753,11 +753,12 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void CartaDeTransferenciaArquivadaMudaAIgrejaDoMembro()
+        public void CartasListamOTipoEscolhidoEATransferenciaArquivadaMudaAIgrejaDoMembro()
         {
             var b = Dados();
             var nome = Unico("TRANSFERIDO");
             var membro = NovoMembro(nome, Cpf());
+            var recomendado = NovoMembro(Unico("RECOMENDADO"), Cpf());
             var destino = Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("DESTINO"), Unico("DESTINO"), b.Municipio, b.Campo, "N", 0);
             var form = AbrirTela("btnConvencaoEmissaoCartas", "FormCarta");
             try
@@ -765,6 +766,10 @@ namespace ELLEVIO.Tests
                 Linhas(form);
                 var edicao = Modal(form, "&Incluir", "FormCartaNovo");
                 Assert.Contains("MessageBox: Selecione o membro.", Clicar(edicao, "&Salvar"));
+                EscolherMembro(edicao, "...", recomendado);
+                tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboTipo")).SelectedIndex = 0);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Banco1("SELECT cartaid FROM cnv_carta WHERE convencionalid = @m", ("@m", recomendado));
                 EscolherMembro(edicao, "...", membro);
                 tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboTipo")).SelectedIndex = 2);
                 Assert.Contains("MessageBox: Informe a igreja de destino da transferência.", Clicar(edicao, "&Salvar"));
@@ -772,6 +777,9 @@ namespace ELLEVIO.Tests
                 Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
                 Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejadestinoid FROM cnv_carta WHERE convencionalid = @m", ("@m", membro))));
                 Fechar(edicao);
+                var cartas = Esperar(() => Linhas(form).Cast<ELLEVIO.Model.Convencao.Dto.CartaDto>().ToList(), l => l.Any(x => x.MembroId == membro));
+                Assert.Equal("RECOMENDAÇÃO", cartas.Single(x => x.MembroId == recomendado).Tipo);
+                Assert.Equal("TRANSFERÊNCIA", cartas.Single(x => x.MembroId == membro).Tipo);
                 Focar(form, nome);
                 Responder(Modal(form, "A&rquivar carta", "MessageBoxForm"), DialogResult.Yes);
                 Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejaid FROM cnv_convencional WHERE convencionalid = @m AND igrejaid = @d", ("@m", membro), ("@d", destino))));

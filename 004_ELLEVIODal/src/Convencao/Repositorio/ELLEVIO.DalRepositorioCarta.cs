@@ -85,13 +85,13 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             switch (record["ct_tipoid"].ToInt())
             {
                 case 1:
-                    carta.Tipo = TipoCarta.Transferencia; 
+                    carta.Tipo = TipoCarta.Recomendacao; 
                     break;
                 case 2: 
                     carta.Tipo = TipoCarta.Mudanca; 
                     break;
                 case 3: 
-                    carta.Tipo = TipoCarta.Recomendacao; 
+                    carta.Tipo = TipoCarta.Transferencia; 
                     break;
             }
 
@@ -113,9 +113,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // lacks a value for it.
             switch (entidade.Tipo)
             {
-                case TipoCarta.Transferencia: this.AdicionarParametro(command, "@tipoid", 1); break;
+                case TipoCarta.Recomendacao: this.AdicionarParametro(command, "@tipoid", 1); break;
                 case TipoCarta.Mudanca: this.AdicionarParametro(command, "@tipoid", 2); break;
-                case TipoCarta.Recomendacao: this.AdicionarParametro(command, "@tipoid", 3); break;
+                case TipoCarta.Transferencia: this.AdicionarParametro(command, "@tipoid", 3); break;
             }
 
             this.AdicionarParametro(command, "@dataemissao", entidade.DataEmissao);
