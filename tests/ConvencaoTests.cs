@@ -655,12 +655,20 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void RelatorioDePresidentesMostraOPresidenteDaSede()
+        public void RelatorioDePresidentesMostraOPresidenteDaSedeComSeuCodigo()
         {
-            var nome = Unico("PRESIDENTE");
             var b = Dados();
-            Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("SEDE"), Unico("SEDE"), b.Municipio, b.Campo, "S", NovoMembro(nome, Cpf()));
-            try { Assert.Contains(Textos(AbrirTela("btnVeltavexRelatorioPresidentesDeCampo", "PrintPreviewFormEx")), t => t.Contains(nome)); }
+            var presidentes = new[] { Unico("PRESIDENTE"), Unico("PRESIDENTE") }.ToDictionary(n => n, n => NovoMembro(n, Cpf()));
+            foreach (var p in presidentes)
+                Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("SEDE"), Unico("SEDE"), b.Municipio, b.Campo, "S", p.Value);
+            try
+            {
+                var textos = Textos(AbrirTela("btnVeltavexRelatorioPresidentesDeCampo", "PrintPreviewFormEx"));
+                // Each row: campo, code, name, mobile; the query gives no e-mail.
+                foreach (var p in presidentes)
+                    Assert.Equal(p.Value.ToString("00000"), textos[textos.IndexOf(p.Key) - 1]);
+                Assert.DoesNotContain("E-mail", textos);
+            }
             finally { FecharTudo(); }
         }
 

@@ -10,7 +10,7 @@ namespace ELLEVIO.UI.Convencao.Reports
         public ReportListagemPresidentes(Image logotipo, string filial, ReuniaoDto reuniao)
             : base(logotipo, filial, reuniao == null ? "Presidentes de campo" : $"Presidentes de campo presentes - {reuniao.Igreja} ({reuniao.DataInicial:dd/MM/yyyy})",
                   ("NomeCampo", "Campo", 400f, null), ("MembroId", "Código", 130f, "{0:00000}"), ("Nome", "Presidente", 640f, null),
-                  ("TelefoneCelular", "Celular", 250f, null), ("Email", "E-mail", 400f, null))
+                  ("TelefoneCelular", "Celular", 250f, null))
         {
         }
     }

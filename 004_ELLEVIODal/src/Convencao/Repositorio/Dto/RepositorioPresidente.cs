@@ -50,6 +50,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
         protected override MembroDto Mapear(IDataRecord record)
         {
             var obj = new MembroDto();
+            obj.MembroId = record["convencionalid"].ToInt();
             obj.Nome = record["nome"].ToString();
             obj.NomeConjuge = record["conjuge"].ToStringOrEmpty();
             obj.NomeCampo = record["nome_campo"].ToString();
