@@ -392,18 +392,24 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void CadastroProvisorioAprovadoPassaAosMembros()
+        public void CadastroProvisorioAprovadoPassaAosMembrosMesmoIncompleto()
         {
-            var nome = Unico("PROVISORIO");
-            var membro = NovoMembro(nome, Cpf(), liberado: "N");
+            var completo = Unico("PROVISORIO");
+            var incompleto = Unico("PROVISORIO");
+            var membros = new[] { (completo, NovoMembro(completo, Cpf(), liberado: "N")), (incompleto, NovoMembro(incompleto, Cpf(), liberado: "N")) };
+            // A provisional record arrives without schooling, training, profession or function.
+            Banco.Valor("UPDATE cnv_convencional SET escolaridadeid = NULL, formacaoid = NULL, profissaoid = NULL, funcaoid = NULL WHERE convencionalid = @m", ("@m", membros[1].Item2));
             var form = AbrirTela("btnConvencaoCadastroProvisorio", "FormMembroCadastroProvisorio");
             try
             {
-                Focar(form, nome);
-                var pergunta = Modal(form, "A&provar cadastro", "MessageBoxForm");
-                Responder(pergunta, DialogResult.Yes);
-                Assert.Equal("S", Banco1("SELECT liberado FROM cnv_convencional WHERE convencionalid = @m AND liberado = 'S'", ("@m", membro)));
-                Assert.DoesNotContain(Esperar(() => Linhas(form), l => !l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+                foreach (var (nome, membro) in membros)
+                {
+                    Focar(form, nome);
+                    var pergunta = Modal(form, "A&provar cadastro", "MessageBoxForm");
+                    Responder(pergunta, DialogResult.Yes);
+                    Assert.Equal("S", Banco1("SELECT liberado FROM cnv_convencional WHERE convencionalid = @m AND liberado = 'S'", ("@m", membro)));
+                    Assert.DoesNotContain(Esperar(() => Linhas(form), l => !l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+                }
             }
             finally { FecharTudo(); }
         }

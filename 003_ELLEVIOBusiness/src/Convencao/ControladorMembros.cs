@@ -60,6 +60,11 @@ namespace ELLEVIO.Business.Convencao
             ((RepositorioMembro)Repositorio).Readmitir(membro, ocorrencia, data, observacoes);
         }
 
+        public void Aprovar(int membroId, DateTime data, string usuario)
+        {
+            ((RepositorioMembro)Repositorio).Aprovar(membroId, data, usuario);
+        }
+
         public IList<QuitacaoAnuidadeDto> ListarAnuidadesPagas(int membroId)
         {
             return ((RepositorioMembro)Repositorio).ConsultarAnuidadesPagas(membroId);

@@ -22,15 +22,7 @@ namespace ELLEVIO.UI.Convencao
             {
                 if (CustomMessageBox.Instance.ShowQuestionMessage("Aprovar o cadastro de " + m.Nome + "?", "Aprovar") != DialogResult.Yes) return false;
                 var usuario = UsuarioLogadoSingleton.User.FullName;
-                await Task.Run(() =>
-                {
-                    var controlador = new ControladorMembro();
-                    var membro = controlador.ConsultarPorId(m.MembroId);
-                    membro.Liberado = true;
-                    membro.LiberadoData = DateTime.Now;
-                    membro.LiberadoPorUusuario = usuario;
-                    controlador.Salvar(membro);
-                });
+                await Task.Run(() => new ControladorMembro().Aprovar(m.MembroId, DateTime.Now, usuario));
                 return true;
             });
         }

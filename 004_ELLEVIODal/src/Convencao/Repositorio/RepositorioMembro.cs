@@ -132,6 +132,22 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 		}
 
 		/// <summary>
+		/// Approves a provisional member: only the release columns change, so a record without
+		/// schooling, training, profession or function is approved too. The dues are then generated
+		/// as a save of a released member generates them.
+		/// </summary>
+		public void Aprovar(int membroId, DateTime data, string usuario)
+		{
+			const string sql = @"UPDATE cnv_convencional SET liberado = 'S', liberadodata = @liberadodata, liberadoporusuario = @liberadoporusuario WHERE convencionalid=@convencionalid";
+			var parametros = new Dictionary<string, object>();
+			parametros.Add("@convencionalid", membroId);
+			parametros.Add("@liberadodata", data);
+			parametros.Add("@liberadoporusuario", usuario);
+			ExecutarComandoSql(sql, parametros);
+			new RepositorioAnuidade(Connection).GerarAnuidades(null);
+		}
+
+		/// <summary>
 		/// Same steps as Excluir, but situacao is set back to 'A'.
 		/// </summary>
 		public void Readmitir(Membro membro, OcorrenciaConvencao ocorrencia, DateTime data, string observacao)
