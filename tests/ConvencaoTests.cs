@@ -148,6 +148,30 @@ namespace ELLEVIO.Tests
             finally { FecharTudo(); }
         }
 
+        [Fact]
+        public void CargoAlteradoGravaADescricaoEConsultadoAMostra()
+        {
+            var nome = Unico("CARGO");
+            var novo = Unico("ALTERADO");
+            var outro = Unico("CARGO");
+            Inserir("cnv_cargo", "CargoId", "Nome, Sigla", nome, "CA");
+            Inserir("cnv_cargo", "CargoId", "Nome, Sigla", outro, "CO");
+            var form = AbrirTela("btnConvencaoCargos", "FormCargo");
+            try
+            {
+                Focar(form, nome);
+                var edicao = Modal(form, "&Alterar", "FormCargoNovo");
+                Assert.Equal(nome, Esperar(() => tela.Executar(() => ((Control)Campo(edicao, "txtDescricao")).Text), t => t == nome));
+                Texto(edicao, "txtDescricao", novo);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Assert.Equal(novo, Banco1("SELECT Nome FROM cnv_cargo WHERE Nome = @n", ("@n", novo)));
+                Focar(form, outro);
+                var consulta = Modal(form, "C&onsultar", "FormCargoNovo");
+                Assert.Equal(outro, Esperar(() => tela.Executar(() => ((Control)Campo(consulta, "txtDescricao")).Text), t => t == outro));
+            }
+            finally { FecharTudo(); }
+        }
+
         #region Dados
 
         static readonly Random sorteio = new Random();
@@ -368,18 +392,24 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void CadastroProvisorioAprovadoPassaAosMembros()
+        public void CadastroProvisorioAprovadoPassaAosMembrosMesmoIncompleto()
         {
-            var nome = Unico("PROVISORIO");
-            var membro = NovoMembro(nome, Cpf(), liberado: "N");
+            var completo = Unico("PROVISORIO");
+            var incompleto = Unico("PROVISORIO");
+            var membros = new[] { (completo, NovoMembro(completo, Cpf(), liberado: "N")), (incompleto, NovoMembro(incompleto, Cpf(), liberado: "N")) };
+            // A provisional record arrives without schooling, training, profession or function.
+            Banco.Valor("UPDATE cnv_convencional SET escolaridadeid = NULL, formacaoid = NULL, profissaoid = NULL, funcaoid = NULL WHERE convencionalid = @m", ("@m", membros[1].Item2));
             var form = AbrirTela("btnConvencaoCadastroProvisorio", "FormMembroCadastroProvisorio");
             try
             {
-                Focar(form, nome);
-                var pergunta = Modal(form, "A&provar cadastro", "MessageBoxForm");
-                Responder(pergunta, DialogResult.Yes);
-                Assert.Equal("S", Banco1("SELECT liberado FROM cnv_convencional WHERE convencionalid = @m AND liberado = 'S'", ("@m", membro)));
-                Assert.DoesNotContain(Esperar(() => Linhas(form), l => !l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+                foreach (var (nome, membro) in membros)
+                {
+                    Focar(form, nome);
+                    var pergunta = Modal(form, "A&provar cadastro", "MessageBoxForm");
+                    Responder(pergunta, DialogResult.Yes);
+                    Assert.Equal("S", Banco1("SELECT liberado FROM cnv_convencional WHERE convencionalid = @m AND liberado = 'S'", ("@m", membro)));
+                    Assert.DoesNotContain(Esperar(() => Linhas(form), l => !l.Any(x => Props(x).Contains(nome))), x => Props(x).Contains(nome));
+                }
             }
             finally { FecharTudo(); }
         }
@@ -631,12 +661,20 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void RelatorioDePresidentesMostraOPresidenteDaSede()
+        public void RelatorioDePresidentesMostraOPresidenteDaSedeComSeuCodigo()
         {
-            var nome = Unico("PRESIDENTE");
             var b = Dados();
-            Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("SEDE"), Unico("SEDE"), b.Municipio, b.Campo, "S", NovoMembro(nome, Cpf()));
-            try { Assert.Contains(Textos(AbrirTela("btnVeltavexRelatorioPresidentesDeCampo", "PrintPreviewFormEx")), t => t.Contains(nome)); }
+            var presidentes = new[] { Unico("PRESIDENTE"), Unico("PRESIDENTE") }.ToDictionary(n => n, n => NovoMembro(n, Cpf()));
+            foreach (var p in presidentes)
+                Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("SEDE"), Unico("SEDE"), b.Municipio, b.Campo, "S", p.Value);
+            try
+            {
+                var textos = Textos(AbrirTela("btnVeltavexRelatorioPresidentesDeCampo", "PrintPreviewFormEx"));
+                // Each row: campo, code, name, mobile; the query gives no e-mail.
+                foreach (var p in presidentes)
+                    Assert.Equal(p.Value.ToString("00000"), textos[textos.IndexOf(p.Key) - 1]);
+                Assert.DoesNotContain("E-mail", textos);
+            }
             finally { FecharTudo(); }
         }
 
@@ -729,11 +767,12 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void CartaDeTransferenciaArquivadaMudaAIgrejaDoMembro()
+        public void CartasListamOTipoEscolhidoEATransferenciaArquivadaMudaAIgrejaDoMembro()
         {
             var b = Dados();
             var nome = Unico("TRANSFERIDO");
             var membro = NovoMembro(nome, Cpf());
+            var recomendado = NovoMembro(Unico("RECOMENDADO"), Cpf());
             var destino = Inserir("cnv_igreja", "igrejaid", "nome, razaosocial, municipioid, campoid, sede, presidenteid", Unico("DESTINO"), Unico("DESTINO"), b.Municipio, b.Campo, "N", 0);
             var form = AbrirTela("btnConvencaoEmissaoCartas", "FormCarta");
             try
@@ -741,6 +780,10 @@ namespace ELLEVIO.Tests
                 Linhas(form);
                 var edicao = Modal(form, "&Incluir", "FormCartaNovo");
                 Assert.Contains("MessageBox: Selecione o membro.", Clicar(edicao, "&Salvar"));
+                EscolherMembro(edicao, "...", recomendado);
+                tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboTipo")).SelectedIndex = 0);
+                Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                Banco1("SELECT cartaid FROM cnv_carta WHERE convencionalid = @m", ("@m", recomendado));
                 EscolherMembro(edicao, "...", membro);
                 tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboTipo")).SelectedIndex = 2);
                 Assert.Contains("MessageBox: Informe a igreja de destino da transferência.", Clicar(edicao, "&Salvar"));
@@ -748,6 +791,9 @@ namespace ELLEVIO.Tests
                 Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
                 Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejadestinoid FROM cnv_carta WHERE convencionalid = @m", ("@m", membro))));
                 Fechar(edicao);
+                var cartas = Esperar(() => Linhas(form).Cast<ELLEVIO.Model.Convencao.Dto.CartaDto>().ToList(), l => l.Any(x => x.MembroId == membro));
+                Assert.Equal("RECOMENDAÇÃO", cartas.Single(x => x.MembroId == recomendado).Tipo);
+                Assert.Equal("TRANSFERÊNCIA", cartas.Single(x => x.MembroId == membro).Tipo);
                 Focar(form, nome);
                 Responder(Modal(form, "A&rquivar carta", "MessageBoxForm"), DialogResult.Yes);
                 Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejaid FROM cnv_convencional WHERE convencionalid = @m AND igrejaid = @d", ("@m", membro), ("@d", destino))));
