@@ -67,7 +67,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
         }
 
         /// <summary>
-        /// Creates one bank credit per cheque for the full cheque value. Each bill paid by that
+        /// Creates one bank debit per cheque for the full cheque value. Each bill paid by that
         /// cheque gets its own payment, and all of them are linked to that one entry.
         /// </summary>
         private void ProcessarChequesSimples(IList<Cheque> listaCheques, EllevioContext context)
@@ -95,7 +95,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 lancamentoBancario.Historico = cheque.Historico;
                 lancamentoBancario.Complemento = cheque.Complemento;
                 lancamentoBancario.Favorecido = cheque.Favorecido;
-                lancamentoBancario.Sinal = Sinal.Credito;
+                lancamentoBancario.Sinal = Sinal.Debito;
                 lancamentoBancario.Valor = cheque.Valor;
                 lancamentoBancario.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
                 lancamentoBancario.Baixas = new List<Baixa>();
@@ -256,7 +256,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     lancamentoBancario.Historico = chequeDoTitulo.Historico;
                     lancamentoBancario.Complemento = chequeDoTitulo.Complemento;
                     lancamentoBancario.Favorecido = chequeDoTitulo.Favorecido;
-                    lancamentoBancario.Sinal = Sinal.Credito;
+                    lancamentoBancario.Sinal = Sinal.Debito;
                     lancamentoBancario.Valor = chequeDoTitulo.Valor;
                     lancamentoBancario.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
