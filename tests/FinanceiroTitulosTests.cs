@@ -488,6 +488,18 @@ namespace ELLEVIO.Tests
             Fechar(form);
         }
     
+        /// <summary>A title of the base settled on the day through its bank account, its cost line in the result centre.</summary>
+        static int Quitado(Base b, int centro, string classificacao, string numero, decimal valor, string data, string documento, string conciliado)
+        {
+            var t = Titulo(b, classificacao, valor, numero);
+            Banco.Valor("UPDATE fin_titulo SET DataEmissao = @d, DataVencimento = @d, Situacao = 'Q' WHERE TituloId = @t; UPDATE fin_movimento_custo SET CentroResultadoId = @c WHERE TituloId = @t", ("@d", data), ("@t", t), ("@c", centro));
+            var baixa = Id("INSERT INTO fin_baixa (TituloId, Data, Valor, Juros, Descontos) VALUES (@t, @d, @v, 0, 0)", ("@t", t), ("@d", data), ("@v", valor));
+            var lancamento = Id("INSERT INTO fin_lancamento_bancario (Data, DataConciliado, Valor, Sinal, ContaBancariaId, HistoricoId, Documento, Favorecido) VALUES (@d, @k, @v, @s, @c, @h, @doc, @f)",
+                ("@d", data), ("@k", (object)conciliado ?? DBNull.Value), ("@v", valor), ("@s", classificacao == "R" ? "C" : "D"), ("@c", b.ContaBancaria), ("@h", b.Historico), ("@doc", documento), ("@f", "PESSOA " + b.Marca));
+            Banco.Valor("INSERT INTO fin_pagamento (BaixaId, LancamentoId) VALUES (@b, @l)", ("@b", baixa), ("@l", lancamento));
+            return t;
+        }
+
         /// <summary>Rows of March of a year of their own (earlier runs leave theirs in other years) the reports print: a receivable received through the bank (reconciled), one open, a payable
         /// paid by cheque (not reconciled), one open, and a post-dated bank entry; one set for the whole test run.</summary>
         static readonly int Ano = 1950 + new Random().Next(50);
@@ -499,18 +511,8 @@ namespace ELLEVIO.Tests
             var agrupador = Id("INSERT INTO fin_plano_conta_agrupador (Titulo) VALUES (@n)", ("@n", "AGRUPADOR " + b.Marca));
             Banco.Valor("UPDATE fin_plano_conta SET AgrupadorId = @a, TituloConta = CONCAT('TITULO ', Nome) WHERE ContaId IN (@r, @d)", ("@a", agrupador), ("@r", b.ContaReceita), ("@d", b.ContaDespesa));
             var centro = Id("INSERT INTO fin_centro_resultado (Nome, Identificador, GrupoResultadoId) VALUES (@n, 'X', @g)", ("@n", "RESULTADO " + b.Marca), ("@g", grupo));
-            int Quitado(string classificacao, string numero, decimal valor, string data, string documento, string conciliado)
-            {
-                var t = Titulo(b, classificacao, valor, numero);
-                Banco.Valor("UPDATE fin_titulo SET DataEmissao = @d, DataVencimento = @d, Situacao = 'Q' WHERE TituloId = @t; UPDATE fin_movimento_custo SET CentroResultadoId = @c WHERE TituloId = @t", ("@d", data), ("@t", t), ("@c", centro));
-                var baixa = Id("INSERT INTO fin_baixa (TituloId, Data, Valor, Juros, Descontos) VALUES (@t, @d, @v, 0, 0)", ("@t", t), ("@d", data), ("@v", valor));
-                var lancamento = Id("INSERT INTO fin_lancamento_bancario (Data, DataConciliado, Valor, Sinal, ContaBancariaId, HistoricoId, Documento, Favorecido) VALUES (@d, @k, @v, @s, @c, @h, @doc, @f)",
-                    ("@d", data), ("@k", (object)conciliado ?? DBNull.Value), ("@v", valor), ("@s", classificacao == "R" ? "C" : "D"), ("@c", b.ContaBancaria), ("@h", b.Historico), ("@doc", documento), ("@f", "PESSOA " + b.Marca));
-                Banco.Valor("INSERT INTO fin_pagamento (BaixaId, LancamentoId) VALUES (@b, @l)", ("@b", baixa), ("@l", lancamento));
-                return t;
-            }
-            Quitado("R", "RR" + b.Marca, 300m, Ano + "-03-10", "DOC" + b.Marca, Ano + "-03-11");
-            Quitado("P", "PQ" + b.Marca, 50m, Ano + "-03-08", "CHQ" + b.Marca, null);
+            Quitado(b, centro, "R", "RR" + b.Marca, 300m, Ano + "-03-10", "DOC" + b.Marca, Ano + "-03-11");
+            Quitado(b, centro, "P", "PQ" + b.Marca, 50m, Ano + "-03-08", "CHQ" + b.Marca, null);
             Banco.Valor("UPDATE fin_titulo SET DataEmissao = CONCAT(@a, '-03-05'), DataVencimento = CONCAT(@a, '-03-22') WHERE TituloId = @t", ("@a", Ano), ("@t", Titulo(b, "R", 80m, "RA" + b.Marca)));
             Banco.Valor("UPDATE fin_titulo SET DataEmissao = CONCAT(@a, '-03-06'), DataVencimento = CONCAT(@a, '-03-20') WHERE TituloId = @t", ("@a", Ano), ("@t", Titulo(b, "P", 120m, "PA" + b.Marca)));
             Banco.Valor("INSERT INTO fin_lancamento_bancario (Data, DataPreDatado, Valor, Sinal, ContaBancariaId, HistoricoId, Documento) VALUES (CONCAT(@a, '-03-15'), CONCAT(@a, '-03-25'), 10, 'D', @c, @h, @doc)", ("@a", Ano), ("@c", b.ContaBancaria), ("@h", b.Historico), ("@doc", "PRE" + b.Marca));
@@ -582,6 +584,29 @@ namespace ELLEVIO.Tests
         static bool Tem(object form, string campo)
         {
             try { return C(form, campo) != null; } catch (ArgumentException) { return false; }
+        }
+
+        /// <summary>Receipts of March in two centres, each of a group of its own: asked for the first centre, then for the second one's group, the report prints only the postings of that centre or group.</summary>
+        [Fact]
+        public void OAnaliticoPorGrupoOuCentroImprimeSoOCentroOuOGrupoEscolhido()
+        {
+            var b = new Base();
+            var ano = 1900 + new Random().Next(40);
+            var grupos = new[] { "G1 ", "G2 " }.Select(g => Id("INSERT INTO fin_grupo_resultado (Nome) VALUES (@n)", ("@n", g + b.Marca))).ToArray();
+            var centros = grupos.Select(g => Id("INSERT INTO fin_centro_resultado (Nome, Identificador, GrupoResultadoId) VALUES (@n, 'X', @g)", ("@n", "C" + g + b.Marca), ("@g", g))).ToArray();
+            Quitado(b, centros[0], "R", "T1" + b.Marca, 10m, ano + "-03-10", null, null);
+            Quitado(b, centros[1], "R", "T2" + b.Marca, 20m, ano + "-03-12", null, null);
+            var form = Janela<ELLEVIO.UI.Financeiro.FormReportFinanceiroPorResultado>("btnFinanceiroRelPorGrupoOuCentro");
+            Valor(form, "txtDataInicial", "01/03/" + ano);
+            Valor(form, "txtDataFinal", "31/03/" + ano);
+            Valor(form, "ctlCentroResultado", centros[0]);
+            var texto = Relatorio(() => Pressionar((Button)C(form, "btnConfirmar")));
+            Assert.True(texto.Contains("T1" + b.Marca) && !texto.Contains("T2" + b.Marca), texto);
+            Valor(form, "ctlCentroResultado", null);
+            Valor(form, "ctlGrupoResultado", grupos[1]);
+            texto = Relatorio(() => Pressionar((Button)C(form, "btnConfirmar")));
+            Assert.True(texto.Contains("T2" + b.Marca) && !texto.Contains("T1" + b.Marca), texto);
+            Fechar(form);
         }
     
         [Fact]

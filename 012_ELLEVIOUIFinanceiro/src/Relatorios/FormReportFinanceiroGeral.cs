@@ -1,11 +1,15 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
 using ELLEVIO.Business;
+using ELLEVIO.Business.Financeiro;
 using ELLEVIO.Business.Financeiro.Fachada;
 using ELLEVIO.Model.Financeiro;
 using ELLEVIO.UI.Financeiro.Reports;
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Threading.Tasks;
 
 namespace ELLEVIO.UI.Financeiro
 {
@@ -120,11 +124,38 @@ namespace ELLEVIO.UI.Financeiro
 
     public class FormReportFinanceiroPorResultado : FormReportFinanceiroGeral
     {
-        public FormReportFinanceiroPorResultado(IReportViewer reportViewer, Image logotipo, string filial) : base(reportViewer, logotipo, filial, "Relatório financeiro analítico por grupo ou centro de resultado", false) { }
+        private readonly SearchLookUpEdit ctlGrupoResultado;
+        private readonly SearchLookUpEdit ctlCentroResultado;
+        private List<GrupoResultado> _grupos = new List<GrupoResultado>();
+        private List<CentroResultado> _centros = new List<CentroResultado>();
+
+        public FormReportFinanceiroPorResultado(IReportViewer reportViewer, Image logotipo, string filial) : base(reportViewer, logotipo, filial, "Relatório financeiro analítico por grupo ou centro de resultado", false)
+        {
+            ctlGrupoResultado = Lista("Grupo de resultado", "Nome", "GrupoResultadoId");
+            ctlCentroResultado = Lista("Centro de resultado", "Nome", "CentroResultadoId");
+        }
+
+        public override async Task CarregarDependenciasAsync()
+        {
+            await Task.Run(() =>
+            {
+                _grupos = new ControladorGrupoResultado().Consultar().ToList();
+                _centros = new ControladorCentroResultado().Consultar().ToList();
+            });
+        }
+
+        protected override void PopularDependencias()
+        {
+            Preencher(ctlGrupoResultado, _grupos);
+            Preencher(ctlCentroResultado, _centros);
+        }
 
         protected override XtraReport Gerar()
         {
-            var definicao = Processar(Definicao(TipoRelatorio.Analitico, NivelRelatorio.Lancamentos));
+            var definicao = Definicao(TipoRelatorio.Analitico, NivelRelatorio.Lancamentos);
+            definicao.GrupoResultado = Selecionado<GrupoResultado>(ctlGrupoResultado, _grupos);
+            definicao.CentroResultado = Selecionado<CentroResultado>(ctlCentroResultado, _centros);
+            Processar(definicao);
             return Relatorio(new ReportFinanceiroAnaliticoPorCentroDeResultadoGeral(_logotipo, _filial, definicao), definicao);
         }
     }
