@@ -659,12 +659,12 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
-        public void AProdutividadePorUsuarioContaOsTitulosIncluidosPeloUsuarioNoPeriodo()
+        public void AProdutividadePorUsuarioContaOsTitulosIncluidosPeloUsuarioNoPeriodoAteOUltimoDia()
         {
             var b = new Base();
             var ano = 1900 + new Random().Next(40);
-            foreach (var n in new[] { "U1", "U2" })
-                Banco.Valor("UPDATE fin_titulo SET AuditoriaUsuarioInclusao = 1, AuditoriaDataInclusao = @d WHERE TituloId = @t", ("@d", new DateTime(ano, 5, 2)), ("@t", Titulo(b, "P", 5m, n + b.Marca)));
+            foreach (var (n, d) in new[] { ("U1", new DateTime(ano, 5, 2)), ("U2", new DateTime(ano, 5, 31, 15, 0, 0)) })
+                Banco.Valor("UPDATE fin_titulo SET AuditoriaUsuarioInclusao = 1, AuditoriaDataInclusao = @d WHERE TituloId = @t", ("@d", d), ("@t", Titulo(b, "P", 5m, n + b.Marca)));
             var periodo = Janela<ELLEVIO.UI.Financeiro.FormAnaliseProdutividadePorUsuarioSelecionaPeriodo>("btnFinanceiroAnaliseGraficoProdutividadePorUsuario");
             Valor(periodo, "txtDataInicial", "01/05/" + ano);
             Valor(periodo, "txtDataFinal", "31/05/" + ano);

@@ -48,7 +48,7 @@ namespace ELLEVIO.UI.Financeiro
 
         protected override Task<bool> ConfirmarAsync()
         {
-            DateTime inicio = DataInicial, fim = DataFinal;
+            DateTime inicio = DataInicial, fim = DataFinal.AddDays(1).AddSeconds(-1);
             var tela = new FormGrade<ProdutividadeUsuarioDto>($"Produtividade por usuário de {inicio:dd/MM/yyyy} até {fim:dd/MM/yyyy}", () => new ConsultaProdutividadePorUsuario().Executar(inicio, fim)) { MdiParent = _formParent };
             tela.Coluna("UsuarioId", "Código", 70, "000");
             tela.Coluna("Nome", "Usuário", 250);
