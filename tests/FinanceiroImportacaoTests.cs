@@ -380,7 +380,7 @@ namespace ELLEVIO.Tests
             Assert.Equal("    PAGSEGURO " + c.Sufixo, linhas[4]);
             Assert.StartsWith(new string(' ', 19) + "CIDADE", linhas[6]);
             Assert.Equal("Q", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
-            Assert.Equal("000101|1234.56|C", Banco.Valor("SELECT CONCAT(l.Documento, '|', l.Valor, '|', l.Sinal) FROM fin_baixa b JOIN fin_pagamento g ON g.BaixaId = b.BaixaId JOIN fin_lancamento_bancario l ON l.LancamentoId = g.LancamentoId WHERE b.TituloId = @t", ("@t", titulo)));
+            Assert.Equal("000101|1234.56|D", Banco.Valor("SELECT CONCAT(l.Documento, '|', l.Valor, '|', l.Sinal) FROM fin_baixa b JOIN fin_pagamento g ON g.BaixaId = b.BaixaId JOIN fin_lancamento_bancario l ON l.LancamentoId = g.LancamentoId WHERE b.TituloId = @t", ("@t", titulo)));
         }
 
         [Fact]

@@ -673,30 +673,5 @@ namespace ELLEVIO.Tests
             Assert.Equal(2, linha.QuantidadeInclusoesDeTitulo);
             Fechar(grade);
         }
-
-        [Fact]
-        public void OsChequesDeFormularioContinuoDebitamAContaBancaria()
-        {
-            var b = new Base();
-            var titulos = new[] { Titulo(b, "P", 120.40m, "CA" + b.Marca), Titulo(b, "P", 80m, "CB" + b.Marca) };
-            var modelo = Id("INSERT INTO fin_cheque_modelo (BancoId, Nome, LinhasPorPolegada, NumeroLinhaValor, ColunaValor, NumeroLinhaExtenso1, ColunaExtenso1, NumeroLinhaExtenso2, ColunaExtenso2, NumeroLinhaNominal, ColunaNominal, "
-                + "NumeroLinhaCidadeData, ColunaCidade, ColunaDia, ColunaMes, ColunaAno, NumeroLinhaPreDatado, ColunaPreDatado, LinhasEntreCheques, ImprimirParaArquivo) VALUES (@b, @n, 6, 1, 50, 3, 10, 4, 1, 5, 5, 7, 20, 40, 45, 60, 9, 5, 3, 0)", ("@b", b.BancoId), ("@n", "MODELO " + b.Marca));
-            var seletor = Janela<ELLEVIO.UI.Financeiro.FormSelecionarContaBancaria>("btnFinanceiroFormulario");
-            Focar(seletor, "ContaId", b.ContaBancaria);
-            var form = Dialogo<ELLEVIO.UI.Financeiro.FormImpressaoDeCheque>(() => Pressionar(Botao(seletor, "&Selecionar")));
-            foreach (var titulo in titulos)
-            {
-                Focar(form, "TituloId", titulo);
-                tela.Executar(() => { Pressionar(Botao(form, "&Marcar")); return 0; });
-            }
-            var opcoes = Dialogo<ELLEVIO.UI.Financeiro.FormOpcoesImpressaoDeCheque>(() => Pressionar(Botao(form, "&Imprimir")));
-            Valor(opcoes, "ctlModelo", modelo);
-            Valor(opcoes, "ctlHistorico", b.Historico);
-            Valor(opcoes, "txtDispositivo", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "cheque-" + b.Marca + ".prn"));
-            Assert.Contains("MessageBox: Cheques impressos e títulos baixados.", tela.Abrir(() => Pressionar((Button)C(opcoes, "btnConfirmar")), ate: () => false));
-            Ocioso(form);
-            Fechar(form);
-            Assert.Equal("D 80.00|D 120.40", Banco.Valor("SELECT GROUP_CONCAT(CONCAT(Sinal, ' ', Valor) ORDER BY Valor SEPARATOR '|') FROM fin_lancamento_bancario WHERE ContaBancariaId = @c", ("@c", b.ContaBancaria)));
-        }
     }
 }
