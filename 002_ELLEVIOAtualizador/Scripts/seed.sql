@@ -257,3 +257,4 @@ INSERT INTO sis_configuracao (Chave, ValorTexto) VALUES
 ('ModuloIgreja', 'S'),
 ('ModuloProducao', 'S'),
 ('ModuloRadio', 'S');
+INSERT INTO igr_parentesco (parentescoid, descricao) VALUES (1, 'CÔNJUGE'), (2, 'FILHO(A)'), (3, 'PAI'), (4, 'MÃE'), (5, 'NETO(A)'), (6, 'BISNETO(A)');
