@@ -168,7 +168,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
                 
                 btnExportar.Visible = Modo == ModoTela.Insercao || Modo == ModoTela.Visualizacao;
 
-                if (Modo == ModoTela.Novo || Modo == ModoTela.Insercao)
+                if (Modo == ModoTela.Novo || Modo == ModoTela.Alterando)
                 {
                     btnSalvar.Enabled = true;
                     // foco no tab 1
@@ -177,7 +177,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
                 }
                 else
                 {
-                    // Every mode other than new or insert opens read-only.
+                    // Any other mode, such as viewing, opens read-only.
                     DesabilitarCampos();
                 }
             }

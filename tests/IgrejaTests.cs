@@ -1,0 +1,218 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using ELLEVIO.Model.Igrejas;
+using ELLEVIO.Model.Igrejas.Dto;
+using Xunit;
+
+namespace ELLEVIO.Tests
+{
+    /// <summary>
+    /// The jobs of the ribbon page "Igreja", each from its ribbon button on rows the test inserts
+    /// or enters through the screens.
+    /// </summary>
+    public class IgrejaTests : IDisposable
+    {
+        static readonly Tela tela = Tela.Instancia;
+        static readonly Random sorteio = new Random();
+        readonly List<Form> _abertas;
+
+        public IgrejaTests()
+        {
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+            _abertas = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+        }
+
+        /// <summary>Closes what the test opened, the topmost first.</summary>
+        public void Dispose()
+        {
+            foreach (var form in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(f => !_abertas.Contains(f) && f != tela.Sistema).Reverse().ToList()))
+                tela.Fechar(form);
+        }
+
+        [Fact]
+        public void MembroAlteradoSalvaEOSeuDependenteVoltaNaConsulta()
+        {
+            var nome = Unico("MEMBRO");
+            var novo = Unico("ALTERADO");
+            var filho = Unico("FILHO");
+            var membro = NovoMembro(nome);
+            var form = AbrirTela("btnIgreja_Membros", "FormMembro");
+            Focar<MembroDto>(form, x => x.MembroId == membro);
+            var edicao = Modal(form, "&Alterar", "FormMembroNovo");
+            Assert.Equal(nome, Esperar(() => Valor(edicao, "txtNome1"), t => t == nome));
+            Texto(edicao, "txtNome1", novo);
+            tela.Executar(() => ((DevExpress.XtraTab.XtraTabControl)Campo(edicao, "xtraTabControl1")).SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)Campo(edicao, "page4Dependentes"));
+            Texto(edicao, "txtNomeDependente", filho);
+            tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboGrauParentescoDependente")).SelectedIndex = 1);
+            Assert.Empty(Clicar(edicao, "&Adicionar"));
+            Salvar(edicao);
+            Assert.Equal(novo, Banco1("SELECT nome FROM igr_membro WHERE membroid = @m AND nome = @n", ("@m", membro), ("@n", novo)));
+
+            Focar<MembroDto>(form, x => x.MembroId == membro);
+            var consulta = Modal(form, "C&onsultar", "FormMembroNovo");
+            var dependentes = Esperar(() => tela.Executar(() => (((GridControl)Campo(consulta, "grdDependentes")).DataSource as IEnumerable<Dependente>)?.ToList()), l => l?.Count > 0);
+            Assert.Equal("FILHO(A)", Assert.Single(dependentes, d => d.Nome == filho).Parentesco.Descricao);
+            Assert.True(tela.Executar(() => ((TextEdit)Campo(consulta, "txtNome1")).Properties.ReadOnly));
+        }
+
+        #region Telas
+
+        static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
+        {
+            var limite = DateTime.Now.AddSeconds(30);
+            T v;
+            while (!pronto(v = valor()) && DateTime.Now < limite) Thread.Sleep(200);
+            return v;
+        }
+
+        /// <summary>A field of the window or of one of its base classes.</summary>
+        static object Campo(object alvo, string nome)
+        {
+            for (var t = alvo.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(alvo);
+            }
+            throw new MissingFieldException(alvo.GetType().Name, nome);
+        }
+
+        static void Texto(Form form, string campo, object valor) => tela.Executar(() => { var c = Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
+
+        static string Valor(Form form, string campo) => tela.Executar(() => ((Control)Campo(form, campo)).Text);
+
+        static Form Ultima(string tipo) => tela.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
+
+        /// <summary>The click of a ribbon button of the main window (opened first).</summary>
+        static Action Ribbon(string botao)
+        {
+            var item = Tela.Campo(tela.AbrirSistema(), botao);
+            return () => typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+        }
+
+        /// <summary>Clicks the ribbon button and keeps the window it opens beside the main one.</summary>
+        static Form AbrirTela(string botao, string tipo)
+        {
+            var vistas = tela.Abrir(Ribbon(botao), manter: true);
+            Assert.Equal(tipo, vistas.FirstOrDefault());
+            return Ultima(tipo);
+        }
+
+        /// <summary>Runs an action that opens a modal window and returns that window, open.</summary>
+        static Form Modal(Action acao, string tipo)
+        {
+            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+            tela.Sistema.BeginInvoke(acao);
+            var form = Esperar(() => tela.Executar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !antes.Contains(f) && f.Visible)), f => f != null);
+            Assert.Equal(tipo, form?.GetType().Name);
+            Thread.Sleep(500);
+            return form;
+        }
+
+        static Form Modal(Form form, string botao, string tipo) => Modal(() => Botao(form, botao).PerformClick(), tipo);
+
+        static Button Botao(Control pai, string texto) =>
+            tela.Executar(() => pai.Controls.Cast<Control>().Select(c => c.Text == texto ? c as Button : Botao(c, texto)).FirstOrDefault(c => c != null));
+
+        /// <summary>Clicks a button of the window and returns what it opened (kept open); with abre, waits until a window opens.</summary>
+        static List<string> Clicar(Form form, string texto, bool abre = false)
+        {
+            var botao = Botao(form, texto);
+            Assert.NotNull(botao);
+            return tela.Abrir(() => botao.PerformClick(), manter: true, ate: abre ? () => false : (Func<bool>)null);
+        }
+
+        /// <summary>Saves with no message and waits until the editor has closed or is ready for the next record.</summary>
+        static void Salvar(Form edicao)
+        {
+            var botao = Botao(edicao, "&Salvar");
+            Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+            Assert.True(Esperar(() => tela.Executar(() => !edicao.Visible || botao.Enabled), f => f));
+        }
+
+        /// <summary>The rows the list screen shows, once it has loaded them.</summary>
+        static List<T> Linhas<T>(Form form) =>
+            Esperar(() => tela.Executar(() => (((GridControl)Campo(form, "grdDados")).DataSource as IEnumerable)?.Cast<T>().ToList()), l => l != null);
+
+        /// <summary>Focuses the grid row that the condition picks.</summary>
+        static void Focar<T>(Form form, Func<T, bool> linha)
+        {
+            var indice = Esperar(() => Linhas<T>(form), l => l.Any(linha)).FindIndex(x => linha(x));
+            Assert.True(indice >= 0);
+            tela.Executar(() => { var v = (DevExpress.XtraGrid.Views.Grid.GridView)Campo(form, "gridView1"); v.FocusedRowHandle = v.GetRowHandle(indice); return 0; });
+        }
+
+        /// <summary>Clicks the button that shows the report and returns the texts of its pages.</summary>
+        static List<string> Visualizar(Form form)
+        {
+            var vistas = Clicar(form, "&Visualizar", abre: true);
+            Assert.DoesNotContain(vistas, v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+            Assert.Contains("PrintPreviewFormEx", vistas);
+            var preview = (DevExpress.XtraPrinting.Preview.PrintPreviewFormEx)Ultima("PrintPreviewFormEx");
+            return tela.Executar(() => preview.PrintingSystem.Pages.SelectMany(p => p.Bricks).Select(b => b.Text).Where(t => t != null).ToList());
+        }
+
+        #endregion
+
+        #region Dados
+
+        static object Banco1(string sql, params (string, object)[] p) => Esperar(() => Banco.Valor(sql, p), v => v != null && v != DBNull.Value);
+
+        /// <summary>A row with the next key of the table; returns that key.</summary>
+        static int Inserir(string tabela, string chave, string colunas, params object[] valores)
+        {
+            var p = valores.Select((v, i) => ("@p" + i, v)).ToArray();
+            Banco.Valor($"INSERT INTO {tabela} ({chave}, {colunas}) SELECT COALESCE(MAX({chave}), 0) + 1, {string.Join(", ", p.Select(x => x.Item1))} FROM {tabela}", p);
+            return Convert.ToInt32(Banco.Valor($"SELECT MAX({chave}) FROM {tabela}"));
+        }
+
+        sealed class Base { public int Municipio, Igreja, Escolaridade, Formacao, Profissao, Funcao; }
+
+        static Base _base;
+
+        /// <summary>A church and one row of each table a member points at; position 1 (a worker's) exists.</summary>
+        static Base Dados()
+        {
+            if (_base != null) return _base;
+            Banco.Valor("INSERT IGNORE INTO igr_cargo (cargoid, nome, sigla, fixo) VALUES (1, 'PASTOR', 'PR', 'S')");
+            var municipio = Convert.ToInt32(Banco.Valor("SELECT MIN(MunicipioId) FROM cad_municipio"));
+            return _base = new Base
+            {
+                Municipio = municipio,
+                Igreja = Inserir("igr_igreja", "igrejaid", "razaosocial, municipioid", Unico("IGREJA"), municipio),
+                Escolaridade = Inserir("igr_escolaridade", "escolaridadeid", "descricao", Unico("ESC")),
+                Formacao = Inserir("igr_formacao", "formacaoid", "descricao", Unico("FORM")),
+                Profissao = Inserir("igr_profissao", "profissaoid", "descricao", Unico("PROF")),
+                Funcao = Inserir("igr_funcao", "funcaoid", "descricao", Unico("FUNC")),
+            };
+        }
+
+        static int NovoMembro(string nome, int cargo = 1)
+        {
+            var b = Dados();
+            return Inserir("igr_membro", "membroid",
+                "nome, municipioid, naturalidade, escolaridadeid, formacaoid, profissaoid, igrejaid, cargoid, funcaoid, situacao, nacionalidade, sexo, estadocivil, datanascimento",
+                nome, b.Municipio, b.Municipio, b.Escolaridade, b.Formacao, b.Profissao, b.Igreja, cargo, b.Funcao, "A", "B", "M", "S", new DateTime(1980, 5, 1));
+        }
+
+        /// <summary>An income account of the chart (level 3); returns its code.</summary>
+        static string NovaConta()
+        {
+            var codigo = "9" + sorteio.Next(100000, 1000000);
+            Banco.Valor("INSERT INTO igr_plano (contaid, codigoreduzido, descricao, tipo, sinal, dizimo, oferta) VALUES (@c, @c, @d, '3', 'C', 'N', 'N')", ("@c", codigo), ("@d", Unico("CONTA")));
+            return codigo;
+        }
+
+        #endregion
+    }
+}
