@@ -64,6 +64,61 @@ namespace ELLEVIO.Tests
             Assert.True(tela.Executar(() => ((TextEdit)Campo(consulta, "txtNome1")).Properties.ReadOnly));
         }
 
+        [Fact]
+        public void LancamentosDeMilOuMaisDoCaixaAlteradosSalvamComOValor()
+        {
+            var b = Dados();
+            var conta = NovaConta();
+            var lancamentos = new[] { (Unico("OFERTANTE"), 1000m), (Unico("OFERTANTE"), 2500.5m) };
+            Assert.Contains("FormMovimentoCaixa", Clicar(Modal(Ribbon("btnIgreja_Caixa"), "FormSelecionaIgrejaPeriodo"), "&OK", abre: true));
+            var form = Ultima("FormMovimentoCaixa");
+            var edicao = Modal(form, "&Incluir", "FormLancamentoNovo");
+            foreach (var (nome, valor) in lancamentos)
+            {
+                Texto(edicao, "ctlIgreja", b.Igreja);
+                Texto(edicao, "ctlConta", conta);
+                Texto(edicao, "txtNome", nome);
+                Texto(edicao, "txtValor", valor.ToString());
+                Salvar(edicao);
+            }
+            tela.Fechar(edicao);
+            foreach (var (nome, valor) in lancamentos)
+            {
+                Focar<LancamentoDto>(form, x => x.Nome == nome);
+                edicao = Modal(form, "&Alterar", "FormLancamentoNovo");
+                Esperar(() => Valor(edicao, "txtNome"), t => t == nome);
+                Salvar(edicao);
+                Assert.Equal(valor, Convert.ToDecimal(Banco1("SELECT valor FROM igr_caixa WHERE nome = @n", ("@n", nome))));
+            }
+        }
+
+        [Fact]
+        public void BensMoveisDeMilOuMaisAlteradosGuardamQuantidadeEValor()
+        {
+            var b = Dados();
+            var bens = new[] { (Unico("BEM"), 1000m, 2500m), (Unico("BEM"), 12m, 1234.56m) };
+            var form = AbrirTela("btnIgrejaBemMovel", "FormPatrimonioMovel");
+            var edicao = Modal(form, "&Incluir", "FormPatrimonioMovelNovo");
+            foreach (var (nome, quantidade, valor) in bens)
+            {
+                Texto(edicao, "ctlIgreja", b.Igreja);
+                Texto(edicao, "txtDiscriminacao", nome);
+                Texto(edicao, "txtQuantidade", quantidade.ToString());
+                Texto(edicao, "txtValorVenal", valor.ToString());
+                Salvar(edicao);
+            }
+            tela.Fechar(edicao);
+            foreach (var (nome, quantidade, valor) in bens)
+            {
+                Focar<PatrimonioMovelDto>(form, x => x.Discriminacao == nome);
+                edicao = Modal(form, "&Alterar", "FormPatrimonioMovelNovo");
+                Esperar(() => Valor(edicao, "txtDiscriminacao"), t => t == nome);
+                Salvar(edicao);
+                Assert.Equal(quantidade, Convert.ToDecimal(Banco.Valor("SELECT Quantidade FROM igr_patrimonio_movel WHERE Discriminacao = @n", ("@n", nome))));
+                Assert.Equal(valor, Convert.ToDecimal(Banco.Valor("SELECT ValorVenal FROM igr_patrimonio_movel WHERE Discriminacao = @n", ("@n", nome))));
+            }
+        }
+
         #region Telas
 
         static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();

@@ -80,8 +80,8 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             cboSituacao.SelectedIndex = (int)e.Situacao;
             ctlIgreja.EditValue = e.Igreja?.IgrejaId;
             txtDiscriminacao.EditValue = e.Discriminacao;
-            txtQuantidade.EditValue = e.Quantidade.ToString("n2");
-            txtValorVenal.EditValue = e.ValorVenal.ToString("n2");
+            txtQuantidade.EditValue = e.Quantidade.ToString("0.00");
+            txtValorVenal.EditValue = e.ValorVenal.ToString("0.00");
             txtObservacoes.EditValue = e.Observacoes;
         }
 

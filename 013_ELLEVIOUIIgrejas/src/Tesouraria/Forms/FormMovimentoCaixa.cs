@@ -139,7 +139,7 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Forms
             ctlConta.EditValue = e.Conta?.CodigoReduzido;
             ctlMembro.EditValue = e.Membro?.MembroId;
             txtNome.EditValue = e.Nome;
-            txtValor.EditValue = e.Valor.ToString("n2");
+            txtValor.EditValue = e.Valor.ToString("0.00");
             txtHistorico.EditValue = e.Historico;
             txtObservacao.EditValue = e.Observacao;
         }
