@@ -119,6 +119,33 @@ namespace ELLEVIO.Tests
             }
         }
 
+        [Fact]
+        public void CartasGuardamOTipoEscolhidoEATransferenciaArquivadaMudaAIgreja()
+        {
+            var b = Dados();
+            var recomendado = NovoMembro(Unico("RECOMENDADO"));
+            var transferido = NovoMembro(Unico("TRANSFERIDO"));
+            var destino = Inserir("igr_igreja", "igrejaid", "razaosocial, municipioid", Unico("DESTINO"), b.Municipio);
+            var form = AbrirTela("btnIgreja_EmissaoCarta", "FormCarta");
+            var edicao = Modal(form, "&Incluir", "FormCartaNovo");
+            foreach (var (membro, tipo) in new[] { (recomendado, 0), (transferido, 2) })
+            {
+                tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboTipo")).SelectedIndex = tipo);
+                Texto(edicao, "ctlMembro", membro);
+                Texto(edicao, "ctlIgreja", b.Igreja);
+                Texto(edicao, "ctlIgrejaDestino", tipo == 2 ? destino : (object)null);
+                Salvar(edicao);
+            }
+            tela.Fechar(edicao);
+            var cartas = Esperar(() => Linhas<CartaDto>(form), l => l.Any(x => x.MembroId == transferido));
+            Assert.Equal("RECOMENDAÇÃO", cartas.Single(x => x.MembroId == recomendado).Tipo);
+            Assert.Equal("TRANSFERÊNCIA", cartas.Single(x => x.MembroId == transferido).Tipo);
+            Focar<CartaDto>(form, x => x.MembroId == transferido);
+            var pergunta = Modal(form, "A&rquivar", "MessageBoxForm");
+            tela.Executar(() => pergunta.DialogResult = DialogResult.Yes);
+            Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejaid FROM igr_membro WHERE membroid = @m AND igrejaid = @d", ("@m", transferido), ("@d", destino))));
+        }
+
         #region Telas
 
         static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();

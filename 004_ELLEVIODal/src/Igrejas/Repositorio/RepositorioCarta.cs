@@ -63,13 +63,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             switch (record["ct_tipoid"].ToInt())
             {
                 case 1:
-                    entidade.Tipo = TipoCarta.Mudanca;
+                    entidade.Tipo = TipoCarta.Recomendacao;
                     break;
                 case 2:
-                    entidade.Tipo = TipoCarta.Transferencia;
+                    entidade.Tipo = TipoCarta.Mudanca;
                     break;                
                 case 3:
-                    entidade.Tipo = TipoCarta.Recomendacao;
+                    entidade.Tipo = TipoCarta.Transferencia;
                     break;
             }
 
@@ -95,13 +95,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             // A Tipo outside these three cases adds no @tipoid parameter.
             switch (entidade.Tipo)
             {
-                case TipoCarta.Mudanca:
+                case TipoCarta.Recomendacao:
                     this.AdicionarParametro(command, "@tipoid", 1);
                     break;
-                case TipoCarta.Transferencia:
+                case TipoCarta.Mudanca:
                     this.AdicionarParametro(command, "@tipoid", 2);
                     break;
-                case TipoCarta.Recomendacao:
+                case TipoCarta.Transferencia:
                     this.AdicionarParametro(command, "@tipoid", 3);
                     break;
             }
