@@ -146,6 +146,29 @@ namespace ELLEVIO.Tests
             Assert.Equal(destino, Convert.ToInt32(Banco1("SELECT igrejaid FROM igr_membro WHERE membroid = @m AND igrejaid = @d", ("@m", transferido), ("@d", destino))));
         }
 
+        [Fact]
+        public void EntradasESaidasAgrupamAsEntradasPeloCargoDoMembro()
+        {
+            var b = Dados();
+            var conta = NovaConta();
+            var cargos = new[] { Unico("CARGO"), Unico("CARGO") };
+            foreach (var cargo in cargos)
+            {
+                var nome = Unico("DIZIMISTA");
+                var membro = NovoMembro(nome, Inserir("igr_cargo", "cargoid", "nome, sigla, fixo", cargo, "CG", "N"));
+                Banco.Valor("INSERT INTO igr_caixa (igrejaid, contaid, membroid, data, valor, sinal, nome) VALUES (@i, @c, @m, '2030-01-15', 100, 'C', @n)",
+                    ("@i", b.Igreja), ("@c", conta), ("@m", membro), ("@n", nome));
+            }
+            var form = Modal(Ribbon("btnIgreja_Relatorio_EntradasSaidas"), "FormRelatorioFinanceiroSimplicado");
+            Texto(form, "ctlIgreja", b.Igreja);
+            Texto(form, "txtDataInicial", "01/01/2030");
+            Texto(form, "txtDataFinal", "31/01/2030");
+            tela.Executar(() => ((CheckEdit)Campo(form, "chkEntradas")).Checked = true);
+            var textos = Visualizar(form);
+            foreach (var cargo in cargos)
+                Assert.Contains(textos, t => t.Contains(cargo));
+        }
+
         #region Telas
 
         static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
