@@ -169,6 +169,18 @@ namespace ELLEVIO.Tests
                 Assert.Contains(textos, t => t.Contains(cargo));
         }
 
+        [Fact]
+        public void RelatorioDeObreirosTemTituloProprio()
+        {
+            var obreiros = new[] { Unico("OBREIRO"), Unico("OBREIRO") };
+            foreach (var nome in obreiros) NovoMembro(nome);
+            var textos = Visualizar(Modal(Ribbon("btnIgreja_Relatorio_Obreiros"), "FormRelatorioObreiros"));
+            Assert.Contains("RELATÓRIO DE OBREIROS", textos);
+            Assert.DoesNotContain("RELATÓRIO DE MEMBROS", textos);
+            foreach (var nome in obreiros)
+                Assert.Contains(textos, t => t.Contains(nome));
+        }
+
         #region Telas
 
         static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();

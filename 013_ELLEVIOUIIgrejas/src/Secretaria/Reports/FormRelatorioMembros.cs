@@ -88,7 +88,16 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
         protected override Func<XtraReport> Preparar()
         {
             _cooperadores = chkCooperadores.Checked;
-            return base.Preparar();
+            var montar = base.Preparar();
+            var titulo = Text.ToUpper();
+            // The members layout is printed under this report's own title.
+            return () =>
+            {
+                var report = montar();
+                foreach (var rotulo in report.Bands.OfType<PageHeaderBand>().SelectMany(x => x.Controls.OfType<XRLabel>()).Where(x => x.Text == "RELATÓRIO DE MEMBROS"))
+                    rotulo.Text = titulo;
+                return report;
+            };
         }
     }
 
