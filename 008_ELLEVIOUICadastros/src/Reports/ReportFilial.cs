@@ -10,8 +10,8 @@ namespace ELLEVIO.UI.Cadastros.Reports
         public ReportFilial(Image logotipo, string filial)
             : base(logotipo, filial, "Relatório de filiais",
                 ("FilialId", "Código", 120, "{0:00}"),
-                ("RazaoSocial", "Razão social", 640, null),
-                ("CpfCnpj", "CPF/CNPJ", 300, null),
+                ("RazaoSocial", "Razão social", 600, null),
+                ("CpfCnpj", "CPF/CNPJ", 340, null),
                 ("Municipio.Nome", "Município", 440, null),
                 ("Municipio.Estado", "UF", 60, null),
                 ("Telefone", "Telefone", 260, null))

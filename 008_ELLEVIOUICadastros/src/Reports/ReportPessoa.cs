@@ -10,8 +10,8 @@ namespace ELLEVIO.UI.Cadastros.Reports
         public ReportPessoa(Image logotipo, string filial)
             : base(logotipo, filial, "Relatório de pessoas",
                 ("PessoaId", "Código", 160, "{0:00000}"),
-                ("RazaoSocial", "Razão social / Nome", 700, null),
-                ("CpfCnpj", "CPF/CNPJ", 300, null),
+                ("RazaoSocial", "Razão social / Nome", 660, null),
+                ("CpfCnpj", "CPF/CNPJ", 340, null),
                 ("Municipio.Nome", "Município", 340, null),
                 ("Municipio.Estado", "UF", 60, null),
                 ("TelefoneCelular", "Celular", 260, null))
