@@ -175,5 +175,51 @@ namespace ELLEVIO.Tests
                 Banco.Valor("DELETE FROM cad_filial WHERE FilialId = @f; DELETE FROM cad_pessoa WHERE PessoaId = @p", ("@f", filial), ("@p", pessoa));
             }
         }
+
+        [Fact]
+        public void AValidacaoDoCpfCnpjDaPessoaSegueAParametrizacao()
+        {
+            var marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var antiga = Id("INSERT INTO cad_pessoa (RazaoSocial, Situacao, MunicipioId, Tipo, EstadoCivil, CpfCnpj) VALUES (@n, 1, 1, 'F', 'N', '12345678900')", ("@n", "ANTIGA " + marca));
+            void Parametrizar(bool validar, bool apenasNovos)
+            {
+                var preferencias = Janela<Form>("btnParametrizacao");
+                Valor(preferencias, "chkPessoaValidarCpfCnpj", validar);
+                Valor(preferencias, "chkPessoaEfetuarValidacaoParaNovosCadastros", apenasNovos);
+                Nada(Clicar(preferencias, "btnSalvar"));
+            }
+            string Salvar(Form lista, string botao, string nome, bool recusa = false)
+            {
+                var editor = Dialogo<Form>(() => Botao(lista, botao).PerformClick());
+                Valor(editor, "txtRazaoSocial", nome);
+                Valor(editor, "txtCpfCnpj", "123.456.789-00");
+                Valor(editor, "ctlMunicipio", 1);
+                var mensagem = recusa ? Mensagem(editor, "btnSalvar") : string.Join("\n", Nada(Clicar(editor, "btnSalvar")));
+                tela.Fechar(editor);
+                Ocioso(lista);
+                return mensagem;
+            }
+            try
+            {
+                Parametrizar(true, true);
+                var lista = Janela<Form>("btnPessoas");
+                Assert.Equal("CPF/CNPJ inválido.", Salvar(lista, "&Incluir", "NOVA " + marca, true));
+                Focar<ELLEVIO.Model.Cadastros.Pessoa>(lista, x => x.PessoaId == antiga);
+                Salvar(lista, "&Alterar", "ANTIGA ALTERADA " + marca);
+                tela.Fechar(lista);
+
+                Parametrizar(false, false);
+                lista = Janela<Form>("btnPessoas");
+                Salvar(lista, "&Incluir", "SEM VALIDACAO " + marca);
+                Assert.Contains(Linhas<ELLEVIO.Model.Cadastros.Pessoa>(lista), x => x.RazaoSocial == "SEM VALIDACAO " + marca && x.CpfCnpj == "12345678900");
+                tela.Fechar(lista);
+            }
+            finally
+            {
+                Parametrizar(false, false);
+            }
+            Assert.Equal("ANTIGA ALTERADA " + marca, Banco.Valor("SELECT RazaoSocial FROM cad_pessoa WHERE PessoaId = @p", ("@p", antiga)));
+            Assert.Equal(0L, Banco.Valor("SELECT COUNT(*) FROM cad_pessoa WHERE RazaoSocial = @n", ("@n", "NOVA " + marca)));
+        }
     }
 }

@@ -176,8 +176,10 @@ namespace ELLEVIO.UI.Cadastros
         public override bool Validar()
         {
             var documento = txtCpfCnpj.Text.LimparEspacosEPontuacao();
+            var validarDocumento = Preferencias.Instancia.ParametroGeralValidarCpfCnpjCadastroPessoa
+                && (!Preferencias.Instancia.ParametroGeralValidarCpfCnpjParaNovosCadastrosDePessoa || ((Pessoa)Entidade).PessoaId == 0);
             return Exigir(!string.IsNullOrEmpty(txtRazaoSocial.Text), "Informe a razão social ou o nome.", txtRazaoSocial)
-                && Exigir(documento.Length == 0 || (cboTipo.SelectedIndex == 0 ? documento.IsCPF() : documento.IsCNPJ()), "CPF/CNPJ inválido.", txtCpfCnpj)
+                && Exigir(!validarDocumento || documento.Length == 0 || (cboTipo.SelectedIndex == 0 ? documento.IsCPF() : documento.IsCNPJ()), "CPF/CNPJ inválido.", txtCpfCnpj)
                 && Exigir(_lookupMunicipio.LookupController.GetSelectedItem() != null, "Informe o município.", ctlMunicipio);
         }
     }
