@@ -221,5 +221,40 @@ namespace ELLEVIO.Tests
             Assert.Equal("ANTIGA ALTERADA " + marca, Banco.Valor("SELECT RazaoSocial FROM cad_pessoa WHERE PessoaId = @p", ("@p", antiga)));
             Assert.Equal(0L, Banco.Valor("SELECT COUNT(*) FROM cad_pessoa WHERE RazaoSocial = @n", ("@n", "NOVA " + marca)));
         }
+
+        [Fact]
+        public void UmSalvarRecusadoNoControleDeAcessoNaoGravaNenhumUsuarioEMantemOQueFoiDigitado()
+        {
+            var marca = Guid.NewGuid().ToString("N").Substring(0, 6).ToLower();
+            var seguranca = Janela<Form>("btnControleAcesso");
+            Clicar(seguranca, "Usuários");
+            var usuarios = (Control)C(seguranca, "ucUsuarios1");
+            Ocioso(usuarios);
+            var grade = (DataGridView)C(usuarios, "grid");
+            var antes = tela.Executar(() => grade.Rows.Count);
+            void Senha(int linha)
+            {
+                tela.Executar(() => grade.CurrentCell = grade.Rows[linha].Cells[1]);
+                var dialogo = Dialogo<Form>(() => Botao(usuarios, "Definir senha").PerformClick());
+                tela.Executar(() => Todos(dialogo).OfType<TextBox>().First().Text = "segredo");
+                Clicar(dialogo, "OK");
+            }
+            foreach (var login in new[] { "um" + marca, "dois" + marca })
+            {
+                Clicar(usuarios, "Novo");
+                tela.Executar(() => grade.Rows[grade.Rows.Count - 1].Cells[1].Value = login);
+            }
+            Senha(antes);
+
+            Assert.Equal("Defina a senha do usuário dois" + marca + ".", Mensagem(usuarios, "Salvar"));
+            Assert.Equal(0L, Banco.Valor("SELECT COUNT(*) FROM GUsuario WHERE nomedeidentificacao LIKE @m", ("@m", "%" + marca)));
+            Assert.Equal(new[] { "um" + marca, "dois" + marca }, tela.Executar(() => grade.Rows.Cast<DataGridViewRow>().Skip(antes).Select(r => r.Cells[1].Value).ToArray()));
+
+            Senha(antes + 1);
+            Nada(Clicar(usuarios, "Salvar"));
+            tela.Fechar(seguranca);
+            Assert.Equal(2L, Banco.Valor("SELECT COUNT(*) FROM GUsuario WHERE nomedeidentificacao LIKE @m AND senha <> ''", ("@m", "%" + marca)));
+            Banco.Valor("DELETE FROM GUsuarioPermissao WHERE usuarioid IN (SELECT usuarioid FROM GUsuario WHERE nomedeidentificacao LIKE @m); DELETE FROM GUsuario WHERE nomedeidentificacao LIKE @m", ("@m", "%" + marca));
+        }
     }
 }

@@ -29,7 +29,7 @@ namespace ELLEVIO.UI.Seguranca.UserControls
             Controls.Add(grid);
             Controls.Add(barra);
             btnNovo.Click += async (s, e) => await Executar(() => { Novo(); return Task.CompletedTask; });
-            btnSalvar.Click += async (s, e) => { grid.EndEdit(); await Executar(() => Task.Run(() => Salvar())); await Update(); };
+            btnSalvar.Click += async (s, e) => { grid.EndEdit(); await Executar(async () => { await Task.Run(() => Salvar()); await Carregar(); }); };
             cboSelecao.SelectedIndexChanged += async (s, e) => await Executar(Selecionar);
         }
 
@@ -153,10 +153,11 @@ namespace ELLEVIO.UI.Seguranca.UserControls
         protected override void Salvar()
         {
             var gerenciador = new UserManager(Usuario);
+            var semSenha = Itens<User>().FirstOrDefault(u => string.IsNullOrEmpty(u.Password));
+            if (semSenha != null)
+                throw new InvalidOperationException("Defina a senha do usuário " + semSenha.LoginName + ".");
             foreach (var usuario in Itens<User>())
             {
-                if (string.IsNullOrEmpty(usuario.Password))
-                    throw new InvalidOperationException("Defina a senha do usuário " + usuario.LoginName + ".");
                 if (usuario.Id != 0) usuario.Permissions = null;
                 gerenciador.SaveUser(usuario);
             }
