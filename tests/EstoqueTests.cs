@@ -1,18 +1,27 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ELLEVIO.Business;
 using ELLEVIO.Business.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
+using ELLEVIO.Model.Producao;
 using ELLEVIO.UI.Estoque;
 using ELLEVIO.Shared;
 using ELLEVIO.UI.Shared;
 using Xunit;
+using static ELLEVIO.Tests.CadastrosTests;
 
 namespace ELLEVIO.Tests
 {
-    public class EstoqueTests
+    public class EstoqueTests : IDisposable
     {
+        static readonly Tela tela = Tela.Instancia;
+        readonly List<Form> _abertas = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+
+        public void Dispose() => FecharNovas(_abertas);
+
         [Fact]
         public void UmDepositoNovoRegistraSuaOperacaoEOAdministradorPodeUsalo()
         {
@@ -52,6 +61,29 @@ namespace ELLEVIO.Tests
             Banco.Valor("delete from est_movimento_item where MovimentoId = @m; delete from est_movimento where MovimentoId = @m; delete from est_produto where ProdutoId = @p; delete from est_unidade_medida where UnidadeMedidaId = @u; delete from cad_pessoa where PessoaId = @e",
                 ("@m", movimento), ("@p", produto), ("@u", unidade), ("@e", pessoa));
             Assert.Contains(itens, x => x.ProdutoId == produto && x.MovimentoId == movimento);
+        }
+
+        [Fact]
+        public void AlterarUmControleDeEpiMantemSeuNumeroDeControle()
+        {
+            var marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var pessoa = Id("INSERT INTO cad_pessoa (RazaoSocial, Situacao, MunicipioId, Tipo, EstadoCivil) VALUES (@n, 1, 1, 'F', 'N')", ("@n", "FUNCIONARIO " + marca));
+            var ids = new[] { "A", "B" }.Select(n => Id("INSERT INTO prod_consumo_epi (NumeroControle, Data, FilialId, FuncionarioId, ResponsavelId) VALUES (@n, '2026-03-02', 1, @p, @p)",
+                ("@n", n + marca), ("@p", pessoa))).ToList();
+            var lista = Janela<Form>("btnProducao_ControleEPI");
+            foreach (var id in ids)
+            {
+                Focar<ConsumoEpi>(lista, x => x.Id == id);
+                var editor = Dialogo<Form>(() => Botao(lista, "&Alterar").PerformClick());
+                Valor(editor, "txtObservacoes", "LUVAS");
+                Nada(Clicar(editor, "btnSalvar"));
+                tela.Fechar(editor);
+                Ocioso(lista);
+            }
+
+            Assert.Equal(new[] { "A" + marca + " LUVAS", "B" + marca + " LUVAS" }, Linhas<ConsumoEpi>(lista).Where(x => ids.Contains(x.Id)).OrderBy(x => x.Id).Select(x => x.NumeroControle + " " + x.Observacoes));
+            tela.Fechar(lista);
+            Assert.Equal($"A{marca} LUVAS|B{marca} LUVAS", Banco.Valor("SELECT GROUP_CONCAT(CONCAT(NumeroControle, ' ', Observacoes) ORDER BY ConsumoId SEPARATOR '|') FROM prod_consumo_epi WHERE FuncionarioId = @p", ("@p", pessoa)));
         }
     }
 }

@@ -106,6 +106,7 @@ namespace ELLEVIO.Business.Producao
             var consumoAtualizado = new ConsumoEpi();
             consumoAtualizado.FilialId = consumo.FilialId;
             consumoAtualizado.Id = consumo.Id;
+            consumoAtualizado.NumeroControle = consumo.NumeroControle;
             consumoAtualizado.Data = consumo.Data;
             consumoAtualizado.FuncionarioId = consumo.Funcionario.PessoaId;
             consumoAtualizado.Funcionario = null;
