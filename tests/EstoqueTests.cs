@@ -85,5 +85,42 @@ namespace ELLEVIO.Tests
             tela.Fechar(lista);
             Assert.Equal($"A{marca} LUVAS|B{marca} LUVAS", Banco.Valor("SELECT GROUP_CONCAT(CONCAT(NumeroControle, ' ', Observacoes) ORDER BY ConsumoId SEPARATOR '|') FROM prod_consumo_epi WHERE FuncionarioId = @p", ("@p", pessoa)));
         }
+
+        [Fact]
+        public void AjusteETransferenciaNaoMudamOPrecoDeCompraDadoPelaEntrada()
+        {
+            var marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var unidade = Id("INSERT INTO est_unidade_medida (Nome, Sigla) VALUES ('UNIDADE', 'UN')");
+            var categoria = Id("INSERT INTO est_categoria (Nome) VALUES ('CATEGORIA')");
+            var fabricante = Id("INSERT INTO est_marca (Nome) VALUES ('MARCA')");
+            var produtos = new[] { "A", "B" }.Select(p => Id("INSERT INTO est_produto (Descricao, UnidadeMedidaId, CategoriaId, MarcaId, Ativo, AuditoriaDataInclusao) VALUES (@d, @u, @c, @m, 1, NOW())",
+                ("@d", p + marca), ("@u", unidade), ("@c", categoria), ("@m", fabricante))).ToList();
+            var depositos = new[] { "ORIGEM", "DESTINO" }.Select(d => Id("INSERT INTO est_deposito (Nome, FilialId) VALUES (@n, 1)", ("@n", d + marca))).ToList();
+            var pessoa = Id("INSERT INTO cad_pessoa (RazaoSocial, Situacao, MunicipioId, Tipo, EstadoCivil) VALUES (@n, 1, 1, 'J', 'N')", ("@n", "FORNECEDOR " + marca));
+            var lista = Janela<Form>("btnEstoque_EntradasSaidas");
+            // Entrada into the origin deposit, then an adjustment out of it and a transfer to the other one, each of both products.
+            foreach (var (tipo, dia, quantidade, valor) in new[] { (0, 2, 10m, 12.5m), (2, 3, 1m, 0m), (1, 4, 1m, 0m) })
+            {
+                var editor = Dialogo<Form>(() => Botao(lista, "&Incluir").PerformClick());
+                Valor(editor, "cboTipo", tipo);
+                Valor(editor, "txtDataEmissao", new DateTime(2026, 3, dia));
+                Valor(editor, "ctlPessoa", pessoa);
+                Valor(editor, "ctlOrigem", depositos[0]);
+                Valor(editor, "ctlDestino", depositos[tipo == 0 ? 0 : 1]);
+                foreach (var produto in produtos)
+                {
+                    Valor(editor, "ctlProduto", produto);
+                    Valor(editor, "txtQuantidade", quantidade);
+                    Valor(editor, "txtValorUnitario", valor);
+                    Nada(Clicar(editor, "+"));
+                }
+                Nada(Clicar(editor, "btnConfirmar"));
+                tela.Fechar(editor);
+                Ocioso(lista);
+            }
+            tela.Fechar(lista);
+
+            Assert.Equal("12.50 2026-03-02|12.50 2026-03-02", Banco.Valor("SELECT GROUP_CONCAT(CONCAT(PrecoDeCompra, ' ', DATE(DataUltimoPrecoCompra)) SEPARATOR '|') FROM est_produto WHERE UnidadeMedidaId = @u", ("@u", unidade)));
+        }
     }
 }

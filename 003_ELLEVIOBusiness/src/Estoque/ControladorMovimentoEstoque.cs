@@ -140,6 +140,12 @@ namespace ELLEVIO.Business.Estoque
                         item.Produto = null;
                     }
 
+                    // Only an entry is a purchase: adjustments and transfers keep the product's price.
+                    if (entidade.Tipo != TipoMovimentacao.Entrada)
+                    {
+                        continue;
+                    }
+
                     // Net unit price after the line discount, truncated to two places. For
                     // example, quantity 3, unit 10.00 and discount 1.00 give 29 / 3 = 9.666…,
                     // stored as 9.66. A zero quantity throws DivideByZeroException.
