@@ -33,6 +33,13 @@ namespace DevExpress.XtraEditors
             if (IconOptions.Icon != null) Icon = IconOptions.Icon; else SetIcon(IconOptions.Image);
         }
 
+        /// <summary>Hiding a modal form ends its dialog, as on Windows: Mono enables the windows ShowDialog disabled only when the dialog closes.</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            if (!value && Modal && DialogResult == DialogResult.None) DialogResult = DialogResult.Cancel;
+            base.SetVisibleCore(value);
+        }
+
         void SetIcon(Image img)
         {
             if (IconOptions.Icon != null) { Icon = IconOptions.Icon; return; }
