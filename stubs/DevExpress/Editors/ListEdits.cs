@@ -247,6 +247,8 @@ namespace DevExpress.XtraEditors
         {
             Properties = new RepositoryItemSearchLookUpEdit();
             Properties.PropertiesChanged += (s, e) => ApplyProperties();
+            // A list of its own, as DevExpress lookups have: lookups bound to one list don't follow each other.
+            BindingContext = new BindingContext();
         }
         public RepositoryItemSearchLookUpEdit Properties { get; }
         protected override RepositoryItemButtonEdit Props => Properties;
