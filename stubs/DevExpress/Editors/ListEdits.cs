@@ -228,7 +228,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLeave(EventArgs e)
         {
             var t = Text.Trim();
-            if (t.Length == 0 && _value != null) EditValue = null;
+            if (t.Length == 0) EditValue = null;
             else if (SelectedIndex < 0 || GetItemText(Items[SelectedIndex]) != Text)
             {
                 var cmp = CultureInfo.CurrentCulture.CompareInfo;
