@@ -240,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int[] GetSelectedRows()
         {
             var selected = Grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex).Distinct().OrderBy(i => i).ToArray();
-            return selected.Length == 0 && focused >= 0 ? new[] { focused } : selected;
+            return selected.Length == 0 && focused >= 0 && OptionsSelection.MultiSelectMode != XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect ? new[] { focused } : selected;
         }
 
         public void SelectRow(int rowHandle) { if (rowHandle >= 0 && rowHandle < Grid.RowCount) Grid.Rows[rowHandle].Selected = true; }
@@ -252,11 +252,21 @@ namespace DevExpress.XtraGrid.Views.Base
             loading = true;
             try
             {
-                Grid.CurrentCell = Grid[Math.Max(Grid.CurrentCell?.ColumnIndex ?? 0, 0), rowHandle];
+                KeepTicks(() => Grid.CurrentCell = Grid[Math.Max(Grid.CurrentCell?.ColumnIndex ?? 0, 0), rowHandle]);
                 if (!OptionsSelection.MultiSelect) { Grid.ClearSelection(); Grid.Rows[rowHandle].Selected = true; }
             }
             catch (InvalidOperationException) { }
             finally { loading = was; }
+        }
+
+        /// <summary>The DataGridView selects the row it makes current; with check-box selection that ticks no row, so the ticked rows stay as they were.</summary>
+        void KeepTicks(Action action)
+        {
+            if (OptionsSelection.MultiSelectMode != XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect) { action(); return; }
+            var ticked = GetSelectedRows();
+            action();
+            Grid.ClearSelection();
+            foreach (var r in ticked.Where(r => r < Grid.RowCount)) Grid.Rows[r].Selected = true;
         }
 
         void SetFocused(int rowHandle)
@@ -424,7 +434,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (columnsDirty) BuildColumns();
                 int count = Grid.ColumnCount == 0 ? 0 : rows.Count;
-                if (Grid.RowCount != count) Grid.RowCount = count;
+                if (Grid.RowCount != count) KeepTicks(() => Grid.RowCount = count);
                 Grid.Invalidate();
                 Footer.Invalidate();
                 int index = keep == null ? -1 : rows.IndexOf(keep);
