@@ -80,7 +80,6 @@ namespace ELLEVIO.UI.Cadastros
             Selecionado = gridView1.GetFocusedRow() as T;
             if (Selecionado == null) return;
             DialogResult = DialogResult.OK;
-            Close();
         }
     }
 }
