@@ -228,7 +228,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLeave(EventArgs e)
         {
             var t = Text.Trim();
-            if (t.Length == 0 && _value != null) EditValue = null;
+            if (t.Length == 0) EditValue = null;
             else if (SelectedIndex < 0 || GetItemText(Items[SelectedIndex]) != Text)
             {
                 var cmp = CultureInfo.CurrentCulture.CompareInfo;
@@ -247,6 +247,8 @@ namespace DevExpress.XtraEditors
         {
             Properties = new RepositoryItemSearchLookUpEdit();
             Properties.PropertiesChanged += (s, e) => ApplyProperties();
+            // A list of its own, as DevExpress lookups have: lookups bound to one list don't follow each other.
+            BindingContext = new BindingContext();
         }
         public RepositoryItemSearchLookUpEdit Properties { get; }
         protected override RepositoryItemButtonEdit Props => Properties;
