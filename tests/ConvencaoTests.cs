@@ -9,6 +9,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using Xunit;
+using static ELLEVIO.Tests.Tela;
 
 namespace ELLEVIO.Tests
 {
@@ -28,8 +29,6 @@ namespace ELLEVIO.Tests
             System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = cultura;
         }
 
-        static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
-
         /// <summary>Clicks the ribbon button and keeps the window it opens.</summary>
         static Form AbrirTela(string botao, string tipo)
         {
@@ -39,17 +38,6 @@ namespace ELLEVIO.Tests
             Assert.Equal(tipo, vistas.FirstOrDefault());
             Assert.DoesNotContain(vistas, v => v.StartsWith("ERRO"));
             return Ultima(tipo);
-        }
-
-        /// <summary>A field of the object or of one of its base classes.</summary>
-        static object Campo(object alvo, string nome)
-        {
-            for (var t = alvo.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(alvo);
-            }
-            throw new MissingFieldException(alvo.GetType().Name, nome);
         }
 
         static Form Ultima(string tipo) => tela.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
@@ -62,14 +50,6 @@ namespace ELLEVIO.Tests
         }
 
         static void Fechar(Form form) => tela.Fechar(form);
-
-        static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
-        {
-            var limite = DateTime.Now.AddSeconds(30);
-            T v;
-            while (!pronto(v = valor()) && DateTime.Now < limite) Thread.Sleep(200);
-            return v;
-        }
 
         static GridControl Grade(Form form)
         {
@@ -94,21 +74,10 @@ namespace ELLEVIO.Tests
             return tela.Abrir(() => ((Button)botao).PerformClick(), manter: true);
         }
 
-        /// <summary>Runs an action that opens a modal window and returns that window, open.</summary>
-        static Form Modal(Action acao, string tipo)
-        {
-            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
-            tela.Sistema.BeginInvoke(acao);
-            var form = Esperar(() => tela.Executar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !antes.Contains(f) && f.Visible)), f => f != null);
-            Assert.Equal(tipo, form?.GetType().Name);
-            Thread.Sleep(500);
-            return form;
-        }
-
         static Form Modal(Form form, string texto, string tipo)
         {
             var botao = tela.Executar(() => Botao(form, texto));
-            return Modal(() => ((Button)botao).PerformClick(), tipo);
+            return Tela.Modal(() => ((Button)botao).PerformClick(), tipo);
         }
 
         static void Texto(Form form, string campo, object valor) => tela.Executar(() => { var c = Tela.Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
@@ -344,7 +313,7 @@ namespace ELLEVIO.Tests
             var cpf = Cpf();
             var outro = Unico("MEMBRO");
             NovoMembro(outro, cpf);
-            var edicao = Modal(() => new ELLEVIO.UI.Convencao.FormMembroNovo2(null, ELLEVIO.UI.Shared.ModoTela.Novo, null, ELLEVIO.Business.Aspecto.UmPara1Ponto33).Show(), "FormMembroNovo2");
+            var edicao = Tela.Modal(() => new ELLEVIO.UI.Convencao.FormMembroNovo2(null, ELLEVIO.UI.Shared.ModoTela.Novo, null, ELLEVIO.Business.Aspecto.UmPara1Ponto33).Show(), "FormMembroNovo2");
             try
             {
                 var nome = Unico("MEMBRO");
@@ -504,7 +473,7 @@ namespace ELLEVIO.Tests
             var fin = Financeiro();
             var item = (BarItem)Tela.Campo(tela.AbrirSistema(), "btnConvencaoInscricoes");
             var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            var seletor = Modal(() => clique.Invoke(item, new object[] { null }), "FormSelecionarReuniao");
+            var seletor = Tela.Modal(() => clique.Invoke(item, new object[] { null }), "FormSelecionarReuniao");
             try
             {
                 Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.ReuniaoDto)x).ReuniaoId == reuniao);
@@ -581,7 +550,7 @@ namespace ELLEVIO.Tests
             var anterior = ELLEVIO.Business.Preferencias.Instancia.ParametroConvencaoAsaasUltimaVerificacao;
             var item = (BarItem)Tela.Campo(tela.AbrirSistema(), "btnConvencaoProcessarStripe");
             var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            var form = Modal(() => clique.Invoke(item, new object[] { null }), "FormProcessamentoAsaas");
+            var form = Tela.Modal(() => clique.Invoke(item, new object[] { null }), "FormProcessamentoAsaas");
             try
             {
                 Texto(form, "txtContaBancaria", "");
@@ -611,7 +580,7 @@ namespace ELLEVIO.Tests
         {
             var item = (BarItem)Tela.Campo(tela.AbrirSistema(), botao);
             var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            return Modal(() => clique.Invoke(item, new object[] { null }), tipo);
+            return Tela.Modal(() => clique.Invoke(item, new object[] { null }), tipo);
         }
 
         /// <summary>Clicks the button that shows the report and returns the texts of its pages.</summary>
@@ -691,7 +660,7 @@ namespace ELLEVIO.Tests
                 if (pergunta)
                 {
                     var caixa = AbrirModal(botao, "MessageBoxForm");
-                    seletor = Modal(() => Responder(caixa, DialogResult.No), "FormSelecionarMembro");
+                    seletor = Tela.Modal(() => Responder(caixa, DialogResult.No), "FormSelecionarMembro");
                 }
                 else seletor = AbrirModal(botao, "FormSelecionarMembro");
                 Focar(seletor, x => ((ELLEVIO.Model.Convencao.Dto.MembroDto)x).MembroId == membro);
@@ -708,7 +677,7 @@ namespace ELLEVIO.Tests
             try
             {
                 var caixa = AbrirModal("btnConvencaoRelatorioFichaRALVAVEX", "MessageBoxForm");
-                var form = Modal(() => Responder(caixa, DialogResult.Yes), "FormRelatorioFichaParaConsagracao");
+                var form = Tela.Modal(() => Responder(caixa, DialogResult.Yes), "FormRelatorioFichaParaConsagracao");
                 Texto(form, "txtData", "20/11/2026");
                 Texto(form, "txtLocal", "LOCAL DA CONSAGRACAO");
                 var seletor = Modal(form, "&Imprimir", "FormSelecionarMembro");

@@ -12,6 +12,7 @@ using DevExpress.XtraGrid;
 using ELLEVIO.Model.Igrejas;
 using ELLEVIO.Model.Igrejas.Dto;
 using Xunit;
+using static ELLEVIO.Tests.Tela;
 
 namespace ELLEVIO.Tests
 {
@@ -70,7 +71,7 @@ namespace ELLEVIO.Tests
             var b = Dados();
             var conta = NovaConta();
             var lancamentos = new[] { (Unico("OFERTANTE"), 1000m), (Unico("OFERTANTE"), 2500.5m) };
-            Assert.Contains("FormMovimentoCaixa", Clicar(Modal(Ribbon("btnIgreja_Caixa"), "FormSelecionaIgrejaPeriodo"), "&OK", abre: true));
+            Assert.Contains("FormMovimentoCaixa", Clicar(Tela.Modal(Ribbon("btnIgreja_Caixa"), "FormSelecionaIgrejaPeriodo"), "&OK", abre: true));
             var form = Ultima("FormMovimentoCaixa");
             var edicao = Modal(form, "&Incluir", "FormLancamentoNovo");
             foreach (var (nome, valor) in lancamentos)
@@ -159,7 +160,7 @@ namespace ELLEVIO.Tests
                 Banco.Valor("INSERT INTO igr_caixa (igrejaid, contaid, membroid, data, valor, sinal, nome) VALUES (@i, @c, @m, '2030-01-15', 100, 'C', @n)",
                     ("@i", b.Igreja), ("@c", conta), ("@m", membro), ("@n", nome));
             }
-            var form = Modal(Ribbon("btnIgreja_Relatorio_EntradasSaidas"), "FormRelatorioFinanceiroSimplicado");
+            var form = Tela.Modal(Ribbon("btnIgreja_Relatorio_EntradasSaidas"), "FormRelatorioFinanceiroSimplicado");
             Texto(form, "ctlIgreja", b.Igreja);
             Texto(form, "txtDataInicial", "01/01/2030");
             Texto(form, "txtDataFinal", "31/01/2030");
@@ -174,7 +175,7 @@ namespace ELLEVIO.Tests
         {
             var obreiros = new[] { Unico("OBREIRO"), Unico("OBREIRO") };
             foreach (var nome in obreiros) NovoMembro(nome);
-            var textos = Visualizar(Modal(Ribbon("btnIgreja_Relatorio_Obreiros"), "FormRelatorioObreiros"));
+            var textos = Visualizar(Tela.Modal(Ribbon("btnIgreja_Relatorio_Obreiros"), "FormRelatorioObreiros"));
             Assert.Contains("RELATÓRIO DE OBREIROS", textos);
             Assert.DoesNotContain("RELATÓRIO DE MEMBROS", textos);
             foreach (var nome in obreiros)
@@ -182,27 +183,6 @@ namespace ELLEVIO.Tests
         }
 
         #region Telas
-
-        static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
-
-        static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
-        {
-            var limite = DateTime.Now.AddSeconds(30);
-            T v;
-            while (!pronto(v = valor()) && DateTime.Now < limite) Thread.Sleep(200);
-            return v;
-        }
-
-        /// <summary>A field of the window or of one of its base classes.</summary>
-        static object Campo(object alvo, string nome)
-        {
-            for (var t = alvo.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(alvo);
-            }
-            throw new MissingFieldException(alvo.GetType().Name, nome);
-        }
 
         static void Texto(Form form, string campo, object valor) => tela.Executar(() => { var c = Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
 
@@ -225,18 +205,7 @@ namespace ELLEVIO.Tests
             return Ultima(tipo);
         }
 
-        /// <summary>Runs an action that opens a modal window and returns that window, open.</summary>
-        static Form Modal(Action acao, string tipo)
-        {
-            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
-            tela.Sistema.BeginInvoke(acao);
-            var form = Esperar(() => tela.Executar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !antes.Contains(f) && f.Visible)), f => f != null);
-            Assert.Equal(tipo, form?.GetType().Name);
-            Thread.Sleep(500);
-            return form;
-        }
-
-        static Form Modal(Form form, string botao, string tipo) => Modal(() => Botao(form, botao).PerformClick(), tipo);
+        static Form Modal(Form form, string botao, string tipo) => Tela.Modal(() => Botao(form, botao).PerformClick(), tipo);
 
         static Button Botao(Control pai, string texto) =>
             tela.Executar(() => pai.Controls.Cast<Control>().Select(c => c.Text == texto ? c as Button : Botao(c, texto)).FirstOrDefault(c => c != null));

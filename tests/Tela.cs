@@ -52,8 +52,39 @@ namespace ELLEVIO.Tests
 
         public T Executar<T>(Func<T> funcao) => (T)_raiz.Invoke(funcao);
 
-        public static object Campo(object alvo, string nome) =>
-            alvo.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(alvo);
+        /// <summary>A field of the object or of one of its base classes.</summary>
+        public static object Campo(object alvo, string nome)
+        {
+            for (var t = alvo.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(alvo);
+            }
+            throw new MissingFieldException(alvo.GetType().Name, nome);
+        }
+
+        public static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+
+        /// <summary>The value once it is ready, or the last one read after 30 seconds.</summary>
+        public static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
+        {
+            var limite = DateTime.Now.AddSeconds(30);
+            T v;
+            while (!pronto(v = valor()) && DateTime.Now < limite) Thread.Sleep(200);
+            return v;
+        }
+
+        /// <summary>Runs an action that opens a modal window and returns that window, open.</summary>
+        public static Form Modal(Action acao, string tipo)
+        {
+            var tela = Instancia;
+            var antes = tela.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+            tela.Sistema.BeginInvoke(acao);
+            var form = Esperar(() => tela.Executar(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !antes.Contains(f) && f.Visible)), f => f != null);
+            Assert(form?.GetType().Name == tipo, tipo + " expected, " + form?.GetType().Name + " opened");
+            Thread.Sleep(500);
+            return form;
+        }
 
         static string Log => Path.Combine(Application.StartupPath, "ELLEVIO.log");
 

@@ -15,6 +15,7 @@ using ELLEVIO.UI.Convencao.Reports;
 using ELLEVIO.UI.Servicos.Lookups.Cadastro;
 using ELLEVIO.UI.Sistema;
 using Xunit;
+using static ELLEVIO.Tests.Tela;
 
 namespace ELLEVIO.Tests
 {
@@ -56,28 +57,7 @@ namespace ELLEVIO.Tests
 
         static readonly Tela tela = Tela.Instancia;
 
-        static string Unico(string prefixo) => prefixo + " " + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
-
         static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql + "; SELECT LAST_INSERT_ID()", p));
-
-        static T Esperar<T>(Func<T> valor, Func<T, bool> pronto)
-        {
-            var limite = DateTime.Now.AddSeconds(30);
-            T v;
-            while (!pronto(v = valor()) && DateTime.Now < limite) Thread.Sleep(200);
-            return v;
-        }
-
-        /// <summary>A field of the object or of one of its base classes.</summary>
-        static object Campo(object alvo, string nome)
-        {
-            for (var t = alvo.GetType(); t != null; t = t.BaseType)
-            {
-                var f = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(alvo);
-            }
-            throw new MissingFieldException(alvo.GetType().Name, nome);
-        }
 
         static Control Botao(Control pai, string texto) =>
             pai.Controls.Cast<Control>().Select(c => c.Text == texto ? c : Botao(c, texto)).FirstOrDefault(c => c != null);
