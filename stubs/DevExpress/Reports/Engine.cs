@@ -421,8 +421,8 @@ namespace DevExpress.XtraReports.UI
                     if (c.CanGrow && !string.IsNullOrEmpty(tb.Text) && tb.Font != null)
                     {
                         using var f = new Font(tb.Font.Name, tb.Font.SizeInPoints * R.Dpi / 72f, tb.Font.Style, GraphicsUnit.Pixel);
-                        float need;
-                        lock (Measure) need = Measure.MeasureString(tb.Text, f, (int)Math.Max(1, c.WidthF - tb.PadL - tb.PadR)).Height + tb.PadT + tb.PadB;
+                        float need = 0;
+                        PrintingSystem.OnUiThread(() => { lock (Measure) need = Measure.MeasureString(tb.Text, f, (int)Math.Max(1, c.WidthF - tb.PadL - tb.PadR)).Height + tb.PadT + tb.PadB; });
                         if (need > h + 0.5f) { h = need; tb.Rect.Height = h; }
                     }
                     block.Bricks.Add(tb);
