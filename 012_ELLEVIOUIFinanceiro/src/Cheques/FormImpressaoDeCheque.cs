@@ -71,7 +71,7 @@ namespace ELLEVIO.UI.Financeiro
                     : new List<Cheque> { Cheque(opcoes, titulos.Sum(t => t.ValorEmAberto), titulos[0].Pessoa?.RazaoSocial, TipoPagamentoCheque.Simples, titulos.ToArray()) };
                 await ExecutarAsync(() =>
                 {
-                    opcoes.Imprimir(cheques);
+                    Invoke(new Action(() => opcoes.Imprimir(cheques))); // on the UI thread: it reads the dialog and may show a message box
                     new ComandoBaixarTitulosComCheques().Executar(cheques);
                 }, "Cheques impressos e títulos baixados.");
             }
@@ -313,7 +313,7 @@ namespace ELLEVIO.UI.Financeiro
                 await ExecutarAsync(() =>
                 {
                     new ComandoImportarChequesPlanilha().Executar(_configuracao, cheques);
-                    opcoes.Imprimir(cheques);
+                    Invoke(new Action(() => opcoes.Imprimir(cheques))); // on the UI thread: it reads the dialog and may show a message box
                 }, "Títulos lançados e cheques impressos.");
             }
         }
