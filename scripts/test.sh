@@ -4,6 +4,9 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export ELLEVIO_DB="${ELLEVIO_DB:-ellevio_test}" ELLEVIO_DB_FRESH=1 MONO_IOMAP=all
+# After a native fault Mono's crash handler forks to run gdb, which hangs on the heap lock the fault left taken,
+# and the host then ignores SIGTERM: without that step a crashed host ends at once.
+export MONO_DEBUG=no-gdb-backtrace
 # Mono's file dialogs open in the user's Desktop folder and refuse a path typed in them while it is missing.
 mkdir -p "$HOME/Desktop"
 bash scripts/setup-db.sh
