@@ -10,6 +10,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Xunit;
 
+using static ELLEVIO.Tests.Tela;
+
 namespace ELLEVIO.Tests
 {
     /// <summary>
@@ -153,7 +155,6 @@ namespace ELLEVIO.Tests
             }
         }
 
-        internal static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql + "; SELECT LAST_INSERT_ID()", p));
 
         #endregion
 

@@ -40,7 +40,6 @@ namespace ELLEVIO.Tests
             return Ultima(tipo);
         }
 
-        static Form Ultima(string tipo) => tela.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
 
         /// <summary>Closes every window the test left open, the topmost first.</summary>
         static void FecharTudo()
@@ -80,9 +79,7 @@ namespace ELLEVIO.Tests
             return Tela.Modal(() => ((Button)botao).PerformClick(), tipo);
         }
 
-        static void Texto(Form form, string campo, object valor) => tela.Executar(() => { var c = Tela.Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
 
-        static object Banco1(string sql, params (string, object)[] p) => Esperar(() => Banco.Valor(sql, p), v => v != null && v != DBNull.Value);
 
         public static TheoryData<string, string, string, string, string> Tabelas => new TheoryData<string, string, string, string, string>
         {
@@ -144,14 +141,6 @@ namespace ELLEVIO.Tests
         #region Dados
 
         static readonly Random sorteio = new Random();
-
-        /// <summary>A row with the next key of the table; returns that key.</summary>
-        static int Inserir(string tabela, string chave, string colunas, params object[] valores)
-        {
-            var p = valores.Select((v, i) => ("@p" + i, v)).ToArray();
-            Banco.Valor($"INSERT INTO {tabela} ({chave}, {colunas}) SELECT COALESCE(MAX({chave}), 0) + 1, {string.Join(", ", p.Select(x => x.Item1))} FROM {tabela}", p);
-            return Convert.ToInt32(Banco.Valor($"SELECT MAX({chave}) FROM {tabela}"));
-        }
 
         /// <summary>A valid CPF (check digits computed), different on each call.</summary>
         static string Cpf()

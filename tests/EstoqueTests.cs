@@ -12,6 +12,7 @@ using ELLEVIO.Shared;
 using ELLEVIO.UI.Shared;
 using Xunit;
 using static ELLEVIO.Tests.CadastrosTests;
+using static ELLEVIO.Tests.Tela;
 
 namespace ELLEVIO.Tests
 {

@@ -6,6 +6,8 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
+using static ELLEVIO.Tests.Tela;
+
 namespace ELLEVIO.Tests
 {
     /// <summary>
@@ -66,7 +68,6 @@ namespace ELLEVIO.Tests
             return id;
         }
 
-        static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql + "; SELECT LAST_INSERT_ID()", p));
 
         static void Esperar(Func<bool> condicao)
         {

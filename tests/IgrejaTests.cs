@@ -184,11 +184,9 @@ namespace ELLEVIO.Tests
 
         #region Telas
 
-        static void Texto(Form form, string campo, object valor) => tela.Executar(() => { var c = Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
 
         static string Valor(Form form, string campo) => tela.Executar(() => ((Control)Campo(form, campo)).Text);
 
-        static Form Ultima(string tipo) => tela.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
 
         /// <summary>The click of a ribbon button of the main window (opened first).</summary>
         static Action Ribbon(string botao)
@@ -252,15 +250,6 @@ namespace ELLEVIO.Tests
 
         #region Dados
 
-        static object Banco1(string sql, params (string, object)[] p) => Esperar(() => Banco.Valor(sql, p), v => v != null && v != DBNull.Value);
-
-        /// <summary>A row with the next key of the table; returns that key.</summary>
-        static int Inserir(string tabela, string chave, string colunas, params object[] valores)
-        {
-            var p = valores.Select((v, i) => ("@p" + i, v)).ToArray();
-            Banco.Valor($"INSERT INTO {tabela} ({chave}, {colunas}) SELECT COALESCE(MAX({chave}), 0) + 1, {string.Join(", ", p.Select(x => x.Item1))} FROM {tabela}", p);
-            return Convert.ToInt32(Banco.Valor($"SELECT MAX({chave}) FROM {tabela}"));
-        }
 
         sealed class Base { public int Municipio, Igreja, Escolaridade, Formacao, Profissao, Funcao; }
 

@@ -74,6 +74,26 @@ namespace ELLEVIO.Tests
             return v;
         }
 
+        /// <summary>The window of that type opened last.</summary>
+        public static Form Ultima(string tipo) => Instancia.Executar(() => Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == tipo));
+
+        /// <summary>Sets the EditValue of the form's field.</summary>
+        public static void Texto(Form form, string campo, object valor) => Instancia.Executar(() => { var c = Campo(form, campo); c.GetType().GetProperty("EditValue").SetValue(c, valor); return 0; });
+
+        /// <summary>The first value of the query once it has one.</summary>
+        public static object Banco1(string sql, params (string, object)[] p) => Esperar(() => Banco.Valor(sql, p), v => v != null && v != DBNull.Value);
+
+        /// <summary>The key that the INSERT gave its row.</summary>
+        public static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql + "; SELECT LAST_INSERT_ID()", p));
+
+        /// <summary>A row with the next key of the table; returns that key.</summary>
+        public static int Inserir(string tabela, string chave, string colunas, params object[] valores)
+        {
+            var p = valores.Select((v, i) => ("@p" + i, v)).ToArray();
+            Banco.Valor($"INSERT INTO {tabela} ({chave}, {colunas}) SELECT COALESCE(MAX({chave}), 0) + 1, {string.Join(", ", p.Select(x => x.Item1))} FROM {tabela}", p);
+            return Convert.ToInt32(Banco.Valor($"SELECT MAX({chave}) FROM {tabela}"));
+        }
+
         /// <summary>Runs an action that opens a modal window and returns that window, open.</summary>
         public static Form Modal(Action acao, string tipo)
         {

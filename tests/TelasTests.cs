@@ -57,7 +57,6 @@ namespace ELLEVIO.Tests
 
         static readonly Tela tela = Tela.Instancia;
 
-        static int Id(string sql, params (string, object)[] p) => Convert.ToInt32(Banco.Valor(sql + "; SELECT LAST_INSERT_ID()", p));
 
         static Control Botao(Control pai, string texto) =>
             pai.Controls.Cast<Control>().Select(c => c.Text == texto ? c : Botao(c, texto)).FirstOrDefault(c => c != null);
@@ -121,14 +120,6 @@ namespace ELLEVIO.Tests
         {
             foreach (var f in tela.Executar(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != tela.Sistema).Reverse().Concat(tela.Sistema.MdiChildren).Distinct().ToList()))
                 tela.Fechar(f);
-        }
-
-        /// <summary>A row with the next key of the table; returns that key.</summary>
-        static int Inserir(string tabela, string chave, string colunas, params object[] valores)
-        {
-            var p = valores.Select((v, i) => ("@p" + i, v)).ToArray();
-            Banco.Valor($"INSERT INTO {tabela} ({chave}, {colunas}) SELECT COALESCE(MAX({chave}), 0) + 1, {string.Join(", ", p.Select(x => x.Item1))} FROM {tabela}", p);
-            return Convert.ToInt32(Banco.Valor($"SELECT MAX({chave}) FROM {tabela}"));
         }
 
         /// <summary>An active member of the convention, in a church of its own, with the rows a member points at.</summary>
