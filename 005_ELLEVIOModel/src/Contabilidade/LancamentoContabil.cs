@@ -134,9 +134,9 @@ namespace ELLEVIO.Model.Contabilidade
             dto.NumeroLancamento = this.Numero;
             dto.Data = this.Data;
 
-            // History code and text are filled only when no account object is loaded; in that
-            // branch Historico must be loaded or this throws.
-            if (this.ContaContabil is not null)
+            // History code and text are filled when the history object is loaded, and left empty
+            // otherwise.
+            if (this.Historico is null)
             {
                 dto.CodigoHistorico = string.Empty;
                 dto.Historico = string.Empty;
@@ -205,9 +205,9 @@ namespace ELLEVIO.Model.Contabilidade
             dto.NumeroLancamento = this.Numero;
             dto.Data = this.Data;
 
-            // Same rule as the grid conversion: Historico must be loaded when no account object is
-            // present.
-            if (this.ContaContabil is not null)
+            // Same rule as the grid conversion: history code and text are left empty when the
+            // history object is not loaded.
+            if (this.Historico is null)
             {
                 dto.CodigoHistorico = string.Empty;
                 dto.Historico = string.Empty;
