@@ -139,6 +139,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             var cmd = "SELECT referencia FROM cnv_boleto_anuidade ba WHERE ba.boletoid={0}";
 
             var referencia = context.Database.SqlQuery<string>(cmd, boletoId).FirstOrDefault();
+            if (referencia == null)
+                return anuidadesConsultadas;
 
             foreach (var item in referencia.Split('|'))
             {
