@@ -39,7 +39,7 @@ namespace ELLEVIO.UI.Sistema
         /// debugger steps over this method.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart5()
+        private void InitializeContabilidadeAssociacaoItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ELLEVIO.UI.Sistema.FormSistema));
             ((DevExpress.XtraBars.BarItem)this.btnConvencaoExercicios).Tag = "CON_MOV_R_EXERCICIOS";

@@ -16,7 +16,7 @@ namespace ELLEVIO.UI.Sistema {
         /// The debugger steps over this method.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart4() {
+        private void InitializeConvencaoEstoqueItems() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             // 
             // btnFinanceiroLancamentosDeTitulos

@@ -670,14 +670,14 @@ namespace ELLEVIO.UI.Sistema
             ribbonControl.GalleryAnimationLength = 0;
             ribbonControl.GroupAnimationLength = 0;
             ribbonControl.ItemAnimationLength = 0;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
+            InitializeRibbonAndBackstage();
+            InitializeFinanceiroContabilidadeItems();
+            InitializeConvencaoEstoqueItems();
+            InitializeContabilidadeAssociacaoItems();
+            InitializeProducaoArmazemItems();
+            InitializeIgrejaProducaoItems();
+            InitializeRibbonPages();
+            InitializeRibbonPagesAndForm();
         }
     }
 }

@@ -5,7 +5,7 @@ namespace ELLEVIO.UI.Sistema
     partial class FormSistema
     {
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart3()
+        private void InitializeFinanceiroContabilidadeItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             this.btnRelatorioFinanceiroContasAReceberQuitado.Name = "btnRelatorioFinanceiroContasAReceberQuitado";

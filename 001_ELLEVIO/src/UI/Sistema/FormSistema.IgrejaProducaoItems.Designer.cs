@@ -26,7 +26,7 @@ namespace ELLEVIO.UI.Sistema
     public partial class FormSistema : RibbonForm, IRibbonStateManager, ISegurancaOperacoes
     {
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart7()
+        private void InitializeIgrejaProducaoItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();

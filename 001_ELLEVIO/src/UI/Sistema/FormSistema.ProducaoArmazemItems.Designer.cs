@@ -12,7 +12,7 @@ namespace ELLEVIO.UI.Sistema
         /// Debugger steps over this; Armazém Safras reuses the Produção Safras click handler.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart6()
+        private void InitializeProducaoArmazemItems()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             DevExpress.Utils.SuperToolTip superToolTip10 = new DevExpress.Utils.SuperToolTip();

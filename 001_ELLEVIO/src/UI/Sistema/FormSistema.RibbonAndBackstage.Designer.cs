@@ -23,7 +23,7 @@ namespace ELLEVIO.UI.Sistema
         /// ribbonControl.Items, and MaxItemId must stay above every item Id.
         /// </summary>
         [DebuggerStepThrough]
-        private void InitializeComponentPart2()
+        private void InitializeRibbonAndBackstage()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             // 

@@ -3,7 +3,7 @@ namespace ELLEVIO.UI.Sistema
     public partial class FormSistema : DevExpress.XtraBars.Ribbon.RibbonForm, ELLEVIO.Business.IRibbonStateManager, ELLEVIO.Interfaces.ISegurancaOperacoes
     {
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart8()
+        private void InitializeRibbonPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             //

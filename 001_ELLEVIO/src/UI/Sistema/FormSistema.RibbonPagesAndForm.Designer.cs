@@ -8,7 +8,7 @@ namespace ELLEVIO.UI.Sistema {
         /// o conteúdo deste método com o editor de código.
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough]
-        private void InitializeComponentPart9() {
+        private void InitializeRibbonPagesAndForm() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormSistema));
             // 
             // ribbonPageGroup52
