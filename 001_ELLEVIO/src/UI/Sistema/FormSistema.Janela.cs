@@ -215,11 +215,11 @@ namespace ELLEVIO.UI.Sistema
 
             // SynchronizingObject makes Elapsed run on the UI thread, so the handler can touch the
             // badge and ribbon. The timer is local and is stopped from inside the handler.
-            System.Timers.Timer timer1 = new System.Timers.Timer();
-            timer1.Interval = 8000;
-            timer1.SynchronizingObject = this;
-            timer1.Elapsed += Timer_Elapsed;
-            timer1.Start();
+            System.Timers.Timer timerAtualizacao = new System.Timers.Timer();
+            timerAtualizacao.Interval = 8000;
+            timerAtualizacao.SynchronizingObject = this;
+            timerAtualizacao.Elapsed += Timer_Elapsed;
+            timerAtualizacao.Start();
 
             // The overdue-bill alert needs no pending update, the FIN_V_CT_PAGAR permission and a
             // positive minimum value. A minimum of zero turns the alert off.
@@ -287,7 +287,7 @@ namespace ELLEVIO.UI.Sistema
 
         private bool _checkForUpdates = true;
         private object _lockObject = new object();
-        private System.Diagnostics.Stopwatch _timerBackup = new System.Diagnostics.Stopwatch();
+        private System.Diagnostics.Stopwatch _cronometroBackup = new System.Diagnostics.Stopwatch();
         /// <summary>
         /// Fires every 8 seconds until one check completes without throwing. A failure is swallowed
         /// and leaves _checkForUpdates true, so the check retries on the next tick.

@@ -290,10 +290,10 @@ namespace ELLEVIO.UI.Sistema
             // the end, so a later backup can start.
             backupManager.BackupCompleted += (s, args) =>
             {
-                _timerBackup.Stop();
+                _cronometroBackup.Stop();
                 // Milliseconds are shown as seconds with one decimal: 12345 ms gives "12.3 s",
                 // with the culture's separator.
-                DebugHelper.WriteLine(string.Format("Cópia de segurança completada em {0:n1} s.", _timerBackup.ElapsedMilliseconds / (decimal)1000));
+                DebugHelper.WriteLine(string.Format("Cópia de segurança completada em {0:n1} s.", _cronometroBackup.ElapsedMilliseconds / (decimal)1000));
 
                 this.RunOnUIThread(() =>
                 {
@@ -339,7 +339,7 @@ namespace ELLEVIO.UI.Sistema
             {
                 _rodandoBackup = true;
 
-                _timerBackup.Restart();
+                _cronometroBackup.Restart();
             }
 
             prgCopiaSeguranca.EditValue = 0;
@@ -394,8 +394,8 @@ namespace ELLEVIO.UI.Sistema
             // did not start this backup.
             backupManager.BackupCompleted += (s, args) =>
             {
-                _timerBackup.Stop();
-                DebugHelper.WriteLine(string.Format("Cópia de segurança completada em {0:n1} s.", _timerBackup.ElapsedMilliseconds / (decimal)1000));
+                _cronometroBackup.Stop();
+                DebugHelper.WriteLine(string.Format("Cópia de segurança completada em {0:n1} s.", _cronometroBackup.ElapsedMilliseconds / (decimal)1000));
 
                 this.RunOnUIThread(() =>
                 {
@@ -442,7 +442,7 @@ namespace ELLEVIO.UI.Sistema
             lock (_lockObject)
             {
                 _rodandoBackup = true;
-                _timerBackup.Restart();
+                _cronometroBackup.Restart();
             }
 
             prgCopiaSeguranca.EditValue = 0;
