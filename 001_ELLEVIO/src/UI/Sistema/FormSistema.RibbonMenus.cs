@@ -34,8 +34,8 @@ namespace ELLEVIO.UI.Sistema
         /// </summary>
         private async void btnContabilidade_RelatorioParticipantesCadastroIncompleto_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Processing is set before the await so the ribbon shows work in progress for the
-            // whole report. Both the success and the error path set it back to Ready.
+            // InfiniteProgress is set before the await so the ribbon shows work in progress for
+            // the whole report. Both the success and the error path set it back to Normal.
             ChangeState(RibbonState.InfiniteProgress);
 
             try
@@ -48,8 +48,8 @@ namespace ELLEVIO.UI.Sistema
             }
             catch (Exception ex)
             {
-                // The ribbon returns to Ready before the error is reported, so it never stays in
-                // Processing while the error handler runs.
+                // The ribbon returns to Normal before the error is reported, so it never stays in
+                // InfiniteProgress while the error handler runs.
                 ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
@@ -449,8 +449,8 @@ namespace ELLEVIO.UI.Sistema
         }
 
         /// <summary>
-        /// This refreshes the last purchase price of products, using the same Processing/Ready
-        /// pattern as the average-cost update.
+        /// This refreshes the last purchase price of products, using the same
+        /// InfiniteProgress/Normal pattern as the average-cost update.
         /// </summary>
         private async void btnEstoque_AtualizarPrecoCompra_ItemClick(object sender, ItemClickEventArgs e)
         {
@@ -469,7 +469,7 @@ namespace ELLEVIO.UI.Sistema
             }
             catch (Exception ex)
             {
-                // The state goes back to Ready first, then the error is passed to TratadorDeErro.
+                // The state goes back to Normal first, then the error is passed to TratadorDeErro.
                 ChangeState(RibbonState.Normal);
                 TratadorDeErro.Instancia.Tratar(ex);
             }
@@ -506,7 +506,7 @@ namespace ELLEVIO.UI.Sistema
             try
             {
                 ChangeState(RibbonState.InfiniteProgress);
-                // Processing covers the full await; Ready is set on both exit paths.
+                // InfiniteProgress covers the full await; Normal is set on both exit paths.
                 await MenusModuloEstoque.AcionarMenuRelatorioProdutos();
                 ChangeState(RibbonState.Normal);
             }
