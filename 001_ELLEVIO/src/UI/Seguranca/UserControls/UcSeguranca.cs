@@ -71,9 +71,9 @@ namespace ELLEVIO.UI.Seguranca.UserControls
             grid.Columns.Clear();
             foreach (var (campo, titulo, leitura) in colunas)
             {
-                var tipo = campo.StartsWith("Is") ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
-                tipo.DataPropertyName = campo; tipo.HeaderText = titulo; tipo.ReadOnly = leitura; tipo.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-                grid.Columns.Add(tipo);
+                var coluna = campo.StartsWith("Is") ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                coluna.DataPropertyName = campo; coluna.HeaderText = titulo; coluna.ReadOnly = leitura; coluna.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                grid.Columns.Add(coluna);
             }
         }
 
