@@ -72,21 +72,21 @@ namespace ELLEVIO.Shared.Exceptions.Log
             record.OperationalSystem = Environment.OSVersion.VersionString;
             record.Culture = CultureInfo.CurrentCulture.Name;
 
-            IDatabaseExceptionHandler dbException = DBExceptionHandlerSingleton.CreateHandler(exception);
+            IDatabaseExceptionHandler exceptionHandler = DBExceptionHandlerSingleton.CreateHandler(exception);
 
             // For database errors the details come from the matched driver exception, which may be
             // an inner one, so the outer wrapper's message and stack are not recorded.
-            if (dbException.IsDatabaseException)
+            if (exceptionHandler.IsDatabaseException)
             {
-                record.Message = dbException.DbException.Message;
-                record.Source = dbException.DbException.Source;
-                record.StackTrace = dbException.DbException.StackTrace;
+                record.Message = exceptionHandler.DbException.Message;
+                record.Source = exceptionHandler.DbException.Source;
+                record.StackTrace = exceptionHandler.DbException.StackTrace;
                 // TargetSite and InnerException can be null; empty strings keep ToString and the
                 // hash input free of nulls.
-                record.TargetSite = dbException.DbException.TargetSite != null ? dbException.DbException.TargetSite.ToString() : string.Empty;
-                record.InnerExceptionInfo = dbException.DbException.InnerException != null ? dbException.DbException.InnerException.ToString() : string.Empty;
+                record.TargetSite = exceptionHandler.DbException.TargetSite != null ? exceptionHandler.DbException.TargetSite.ToString() : string.Empty;
+                record.InnerExceptionInfo = exceptionHandler.DbException.InnerException != null ? exceptionHandler.DbException.InnerException.ToString() : string.Empty;
                 record.IsDatabaseError = true;
-                record.ErrorNumber = dbException.ErrorNumber.ToString();
+                record.ErrorNumber = exceptionHandler.ErrorNumber.ToString();
             }
             else
             {
