@@ -36,8 +36,7 @@ namespace ELLEVIO.UI.Servicos.Lookups.Cadastro
             {
                 // ToList materializes the query inside the background task, so the enumeration
                 // never runs on the caller's thread.
-                var list = new ControladorMunicipio().Consultar().ToList();
-                LookupController.UpdateDataSource(list);
+                LookupController.UpdateDataSource(new ControladorMunicipio().Consultar().ToList());
             });
         }
 

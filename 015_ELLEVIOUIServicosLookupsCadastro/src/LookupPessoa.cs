@@ -34,8 +34,7 @@ namespace ELLEVIO.UI.Servicos.Lookups.Cadastro
             // the UI thread.
             return Task.Run(() =>
             {
-                var list = new ControladorPessoa().Consultar().ToList();
-                LookupController.UpdateDataSource(list);
+                LookupController.UpdateDataSource(new ControladorPessoa().Consultar().ToList());
             });
         }
 
