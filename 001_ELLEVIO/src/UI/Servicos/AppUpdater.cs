@@ -120,8 +120,7 @@ namespace ELLEVIO.UI.Servicos
 
         private void HandleWebException()
         {
-            string message = "Ocorreu um erro ao conectar com o servidor de atualização.\nVerifique sua conexão de Internet e tente novamente.";
-            CustomMessageBox.Instance.ShowErrorMessage(message);
+            CustomMessageBox.Instance.ShowErrorMessage("Ocorreu um erro ao conectar com o servidor de atualização.\nVerifique sua conexão de Internet e tente novamente.");
         }
 
         private void HandleException(Exception exception)
