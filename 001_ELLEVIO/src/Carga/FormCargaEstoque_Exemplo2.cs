@@ -266,7 +266,7 @@ namespace ELLEVIO.Carga
                     // 0.5%.
                     if (totalEntrada%50 == 0)
                     {
-                        percentualEntrada = ((decimal) totalEntrada/(decimal) (maxTotalEntrada))*100;
+                        percentualEntrada = ((decimal) totalEntrada/maxTotalEntrada)*100;
 
                         if (percentualEntrada != percentual)
                         {
