@@ -155,8 +155,8 @@ namespace ELLEVIO.Business.Seguranca
             // Complete, disposing the scope rolls both back.
             using (TransactionScope trans = new TransactionScope())
             {
-                var conn2 = FabricaConexaoSeguranca.Criar();
-                var repository = new RepositorioGrupo(conn2);
+                var connection = FabricaConexaoSeguranca.Criar();
+                var repository = new RepositorioGrupo(connection);
                 repository.Salvar(groupToUpdate);
                 trans.Complete();
             }

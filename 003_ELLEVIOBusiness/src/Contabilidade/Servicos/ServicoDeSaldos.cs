@@ -508,30 +508,30 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
         {
             FechamentoPlanoDto fechamento = new FechamentoPlanoDto();
             LancamentoFechamentoPlanoDto item = null;
-            Saldo saldo1 = null;
-            Saldo saldo2 = null;
+            Saldo saldoAnterior = null;
+            Saldo saldoAtual = null;
 
             // Only grau 1 accounts appear in the closing summary.
             foreach (var c in Contas.Where(x => x.Grau == 1))
             {
-                saldo1 = PegarSaldoDaContaInterno(c.CodigoConta, dataInicial.AddDays(-1));
-                saldo2 = PegarSaldoDaContaInterno(c.CodigoConta, dataFinal);
+                saldoAnterior = PegarSaldoDaContaInterno(c.CodigoConta, dataInicial.AddDays(-1));
+                saldoAtual = PegarSaldoDaContaInterno(c.CodigoConta, dataFinal);
 
                 item = new LancamentoFechamentoPlanoDto();
                 item.CodigoConta = Validador.FormatarCodigoConta(c.CodigoConta);
                 item.TituloConta = c.Titulo;
                 item.Tipo = c.Sinal;
 
-                if (saldo1 != null)
+                if (saldoAnterior != null)
                 {
-                    item.SaldoAnterior = saldo1.SaldoAtual;
+                    item.SaldoAnterior = saldoAnterior.SaldoAtual;
                 }
                 else
                 {
                     item.SaldoAnterior = 0;
                 }
 
-                item.SaldoAtual = saldo2.SaldoAtual;
+                item.SaldoAtual = saldoAtual.SaldoAtual;
                 fechamento.Lancamentos.Add(item);
             }
 
@@ -674,8 +674,8 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
         public FechamentoPlanoDto RecuperarFechamentoDoPlanoDeContas(Periodo periodo)
         {
             FechamentoPlanoDto fechamento = new FechamentoPlanoDto();
-            Saldo saldo1 = null;
-            Saldo saldo2 = null;
+            Saldo saldoAnterior = null;
+            Saldo saldoAtual = null;
 
             // A second instance is needed because processing replaces the dictionary. That
             // instance holds the run cut at the day before the period, while this one holds the
@@ -686,8 +686,8 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
 
             foreach (var c in Contas.Where(c => c.Grau == 1))
             {
-                saldo1 = servicoDeSaldos.PegarSaldoDaContaInterno(c.CodigoConta, periodo.DataInicial.AddDays(-1));
-                saldo2 = PegarSaldoDaContaInterno(c.CodigoConta, periodo.DataFinal);
+                saldoAnterior = servicoDeSaldos.PegarSaldoDaContaInterno(c.CodigoConta, periodo.DataInicial.AddDays(-1));
+                saldoAtual = PegarSaldoDaContaInterno(c.CodigoConta, periodo.DataFinal);
 
                 LancamentoFechamentoPlanoDto item = new LancamentoFechamentoPlanoDto();
                 item.CodigoConta = Validador.FormatarCodigoConta(c.CodigoConta);
@@ -696,16 +696,16 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 item.Tipo = c.Sinal;
 
                 item.SaldoAnterior = 0;
-                if (saldo1 != null)
+                if (saldoAnterior != null)
                 {
-                    item.SaldoAnterior = saldo1.SaldoAtual;
+                    item.SaldoAnterior = saldoAnterior.SaldoAtual;
                 }
                 else
                 {
                     item.SaldoAnterior = 0;
                 }
 
-                item.SaldoAtual = saldo2.SaldoAtual;
+                item.SaldoAtual = saldoAtual.SaldoAtual;
                 fechamento.Lancamentos.Add(item);
             }
 

@@ -13,15 +13,15 @@ namespace ELLEVIO.Business.Financeiro.Comandos
         /// </summary>
         public Titulo Executar(EllevioContext context, Titulo titulo)
         {
-            var titulo2 = titulo.CopiarSemReferencias(SegurancaSingleton.Instancia.CurrentUser.Id);
+            var copiaDoTitulo = titulo.CopiarSemReferencias(SegurancaSingleton.Instancia.CurrentUser.Id);
 
-            if (titulo2.TituloId == 0)
+            if (copiaDoTitulo.TituloId == 0)
             {
-                context.Entry(titulo2).State = EntityState.Added;
+                context.Entry(copiaDoTitulo).State = EntityState.Added;
             }
             else
             {
-                titulo2.NumeroTitulo = titulo.NumeroTitulo;
+                copiaDoTitulo.NumeroTitulo = titulo.NumeroTitulo;
 
                 // Stored costs are deleted only when the incoming payable has costs. If it has
                 // none, the existing costs are kept.
@@ -35,17 +35,17 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     }
                 }
 
-                context.Entry(titulo2).State = EntityState.Modified;
+                context.Entry(copiaDoTitulo).State = EntityState.Modified;
             }
 
             // Costs, payments and their entries are marked Added for both new and existing
             // payables.
-            foreach (var custo in titulo2.Custos)
+            foreach (var custo in copiaDoTitulo.Custos)
             {
                 context.Entry(custo).State = EntityState.Added;
             }
 
-            foreach (var baixa in titulo2.Baixas)
+            foreach (var baixa in copiaDoTitulo.Baixas)
             {
                 context.Entry(baixa).State = EntityState.Added;
 
@@ -55,7 +55,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 }
             }
 
-            return titulo2;
+            return copiaDoTitulo;
         }
     }
 }

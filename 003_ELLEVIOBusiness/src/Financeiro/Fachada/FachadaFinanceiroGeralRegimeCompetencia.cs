@@ -409,14 +409,14 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                 item.AdicionarValor(lancamento.Data, lancamento.Valor);
                 return;
             }
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
+            LancamentoCustoDto setor = new LancamentoCustoDto();
+            setor.Conta = lancamento.Conta;
             // Setor id padded to three digits, e.g. 5 gives "005".
-            item2.CodigoConta = lancamento.Conta.Setor.SetorId.ToString("000");
-            item2.Nome = lancamento.Conta.Setor.Nome;
-            item2.Grau = 1;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            setor.CodigoConta = lancamento.Conta.Setor.SetorId.ToString("000");
+            setor.Nome = lancamento.Conta.Setor.Nome;
+            setor.Grau = 1;
+            setor.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(setor);
         }
 
         private void RegistrarFonteReceita(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista)
@@ -433,13 +433,13 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             StringBuilder codigo = new StringBuilder();
             codigo.Append(lancamento.Conta.Setor.SetorId.ToString("000"));
             codigo.Append("." + lancamento.Conta.FonteReceita.FonteReceitaId.ToString("000"));
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
-            item2.CodigoConta = codigo.ToString();
-            item2.Nome = lancamento.Conta.FonteReceita.Nome;
-            item2.Grau = 2;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            LancamentoCustoDto fonteReceita = new LancamentoCustoDto();
+            fonteReceita.Conta = lancamento.Conta;
+            fonteReceita.CodigoConta = codigo.ToString();
+            fonteReceita.Nome = lancamento.Conta.FonteReceita.Nome;
+            fonteReceita.Grau = 2;
+            fonteReceita.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(fonteReceita);
         }
 
         private void RegistrarCentroCusto(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista)
@@ -456,13 +456,13 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             StringBuilder codigo = new StringBuilder();
             codigo.Append(lancamento.Conta.Setor.SetorId.ToString("000"));
             codigo.Append("." + lancamento.Conta.CentroCusto.CentroCustoId.ToString("000"));
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
-            item2.CodigoConta = codigo.ToString();
-            item2.Nome = lancamento.Conta.CentroCusto.Nome;
-            item2.Grau = 2;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            LancamentoCustoDto centroCusto = new LancamentoCustoDto();
+            centroCusto.Conta = lancamento.Conta;
+            centroCusto.CodigoConta = codigo.ToString();
+            centroCusto.Nome = lancamento.Conta.CentroCusto.Nome;
+            centroCusto.Grau = 2;
+            centroCusto.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(centroCusto);
         }
 
         private void RegistrarNivel1(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
@@ -501,13 +501,13 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                 codigo.Append("." + lancamento.Conta.FonteReceita.FonteReceitaId.ToString("000"));
             }
             codigo.Append("." + lancamento.Conta.Subnivel1.NivelId.ToString("000"));
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
-            item2.CodigoConta = codigo.ToString();
-            item2.Nome = lancamento.Conta.Subnivel1.Nome;
-            item2.Grau = 3;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            LancamentoCustoDto nivel1 = new LancamentoCustoDto();
+            nivel1.Conta = lancamento.Conta;
+            nivel1.CodigoConta = codigo.ToString();
+            nivel1.Nome = lancamento.Conta.Subnivel1.Nome;
+            nivel1.Grau = 3;
+            nivel1.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(nivel1);
         }
 
         private void RegistrarNivel2(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
@@ -546,13 +546,13 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             }
             codigo.Append("." + lancamento.Conta.Subnivel1.NivelId.ToString("000"));
             codigo.Append("." + lancamento.Conta.Subnivel2.NivelId.ToString("000"));
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
-            item2.CodigoConta = codigo.ToString();
-            item2.Nome = lancamento.Conta.Subnivel2.Nome;
-            item2.Grau = 4;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            LancamentoCustoDto nivel2 = new LancamentoCustoDto();
+            nivel2.Conta = lancamento.Conta;
+            nivel2.CodigoConta = codigo.ToString();
+            nivel2.Nome = lancamento.Conta.Subnivel2.Nome;
+            nivel2.Grau = 4;
+            nivel2.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(nivel2);
         }
 
         private void RegistrarNivel3(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
@@ -595,13 +595,13 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             codigo.Append("." + lancamento.Conta.Subnivel1.NivelId.ToString("000"));
             codigo.Append("." + lancamento.Conta.Subnivel2.NivelId.ToString("000"));
             codigo.Append("." + lancamento.Conta.Subnivel3.NivelId.ToString("000"));
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
-            item2.CodigoConta = codigo.ToString();
-            item2.Nome = lancamento.Conta.Subnivel3.Nome;
-            item2.Grau = 5;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            LancamentoCustoDto nivel3 = new LancamentoCustoDto();
+            nivel3.Conta = lancamento.Conta;
+            nivel3.CodigoConta = codigo.ToString();
+            nivel3.Nome = lancamento.Conta.Subnivel3.Nome;
+            nivel3.Grau = 5;
+            nivel3.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(nivel3);
         }
 
         private void RegistrarNivel4(LancamentoCustoDto lancamento, IList<LancamentoCustoDto> lista, CategoriaRelatorio categoria)
@@ -649,13 +649,13 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             // For example, setor 5, cost center 12 and levels 3, 1, 4 and 2 give
             // "005.012.003.001.004.002".
             codigo.Append("." + lancamento.Conta.Subnivel4.NivelId.ToString("000"));
-            LancamentoCustoDto item2 = new LancamentoCustoDto();
-            item2.Conta = lancamento.Conta;
-            item2.CodigoConta = codigo.ToString();
-            item2.Nome = lancamento.Conta.Subnivel4.Nome;
-            item2.Grau = 6;
-            item2.AdicionarValor(lancamento.Data, lancamento.Valor);
-            lista.Add(item2);
+            LancamentoCustoDto nivel4 = new LancamentoCustoDto();
+            nivel4.Conta = lancamento.Conta;
+            nivel4.CodigoConta = codigo.ToString();
+            nivel4.Nome = lancamento.Conta.Subnivel4.Nome;
+            nivel4.Grau = 6;
+            nivel4.AdicionarValor(lancamento.Data, lancamento.Valor);
+            lista.Add(nivel4);
         }
 
         /// <summary>

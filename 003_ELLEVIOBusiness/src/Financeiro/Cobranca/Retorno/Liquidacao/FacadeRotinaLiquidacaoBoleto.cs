@@ -18,19 +18,20 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
 
         /// <summary>
         /// Chain order is contas a receber, then convenção anuidade, then convenção inscrição, and
-        /// r4 ends the chain. Each routine may hand the boleto on through Proximo.
+        /// rotinaConvencaoInscricao ends the chain. Each routine may hand the boleto on through
+        /// Proximo.
         /// </summary>
         public FacadeRotinaLiquidacaoBoleto()
         {
-            var r2 = new RotinaLiquidacaoContasAReceber();
-            var r3 = new RotinaLiquidacaoConvencaoAnuidade();
-            var r4 = new RotinaLiquidacaoConvencaoInscricao();
+            var rotinaContasAReceber = new RotinaLiquidacaoContasAReceber();
+            var rotinaConvencaoAnuidade = new RotinaLiquidacaoConvencaoAnuidade();
+            var rotinaConvencaoInscricao = new RotinaLiquidacaoConvencaoInscricao();
 
-            r2.Proximo = r3;
-            r3.Proximo = r4;
-            r4.Proximo = null;
+            rotinaContasAReceber.Proximo = rotinaConvencaoAnuidade;
+            rotinaConvencaoAnuidade.Proximo = rotinaConvencaoInscricao;
+            rotinaConvencaoInscricao.Proximo = null;
 
-            _rotinaInicial = r2;
+            _rotinaInicial = rotinaContasAReceber;
         }
 
         #endregion
