@@ -419,10 +419,10 @@ namespace ELLEVIO.UI.Financeiro
 
                 // Only active accounts can be chosen. An inactive account already on record will
                 // not appear in the list.
-                _listaContas = lista.becs.Where(x => x.Ativo == true).ToList();
+                _listaContas = lista.contas.Where(x => x.Ativo == true).ToList();
 
                 // Closed result centres are left out, so costs can only be spread over open ones.
-                _listaCentros = lista.grds.Where(c => c.Encerrado == false).ToList();
+                _listaCentros = lista.centrosDeResultado.Where(c => c.Encerrado == false).ToList();
 
                 stopwatch.RegisterMeasure("FachadaTitulo().ConsultarDependencias()");
 

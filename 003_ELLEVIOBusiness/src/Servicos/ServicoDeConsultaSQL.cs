@@ -12,12 +12,12 @@ namespace ELLEVIO.Business.Servicos
 
             // Tempo covers only the repository call. If that call throws, the exception propagates
             // and no timing is returned.
-            Stopwatch smartwatch = Stopwatch.StartNew();
+            Stopwatch cronometro = Stopwatch.StartNew();
 
             RepositorioConsultaSQL repositorio = new RepositorioConsultaSQL();
             retorno.Dados = repositorio.Executar(sql);
 
-            retorno.Tempo = smartwatch.Elapsed;
+            retorno.Tempo = cronometro.Elapsed;
 
             return retorno;
         }

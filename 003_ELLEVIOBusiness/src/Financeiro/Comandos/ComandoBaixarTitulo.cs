@@ -120,14 +120,14 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                     // This returns the double entry and an optional LCDPR entry. The debit and
                     // credit entries are saved before the partida that holds them.
-                    var cosmosContabil = new ComandoPersistirTitulo().GerarLancamentosDeIntegracao(context, baixa);
-                    var partida = cosmosContabil.Item1;
+                    var lancamentosDeIntegracao = new ComandoPersistirTitulo().GerarLancamentosDeIntegracao(context, baixa);
+                    var partida = lancamentosDeIntegracao.Item1;
 
                     repositorioLancamentoContabil.Salvar(partida.LancamentoDebito);
                     repositorioLancamentoContabil.Salvar(partida.LancamentoCredito);
                     repositorioPartidaDobrada.Salvar(partida);
 
-                    var lcdpr = cosmosContabil.Item2;
+                    var lcdpr = lancamentosDeIntegracao.Item2;
                     if (lcdpr != null)
                     {
                         repositorioLcdpr.Salvar(lcdpr);

@@ -11,11 +11,11 @@ namespace ELLEVIO.Business.Financeiro.Comandos
             using (var context = EllevioContext.Default())
             {
                 // A stub with only the key is enough to delete the row without loading it first.
-                var custoh = new Custo() {
+                var custoParaExcluir = new Custo() {
                     Id = custo.Id,
                 };
 
-                context.Entry(custoh).State = EntityState.Deleted;
+                context.Entry(custoParaExcluir).State = EntityState.Deleted;
                 context.SaveChanges();
             }
         }

@@ -158,9 +158,9 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 {
                     var chave = r.CalcularChave(competencia);
                     // One query runs per record, and the loop stops at the first hit.
-                    var titu = context.Titulos.Where(t => t.NumeroTitulo.Equals(chave)).FirstOrDefault();
+                    var titulo = context.Titulos.Where(t => t.NumeroTitulo.Equals(chave)).FirstOrDefault();
 
-                    if (titu != null)
+                    if (titulo != null)
                     {
                         return true;
                     }

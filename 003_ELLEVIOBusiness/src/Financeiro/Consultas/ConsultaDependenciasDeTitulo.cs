@@ -15,12 +15,12 @@ namespace ELLEVIO.Business.Financeiro.Consultas
   /// </summary>
   public class ConsultaDependenciasDeTitulo
   {
-    public (IList<Documento> documentos, IList<Conta> becs, IList<CentroResultado> grds)
+    public (IList<Documento> documentos, IList<Conta> contas, IList<CentroResultado> centrosDeResultado)
       Executar()
     {
       // The tuple starts with null lists. Each one is filled before return, and ToList gives an
       // empty list when there are no rows.
-      var tuple = (documentos: (IList<Documento>)null, becs: (IList<Conta>)null, grds: (IList<CentroResultado>)null);
+      var tuple = (documentos: (IList<Documento>)null, contas: (IList<Conta>)null, centrosDeResultado: (IList<CentroResultado>)null);
 
       using (var context = EllevioContext.Default())
       {
@@ -32,7 +32,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
         // Navigation properties are included eagerly because these untracked entities are used
         // after the context is disposed. At that point lazy loading cannot run. Unlike the other
         // two lists, accounts are not ordered.
-        tuple.becs = context.Contas
+        tuple.contas = context.Contas
                             .Include(c => c.Setor)
                             .Include(c => c.FonteReceita)
                             .Include(c => c.CentroCusto)
@@ -43,7 +43,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
                             .AsNoTracking()
                             .ToList();
 
-        tuple.grds = context.CentrosDeResultado
+        tuple.centrosDeResultado = context.CentrosDeResultado
                             .Include(c => c.GrupoResultado)
                             .OrderBy(c => c.Nome)
                             .AsNoTracking()
@@ -53,10 +53,10 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       return tuple;
     }
 
-    public (IList<Documento> documentos, IList<Conta> becs, IList<CentroResultado> grds)
+    public (IList<Documento> documentos, IList<Conta> contas, IList<CentroResultado> centrosDeResultado)
       Executar(Sinal sinal)
     {
-      var tuple = (documentos: (IList<Documento>)null, becs: (IList<Conta>)null, grds: (IList<CentroResultado>)null);
+      var tuple = (documentos: (IList<Documento>)null, contas: (IList<Conta>)null, centrosDeResultado: (IList<CentroResultado>)null);
 
       using (var context = EllevioContext.Default())
       {
@@ -69,7 +69,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
         // accounts with a cost centre. Accounts with neither never appear in this overload.
         if (sinal == Sinal.Credito)
         {
-          tuple.becs = context.Contas
+          tuple.contas = context.Contas
                               .Include(c => c.Setor)
                               .Include(c => c.FonteReceita)
                               .Include(c => c.CentroCusto)
@@ -83,7 +83,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
         }
         else
         {
-          tuple.becs = context.Contas
+          tuple.contas = context.Contas
                               .Include(c => c.Setor)
                               .Include(c => c.FonteReceita)
                               .Include(c => c.CentroCusto)
@@ -96,7 +96,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
                               .ToList();
         }
 
-        tuple.grds = context.CentrosDeResultado
+        tuple.centrosDeResultado = context.CentrosDeResultado
                             .Include(c => c.GrupoResultado)
                             .OrderBy(c => c.Nome)
                             .AsNoTracking()

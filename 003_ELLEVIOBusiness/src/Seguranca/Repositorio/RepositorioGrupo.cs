@@ -123,8 +123,8 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             {
                 // Entries are matched by OperationId, so loaded permissions must have OperationId
                 // filled.
-                var count = grupo.Permissions.Where(x => x.OperationId.Equals(operacao.Id)).FirstOrDefault();
-                if (count == null)
+                var permissaoExistente = grupo.Permissions.Where(x => x.OperationId.Equals(operacao.Id)).FirstOrDefault();
+                if (permissaoExistente == null)
                 {
                     GroupPermission permission = new GroupPermission();
                     permission.GroupPermissionId = 0;

@@ -154,14 +154,14 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             // The list must not be empty, because the group id comes from its first entry. All
             // entries should share that GroupId: only the first entry's group is cleared, but each
             // inserted row uses its own entry's GroupId.
-            using (var deleteCommand = Connection.CreateCommand())
+            using (var command = Connection.CreateCommand())
             {
                 // The delete runs before the insert so the group ends up with exactly the given
                 // list. Pairs already stored would otherwise be inserted a second time.
-                deleteCommand.CommandText = string.Format("DELETE FROM ggrupopermissao WHERE GrupoId={0};", permissions[0].GroupId);
-                deleteCommand.ExecuteNonQuery();
-                deleteCommand.CommandText = MontarSQLParaInsercaoEmLote(permissions);
-                deleteCommand.ExecuteNonQuery();
+                command.CommandText = string.Format("DELETE FROM ggrupopermissao WHERE GrupoId={0};", permissions[0].GroupId);
+                command.ExecuteNonQuery();
+                command.CommandText = MontarSQLParaInsercaoEmLote(permissions);
+                command.ExecuteNonQuery();
             }
         }
 

@@ -151,14 +151,14 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
         {
             // The list must not be empty, because the user id comes from its first entry. Only
             // that user's rows are deleted, while each inserted row uses its own entry's UserId.
-            using (var deleteCommand = Connection.CreateCommand())
+            using (var command = Connection.CreateCommand())
             {
                 // The delete runs first so the stored set becomes exactly the given list, and no
                 // pair is inserted twice.
-                deleteCommand.CommandText = string.Format("DELETE FROM gusuariopermissao WHERE UsuarioId={0};", permissions[0].UserId);
-                deleteCommand.ExecuteNonQuery();
-                deleteCommand.CommandText = MontarSQLParaInsercaoEmLote(permissions);
-                deleteCommand.ExecuteNonQuery();
+                command.CommandText = string.Format("DELETE FROM gusuariopermissao WHERE UsuarioId={0};", permissions[0].UserId);
+                command.ExecuteNonQuery();
+                command.CommandText = MontarSQLParaInsercaoEmLote(permissions);
+                command.ExecuteNonQuery();
             }
         }
 
