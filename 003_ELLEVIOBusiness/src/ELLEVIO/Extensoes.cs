@@ -165,10 +165,10 @@ namespace ELLEVIO
             // database being down, never reaches the caller.
             try
             {
-                var logger = Shared.Exceptions.Log.BugRecord.Create(exception, Business.Preferencias.Instancia.ParametroGeralVersaoBanco, "", "");
-                var manutencao = Model.Sistema.RegistroAuditoria.Criar(Model.Sistema.TipoAuditoria.Erro, Dal.VariaveisSingleton.Instancia.UsuarioNome, Dal.VariaveisSingleton.Instancia.FilialId, "Erro", logger.ToString());
+                var bugRecord = Shared.Exceptions.Log.BugRecord.Create(exception, Business.Preferencias.Instancia.ParametroGeralVersaoBanco, "", "");
+                var auditoria = Model.Sistema.RegistroAuditoria.Criar(Model.Sistema.TipoAuditoria.Erro, Dal.VariaveisSingleton.Instancia.UsuarioNome, Dal.VariaveisSingleton.Instancia.FilialId, "Erro", bugRecord.ToString());
                 var controlador = new Business.Geral.ControladorAuditoria();
-                controlador.Salvar(manutencao);
+                controlador.Salvar(auditoria);
             }
             catch (Exception)
             {

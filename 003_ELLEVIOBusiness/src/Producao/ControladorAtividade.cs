@@ -143,19 +143,19 @@ namespace ELLEVIO.Business.Producao
         /// </summary>
         private void Alterar(Atividade atividade)
         {
-            var atividadeAntiga = new Atividade();
-            atividadeAntiga.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
-            atividadeAntiga.AtividadeId = atividade.AtividadeId;
-            atividadeAntiga.PlantioId = atividade.Plantio.PlantioId;
-            atividadeAntiga.Plantio = null;
-            atividadeAntiga.NumeroControle = atividade.NumeroControle;
-            atividadeAntiga.Tipo = atividade.Tipo;
-            atividadeAntiga.Fase = atividade.Fase;
-            atividadeAntiga.Operacao = atividade.Operacao;
-            atividadeAntiga.Data = atividade.Data;
-            atividadeAntiga.AreaAplicadaEmHectares = atividade.AreaAplicadaEmHectares;
-            atividadeAntiga.Observacao = atividade.Observacao;
-            atividadeAntiga.Insumos = new List<AtividadeInsumo>();
+            var atividadeAtualizada = new Atividade();
+            atividadeAtualizada.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
+            atividadeAtualizada.AtividadeId = atividade.AtividadeId;
+            atividadeAtualizada.PlantioId = atividade.Plantio.PlantioId;
+            atividadeAtualizada.Plantio = null;
+            atividadeAtualizada.NumeroControle = atividade.NumeroControle;
+            atividadeAtualizada.Tipo = atividade.Tipo;
+            atividadeAtualizada.Fase = atividade.Fase;
+            atividadeAtualizada.Operacao = atividade.Operacao;
+            atividadeAtualizada.Data = atividade.Data;
+            atividadeAtualizada.AreaAplicadaEmHectares = atividade.AreaAplicadaEmHectares;
+            atividadeAtualizada.Observacao = atividade.Observacao;
+            atividadeAtualizada.Insumos = new List<AtividadeInsumo>();
 
             // Unlike Adicionar, every input here needs both Produto and Deposito.
             foreach (var insumo in atividade.BindingInsumos) 
@@ -169,10 +169,10 @@ namespace ELLEVIO.Business.Producao
                 newInsumo.Deposito = null;
                 newInsumo.Dosagem = insumo.Dosagem;
                 newInsumo.Quantidade = insumo.Quantidade;
-                atividadeAntiga.Insumos.Add(newInsumo);
+                atividadeAtualizada.Insumos.Add(newInsumo);
             }
 
-            atividadeAntiga.Maquinas = new List<AtividadeMaquina>();
+            atividadeAtualizada.Maquinas = new List<AtividadeMaquina>();
 
             foreach (var maquina in atividade.BindingMaquinas)
             {
@@ -183,10 +183,10 @@ namespace ELLEVIO.Business.Producao
                 newMaquina.Patrimonio = null;
                 newMaquina.HorimetroInicial = maquina.HorimetroInicial;
                 newMaquina.HorimetroFinal = maquina.HorimetroFinal;
-                atividadeAntiga.Maquinas.Add(newMaquina);
+                atividadeAtualizada.Maquinas.Add(newMaquina);
             }
 
-            atividadeAntiga.Equipe = new List<AtividadeEquipe>();
+            atividadeAtualizada.Equipe = new List<AtividadeEquipe>();
 
             foreach (var pessoa in atividade.BindingPessoas)
             {
@@ -195,7 +195,7 @@ namespace ELLEVIO.Business.Producao
                 newEquipe.Atividade = null;
                 newEquipe.PessoaId = pessoa.Pessoa.PessoaId;
                 newEquipe.Pessoa = null;
-                atividadeAntiga.Equipe.Add(newEquipe);
+                atividadeAtualizada.Equipe.Add(newEquipe);
             }
 
             using (var context = EllevioContext.Default())
@@ -205,27 +205,27 @@ namespace ELLEVIO.Business.Producao
                 // back the deletion.
                 using (var transacao = context.Database.BeginTransaction())
                 {
-                    var plantioRepository = new RepositorioAtividade();
+                    var repositorioAtividade = new RepositorioAtividade();
                     // This context is passed in so the item removal joins the open transaction.
-                    plantioRepository.ExcluirItensDeAtividade(atividadeAntiga.AtividadeId, context);
+                    repositorioAtividade.ExcluirItensDeAtividade(atividadeAtualizada.AtividadeId, context);
 
                     // Add attaches the whole graph. The root is then switched to Modified, so it
                     // is updated rather than inserted.
-                    context.Atividades.Add(atividadeAntiga);
-                    context.Entry(atividadeAntiga).State = System.Data.Entity.EntityState.Modified;
+                    context.Atividades.Add(atividadeAtualizada);
+                    context.Entry(atividadeAtualizada).State = System.Data.Entity.EntityState.Modified;
 
                     // Each replacement item is inserted as a new row.
-                    foreach (var item in atividadeAntiga.Insumos)
+                    foreach (var item in atividadeAtualizada.Insumos)
                     {
                         context.Entry(item).State = System.Data.Entity.EntityState.Added;
                     }
 
-                    foreach (var item in atividadeAntiga.Maquinas)
+                    foreach (var item in atividadeAtualizada.Maquinas)
                     {
                         context.Entry(item).State = System.Data.Entity.EntityState.Added;
                     }
 
-                    foreach (var item in atividadeAntiga.Equipe)
+                    foreach (var item in atividadeAtualizada.Equipe)
                     {
                         context.Entry(item).State = System.Data.Entity.EntityState.Added;
                     }

@@ -15,12 +15,12 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
         /// </summary>
         public void Gerar(int exercicio, IList<BalanceteLancamentoDto> lancamentosDoAtivo, IList<BalanceteLancamentoDto> lancamentosDoPassivo)
         {
-            var planoCtrl = new ServicoDeSaldos();
-            planoCtrl.ProcessarSaldos(new DateTime(exercicio, 12, 31));
-            var saldosEncerramento = planoCtrl.PegarSaldoDaDataInterno(new DateTime(exercicio, 12, 31));
-            var grausDoPlano = planoCtrl.Validador.ObterGrauDeContaAnalitica();
-            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoAtivo, grausDoPlano, saldosEncerramento, "1", planoCtrl.Validador);
-            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoPassivo, grausDoPlano, saldosEncerramento, "2", planoCtrl.Validador);
+            var servicoDeSaldos = new ServicoDeSaldos();
+            servicoDeSaldos.ProcessarSaldos(new DateTime(exercicio, 12, 31));
+            var saldosEncerramento = servicoDeSaldos.PegarSaldoDaDataInterno(new DateTime(exercicio, 12, 31));
+            var grausDoPlano = servicoDeSaldos.Validador.ObterGrauDeContaAnalitica();
+            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoAtivo, grausDoPlano, saldosEncerramento, "1", servicoDeSaldos.Validador);
+            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoPassivo, grausDoPlano, saldosEncerramento, "2", servicoDeSaldos.Validador);
         }
 
         private void ProcessarLancamentosDoBalancoPatrimonial(IList<BalanceteLancamentoDto> lista, int grausDoPlano,

@@ -460,13 +460,13 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 ProcessarSaldos(dataFinal);
             }
 
-            var saldo = PegarSaldoDaDataInterno(dataFinal);
+            var saldos = PegarSaldoDaDataInterno(dataFinal);
           
             BalanceteDto balancete = new BalanceteDto();
             BalanceteLancamentoDto item = null;
             balancete.Lancamentos = new List<BalanceteLancamentoDto>();
 
-            foreach (var s in saldo)
+            foreach (var s in saldos)
             {
                 item = new BalanceteLancamentoDto();
                 item.Conta = Validador.FormatarCodigoConta(s.Conta);

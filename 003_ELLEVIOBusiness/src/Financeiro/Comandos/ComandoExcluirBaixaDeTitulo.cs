@@ -45,8 +45,8 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
             // Loads every settlement of the title, not just the target, so the count can set the
             // new status.
-            var query = context.Baixas.Include(l => l.Lancamentos).Where(x => x.TituloId == tituloId).ToList();
-            var baixa = query.Where(x => x.BaixaId == baixaId).FirstOrDefault();
+            var baixasDoTitulo = context.Baixas.Include(l => l.Lancamentos).Where(x => x.TituloId == tituloId).ToList();
+            var baixa = baixasDoTitulo.Where(x => x.BaixaId == baixaId).FirstOrDefault();
 
             // All checks run before anything is marked for deletion, so a rejection leaves the
             // context unchanged.
@@ -55,7 +55,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
             titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
             // The count still includes the settlement being removed. With 3 settlements, 2 remain,
             // giving BaixaParcial. With 1, none remain, giving SemBaixa.
-            titulo.Situacao = (query.Count - 1) == 0 ? SituacaoTitulo.Aberto : SituacaoTitulo.Parcial;
+            titulo.Situacao = (baixasDoTitulo.Count - 1) == 0 ? SituacaoTitulo.Aberto : SituacaoTitulo.Parcial;
 
             ExcluirRegimeDeCaixa(context, baixaId);
 

@@ -29,13 +29,13 @@ namespace ELLEVIO.Business.Financeiro.Consultas
                                                  .ThenBy(x => x.HistoricoCompleto)
                                                  .ToList();
 
-      var fechamentoFiltro = new FiltroRelatorioTitulo();
-      fechamentoFiltro.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
-      fechamentoFiltro.Classificacao = FiltroClassificacaoTitulo.Pagamento;
-      fechamentoFiltro.DataPagamentoInicio = dataInicial;
-      fechamentoFiltro.DataPagamentoFinal = dataFinal;
+      var saidaFiltro = new FiltroRelatorioTitulo();
+      saidaFiltro.FilialId = FilialSingleton.Instancia.FilialLogada.FilialId;
+      saidaFiltro.Classificacao = FiltroClassificacaoTitulo.Pagamento;
+      saidaFiltro.DataPagamentoInicio = dataInicial;
+      saidaFiltro.DataPagamentoFinal = dataFinal;
 
-      var listaDasSaidas = new ConsultaBaixas().ConsultarBaixas(fechamentoFiltro)
+      var listaDasSaidas = new ConsultaBaixas().ConsultarBaixas(saidaFiltro)
                                                .OrderBy(x => x.DataBaixa)
                                                .ThenBy(x => x.HistoricoCompleto)
                                                .ToList();

@@ -17,113 +17,113 @@ namespace ELLEVIO.Business.Igrejas.Comandos
         /// </summary>
         public Membro Executar(Model.Convencao.Membro convencional)
         {
-            Membro igreja = new Membro();
+            Membro membroIgreja = new Membro();
 
-            igreja.Nome = convencional.Nome;
-            igreja.Endereco = convencional.Endereco;
-            igreja.Bairro = convencional.Bairro;
-            igreja.Cep = convencional.Cep;
+            membroIgreja.Nome = convencional.Nome;
+            membroIgreja.Endereco = convencional.Endereco;
+            membroIgreja.Bairro = convencional.Bairro;
+            membroIgreja.Cep = convencional.Cep;
            
             // Related records are new objects that carry only the id, so no entity from the
             // convention graph is shared.
-            igreja.Cidade = new Model.Cadastros.Municipio { MunicipioId = convencional.Cidade.MunicipioId };
+            membroIgreja.Cidade = new Model.Cadastros.Municipio { MunicipioId = convencional.Cidade.MunicipioId };
 
-            igreja.DataNascimento = convencional.DataNascimento;
+            membroIgreja.DataNascimento = convencional.DataNascimento;
             // Place of birth is also taken from the convention member's Cidade.
-            igreja.Naturalidade = new Model.Cadastros.Municipio { MunicipioId = convencional.Cidade.MunicipioId };
+            membroIgreja.Naturalidade = new Model.Cadastros.Municipio { MunicipioId = convencional.Cidade.MunicipioId };
             // Nationality and sex are fixed values and are not read from the source.
-            igreja.Nacionalidade = Model.Igrejas.Tipos.Nacionalidade.Brasileira;
-            igreja.Sexo = Model.Igrejas.Tipos.Sexo.Masculino;
+            membroIgreja.Nacionalidade = Model.Igrejas.Tipos.Nacionalidade.Brasileira;
+            membroIgreja.Sexo = Model.Igrejas.Tipos.Sexo.Masculino;
             // Each marital status maps to the same value. A status not listed leaves EstadoCivil
             // at its default.
             switch (convencional.EstadoCivil)
             {
                 case Model.EstadoCivil.Casado:
-					igreja.EstadoCivil = Model.EstadoCivil.Casado;
+					membroIgreja.EstadoCivil = Model.EstadoCivil.Casado;
                     break;
                 case Model.EstadoCivil.Divorciado:
-					igreja.EstadoCivil = Model.EstadoCivil.Divorciado;
+					membroIgreja.EstadoCivil = Model.EstadoCivil.Divorciado;
                     break;
                 case Model.EstadoCivil.Solteiro:
-					igreja.EstadoCivil = Model.EstadoCivil.Solteiro;
+					membroIgreja.EstadoCivil = Model.EstadoCivil.Solteiro;
                     break;
                 
             }
-            igreja.DataCasamento = convencional.DataCasamento;
-            igreja.Escolaridade = new Model.Igrejas.Escolaridade { EscolaridadeId = convencional.Escolaridade.EscolaridadeId };
-            igreja.Formacao = new Model.Igrejas.Formacao { FormacaoId = convencional.Formacao.FormacaoId };
-            igreja.Profissao = new Model.Igrejas.Profissao { ProfissaoId = convencional.Profissao.ProfissaoId };
-            igreja.NomePai = convencional.NomePai;
-            igreja.NomeMae = convencional.NomeMae;
-            igreja.Cpf = convencional.Cpf;
-            igreja.Rg = convencional.Rg;
-            igreja.RgOrgao = convencional.RgOrgao;
-            igreja.RgDataExpedicao = convencional.RgDataExpedicao;
-            igreja.TelefoneResidencial = convencional.TelefoneResidencial;
-            igreja.TelefoneComercial = convencional.TelefoneComercial;
-            igreja.TelefoneCelular = convencional.TelefoneCelular;
-            igreja.Email = convencional.Email;
-            igreja.WebSite = convencional.WebSite;
+            membroIgreja.DataCasamento = convencional.DataCasamento;
+            membroIgreja.Escolaridade = new Model.Igrejas.Escolaridade { EscolaridadeId = convencional.Escolaridade.EscolaridadeId };
+            membroIgreja.Formacao = new Model.Igrejas.Formacao { FormacaoId = convencional.Formacao.FormacaoId };
+            membroIgreja.Profissao = new Model.Igrejas.Profissao { ProfissaoId = convencional.Profissao.ProfissaoId };
+            membroIgreja.NomePai = convencional.NomePai;
+            membroIgreja.NomeMae = convencional.NomeMae;
+            membroIgreja.Cpf = convencional.Cpf;
+            membroIgreja.Rg = convencional.Rg;
+            membroIgreja.RgOrgao = convencional.RgOrgao;
+            membroIgreja.RgDataExpedicao = convencional.RgDataExpedicao;
+            membroIgreja.TelefoneResidencial = convencional.TelefoneResidencial;
+            membroIgreja.TelefoneComercial = convencional.TelefoneComercial;
+            membroIgreja.TelefoneCelular = convencional.TelefoneCelular;
+            membroIgreja.Email = convencional.Email;
+            membroIgreja.WebSite = convencional.WebSite;
 
-            igreja.Igreja = new ClsIgreja { IgrejaId =1};
-            igreja.Cargo = new Cargo { CargoId = convencional.Cargo.CargoId };
-            igreja.Funcao = new Funcao { FuncaoId = 1 };
-            igreja.DataAceitacao = convencional.DataFiliacao;
-            igreja.DataBatismoAguas = convencional.DataBatismoAguas;
-            igreja.DataBatismoEspiritoSanto = convencional.DataBatismoEspiritoSanto;
-            igreja.Procedencia = String.Empty;
+            membroIgreja.Igreja = new ClsIgreja { IgrejaId =1};
+            membroIgreja.Cargo = new Cargo { CargoId = convencional.Cargo.CargoId };
+            membroIgreja.Funcao = new Funcao { FuncaoId = 1 };
+            membroIgreja.DataAceitacao = convencional.DataFiliacao;
+            membroIgreja.DataBatismoAguas = convencional.DataBatismoAguas;
+            membroIgreja.DataBatismoEspiritoSanto = convencional.DataBatismoEspiritoSanto;
+            membroIgreja.Procedencia = String.Empty;
             // The convention id is zero-padded to five digits, so 42 becomes "00042". Ids above
             // 99999 keep all of their digits.
-            igreja.RegistroConvencao =string.Format("{0:00000}",convencional.MembroId);
-            igreja.RegistroConvencaoGeral = convencional.RegistroConvencaoGeral;
+            membroIgreja.RegistroConvencao =string.Format("{0:00000}",convencional.MembroId);
+            membroIgreja.RegistroConvencaoGeral = convencional.RegistroConvencaoGeral;
 
-            igreja.Observacoes = convencional.Observacoes;
+            membroIgreja.Observacoes = convencional.Observacoes;
             // The two modules have separate course enums with the same values, so the value is
             // copied as it is.
-            igreja.CursoTeologia = (Model.Igrejas.Tipos.Curso)(int)convencional.CursoTeologia;
+            membroIgreja.CursoTeologia = (Model.Igrejas.Tipos.Curso)(int)convencional.CursoTeologia;
             // CursoEetad always starts at the first year.
-            igreja.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
-            igreja.Diacono = convencional.Diacono;
-            igreja.DiaconoData = convencional.DiaconoData;
-            igreja.DiaconoLocal = convencional.DiaconoLocal;
-            igreja.Presbitero = convencional.Presbitero;
-            igreja.PresbiteroData = convencional.PresbiteroData;
-            igreja.PresbiteroLocal = convencional.PresbiteroLocal;
-            igreja.Evangelista = convencional.Evangelista;
+            membroIgreja.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
+            membroIgreja.Diacono = convencional.Diacono;
+            membroIgreja.DiaconoData = convencional.DiaconoData;
+            membroIgreja.DiaconoLocal = convencional.DiaconoLocal;
+            membroIgreja.Presbitero = convencional.Presbitero;
+            membroIgreja.PresbiteroData = convencional.PresbiteroData;
+            membroIgreja.PresbiteroLocal = convencional.PresbiteroLocal;
+            membroIgreja.Evangelista = convencional.Evangelista;
 
-            igreja.EvangelistaData = convencional.EvangelistaData;
-            igreja.EvangelistaLocal = convencional.EvangelistaLocal;
-            igreja.Pastor = convencional.Pastor;
-            igreja.PastorData = convencional.PastorData;
-            igreja.PastorLocal = convencional.PastorLocal;
+            membroIgreja.EvangelistaData = convencional.EvangelistaData;
+            membroIgreja.EvangelistaLocal = convencional.EvangelistaLocal;
+            membroIgreja.Pastor = convencional.Pastor;
+            membroIgreja.PastorData = convencional.PastorData;
+            membroIgreja.PastorLocal = convencional.PastorLocal;
 
             // Converted members always start as Ativo.
-            igreja.Situacao = Model.Igrejas.Tipos.Situacao.Ativo;
+            membroIgreja.Situacao = Model.Igrejas.Tipos.Situacao.Ativo;
 
             // The photo is copied only when one exists, and its MembroId is the convention
             // member's id. An unlisted format leaves Formato at its default.
             if (convencional.Foto != null)
             {
-                igreja.Foto = new Foto();
-                igreja.Foto.MembroId = convencional.MembroId;
-                igreja.Foto.ImagemRaw = convencional.Foto.ImagemRaw;
+                membroIgreja.Foto = new Foto();
+                membroIgreja.Foto.MembroId = convencional.MembroId;
+                membroIgreja.Foto.ImagemRaw = convencional.Foto.ImagemRaw;
                 switch (convencional.Foto.Formato)
                 {
                     case Model.Convencao.Tipos.FormatoImagem.Jpeg:
-                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpeg;
+                        membroIgreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpeg;
                         break;
                     case Model.Convencao.Tipos.FormatoImagem.Png:
-                        igreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Png;
+                        membroIgreja.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Png;
                         break;
                 }
-                igreja.Foto.Largura = convencional.Foto.Largura;
-                igreja.Foto.Altura = convencional.Foto.Altura;
-                igreja.Foto.Tamanho = convencional.Foto.Tamanho;
-                igreja.Foto.Data = convencional.Foto.Data;
-                igreja.Foto.Hash = convencional.Foto.Hash;
+                membroIgreja.Foto.Largura = convencional.Foto.Largura;
+                membroIgreja.Foto.Altura = convencional.Foto.Altura;
+                membroIgreja.Foto.Tamanho = convencional.Foto.Tamanho;
+                membroIgreja.Foto.Data = convencional.Foto.Data;
+                membroIgreja.Foto.Hash = convencional.Foto.Hash;
             }
 
-            return igreja;
+            return membroIgreja;
         }
 
      

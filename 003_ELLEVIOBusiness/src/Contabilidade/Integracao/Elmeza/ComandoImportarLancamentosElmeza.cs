@@ -31,7 +31,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       AdvancedStopwatch stopwatch = AdvancedStopwatch.StartNew();
 
       var totalArquivo = lancamentos.Count;
-      var quantidadeNaoImportado = 0;
+      var quantidadeNoLote = 0;
       var quantidadeImportado = 0;
 
       if (lancamentos.Count == 0)
@@ -52,9 +52,9 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
 
       for (var i = 0; i < lancamentos.Count; i++)
       {
-        var lancamentosElmeza = lancamentos[i];
+        var lancamentoElmeza = lancamentos[i];
         // Entries not in NaoImportado are only marked Selecionado and produce no posting.
-        if (lancamentosElmeza.Situacao != SituacaoIntegracao.Pendente)
+        if (lancamentoElmeza.Situacao != SituacaoIntegracao.Pendente)
         {
           // If the last entry is skipped, the partial batch still has to be queued here, or its
           // postings would never be persisted.
@@ -63,11 +63,11 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
             lancamentosParaGravar.Add(lancamentosParaGravarLote);
           }
 
-          lancamentosElmeza.Situacao = SituacaoIntegracao.Ignorado;
+          lancamentoElmeza.Situacao = SituacaoIntegracao.Ignorado;
           continue;
         }
 
-        var lancamentosContabeis = GerarLancamentoContabil(lancamentosElmeza, contasXPlano);
+        var lancamentosContabeis = GerarLancamentoContabil(lancamentoElmeza, contasXPlano);
         // The cash-book record follows whichever side received the LCDPR fields. The debit wins
         // when its account is enabled; when neither side is, the result is null.
         var demonstrativoLCDPR = lancamentosContabeis.debito.ContaContabil.HabilitaLcdpr
@@ -79,31 +79,31 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
           Debito = lancamentosContabeis.debito
         , Credito = lancamentosContabeis.credito
         , Demonstrativo = demonstrativoLCDPR
-        , LancamentoElmeza = lancamentosElmeza
+        , LancamentoElmeza = lancamentoElmeza
         });
 
-        quantidadeNaoImportado++;
+        quantidadeNoLote++;
         quantidadeImportado++;
 
         // Batches hold up to 50 posting pairs, so 120 entries to import give batches of 50, 50 and
         // 20.
-        if (quantidadeNaoImportado == 50 || i == lancamentos.Count - 1)
+        if (quantidadeNoLote == 50 || i == lancamentos.Count - 1)
         {
           lancamentosParaGravar.Add(lancamentosParaGravarLote);
           lancamentosParaGravarLote = new List<ParLancamentoContabilLcdprDto>();
-          quantidadeNaoImportado = 0;
+          quantidadeNoLote = 0;
         }
       }
 
       // The counter is reused to count persisted batches for the progress bar.
-      quantidadeNaoImportado = 0;
+      quantidadeNoLote = 0;
       foreach (var lancamentosLote in lancamentosParaGravar)
       {
         controladorLancamentoContabil.PersitirPartidaDobradaDeImportacaoElmezaEmLote(lancamentosLote);
 
-        quantidadeNaoImportado++;
+        quantidadeNoLote++;
 
-        AtualizarProgresso(quantidadeNaoImportado, lancamentosParaGravar.Count, stateManager);
+        AtualizarProgresso(quantidadeNoLote, lancamentosParaGravar.Count, stateManager);
       }
 
       stopwatch.RegisterMeasure("Gerar lançamentos contábeis e LCDPR");

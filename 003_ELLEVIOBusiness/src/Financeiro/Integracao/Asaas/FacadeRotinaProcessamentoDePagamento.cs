@@ -125,14 +125,14 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 .ToList();
 
             var inscricaoId = 0;
-            var inscricaoCurso2Id = 0;
+            var inscricaoConjugeId = 0;
 
             foreach (var inscricoes in inscricoesAgrupadasCobrancaId)
             {
                 inscricaoId = inscricoes.Inscricoes[0].InscricaoId;
-                // A group of exactly two passes its second registration as inscricaoCurso2Id.
+                // A group of exactly two passes its second registration as inscricaoConjugeId.
                 // Otherwise that argument is 0.
-                inscricaoCurso2Id = inscricoes.Inscricoes.Count == 2 ? inscricoes.Inscricoes[1].InscricaoId : 0;
+                inscricaoConjugeId = inscricoes.Inscricoes.Count == 2 ? inscricoes.Inscricoes[1].InscricaoId : 0;
 
                 // The confirmed date is read from the first registration's metadata only.
                 var paymentRoot = AsaasPaymentRootDto.FromJson(inscricoes.Inscricoes[0].StripeMetadata);
@@ -143,8 +143,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
 
                 // Each payment adds both routines' counts. For example, three payments with each
                 // routine returning 1 add 6.
-                _registrosProcessados += _rotinaInscricoes.ProcessarPagamento(_configuracoes, context, paymentRoot, inscricaoId, inscricaoCurso2Id);
-                _registrosProcessados += _rotinaInscricoesTaxa.ProcessarPagamento(_configuracoes, context, paymentRoot, inscricaoId, inscricaoCurso2Id);
+                _registrosProcessados += _rotinaInscricoes.ProcessarPagamento(_configuracoes, context, paymentRoot, inscricaoId, inscricaoConjugeId);
+                _registrosProcessados += _rotinaInscricoesTaxa.ProcessarPagamento(_configuracoes, context, paymentRoot, inscricaoId, inscricaoConjugeId);
             }
         }
 

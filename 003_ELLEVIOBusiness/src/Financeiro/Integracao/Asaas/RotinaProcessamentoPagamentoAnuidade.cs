@@ -46,17 +46,17 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
         /// </summary>
         private Pessoa ProcessarCadastroDePessoa(EllevioContext context, PagamentoAnuidade anuidade)
         {
-            var convencao = new ControladorMembro().ConsultarPorId(anuidade.ConvencionalId);
-            var pessoa = context.Pessoas.Where(p => p.CpfCnpj.Equals(convencao.Cpf)).FirstOrDefault();
+            var convencional = new ControladorMembro().ConsultarPorId(anuidade.ConvencionalId);
+            var pessoa = context.Pessoas.Where(p => p.CpfCnpj.Equals(convencional.Cpf)).FirstOrDefault();
             if (pessoa == null)
             {
                 pessoa = new Pessoa();
-                pessoa.RazaoSocial = convencao.Nome;
-                pessoa.NomeFantasia = convencao.Nome;
-                pessoa.CpfCnpj = convencao.Cpf;
+                pessoa.RazaoSocial = convencional.Nome;
+                pessoa.NomeFantasia = convencional.Nome;
+                pessoa.CpfCnpj = convencional.Cpf;
                 pessoa.Tipo = TipoPessoa.Fisica;
                 pessoa.Situacao = SituacaoPessoa.Ativo;
-                pessoa.MunicipioId = convencao.Cidade.MunicipioId;
+                pessoa.MunicipioId = convencional.Cidade.MunicipioId;
                 context.Entry(pessoa).State = EntityState.Added;
             }
 
