@@ -75,13 +75,13 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Situacao = SituacaoTitulo.Quitado,
             };
 
-            //SGI-529 Resumir historico se passar de 500 caracteres
+            // Resumir historico se passar de 500 caracteres
             if(titulo.Historico.Length > 500)
             {
                 titulo.Historico = titulo.Historico.SecureSubstring(500);
             }
 
-            //Release #5879 - adicionar IDs da Stripe
+            // IDs da Stripe do repasse e do pagamento
             titulo.IdRepasseStripe = payout.automatic_payout_id;
             // Both Stripe IDs are kept on the title and copied to the bank entry, so the entry can
             // be matched to the payout and the payment.
@@ -138,7 +138,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Valor = baixa.ValorTotal,
                 DataConciliado = titulo.Baixas[0].Data,
 
-                //Release #5879 - adicionar IDs da Stripe
+                // IDs da Stripe do repasse e do pagamento
                 IdRepasseStripe = titulo.IdRepasseStripe,
                 IdPagamentoStripe = titulo.IdPagamentoStripe,
             };

@@ -48,7 +48,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Situacao = SituacaoTitulo.Quitado,
             };
 
-            //Release #5879 - adicionar IDs da Stripe
+            // IDs da Stripe do repasse e do pagamento
             titulo.IdRepasseStripe = payout.automatic_payout_id;
             titulo.IdPagamentoStripe = paymentIntent.Id;
 
@@ -101,7 +101,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Valor = baixa.ValorTotal,
                 DataConciliado = titulo.Baixas[0].Data,
 
-                //Release #5879 - adicionar IDs da Stripe
+                // IDs da Stripe do repasse e do pagamento
                 IdRepasseStripe = titulo.IdRepasseStripe,
                 IdPagamentoStripe = titulo.IdPagamentoStripe,
             };

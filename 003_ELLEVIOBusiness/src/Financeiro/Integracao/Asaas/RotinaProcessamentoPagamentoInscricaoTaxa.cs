@@ -64,7 +64,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             // - FATURA Nº: ".
             titulo.Historico = titulo.Historico + " - FATURA Nº: " + paymentInfo.Payment.InvoiceNumber;
 
-            //Release #5879 - adicionar IDs da Stripe
+            // IDs da Stripe do repasse e do pagamento
             titulo.IdRepasseStripe = paymentInfo.Id;
             titulo.IdPagamentoStripe = paymentInfo.Payment.Id;
 
@@ -111,7 +111,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Valor = baixa.ValorTotal,
                 DataConciliado = titulo.Baixas[0].Data,
 
-                //Release #5879 - adicionar IDs da Stripe
+                // IDs da Stripe do repasse e do pagamento
                 IdRepasseStripe = titulo.IdRepasseStripe,
                 IdPagamentoStripe = titulo.IdPagamentoStripe,
             };

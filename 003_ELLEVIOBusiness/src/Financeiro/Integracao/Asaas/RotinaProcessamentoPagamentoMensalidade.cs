@@ -85,7 +85,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Situacao = SituacaoTitulo.Quitado,
             };
 
-            //Release #5879 - adicionar IDs da Stripe
+            // IDs da Stripe do repasse e do pagamento
             titulo.IdRepasseStripe = paymentInfo.Id;
             titulo.IdPagamentoStripe = paymentInfo.Payment.Id;
 
@@ -139,7 +139,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                 Valor = baixa.ValorTotal,
                 DataConciliado = titulo.Baixas[0].Data,
 
-                //Release #5879 - adicionar IDs da Stripe
+                // IDs da Stripe do repasse e do pagamento
                 IdRepasseStripe = titulo.IdRepasseStripe,
                 IdPagamentoStripe = titulo.IdPagamentoStripe,
             };
