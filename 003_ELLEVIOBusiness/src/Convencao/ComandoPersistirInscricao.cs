@@ -15,7 +15,7 @@ namespace ELLEVIO.Business.Convencao
 {
     /// <summary>
     /// Records a locally entered registration as already paid. It saves the registration, creates a
-    /// receivable marked Baixado with one full-value settlement and optionally a bank credit, then
+    /// receivable marked Quitado with one full-value settlement and optionally a bank credit, then
     /// links the receivable to the registration, all inside one transaction.
     /// </summary>
     public class ComandoPersistirInscricao

@@ -85,7 +85,7 @@ namespace ELLEVIO.Business.Convencao
         }
 
         /// <summary>
-        /// Entries use cash regime, all categories and the ContaEPessoa level, grouped by account
+        /// Entries use cash regime, the Receitas category and the Lancamentos level, grouped by account
         /// and by person, so each line carries an account code and a payer.
         /// </summary>
         private DefinicaoRelatorioFinanceiroGeral CarregarRelatorioEntradas(DateTime dataInicial, DateTime dataFinal)
@@ -104,7 +104,7 @@ namespace ELLEVIO.Business.Convencao
         }
         
         /// <summary>
-        /// Expenses use cash regime restricted to the Despesa category at Simplificado level,
+        /// Expenses use cash regime restricted to the Despesas category at Subnivel level,
         /// grouped by account and person.
         /// </summary>
         private DefinicaoRelatorioFinanceiroGeral CarregarRelatorioSaidas(DateTime dataInicial, DateTime dataFinal)

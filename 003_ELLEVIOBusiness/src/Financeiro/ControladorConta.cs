@@ -40,7 +40,7 @@ namespace ELLEVIO.Business.Financeiro
             }
         }
         /// <summary>
-        /// Revenue accounts (Positivo) keep only a revenue source and all others keep only a cost
+        /// Revenue accounts (Credito) keep only a revenue source and all others keep only a cost
         /// centre; the one that applies must be set, or this throws.
         /// </summary>
         public void Salvar(Conta conta)

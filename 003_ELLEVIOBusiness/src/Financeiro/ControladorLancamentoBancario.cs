@@ -130,7 +130,7 @@ namespace ELLEVIO.Business.Financeiro
 
                     titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
                     // Example: a bill with 3 settlements, 2 linked here, keeps 1 and becomes
-                    // APONTADO; with 2 of 2 linked it goes back to EM_ABERTO.
+                    // Parcial; with 2 of 2 linked it goes back to Aberto.
                     titulo.Situacao = (titulo.Baixas.Count - numeroRelacoesDesteTitulo) > 0 ? SituacaoTitulo.Parcial : SituacaoTitulo.Aberto;
                 }
 

@@ -31,7 +31,7 @@ namespace ELLEVIO.Business.Singleton
         }
 
         /// <summary>
-        /// Instancia de ContadorSingleton
+        /// Instancia de ContadoresSingleton
         /// </summary>
         public static ContadoresSingleton Instancia
         {

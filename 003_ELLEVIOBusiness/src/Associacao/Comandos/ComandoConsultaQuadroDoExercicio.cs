@@ -78,8 +78,8 @@ namespace ELLEVIO.Business.Associacao.Comandos
 
         /// <summary>
         /// This rule is repeated by the other eleven methods with their own month number. An ended
-        /// month shows Encerrado. A contracted month shows Quitado only when its title exists and
-        /// is paid.
+        /// month shows Encerrado. A contracted month shows Pago only when its title exists and
+        /// is Quitado.
         /// </summary>
         private void ProcessarMes01(QuadroDoExercicioDto quadro, IList<TituloDto> titulos)
         {
@@ -97,8 +97,8 @@ namespace ELLEVIO.Business.Associacao.Comandos
                 // several titles share a number, the first one in the list wins. A title with a
                 // null number throws here.
                 var titulo = titulos.Where(t => t.NumeroTitulo.Equals(ObterNumeroDoTitulo(quadro, 1))).FirstOrDefault();
-                // A missing title counts as Inadimplente, and so does any situation other than
-                // Pago.
+                // A missing title counts as Aberto, and so does any situation other than
+                // Quitado.
                 quadro.Mes01 = titulo == null ? SituacaoDoAssociado.Aberto : (titulo.Situacao == SituacaoTitulo.Quitado ? SituacaoDoAssociado.Pago : SituacaoDoAssociado.Aberto);
             }
         }

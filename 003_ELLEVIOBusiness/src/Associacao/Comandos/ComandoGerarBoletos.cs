@@ -42,7 +42,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                 {
 
                     // Only active enrolments of the exercise whose situation for this month is
-                    // still Nenhuma are listed. A rerun therefore skips members already charged or
+                    // still NaoProcessada are listed. A rerun therefore skips members already charged or
                     // exempt.
                     IList<Matricula> matriculasParaCobranca = this.ObterListagemDeMatriculasNaoProcessadasNoPeriodo(context, exercicio, mes);
                     // Every slip uses the carteira, conta and documento with id 1.
@@ -60,7 +60,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                     var geradorDeBoleto = new GeradorDeBoleto();
                     foreach (Matricula matricula in matriculasParaCobranca)
                     {
-                        // A category with Percentagem 0 is exempt: the month is marked Isento, and
+                        // A category with Percentagem 0 is exempt: the month is marked Isenta, and
                         // no title or slip is created.
                         if (matricula.Categoria.Percentagem == 0)
                         {
@@ -107,7 +107,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
 
                         boleto.ProtestarAposXDias = 15;
 
-                        // Marking the month Cobranca keeps later runs from charging it again.
+                        // Marking the month Processada keeps later runs from charging it again.
                         SetarSituacaoMatricula(matricula, mes, SituacaoMensalidade.Processada);
                         context.Entry(matricula).State = EntityState.Modified;
                         context.SaveChanges();

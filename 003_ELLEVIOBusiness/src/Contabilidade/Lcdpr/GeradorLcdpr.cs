@@ -51,7 +51,7 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
             Registro_Q100(dataInicial, dataFinal);
 
             // Must stay the last record written, because its count field is taken from the size of
-            // ArquivoLcdprList at this point.
+            // ArquivoLcdprLista at this point.
             Registro_9999();
             
             StringBuilder arquivoSB = new StringBuilder();

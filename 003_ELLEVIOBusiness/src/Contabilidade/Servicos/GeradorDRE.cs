@@ -111,7 +111,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 dto.LancamentoInfo.CodigoDaContaSemMascara = saldo.Conta;
                 dto.LancamentoInfo.SinalDaContaParaSped = saldo.Tipo;
 
-                // Analytic accounts are NORMAL rows; any higher level is a PAI (parent) row.
+                // Analytic accounts are ContaAnalitica rows; any higher level is a ContaSintetica row.
                 if (dto.Grau == grausDoPlano)
                 {
                     dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaAnalitica;

@@ -16,7 +16,7 @@ using Banco = BoletoNet.Banco;
 namespace ELLEVIO.Business.Financeiro.Cobranca
 {
     /// <summary>
-    /// Remessa lifecycle: GerarRemessa creates it as AguardandoEnvio, ConfirmarEnvio marks it
+    /// Remessa lifecycle: GerarRemessa creates it as Emitida, ConfirmarEnvio marks it
     /// Enviada, and CancelarRemessa deletes it only while it is not yet Enviada.
     /// </summary>
     public class GerenciadorDeRemessa
@@ -43,7 +43,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
                     throw new RegraDeNegocioException(
                         "Há uma remessa para a carteira informada aguardando envio");
 
-                // Boletos stay AguardandoEnvio after being attached. ConfirmarEnvio moves them on,
+                // Boletos stay EmDigitacao after being attached. ConfirmarEnvio moves them on,
                 // and CancelarRemessa releases them.
                 var boletos = context.Boletos.Where(b => b.CarteiraId == carteira.CarteiraId && b.Situacao == SituacaoBoleto.EmDigitacao).ToList();
 
@@ -104,7 +104,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
 
                 //Colocando todos os boletos desta remessa na situação de aguardando confirmação
                 var boletos = context.Boletos.Where(b => b.RemessaId == numeroRemessa && b.CarteiraId == remessa.CarteiraId).ToList();
-                // Only boletos still AguardandoEnvio advance and others are left as they are, so
+                // Only boletos still EmDigitacao advance and others are left as they are, so
                 // confirming twice changes nothing on the boletos.
                 foreach (var boleto in boletos)
                 {

@@ -67,7 +67,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                 // Only the principal is compared with the open amount; interest and discounts are
                 // ignored. For example, with 100 open, a baixa of 90 plus 10 interest leaves the
-                // title RecebidoParcialmente.
+                // title Parcial.
                 tituloBanco.Situacao = (valorDaBaixa < valorEmAberto) ? SituacaoTitulo.Parcial : SituacaoTitulo.Quitado;
                 tituloBanco.Baixas = new List<Baixa>() { baixa };
                 tituloBanco.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);

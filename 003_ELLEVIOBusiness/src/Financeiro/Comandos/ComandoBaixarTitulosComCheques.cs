@@ -138,7 +138,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     baixa.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
 
                     // Interest and discounts are left out of this comparison. Open 1000.00 and
-                    // paid 400.00 gives PagoParcialmente; paid 1000.00 gives Liquidado.
+                    // paid 400.00 gives Parcial; paid 1000.00 gives Quitado.
                     if (baixaDto.Valor < tituloDto.ValorEmAberto)
                     {
                         titulo.Situacao = SituacaoTitulo.Parcial;

@@ -54,7 +54,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
             titulo.AtualizarAuditoria(SegurancaSingleton.Instancia.CurrentUser.Id);
             // The count still includes the settlement being removed. With 3 settlements, 2 remain,
-            // giving BaixaParcial. With 1, none remain, giving SemBaixa.
+            // giving Parcial. With 1, none remain, giving Aberto.
             titulo.Situacao = (baixasDoTitulo.Count - 1) == 0 ? SituacaoTitulo.Aberto : SituacaoTitulo.Parcial;
 
             ExcluirRegimeDeCaixa(context, baixaId);
@@ -111,7 +111,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
             var consultaRelacionamento = new ConsultaRelacionamento();
             var tipoRelacionamento = consultaRelacionamento.IdentificarTipoDeRelacionamentoPorBaixa(context, baixa.BaixaId);
 
-            // Varios means one bank entry covers this and other settlements, so it cannot be
+            // N_para_Um means one bank entry covers this and other settlements, so it cannot be
             // removed on its own.
             if (tipoRelacionamento == TipoRelacao.N_para_Um)
             {

@@ -126,7 +126,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                                 }
 
                                 // On insert, accounting entries are only generated for settlements
-                                // already marked EntreContas. The settlement's own mode is used,
+                                // already marked Automatico. The settlement's own mode is used,
                                 // not the title's classification.
                                 if(baixa.ModoIntegracao == ModoIntegracao.Automatico)
                                 {
@@ -224,7 +224,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                                 // The mode is taken again from the title's current classification,
                                 // so a title whose ClassificacaoContabil was removed gets
-                                // EntreCaixas and no new entries.
+                                // Manual and no new entries.
                                 baixa.ModoIntegracao = (baixa.Titulo.ClassificacaoContabil != null) ? ModoIntegracao.Automatico : ModoIntegracao.Manual;
                             }
 

@@ -65,7 +65,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
                                   .AsNoTracking()
                                   .ToList();
 
-        // For Entrada, only accounts with a revenue source are kept. Any other sinal keeps only
+        // For Credito, only accounts with a revenue source are kept. Any other sinal keeps only
         // accounts with a cost centre. Accounts with neither never appear in this overload.
         if (sinal == Sinal.Credito)
         {

@@ -102,7 +102,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
                     lancamentos.Add(lancamento);
                 }
             }
-            // Entrada adds to Credito. Every other sign adds to Debito.
+            // A Credito account adds to Credito. Every other sign adds to Debito.
             if (custo.Conta.Sinal == Sinal.Credito)
                 lancamento.Credito += custo.Valor;
             else

@@ -28,7 +28,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
             IList<Conta> contas = RecuperarPlanoDeContas();
             DefinicaoRelatorioFechamentoCaixa caixa = RecuperarFechamentoCaixa(definicao.DataInicial, definicao.DataFinal);
 
-            // Any category other than Receita reads the cash outflows.
+            // Any category other than Receitas reads the cash outflows.
             IList<BaixaDto> baixas;
             if (definicao.Categoria == CategoriaRelatorio.Receitas)
             {
@@ -149,7 +149,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                     }
                                 }
 
-                                // Only Nivel4 adds detail rows under the aggregates. These rows
+                                // Only Lancamentos adds detail rows under the aggregates. These rows
                                 // follow the same grouping flags as the analytic report.
                                 if (definicao.NivelRelatorio == NivelRelatorio.Lancamentos)
                                 {

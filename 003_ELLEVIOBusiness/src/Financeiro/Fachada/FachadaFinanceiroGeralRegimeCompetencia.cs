@@ -85,8 +85,8 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                 // declared order.
                                 if (definicao.NivelRelatorio >= NivelRelatorio.FonteFonteCentroCusto)
                                 {
-                                    // At level five and above, the degree-2 row is the revenue
-                                    // source for DRE and the cost center for every other category.
+                                    // At FonteFonteCentroCusto and above, the degree-2 row is the
+                                    // revenue source for Receitas and the cost center for Despesas.
                                     if (definicao.Categoria == CategoriaRelatorio.Receitas)
                                     {
                                         RegistrarFonteReceita(lancamento, resultado);
@@ -115,7 +115,7 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                                         RegistrarNivel4(lancamento, resultado, definicao.Categoria);
                                     }
                                 }
-                                // At level seven the synthetic report also carries the individual
+                                // At Lancamentos the synthetic report also carries the individual
                                 // cost rows, with the same grouping rules as the analytic report.
                                 if (definicao.NivelRelatorio == NivelRelatorio.Lancamentos)
                                 {

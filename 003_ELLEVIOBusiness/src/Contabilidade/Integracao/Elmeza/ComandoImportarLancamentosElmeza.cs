@@ -23,7 +23,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
 
     /// <summary>
     /// Throws when the list is empty. jaExistentes is total minus imported, so it counts every
-    /// entry not in NaoImportado, not only those marked JaImportado.
+    /// entry not Pendente, not only those marked Importado.
     /// </summary>
     public (int importados, int jaExistentes, int pessoasCriadas) Executar(
       IList<LancamentoElmeza> lancamentos, IList<RelacaoContaBancariaXPlanoConta> contasXPlano, IRibbonStateManager stateManager)
@@ -53,7 +53,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       for (var i = 0; i < lancamentos.Count; i++)
       {
         var lancamentoElmeza = lancamentos[i];
-        // Entries not in NaoImportado are only marked Selecionado and produce no posting.
+        // Entries not Pendente are only marked Ignorado and produce no posting.
         if (lancamentoElmeza.Situacao != SituacaoIntegracao.Pendente)
         {
           // If the last entry is skipped, the partial batch still has to be queued here, or its
@@ -133,7 +133,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
 
       foreach (var lancamento in planilha)
       {
-        // Entries already flagged SociedadeInvalida keep that status.
+        // Entries already flagged Erro keep that status.
         if (lancamento.Situacao != SituacaoIntegracao.Erro)
         {
           // A prior import matches on key, amount and date. The amount is the expense when
@@ -234,7 +234,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       {
         lancamentoDebito.Imovel = _configuracao.Imovel;
         // Cash entries carry no bank account; otherwise the LCDPR bank account is used with the
-        // Prazo form.
+        // ContaBancaria form.
         if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.NumerarioEmTransito)
         {
           lancamentoDebito.ContaBancaria = null;
@@ -299,7 +299,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       {
         case TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento:
           demonstrativoLCDPR.TipoLancamento = TipoLancamentoDemonstrativo.DespesasDeCusteioInvestimento;
-          // Payments fill the outgoing amount. Receipts and PagamentoRecebimento fill the incoming
+          // Payments fill the outgoing amount. Both kinds of receipt fill the incoming
           // amount.
           demonstrativoLCDPR.ValorSaida = lancamento.Valor;
           break;

@@ -15,7 +15,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
     {
         /// <summary>
         /// Returns one entry per qualifying row, in sheet order, or an empty list when none
-        /// qualify. Entries with no matching origin are still returned, marked Rejeitado.
+        /// qualify. Entries with no matching origin are still returned, marked Erro.
         /// </summary>
         public IList<LancamentoElmeza> LerPlanilha(string arquivoExcel, IList<RelacaoOrigemElmeza> listaOrigens, IList<Pessoa> listaPessoas)
         {
@@ -33,7 +33,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
                         || linha[20].ToDecimalOrZero() != 0))
                 {
                     var lancamento = new LancamentoElmeza();
-                    // Starts as Pendente. The origin check below may change it to Rejeitado.
+                    // Starts as Pendente. The origin check below may change it to Erro.
                     lancamento.Situacao = SituacaoIntegracao.Pendente;
                     // Kept as typed in the sheet. Punctuation is stripped only for the person
                     // lookup.

@@ -104,7 +104,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
                         if (boleto != null)
                         {
                             // A boleto that already has DataLiquidacao is not settled again, so
-                            // reprocessing a return file marks it Rejeitado.
+                            // reprocessing a return file marks it Ignorado.
                             if (!boleto.DataLiquidacao.HasValue)
                             {
                                 _rotinaInicial.Liquidar(context, carteira, retorno, boleto, historico, contaBancaria, idContaDeCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
