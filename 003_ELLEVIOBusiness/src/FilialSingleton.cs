@@ -15,13 +15,13 @@ namespace ELLEVIO.Business
         {
             get { return _filialLogada; }
             // Setting the branch also replaces the account validator and hands that same object to
-            // the formatting service. The cast requires the validator to implement
-            // IFormatadorContaContabil. The branch id is then copied to the data layer variables.
+            // the formatting service, as the validator implements IFormatadorContaContabil. The
+            // branch id is then copied to the data layer variables.
             set
             {
                 _filialLogada = value;
                 Singleton.ValidadorContaContabilSingleton.Instancia.Validador = new Contabilidade.Configuracao.ValidadorContaContabil();
-                ELLEVIO.Model.Servicos.ServicoFormatacaoContaContabilSingleton.Instancia.FormatadorContaContabil = (ELLEVIO.Model.Contabilidade.IFormatadorContaContabil)Singleton.ValidadorContaContabilSingleton.Instancia.Validador;
+                ELLEVIO.Model.Servicos.ServicoFormatacaoContaContabilSingleton.Instancia.FormatadorContaContabil = Singleton.ValidadorContaContabilSingleton.Instancia.Validador;
                 VariaveisSingleton.Instancia.FilialId = _filialLogada.FilialId;
             }
         }

@@ -84,7 +84,7 @@ namespace ELLEVIO.Business.Convencao
 
             // Both modules' course enums hold the same values, so the church member's course is
             // copied as it is.
-            membroConvencao.CursoTeologia = (Curso)(int)membroIgreja.CursoTeologia;
+            membroConvencao.CursoTeologia = (Curso)membroIgreja.CursoTeologia;
 
             membroConvencao.Observacoes = membroIgreja.Observacoes;
             membroConvencao.Diacono = membroIgreja.Diacono;

@@ -86,7 +86,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                         {
                             // Fine is Multa percent of the slip value, truncated to cents.
                             // Example: 150.00 at 2 gives 3.00.
-                            boleto.ValorMultaPorAtraso = ((boleto.Valor * (matricula.Categoria.Multa / (decimal)100)).Truncar(2));
+                            boleto.ValorMultaPorAtraso = ((boleto.Valor * (matricula.Categoria.Multa / 100)).Truncar(2));
                         }
 
                         if (matricula.Categoria.JurosMes > 0)
@@ -94,7 +94,7 @@ namespace ELLEVIO.Business.Associacao.Comandos
                             // Daily interest is the monthly percent spread over 30 days,
                             // truncated. Example: 100.00 at 1 gives 1.00 / 30 = 0.0333, stored as
                             // 0.03.
-                            boleto.ValorJurosAoDia = (boleto.Valor * (matricula.Categoria.JurosMes / (decimal)100) / (decimal)30).Truncar(2);
+                            boleto.ValorJurosAoDia = (boleto.Valor * (matricula.Categoria.JurosMes / 100) / 30).Truncar(2);
                         }
 
                         if (matricula.Categoria.DescontoPontualidade > 0)

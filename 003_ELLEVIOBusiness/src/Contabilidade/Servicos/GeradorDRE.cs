@@ -73,10 +73,10 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                             dto = new LancamentoDREDto();
                             dto.Grupo = Convert.ToInt32(grupo);
                             dto.Conta = "          ----->";
-                            dto.Titulo = Convert.ToString(lista[x].Titulo);
+                            dto.Titulo = lista[x].Titulo;
                             dto.Tipo = saldo.Tipo;
                             dto.Grau = saldo.Grau;
-                            dto.Saldo = Convert.ToDecimal(lista[x].Saldo);
+                            dto.Saldo = lista[x].Saldo;
                             dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaResumoDeGrupo;
                             dto.LancamentoInfo.SinalDaContaParaSped = saldo.Tipo;
                             dto.LancamentoInfo.CodigoDaContaSemMascara = saldo.Conta.LimparEspacosEPontuacao();
@@ -158,13 +158,13 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                     {
                         dto = new LancamentoDREDto();
                         dto.Conta = "          ----->";
-                        dto.Titulo = Convert.ToString(lista[x].Titulo);
+                        dto.Titulo = lista[x].Titulo;
                         dto.Grupo = Convert.ToInt32(grupo);
-                        dto.Grau = Convert.ToInt32(lista[x].Grau);
-                        dto.Saldo = Convert.ToDecimal(lista[x].Saldo);
-                        dto.Tipo = Convert.ToString(lista[x].Tipo);
-                        dto.LancamentoInfo.CodigoDaContaSemMascara = Convert.ToString(lista[x].LancamentoInfo.CodigoDaContaSemMascara);
-                        dto.LancamentoInfo.SinalDaContaParaSped = Convert.ToString(lista[x].LancamentoInfo.SinalDaContaParaSped);
+                        dto.Grau = lista[x].Grau;
+                        dto.Saldo = lista[x].Saldo;
+                        dto.Tipo = lista[x].Tipo;
+                        dto.LancamentoInfo.CodigoDaContaSemMascara = lista[x].LancamentoInfo.CodigoDaContaSemMascara;
+                        dto.LancamentoInfo.SinalDaContaParaSped = lista[x].LancamentoInfo.SinalDaContaParaSped;
                         dto.LancamentoInfo.Tipo = TipoLancamentoDRE.ContaResumoDeGrupo;
                         lista.Add(dto);
 

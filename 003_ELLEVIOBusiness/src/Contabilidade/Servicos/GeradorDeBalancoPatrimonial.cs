@@ -52,13 +52,13 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                             if (lista[k].Grau == (grauAnterior - contador)) { 
                                 dto = new BalanceteLancamentoDto();
                                 dto.Grupo = Convert.ToInt32(grupo);
-                                dto.Conta = Convert.ToString(lista[k].Conta);
-                                dto.Titulo = Convert.ToString(lista[k].Titulo);
+                                dto.Conta = lista[k].Conta;
+                                dto.Titulo = lista[k].Titulo;
                                 dto.CodigoReduzido = "---->";
                                 // Closing rows repeat the account's balance as a subtotal, and
                                 // grade 99 never matches the backward search.
                                 dto.Grau = 99; /* GRAU nESTE CASO É UMA "FLAG" */
-                                dto.SaldoAtual = Convert.ToDecimal(lista[k].SaldoAtual);
+                                dto.SaldoAtual = lista[k].SaldoAtual;
 
                                 lista.Add(dto);
                                 if (contador == regressao) break;
@@ -98,12 +98,12 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                     if (lista[k].Grau == (grauAnterior - contador))
                     {
                         dto = new BalanceteLancamentoDto();
-                        dto.Conta = Convert.ToString(lista[k].Conta);
-                        dto.Titulo = Convert.ToString(lista[k].Titulo);
+                        dto.Conta = lista[k].Conta;
+                        dto.Titulo = lista[k].Titulo;
                         dto.CodigoReduzido = "---->";
                         dto.Grupo = Convert.ToInt32(grupo);
                         dto.Grau = 99; /* GRAU NESTE CASO É UMA "FLAG" para classe!, ver esse caso na classe que chama esse método */
-                        dto.SaldoAtual = Convert.ToDecimal(lista[k].SaldoAtual);
+                        dto.SaldoAtual = lista[k].SaldoAtual;
 
                         lista.Add(dto);
                         if (contador == regressao) break;

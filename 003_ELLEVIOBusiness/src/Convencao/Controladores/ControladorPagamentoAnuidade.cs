@@ -26,7 +26,7 @@ namespace ELLEVIO.Business.Convencao.Controladores
         {
             // Both constructors assign a RepositorioPagamentoAnuidade, so the cast holds; if
             // Repositorio held another type, "as" would give null and this call would throw.
-            return ((object)Repositorio as RepositorioPagamentoAnuidade).ConsultarPagamentosNaoProcessados();
+            return (Repositorio as RepositorioPagamentoAnuidade).ConsultarPagamentosNaoProcessados();
         }
     }
 }

@@ -93,7 +93,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     trans.ValorLiquido = colunas[10].Replace(".", "").ToDecimal();
                     trans.DataTransacao = colunas[13].ToDateTime();
                     trans.DataCompensacao = colunas[14].ToDateTime();
-                    trans.CodigoVenda = colunas[18].ToString();
+                    trans.CodigoVenda = colunas[18];
                     lista.Add(trans);
                 }
             }

@@ -385,7 +385,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 {
                     // Truncated whole percent, e.g. 3 of 7 gives 42, and the last title always
                     // gives 100.
-                    percentual = (int)((decimal)processado / (decimal)titulos.Count * 100);
+                    percentual = (int)((decimal)processado / titulos.Count * 100);
 
                     progresso.Notificar(percentual, $"Processando lançamento {processado:n0} de {titulos.Count:n0}");
                 }

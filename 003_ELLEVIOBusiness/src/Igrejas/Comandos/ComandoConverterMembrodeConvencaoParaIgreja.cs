@@ -80,7 +80,7 @@ namespace ELLEVIO.Business.Igrejas.Comandos
             membroIgreja.Observacoes = convencional.Observacoes;
             // The two modules have separate course enums with the same values, so the value is
             // copied as it is.
-            membroIgreja.CursoTeologia = (Model.Igrejas.Tipos.Curso)(int)convencional.CursoTeologia;
+            membroIgreja.CursoTeologia = (Model.Igrejas.Tipos.Curso)convencional.CursoTeologia;
             // CursoEetad always starts at the first year.
             membroIgreja.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
             membroIgreja.Diacono = convencional.Diacono;

@@ -159,7 +159,7 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       int porcentagem;
       // Decimal division keeps the fraction before scaling. For example, 1 of 3 batches gives 33,
       // truncated.
-      porcentagem = (int)(((decimal)posicao / (decimal)total) * 100);
+      porcentagem = (int)(((decimal)posicao / total) * 100);
       stateManager.UpdateProgress($"Processando: {porcentagem}% concluído", porcentagem);
     }
 
