@@ -12,8 +12,7 @@ namespace ELLEVIO.Business.Contabilidade
         public IQueryable<LancamentoIndice> Consultar()
         {
             // Left undisposed because the returned query runs only when the caller enumerates it.
-            var lancamentos = EllevioContext.Default().LancamentosDeIndicesContabeis.Include(i => i.Indice);
-            return lancamentos;
+            return EllevioContext.Default().LancamentosDeIndicesContabeis.Include(i => i.Indice);
         }
 
         public void Excluir(LancamentoIndice entidade)

@@ -11,9 +11,7 @@ namespace ELLEVIO.Business.Contabilidade
     {
         public IQueryable<Partida> Consultar()
         {
-            var lista = EllevioContext.Default().PartidasContabeis;
-
-            return lista;
+            return EllevioContext.Default().PartidasContabeis;
         }
 
         public Partida ConsultarPorIdLancamento(int lancamentoId)

@@ -12,12 +12,10 @@ namespace ELLEVIO.Business.Estoque
         public IQueryable<GradeProduto> Consultar()
         {
             // The context stays open so the caller can still enumerate this query later.
-            var context = EllevioContext.Default()
+            return EllevioContext.Default()
                 .GradeDeProdutos.Include(x => x.Produto)
                 .Include(x => x.Cor)
                 .Include(x => x.Tamanho);
-
-            return context;
         }
 
         public void Excluir(GradeProduto entidade)

@@ -19,9 +19,7 @@ namespace ELLEVIO.Business.Financeiro
 
         public IQueryable<CentroResultado> Consultar(EllevioContext context)
         {
-            var query = context.CentrosDeResultado.Include(c => c.GrupoResultado);
-
-            return query;
+            return context.CentrosDeResultado.Include(c => c.GrupoResultado);
         }
 
         public void Excluir(CentroResultado centro)

@@ -13,9 +13,7 @@ namespace ELLEVIO.Business.Financeiro
         {
             // The context stays open because the returned query runs against it only when
             // enumerated.
-            var context = EllevioContext.Default();
-
-            return this.Consultar(context);
+            return this.Consultar(EllevioContext.Default());
         }
         public IQueryable<Conta> Consultar(EllevioContext context)
         {

@@ -13,12 +13,10 @@ namespace ELLEVIO.Business.Financeiro
         {            
             // The listing is limited to the logged-in branch and is left unordered; the context
             // stays open for the returned query.
-            var query = EllevioContext.Default().Contratos.Include(c => c.Filial.Municipio)
+            return EllevioContext.Default().Contratos.Include(c => c.Filial.Municipio)
                 .Include(c => c.Pessoa)
                 .Include(c => c.Vendedor)
                 .Where(c=>c.FilialId == FilialSingleton.Instancia.FilialLogada.FilialId);
-
-            return query;
         }
         public void Excluir(Contrato contrato)
         {

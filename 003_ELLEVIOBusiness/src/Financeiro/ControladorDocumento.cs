@@ -12,9 +12,7 @@ namespace ELLEVIO.Business.Financeiro
         {
             // The context stays open because the returned query runs against it only when
             // enumerated.
-            var context = EllevioContext.Default();
-
-            return this.Consultar(context);
+            return this.Consultar(EllevioContext.Default());
         }
         public IQueryable<Documento> Consultar(EllevioContext context)
         {

@@ -12,16 +12,12 @@ namespace ELLEVIO.Business.Financeiro
         {
             // The context stays open because the returned query runs against it only when
             // enumerated.
-            var context = EllevioContext.Default();
-
-            return this.Consultar(context);
+            return this.Consultar(EllevioContext.Default());
         }
         public IQueryable<FonteReceita> Consultar(EllevioContext context)
         {
             // This listing is returned unordered, unlike the other listings here.
-            var query = context.FontesDeReceita;
-
-            return query;
+            return context.FontesDeReceita;
         }
 
         public void Excluir(FonteReceita fonte)

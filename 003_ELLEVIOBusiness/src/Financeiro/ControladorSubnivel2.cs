@@ -8,8 +8,7 @@ namespace ELLEVIO.Business.Financeiro
     {
         public IQueryable<Subnivel2> Consultar()
         {
-            var context = EllevioContext.Default();
-            return Consultar(context);
+            return Consultar(EllevioContext.Default());
         }
 
         /// <summary>

@@ -28,9 +28,7 @@ namespace ELLEVIO.Business.Cadastros.Servicos
 
             // GetStringAsync throws HttpRequestException on a non-success status.
             var result = await _client.GetStringAsync(url);
-            var obj = JsonConvert.DeserializeObject<ConsultaReceitawsDto>(result);
-
-            return obj;
+            return JsonConvert.DeserializeObject<ConsultaReceitawsDto>(result);
         }
     }
 }

@@ -467,8 +467,7 @@ namespace ELLEVIO.Business.Contabilidade.Lcdpr
                 q200.TotalSaidas = totalSaidasMensal;
                 if (saldo < 0)
                 {
-                    decimal saldoAux = saldo * -1;
-                    q200.Saldo = saldoAux;
+                    q200.Saldo = saldo * -1;
                     q200.Natureza = "N";
                 }
                 else

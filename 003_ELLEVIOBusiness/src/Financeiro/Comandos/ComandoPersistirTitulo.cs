@@ -39,9 +39,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 return titulo;
             }
 
-            var tituloRetorno = PersistirTituloAvulsoExistenteInterno(titulo);
-
-            return tituloRetorno;
+            return PersistirTituloAvulsoExistenteInterno(titulo);
         }
 
         public void PersistirTituloAvulsoNovoEmLote(IList<Titulo> titulos)
@@ -322,9 +320,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
             // pessoaId is always passed as the fourth parameter, even when it is zero. The SQL
             // only uses it when the {3} filter was appended.
-            var titulos = context.Database.SqlQuery<int>(text.ToString(), FilialSingleton.Instancia.FilialLogada.FilialId, dataInicial, dataFinal, pessoaId).ToList();
-
-            return titulos;
+            return context.Database.SqlQuery<int>(text.ToString(), FilialSingleton.Instancia.FilialLogada.FilialId, dataInicial, dataFinal, pessoaId).ToList();
         }
 
         /// <summary>
@@ -344,9 +340,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
             DebugHelper.WriteLine(text.ToString());
 
-            var titulos = context.Database.SqlQuery<int>(text.ToString(), FilialSingleton.Instancia.FilialLogada.FilialId, tituloId).ToList();
-
-            return titulos;
+            return context.Database.SqlQuery<int>(text.ToString(), FilialSingleton.Instancia.FilialLogada.FilialId, tituloId).ToList();
         }
 
         /// <summary>

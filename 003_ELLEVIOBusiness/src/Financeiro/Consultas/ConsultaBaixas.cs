@@ -15,8 +15,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     public Baixa ConsultarBaixaCompleta(int baixaId)
     {
       var consulta = new RepositorioConsultaBaixas();
-      var listaDeDtos = consulta.ConsultarBaixaCompleta(baixaId);
-      return listaDeDtos;
+      return consulta.ConsultarBaixaCompleta(baixaId);
     }
 
     /// <summary>
@@ -26,22 +25,19 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     public IList<BaixaDto> ConsultarBaixas(FiltroRelatorioTitulo filtro)
     {
       var consulta = new RepositorioConsultaBaixas();
-      var listaDeDtos = consulta.Consultar(filtro);
-      return listaDeDtos;
+      return consulta.Consultar(filtro);
     }
 
     public IList<BaixaDto> ConsultarBaixasPorTitulo(int tituloId)
     {
       var consulta = new RepositorioConsultaBaixas();
-      var listaDeDtos = consulta.ConsultarPorTitulo(tituloId);
-      return listaDeDtos;
+      return consulta.ConsultarPorTitulo(tituloId);
     }
 
     public IList<BaixaDto> ConsultarBaixasPorLancamentoBancario(int lancamentoId)
     {
       var consulta = new RepositorioConsultaBaixas();
-      var listaDeDtos = consulta.ConsultarPorLancamentoBancario(lancamentoId);
-      return listaDeDtos;
+      return consulta.ConsultarPorLancamentoBancario(lancamentoId);
     }
   }
 }

@@ -17,15 +17,13 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     public IList<ContaBancariaDto> ObterListaComSaldo(DateTime dataSaldo)
     {
       var consulta = new RepositorioContaBancariaDto(FilialSingleton.Instancia.FilialLogada);
-      var lista = consulta.ObterListaComSaldo(dataSaldo);
-      return lista;
+      return consulta.ObterListaComSaldo(dataSaldo);
     }
 
     public decimal ObterSaldoRealDasContasNaData(DateTime data)
     {
       var dao = new RepositorioContaBancariaDto(FilialSingleton.Instancia.FilialLogada);
-      var saldo = dao.ObterSaldoRealDasContasNaData(data);
-      return saldo;
+      return dao.ObterSaldoRealDasContasNaData(data);
     }
   }
 }

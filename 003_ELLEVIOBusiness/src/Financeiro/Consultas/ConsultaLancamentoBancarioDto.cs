@@ -15,8 +15,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     {
       var consulta = new RepositorioLancamentoBancarioDto();
       var lancamentos = consulta.ConsultarLancamentosDaConta(conta.ContaId);
-      var queryable = lancamentos.AsQueryable();
-      return queryable;
+      return lancamentos.AsQueryable();
     }
   }
 }

@@ -19,19 +19,16 @@ namespace ELLEVIO.Business.Financeiro.Consultas
         /// </summary>
         public IQueryable<Custo> Consultar()
         {
-            var context = EllevioContext.Default();
-            return Consultar(context);
+            return Consultar(EllevioContext.Default());
         }
 
         public IQueryable<Custo> Consultar(EllevioContext context)
         {
             // Eager-loads the payable and its related records in a single query, so callers can
             // read them after the results are loaded.
-            var custos = context.Custos.Include(c => c.Titulo).Include(c => c.Titulo.Filial).Include(t => t.Titulo.Pessoa).Include(t => t.Titulo.Pessoa.Municipio)
+            return context.Custos.Include(c => c.Titulo).Include(c => c.Titulo.Filial).Include(t => t.Titulo.Pessoa).Include(t => t.Titulo.Pessoa.Municipio)
                     .Include(t => t.Titulo.Documento).Include(t => t.Titulo.Destinatario).Include(t => t.Titulo.Destinatario.Municipio)
                     .Include(t => t.Titulo.ClassificacaoContabil).Include(t => t.Titulo.Imovel).Include(c => c.Conta).Include(c => c.CentroResultado).Include(c => c.Safra);
-
-            return custos;
         }
     }
 }

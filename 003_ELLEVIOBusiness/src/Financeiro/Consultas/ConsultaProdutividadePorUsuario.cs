@@ -17,8 +17,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       DateTime periodoFinal)
     {
       var consulta = new RepositorioConsultaProdutividadePorUsuario();
-      var listaDeDtos = consulta.Executar(periodoInicial, periodoFinal);
-      return listaDeDtos;
+      return consulta.Executar(periodoInicial, periodoFinal);
     }
   }
 }

@@ -18,8 +18,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       using (EllevioContext context = EllevioContext.Default())
       {
         var consulta = new RepositorioRelacionamento();
-        var relacao = consulta.IdentificarTipoDeRelacionamentoPorBaixa(context, baixaId);
-        return relacao;
+        return consulta.IdentificarTipoDeRelacionamentoPorBaixa(context, baixaId);
       }
     }
 
@@ -32,8 +31,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       int baixaId)
     {
       var consulta = new RepositorioRelacionamento();
-      var relacao = consulta.IdentificarTipoDeRelacionamentoPorBaixa(context, baixaId);
-      return relacao;
+      return consulta.IdentificarTipoDeRelacionamentoPorBaixa(context, baixaId);
     }
 
     public TipoRelacao IdentificarTipoDeRelacionamentoPorLancamentoBancario(
@@ -42,8 +40,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       using (EllevioContext context = EllevioContext.Default())
       {
         var consulta = new RepositorioRelacionamento();
-        var relacao = consulta.IdentificarTipoDeRelacionamentoPorLancamentoBancario(context, lancamentoId);
-        return relacao;
+        return consulta.IdentificarTipoDeRelacionamentoPorLancamentoBancario(context, lancamentoId);
       }
     }
 
@@ -52,8 +49,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       int lancamentoId)
     {
       var consulta = new RepositorioRelacionamento();
-      var relacao = consulta.IdentificarTipoDeRelacionamentoPorLancamentoBancario(context, lancamentoId);
-      return relacao;
+      return consulta.IdentificarTipoDeRelacionamentoPorLancamentoBancario(context, lancamentoId);
     }
 
     /// <summary>
@@ -63,8 +59,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     public IList<PagamentoDto> ObterRelacionamentosPorLancamentoBancario(EllevioContext context, int lancamentoId)
     {
       var consulta = new RepositorioRelacionamento();
-      var lista = consulta.ObterRelacionamentosPorLancamentoBancario(context, lancamentoId);
-      return lista;
+      return consulta.ObterRelacionamentosPorLancamentoBancario(context, lancamentoId);
     }
   }
 }

@@ -15,15 +15,13 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     public IList<TituloDto> ConsultarTitulosAReceber(FiltroRelatorioTitulo filtro)
     {
       var consulta = new RepositorioConsultaTitulos();
-      var listaDeDtos = consulta.ConsultarContasAReceber(filtro);
-      return listaDeDtos;
+      return consulta.ConsultarContasAReceber(filtro);
     }
 
     public IList<TituloDto> ConsultarTitulosAPagar(FiltroRelatorioTitulo filtro)
     {
       var consulta = new RepositorioConsultaTitulos();
-      var listaDeDtos = consulta.ConsultarContasAPagar(filtro);
-      return listaDeDtos;
+      return consulta.ConsultarContasAPagar(filtro);
     }
 
     /// <summary>
@@ -48,8 +46,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       var lista = await Task.Run(() =>
       {
         var consulta = new ConsultaTitulos();
-        var resultado = consulta.ConsultarTitulosAPagar(filtro);
-        return resultado;
+        return consulta.ConsultarTitulosAPagar(filtro);
       });
 
       // The amount filter is applied in memory, after the full list has loaded.
@@ -65,8 +62,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
     public IList<TituloDto> ConsultarComFiltro(FiltroRelatorioTitulo filtro)
     {
       var consulta = new RepositorioConsultaTitulos();
-      var listaDeDtos = consulta.ConsultarComFiltro(filtro);
-      return listaDeDtos;
+      return consulta.ConsultarComFiltro(filtro);
     }
 
     public IList<TituloDto> ConsultarTituloPorPessoa(
@@ -75,15 +71,13 @@ namespace ELLEVIO.Business.Financeiro.Consultas
       bool incluirBaixas = true)
     {
       var consulta = new RepositorioConsultaTitulos();
-      var listaDeDtos = consulta.ConsultarPorPessoa(pessoaId, filialId, incluirBaixas);
-      return listaDeDtos;
+      return consulta.ConsultarPorPessoa(pessoaId, filialId, incluirBaixas);
     }
 
     public TituloDto ConsultarTituloPorId(int tituloId)
     {
       var consulta = new RepositorioConsultaTitulos();
-      var tituloDto = consulta.ConsultarPorTitulo(tituloId, true);
-      return tituloDto;
+      return consulta.ConsultarPorTitulo(tituloId, true);
     }
   }
 }

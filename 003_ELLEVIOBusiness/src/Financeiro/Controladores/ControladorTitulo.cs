@@ -20,8 +20,7 @@ namespace ELLEVIO.Business.Financeiro.Controladores
 
         public IQueryable<Titulo> Consultar()
         {
-            EllevioContext context = EllevioContext.Default();
-            return Consultar(context);
+            return Consultar(EllevioContext.Default());
         }
 
         public IQueryable<Titulo> Consultar(EllevioContext context)

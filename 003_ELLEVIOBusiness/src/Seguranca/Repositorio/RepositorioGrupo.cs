@@ -150,7 +150,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             // Reads the gp_-prefixed aliases defined in SqlSelect. ativo counts as active only
             // when it equals 1. The nested AudityInfo initializer assigns into an existing
             // instance, so Group must create AudityInfo itself.
-            Group localObj = new Group
+            return new Group
             {
                 Id = record["gp_grupoid"].ToInt(),
                 Name = record["gp_nome"].ToString(),
@@ -163,8 +163,6 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
                     ModificationDate = record["gp_auditoriadataalteracao"].ToDateTimeOrNull()
                 }
             };
-
-            return localObj;
         }
         
         private void MontarParametros(IDbCommand command, Group entidade)

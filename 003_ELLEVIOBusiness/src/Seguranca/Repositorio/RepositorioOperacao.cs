@@ -66,8 +66,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
 
         public override IList<Operation> Consultar()
         {
-            var sql = this.SqlSelect;
-            return base.ConsultarInterno(sql);
+            return base.ConsultarInterno(this.SqlSelect);
         }
 
         public Operation BuscarPorIdentificador(string identificador)

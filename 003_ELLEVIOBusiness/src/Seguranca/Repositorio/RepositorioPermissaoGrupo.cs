@@ -43,8 +43,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
 
         public override IList<GroupPermission> Consultar()
         {
-            var sql = this.SqlSelect;
-            return base.ConsultarInterno(sql);
+            return base.ConsultarInterno(this.SqlSelect);
         }
 
         public IList<GroupPermission> ListarPermissoesDoGrupo(int  grupoId)

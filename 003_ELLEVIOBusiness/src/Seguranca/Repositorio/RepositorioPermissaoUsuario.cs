@@ -42,8 +42,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
 
         public override IList<UserPermission> Consultar()
         {
-            var sql = this.SqlSelect;
-            return base.ConsultarInterno(sql);
+            return base.ConsultarInterno(this.SqlSelect);
         }
 
         public IList<UserPermission> ListarPermissoesDoUsuario(int usuarioId)

@@ -135,8 +135,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
 
         public override IList<User> Consultar()
         {
-            var sql = this.SqlSelect;
-            return base.ConsultarInterno(sql);
+            return base.ConsultarInterno(this.SqlSelect);
         }
 
         protected override User Mapear(IDataRecord record)
