@@ -157,11 +157,11 @@ namespace ELLEVIO.Business.Contabilidade
             using (EllevioContext dbc = EllevioContext.Default())
             {
                 // Any deeper account whose code starts with this code blocks the deletion.
-                var fisicas = dbc.PlanoDeContasContabil
+                var quantidadeDeSubContas = dbc.PlanoDeContasContabil
                                                 .Where(x => x.FilialId == entidade.FilialId && x.Grau > entidade.Grau)
                                                 .ToList()
                                                 .Where(x => x.CodigoConta.StartsWith(entidade.CodigoConta)).Count();
-                if (fisicas > 0)
+                if (quantidadeDeSubContas > 0)
                 {
                     throw new ELLEVIO.Model.Exceptions.RegraDeNegocioException("Não é possível excluir conta que possua sub-contas");
                 }

@@ -107,7 +107,7 @@ namespace ELLEVIO.Business.Financeiro
                 }
 
                 // o lançamento bancário é marcado para exclusão apenas uma vez
-                bool bypassed = false;
+                bool lancamentoJaMarcado = false;
 
                 foreach (var titulo in titulos)
                 {
@@ -118,12 +118,12 @@ namespace ELLEVIO.Business.Financeiro
 
                         // The flag lets only the first linked settlement have its first entry
                         // marked; later settlements are deleted without touching an entry.
-                        if (!bypassed)
+                        if (!lancamentoJaMarcado)
                             context.Entry(baixa.Lancamentos.First()).State = EntityState.Deleted;
 
                         context.Entry(baixa).State = EntityState.Deleted;
 
-                        bypassed = true;
+                        lancamentoJaMarcado = true;
 
                         numeroRelacoesDesteTitulo++;
                     }

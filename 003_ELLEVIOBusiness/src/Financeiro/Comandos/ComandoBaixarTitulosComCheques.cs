@@ -106,7 +106,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                     // Each bill on the cheque is expected to have a payment with the same
                     // TituloId. The first match is used.
-                    Baixa baixaDto = cheque.Baixas.Where(x => x.TituloId == tituloDto.TituloId).FirstOrDefault();
+                    Baixa baixaDoCheque = cheque.Baixas.Where(x => x.TituloId == tituloDto.TituloId).FirstOrDefault();
 
                     // Loaded untracked; all writes go through the repositories instead of
                     // SaveChanges.
@@ -127,10 +127,10 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                     var baixa = new Baixa(SegurancaSingleton.Instancia.CurrentUser.Id);
                     baixa.Titulo = titulo;
-                    baixa.Data = baixaDto.Data;
-                    baixa.Valor = baixaDto.Valor;
-                    baixa.Juros = baixaDto.Juros;
-                    baixa.Descontos = baixaDto.Descontos;
+                    baixa.Data = baixaDoCheque.Data;
+                    baixa.Valor = baixaDoCheque.Valor;
+                    baixa.Juros = baixaDoCheque.Juros;
+                    baixa.Descontos = baixaDoCheque.Descontos;
                     // Accounting entries are generated only when the branch enables integration
                     // and the bill has an accounting classification.
                     baixa.ModoIntegracao = isIntegracaoContabilAtiva && baixa.Titulo.ClassificacaoContabil != null ?
@@ -139,7 +139,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
 
                     // Interest and discounts are left out of this comparison. Open 1000.00 and
                     // paid 400.00 gives Parcial; paid 1000.00 gives Quitado.
-                    if (baixaDto.Valor < tituloDto.ValorEmAberto)
+                    if (baixaDoCheque.Valor < tituloDto.ValorEmAberto)
                     {
                         titulo.Situacao = SituacaoTitulo.Parcial;
                     }

@@ -194,10 +194,10 @@ namespace ELLEVIO.Business.Contabilidade.Integracao.Elmeza
       {
         // For money coming in, the debit side becomes the account linked to the configured bank
         // account. If no link exists, the mapped account stays.
-        var contaVinculadaABancoCredito = relacaoContasXPlano.Where(x => x.ContaBancaria.ContaId == lancamentoDebito.ContaBancaria.ContaId).FirstOrDefault();
-        if (contaVinculadaABancoCredito != null)
+        var contaVinculadaABancoDebito = relacaoContasXPlano.Where(x => x.ContaBancaria.ContaId == lancamentoDebito.ContaBancaria.ContaId).FirstOrDefault();
+        if (contaVinculadaABancoDebito != null)
         {
-          lancamentoDebito.ContaContabil = contaVinculadaABancoCredito.ContaContabil;
+          lancamentoDebito.ContaContabil = contaVinculadaABancoDebito.ContaContabil;
         }
       }
 
