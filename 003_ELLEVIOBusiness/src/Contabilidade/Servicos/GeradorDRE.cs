@@ -145,11 +145,11 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
             // After the last account, every level still open down to degree 1 is closed. Example:
             // last degree 4 adds footers for degrees 3, 2 and 1. These footers copy Grau and Tipo
             // from the parent row itself.
-            var grausDoSaldoOrgiem = 1;
+            var grausDoSaldoOrigem = 1;
 
-            if (grausDoSaldoOrgiem < ultimoGrauLancado)
+            if (grausDoSaldoOrigem < ultimoGrauLancado)
             {
-                var grausDeDiferenca = ultimoGrauLancado - grausDoSaldoOrgiem;
+                var grausDeDiferenca = ultimoGrauLancado - grausDoSaldoOrigem;
                 var z = 1;
 
                 for (var x = lista.Count - 1; x >= 0; x--)

@@ -71,7 +71,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
 
                 var primeiro = true;
 
-                var contaContabilmAnterior = string.Empty;
+                var contaContabilAnterior = string.Empty;
                 decimal saldoInicial = 0;
                 decimal saldoAtual = 0;
 
@@ -80,14 +80,14 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
 
                 foreach (var l in lancamentos)
                 {
-                    if (primeiro || !contaContabilmAnterior.Equals(l.ContaContabil.CodigoConta))
+                    if (primeiro || !contaContabilAnterior.Equals(l.ContaContabil.CodigoConta))
                     {
-                        contaContabilmAnterior = l.ContaContabil.CodigoConta;
+                        contaContabilAnterior = l.ContaContabil.CodigoConta;
                         saldoInicial = 0;
 
                         // The opening balance is the account's balance on the day before
                         // dataInicial, or 0 when none exists.
-                        var saldo = saldos.PegarSaldoDaContaInterno(contaContabilmAnterior, dataInicial.AddDays(-1));
+                        var saldo = saldos.PegarSaldoDaContaInterno(contaContabilAnterior, dataInicial.AddDays(-1));
                         if (saldo != null)
                         {
                             saldoInicial = saldo.SaldoAtual;

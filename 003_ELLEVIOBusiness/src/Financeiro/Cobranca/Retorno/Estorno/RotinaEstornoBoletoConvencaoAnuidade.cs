@@ -36,7 +36,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
             {
                 // The linked dues are read before the slip is touched, using the context that owns
                 // the open transaction.
-                var anudidades = new RepositorioRetorno().ConsultarAnuidadesVinculadas(b.BoletoId, context);
+                var anuidades = new RepositorioRetorno().ConsultarAnuidadesVinculadas(b.BoletoId, context);
 
                 var boleto = new ControladorBoleto().Consultar(context).FirstOrDefault(x => x.BoletoId == b.BoletoId);
 
@@ -55,7 +55,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Estorno
 
                 // This runs before the slip reset and before SaveChanges. Nothing is committed
                 // until Commit at the end.
-                new RepositorioAnuidade(context.Database.Connection).MarcarAnuidadesComoNaoPagas(anudidades, membroId, context);
+                new RepositorioAnuidade(context.Database.Connection).MarcarAnuidadesComoNaoPagas(anuidades, membroId, context);
 
                 boleto.Situacao = SituacaoBoleto.Registrado;
                 boleto.ValorLiquidacao = 0;
