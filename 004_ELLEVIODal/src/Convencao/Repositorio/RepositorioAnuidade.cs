@@ -61,8 +61,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             else
                 this.SalvarInterno(this.SqlInsert, entidade, this.MontarParametros);
 
-            var repositorioCotidiano = new RepositorioRegistroAnuidade(Connection);
-            repositorioCotidiano.GerarRegistroDeAnuidadeParaMembrosAtivosNoAno(entidade.Ano, notificador);
+            var repositorioRegistroAnuidade = new RepositorioRegistroAnuidade(Connection);
+            repositorioRegistroAnuidade.GerarRegistroDeAnuidadeParaMembrosAtivosNoAno(entidade.Ano, notificador);
          }
 
         /// <summary>
@@ -222,8 +222,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
         public void GerarAnuidades(INotificadorDeProgresso notificador)
         {
             var ultimaAnuidade = Consultar().OrderBy(x => x.Ano).Last();
-            var repositorioCotidiano = new RepositorioRegistroAnuidade(Connection);
-            repositorioCotidiano.GerarRegistroDeAnuidadeParaMembrosAtivosNoAno(ultimaAnuidade.Ano, notificador);
+            var repositorioRegistroAnuidade = new RepositorioRegistroAnuidade(Connection);
+            repositorioRegistroAnuidade.GerarRegistroDeAnuidadeParaMembrosAtivosNoAno(ultimaAnuidade.Ano, notificador);
         }
     }
 }

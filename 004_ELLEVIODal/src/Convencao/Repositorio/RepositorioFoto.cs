@@ -76,12 +76,12 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
             // These letter codes must match those written in MontarParametros. Any other letter
             // leaves Formato at its default value.
-            var tmp = record["formato"].ToString();
-            if (tmp.Equals("J"))
+            var formato = record["formato"].ToString();
+            if (formato.Equals("J"))
                 foto.Formato = FormatoImagem.Jpeg;
-            else if (tmp.Equals("B"))
+            else if (formato.Equals("B"))
                 foto.Formato = FormatoImagem.Bitmap;
-            else if (tmp.Equals("P"))
+            else if (formato.Equals("P"))
                 foto.Formato = FormatoImagem.Png;            
             return foto;
         }
@@ -96,14 +96,14 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             AdicionarParametro(command, "@data", foto.Data);
             AdicionarParametro(command, "@hash", foto.Hash);
             // "J" is the fallback for a Formato value that has no case below.
-            var tmp = "J";
+            var formato = "J";
             switch (foto.Formato)
             {
-                case FormatoImagem.Jpeg: tmp = "J"; break;
-                case FormatoImagem.Bitmap: tmp = "B"; break;
-                case FormatoImagem.Png: tmp = "P"; break;                
+                case FormatoImagem.Jpeg: formato = "J"; break;
+                case FormatoImagem.Bitmap: formato = "B"; break;
+                case FormatoImagem.Png: formato = "P"; break;                
             }
-            AdicionarParametro(command, "@formato", tmp);
+            AdicionarParametro(command, "@formato", formato);
         }
 
 

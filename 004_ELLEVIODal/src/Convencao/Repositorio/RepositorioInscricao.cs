@@ -129,24 +129,24 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // The command and its @convencionalid parameter are reused for all three queries. Each
             // reader is disposed before the next ExecuteReader, since only one reader can be open
             // on the connection.
-            using (var reader2 = command.ExecuteReader())
+            using (var reader = command.ExecuteReader())
             {
-                if (reader2.Read())
+                if (reader.Read())
                 {
-                    entidade.UltimaAnuidadePaga = reader2["ano"].ToShort();
+                    entidade.UltimaAnuidadePaga = reader["ano"].ToShort();
                 }
             }
             // ultima participacao
             command.CommandText = "SELECT reuniaoid FROM cnv_inscricao WHERE convencionalid=@convencionalid ORDER BY reuniaoid DESC LIMIT 1";
-            using (var reader3 = command.ExecuteReader())
+            using (var reader = command.ExecuteReader())
             {
-                if (reader3.Read())
+                if (reader.Read())
                 {
-                    short reuniaoId = reader3["reuniaoid"].ToShort();
+                    short reuniaoId = reader["reuniaoid"].ToShort();
                     // This reader must be closed before the lookup below, because
                     // RepositorioReuniao runs its own command on the same connection, and the
                     // connection cannot start another command while a reader is still open.
-                    reader3.Close();
+                    reader.Close();
                     var repReuniao = new RepositorioReuniao(Connection);
                     entidade.UltimaParticipacao = repReuniao.ConsultarPorId(reuniaoId);
                 }
@@ -302,24 +302,24 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             {
                 throw new NotSupportedException();
             }
-            string sql1 = "SELECT SUM(valorinscricao) as TotalInscricao FROM cnv_inscricao WHERE inscricaoid = {0}";
-            string sql2 = "SELECT SUM(valoranuidade) as TotalAnuidade FROM cnv_inscricao WHERE inscricaoid = {0}";
+            string sqlTotalInscricao = "SELECT SUM(valorinscricao) as TotalInscricao FROM cnv_inscricao WHERE inscricaoid = {0}";
+            string sqlTotalAnuidade = "SELECT SUM(valoranuidade) as TotalAnuidade FROM cnv_inscricao WHERE inscricaoid = {0}";
 
             if (inscricoes.Count == 1)
             {
-                var inscricao = context.Database.SqlQuery<decimal>(sql1, inscricoes[0]).SingleOrDefault();
-                var anuidade = context.Database.SqlQuery<decimal>(sql2, inscricoes[0]).SingleOrDefault();
+                var inscricao = context.Database.SqlQuery<decimal>(sqlTotalInscricao, inscricoes[0]).SingleOrDefault();
+                var anuidade = context.Database.SqlQuery<decimal>(sqlTotalAnuidade, inscricoes[0]).SingleOrDefault();
                 return (inscricao, anuidade);
             }
             if (inscricoes.Count == 2)
             {
                 // Each id is summed separately and the results are added. For example, fees of 150
                 // and 100 give 250.
-                var inscricao1 = context.Database.SqlQuery<decimal>(sql1, inscricoes[0]).SingleOrDefault();
-                var anuidade1 = context.Database.SqlQuery<decimal>(sql2, inscricoes[0]).SingleOrDefault();
-                inscricao1 += context.Database.SqlQuery<decimal>(sql1, inscricoes[1]).SingleOrDefault();
-                anuidade1 += context.Database.SqlQuery<decimal>(sql2, inscricoes[1]).SingleOrDefault();
-                return (inscricao1, anuidade1);
+                var valorTotalInscricao = context.Database.SqlQuery<decimal>(sqlTotalInscricao, inscricoes[0]).SingleOrDefault();
+                var valorTotalAnuidade = context.Database.SqlQuery<decimal>(sqlTotalAnuidade, inscricoes[0]).SingleOrDefault();
+                valorTotalInscricao += context.Database.SqlQuery<decimal>(sqlTotalInscricao, inscricoes[1]).SingleOrDefault();
+                valorTotalAnuidade += context.Database.SqlQuery<decimal>(sqlTotalAnuidade, inscricoes[1]).SingleOrDefault();
+                return (valorTotalInscricao, valorTotalAnuidade);
             }
             return (0, 0);
         }

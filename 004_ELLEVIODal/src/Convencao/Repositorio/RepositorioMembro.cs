@@ -35,12 +35,12 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 				// 1235. Rows at or above 99999 are ignored. When no row is below 99999,
 				// ToIntOrZero turns the missing value into 0 and the new id is 1.
 				var sql = @"SELECT convencionalid FROM cnv_convencional WHERE convencionalid < 99999 ORDER BY convencionalid DESC LIMIT 1";
-				int max = ExecutarScalar(sql).ToIntOrZero() + 1;
-				if(max == 0)
+				int novoId = ExecutarScalar(sql).ToIntOrZero() + 1;
+				if(novoId == 0)
 				{
 					throw new ArgumentOutOfRangeException("Limite de cadastros de membro atingido");
 				}
-				entidade.MembroId = max;
+				entidade.MembroId = novoId;
 				// A new row starts with empty alteration fields, so only inclusion is stamped.
 				entidade.Auditoria.DataInclusao = DateTime.Now;
 				entidade.Auditoria.UsuarioInclusao = ServicoPermissoesConvencaoSingleton.UserLoggedName;

@@ -61,9 +61,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
             obj.MembroCargo.CargoId = record["tg_cargoid"].ToInt();
             obj.MembroCargo.Descricao = record["tg_nome"].ToString();
             obj.MembroCargo.Sigla = record["tg_sigla"].ToString();
-            int cartaId = record["ct_tipoid"].ToInt();
+            int tipoId = record["ct_tipoid"].ToInt();
             // Only tipoid 1, 2 and 3 have a label. Any other value leaves Tipo unset here.
-            switch (cartaId)
+            switch (tipoId)
             {
                 case 1:
                     obj.Tipo = "RECOMENDAÇÃO";
