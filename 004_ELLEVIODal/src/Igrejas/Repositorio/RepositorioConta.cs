@@ -282,13 +282,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             {
                 case TipoConta.Grupo:
                 case TipoConta.SubGrupo:
-                    var totalMembrosComConta = ExecutarScalar("SELECT COUNT(contaid) FROM igr_plano WHERE contaid LIKE CONCAT(@contaid, '%') AND contaid <> @contaid", "@contaid", conta.Codigo).ToIntOrZero();
-                    var totalMembrosComPai = ExecutarScalar("SELECT COUNT(contaid) FROM igr_plano WHERE contaid LIKE CONCAT(@contaid, '%') AND contaid <> @contaid", "@contaid", conta.Codigo).ToIntOrZero();
-                    return (totalMembrosComConta + totalMembrosComPai) == 0;
+                    var totalContasComConta = ExecutarScalar("SELECT COUNT(contaid) FROM igr_plano WHERE contaid LIKE CONCAT(@contaid, '%') AND contaid <> @contaid", "@contaid", conta.Codigo).ToIntOrZero();
+                    var totalContasComPai = ExecutarScalar("SELECT COUNT(contaid) FROM igr_plano WHERE contaid LIKE CONCAT(@contaid, '%') AND contaid <> @contaid", "@contaid", conta.Codigo).ToIntOrZero();
+                    return (totalContasComConta + totalContasComPai) == 0;
                 case TipoConta.Conta:
-                    var totalMembrosFinanceiro = ExecutarScalar("SELECT COUNT(contaid) FROM igr_caixa WHERE contaid=@contaid", "@contaid", conta.Codigo).ToIntOrZero();
+                    var totalLancamentosFinanceiro = ExecutarScalar("SELECT COUNT(contaid) FROM igr_caixa WHERE contaid=@contaid", "@contaid", conta.Codigo).ToIntOrZero();
                     var totalLancamento = ExecutarScalar("SELECT COUNT(contaid) FROM igr_caixa WHERE contaid=@contaid", "@contaid", conta.Codigo).ToIntOrZero();
-                    return (totalMembrosFinanceiro + totalLancamento) == 0;
+                    return (totalLancamentosFinanceiro + totalLancamento) == 0;
                 default:
                     break;
             }

@@ -72,11 +72,11 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             foto.Data = record["data"].ToDateTimeOrNull();
             foto.Hash = record["hash"].ToStringOrEmpty();
 
-            string v = record["formato"].ToString();
+            string formato = record["formato"].ToString();
             // Any other code leaves Formato at its default value.
-            if (v.Equals("J")) foto.Formato = FormatoImagem.Jpeg;
-            else if (v.Equals("B")) foto.Formato = FormatoImagem.Bitmap;
-            else if (v.Equals("P")) foto.Formato = FormatoImagem.Png;
+            if (formato.Equals("J")) foto.Formato = FormatoImagem.Jpeg;
+            else if (formato.Equals("B")) foto.Formato = FormatoImagem.Bitmap;
+            else if (formato.Equals("P")) foto.Formato = FormatoImagem.Png;
 
             return foto;
         }

@@ -282,17 +282,17 @@ AND l.sinal='D'";
         /// </summary>
         public decimal ObterSaldoAnterior(int igrejaId, DateTime dataReferencia)
         {
-            var sql1 = "select sum(l.valor) from igr_caixa l where igrejaid=@igrejaid and l.sinal = 'C' and l.data < @dt_inicial";
-            var sql2 = "select sum(l.valor) from igr_caixa l where igrejaid=@igrejaid and l.sinal = 'D' and l.data < @dt_inicial";
+            var sqlCreditos = "select sum(l.valor) from igr_caixa l where igrejaid=@igrejaid and l.sinal = 'C' and l.data < @dt_inicial";
+            var sqlDebitos = "select sum(l.valor) from igr_caixa l where igrejaid=@igrejaid and l.sinal = 'D' and l.data < @dt_inicial";
 
             var parans = new Dictionary<string, object>();
             parans.Add("@igrejaid", igrejaId);
             parans.Add("@dt_inicial", dataReferencia);
 
-            var v1 = ExecutarScalar(sql1, parans).ToDecimalOrZero();
-            var v2 = ExecutarScalar(sql2, parans).ToDecimalOrZero();
+            var creditos = ExecutarScalar(sqlCreditos, parans).ToDecimalOrZero();
+            var debitos = ExecutarScalar(sqlDebitos, parans).ToDecimalOrZero();
 
-            return v1 - v2;
+            return creditos - debitos;
         }
     }
 }
