@@ -29,17 +29,17 @@ namespace ELLEVIO.Dal.Financeiro
 				{
 					command.CommandText = SQL;
 
-					IDbDataParameter parametro1 = command.CreateParameter();
-					IDbDataParameter parametro2 = command.CreateParameter();
+					IDbDataParameter parametroPeriodoInicial = command.CreateParameter();
+					IDbDataParameter parametroPeriodoFinal = command.CreateParameter();
 
-					parametro1.ParameterName = "@periodo_inicial";
-					parametro1.Value = periodoInicial;
+					parametroPeriodoInicial.ParameterName = "@periodo_inicial";
+					parametroPeriodoInicial.Value = periodoInicial;
 
-					parametro2.ParameterName = "@periodo_final";
-					parametro2.Value = periodoFinal;
+					parametroPeriodoFinal.ParameterName = "@periodo_final";
+					parametroPeriodoFinal.Value = periodoFinal;
 
-					command.Parameters.Add(parametro1);
-					command.Parameters.Add(parametro2);
+					command.Parameters.Add(parametroPeriodoInicial);
+					command.Parameters.Add(parametroPeriodoFinal);
 
 					command.Connection = connection;
 

@@ -98,7 +98,7 @@ namespace ELLEVIO.Dal.Financeiro
                 return null;
             }
 
-            var historicos = new List<LancamentoBancarioDto>();
+            var lancamentos = new List<LancamentoBancarioDto>();
 
             while (reader.Read())
             {
@@ -125,10 +125,10 @@ namespace ELLEVIO.Dal.Financeiro
 
                 lancamento.DataPreDatado = reader["DataPreDatado"].ToDateTimeOrNull();
 
-                historicos.Add(lancamento);
+                lancamentos.Add(lancamento);
             }
 
-            return historicos;
+            return lancamentos;
         }
 
         private StringBuilder Select(bool incluirFiltroPorHistorico) {            

@@ -38,17 +38,17 @@ namespace ELLEVIO.Dal.Financeiro
 
                     using (var reader = command.ExecuteReader())
                     {
-                        var conciliacoes = Materializar(reader);
-                        if (conciliacoes.Count>0)
+                        var lancamentos = Materializar(reader);
+                        if (lancamentos.Count>0)
                         {
                             // Sorts in memory by Data, which Materializar sets to DataPreDatado
                             // when one exists, so post-dated items sit at their due date. OrderBy
                             // is stable, so the SQL's Documento and Favorecido order is kept among
                             // equal dates.
-                            conciliacoes = conciliacoes.OrderBy(x => x.Data).ToList();    
+                            lancamentos = lancamentos.OrderBy(x => x.Data).ToList();    
                         }
                         
-                        relatorio.Lancamentos = conciliacoes;
+                        relatorio.Lancamentos = lancamentos;
                     }
                 }
 
@@ -64,7 +64,7 @@ namespace ELLEVIO.Dal.Financeiro
                 return null;
             }
 
-            var historicos = new List<LancamentoBancarioDto>();
+            var lancamentos = new List<LancamentoBancarioDto>();
 
             while (reader.Read())
             {
@@ -98,10 +98,10 @@ namespace ELLEVIO.Dal.Financeiro
                     lancamento.Debito += reader["Valor"].ToDecimal();
                 }
 
-                historicos.Add(lancamento);
+                lancamentos.Add(lancamento);
             }
 
-            return historicos;
+            return lancamentos;
         }
 
         private StringBuilder Select

@@ -53,7 +53,7 @@ namespace ELLEVIO.Dal.Financeiro
                 return null;
             }
 
-            var historicos = new List<LancamentoBancarioDto>();
+            var lancamentos = new List<LancamentoBancarioDto>();
 
             while (reader.Read())
             {
@@ -79,10 +79,10 @@ namespace ELLEVIO.Dal.Financeiro
                     lancamento.Debito += reader["Valor"].ToDecimal();
                 }
 
-                historicos.Add(lancamento);
+                lancamentos.Add(lancamento);
             }
 
-            return historicos;
+            return lancamentos;
         }
 
         private StringBuilder Select

@@ -134,8 +134,8 @@ namespace ELLEVIO.Dal.Financeiro.Cobranca
             // EF sends {0} as a query parameter. LIMIT 1 gives SingleOrDefault at most one row,
             // and no row yields 0, which means false.
             var sql = "SELECT TituloId FROM fin_boleto WHERE TituloId = {0} ORDER BY TituloId DESC LIMIT 1";
-            var count = _context.Database.SqlQuery<int>(sql, tituloId).SingleOrDefault().ToIntOrZero();
-            return count > 0;
+            var tituloIdEncontrado = _context.Database.SqlQuery<int>(sql, tituloId).SingleOrDefault().ToIntOrZero();
+            return tituloIdEncontrado > 0;
         }
 
         public int ObterProximoNumeroDeBoleto()

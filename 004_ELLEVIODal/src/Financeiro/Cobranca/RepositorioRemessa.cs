@@ -12,8 +12,8 @@ namespace ELLEVIO.Dal.Financeiro.Cobranca
                 // Any remittance of this carteira in situation 'E' makes the result true. The
                 // carteira comes with each call, not from the instance.
                 var sql = "SELECT COUNT(RemessaId) FROM fin_remessa WHERE CarteiraId = {0} AND Situacao = 'E'";
-                var existeRemessa = context.Database.SqlQuery<int>(sql, carteira.CarteiraId).SingleOrDefault();
-                return existeRemessa > 0;
+                var quantidadeAguardandoEnvio = context.Database.SqlQuery<int>(sql, carteira.CarteiraId).SingleOrDefault();
+                return quantidadeAguardandoEnvio > 0;
         }
 
     }
