@@ -216,20 +216,20 @@ namespace ELLEVIO.Dal.Estoque
             }
             // Rows go into multi-row INSERTs, one for each group returned by Partition(250).
             foreach (var shard in listaInsertCusto.Partition(250)){
-                var lista2 = shard.ToList();
+                var linhas = shard.ToList();
                 // A single row is written on one line. Longer groups separate their rows with
                 // commas and end the last row with a semicolon.
-                if (lista2.Count == 1){
-                    sb.AppendLine("INSERT INTO est_custo_medio VALUES " + lista2[0] + ";");
+                if (linhas.Count == 1){
+                    sb.AppendLine("INSERT INTO est_custo_medio VALUES " + linhas[0] + ";");
                     continue;
                 }
                 sb.AppendLine("INSERT INTO est_custo_medio VALUES ");
-                for (var i = 0; i < lista2.Count; i++){
-                    if (i == lista2.Count-1){
-                        sb.AppendLine(lista2[i] + ";");
+                for (var i = 0; i < linhas.Count; i++){
+                    if (i == linhas.Count-1){
+                        sb.AppendLine(linhas[i] + ";");
                     }
                     else{
-                        sb.AppendLine(lista2[i] + ",");
+                        sb.AppendLine(linhas[i] + ",");
                     }
                 }
             }
