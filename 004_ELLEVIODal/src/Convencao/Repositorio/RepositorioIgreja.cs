@@ -28,8 +28,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
                 // The new id is the highest existing id plus one, for example 41 becomes 42. On an
                 // empty table ToIntOrZero gives 0, so the first church gets 1. The id is written
                 // back into entidade so the caller sees it.
-                var principalId = ExecutarScalar(sqlProx).ToIntOrZero() + 1;
-                entidade.IgrejaId = principalId;
+                entidade.IgrejaId = ExecutarScalar(sqlProx).ToIntOrZero() + 1;
             }
 
             SalvarInterno(insert ? SqlInsert : SqlUpdate, entidade, MontarParametros);

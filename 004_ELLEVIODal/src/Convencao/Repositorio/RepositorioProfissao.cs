@@ -29,10 +29,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
                 // skipped by this lookup. Example: ids 1, 2, 7 and 999 give a new id of 8.
                 var sql = "SELECT profissaoid FROM cnv_profissao WHERE profissaoid < 999 ORDER BY profissaoid DESC LIMIT 1";
                 // With no row below 999 the scalar yields zero, so the first id is 1.
-                var codigo = ExecutarScalar(sql).ToIntOrZero() + 1;
                 // The id is written to the entity before the insert, so the caller sees it
                 // afterwards.
-                entidade.ProfissaoId = codigo;
+                entidade.ProfissaoId = ExecutarScalar(sql).ToIntOrZero() + 1;
             }
 
             //Senão, faz o update

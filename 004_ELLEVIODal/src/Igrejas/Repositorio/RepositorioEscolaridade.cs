@@ -29,8 +29,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             {
                 inserir = true;
                 var sqlCodigo = "SELECT escolaridadeid FROM igr_escolaridade WHERE escolaridadeid < 99 ORDER BY escolaridadeid DESC LIMIT 1";
-                var codigo = ExecutarScalar(sqlCodigo).ToIntOrZero() + 1;
-                entidade.EscolaridadeId = codigo;
+                entidade.EscolaridadeId = ExecutarScalar(sqlCodigo).ToIntOrZero() + 1;
             }
 
             SalvarInterno(inserir ? SqlInsert : SqlUpdate, entidade, MontarParametros);

@@ -27,8 +27,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             {
                 inserir = true;
                 var sqlCodigo = "SELECT formacaoid FROM igr_formacao WHERE formacaoid < 999 ORDER BY formacaoid DESC LIMIT 1";
-                var codigo = ExecutarScalar(sqlCodigo).ToIntOrZero() + 1;
-                entidade.FormacaoId = codigo;
+                entidade.FormacaoId = ExecutarScalar(sqlCodigo).ToIntOrZero() + 1;
             }
 
             SalvarInterno(inserir ? SqlInsert : SqlUpdate, entidade, MontarParametros);

@@ -25,9 +25,8 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 const string sql = "SELECT funcaoid FROM igr_funcao WHERE funcaoid < 99 ORDER BY funcaoid DESC LIMIT 1";
                 // Example: with ids 1 to 5 and 120 in use, the new role gets 6; with none below 99
                 // it gets 1.
-                var ultimo = ExecutarScalar(sql).ToIntOrZero() + 1;
                 // The id is written back to the entity so the caller sees it.
-                entidade.FuncaoId = ultimo;
+                entidade.FuncaoId = ExecutarScalar(sql).ToIntOrZero() + 1;
             }
             // The insert uses the id chosen above; an update never changes funcaoid.
             SalvarInterno(ehNovo ? SqlInsert : SqlUpdate, entidade, MontarParametros);

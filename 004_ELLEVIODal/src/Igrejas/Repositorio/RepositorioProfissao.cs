@@ -29,9 +29,8 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 novo = true;
                 var sqlCodigoNovo =
                     "SELECT profissaoid FROM igr_profissao WHERE profissaoid < 999 ORDER BY profissaoid DESC LIMIT 1";
-                var ultimoCodigo = ExecutarScalar(sqlCodigoNovo).ToIntOrZero() + 1;
                 // The code is written back onto the caller's entity before the insert runs.
-                entidade.ProfissaoId = ultimoCodigo;
+                entidade.ProfissaoId = ExecutarScalar(sqlCodigoNovo).ToIntOrZero() + 1;
             }
 
             SalvarInterno(novo ? SqlInsert : SqlUpdate, entidade, MontarParametros);
