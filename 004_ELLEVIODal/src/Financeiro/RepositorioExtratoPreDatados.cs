@@ -36,8 +36,7 @@ namespace ELLEVIO.Dal.Financeiro
 
                     using (var reader = command.ExecuteReader())
                     {
-                        var conciliacoes = Materializar(reader);
-                        relatorio.Lancamentos = conciliacoes;
+                        relatorio.Lancamentos = Materializar(reader);
                     }
                 }
 

@@ -44,8 +44,7 @@ namespace ELLEVIO.Dal.Financeiro
 
                     using (IDataReader reader = command.ExecuteReader())
                     {
-                        IList<LancamentoBancarioDto> lancamentos = Materializar(reader);
-                        relatorio.Lancamentos = lancamentos;
+                        relatorio.Lancamentos = Materializar(reader);
                     }
                 }
 

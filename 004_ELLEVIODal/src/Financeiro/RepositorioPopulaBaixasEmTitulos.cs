@@ -133,8 +133,7 @@ namespace ELLEVIO.Dal.Financeiro
                 {
                     while (reader.Read())
                     {
-                        var dto = Materializar(reader);
-                        result.Add(dto);
+                        result.Add(Materializar(reader));
                     }
                 }
             }

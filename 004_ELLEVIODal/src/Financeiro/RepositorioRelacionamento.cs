@@ -90,8 +90,7 @@ namespace ELLEVIO.Dal.Financeiro
             var sql = "SELECT p.BaixaId, p.LancamentoId, (SELECT TituloId FROM fin_baixa b WHERE b.BaixaId = p.BaixaId) as TituloId" +
                         "\tFROM fin_pagamento p WHERE p.LancamentoId = {0}";
 
-            var relacionamentosLancamento = context.Database.SqlQuery<PagamentoDto>(sql, lancamentoId).ToList();
-            return relacionamentosLancamento;            
+            return context.Database.SqlQuery<PagamentoDto>(sql, lancamentoId).ToList();
         }
     }
 }

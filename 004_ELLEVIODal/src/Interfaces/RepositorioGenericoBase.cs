@@ -609,8 +609,7 @@ namespace ELLEVIO.Dal.Interfaces
 				{
 					while (reader.Read())
 					{
-						T entidade = Mapear(reader);
-						resultado.Add(entidade);
+						resultado.Add(Mapear(reader));
 					}
 				}
 
@@ -646,8 +645,7 @@ namespace ELLEVIO.Dal.Interfaces
 				{
 					while (reader.Read())
 					{
-						T entidade = Mapear(reader);
-						resultado.Add(entidade);
+						resultado.Add(Mapear(reader));
 					}
 				}
 
@@ -687,8 +685,7 @@ namespace ELLEVIO.Dal.Interfaces
 				{
 					while (reader.Read())
 					{
-						T entidade = Mapear(reader);
-						resultado.Add(entidade);
+						resultado.Add(Mapear(reader));
 					}
 				}
 

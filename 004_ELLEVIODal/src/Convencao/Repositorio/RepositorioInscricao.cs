@@ -266,9 +266,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // Visitor rows (1913) are excluded. When no member row is linked, FirstOrDefault on
             // int returns 0.
             string sql = "SELECT convencionalid FROM cnv_inscricao WHERE BoletoId={0} AND convencionalid <> 1913";
-            var convencionalId = context.Database.SqlQuery<int>(sql, boletoId).FirstOrDefault();
-
-            return convencionalId;
+            return context.Database.SqlQuery<int>(sql, boletoId).FirstOrDefault();
         }
 
         public void ExcluirInscricao(IList<int> inscricoes, EllevioContext context)

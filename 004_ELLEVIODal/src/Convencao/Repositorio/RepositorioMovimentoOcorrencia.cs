@@ -49,8 +49,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
         public override IList<MovimentoOcorrencia> Consultar()
         {
-            string query = SqlSelect;
-            return ConsultarInterno(query);
+            return ConsultarInterno(SqlSelect);
         }
 
         /// <summary>

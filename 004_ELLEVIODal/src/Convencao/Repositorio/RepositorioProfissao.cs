@@ -53,8 +53,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
         public override IList<Profissao> Consultar()
         {
-            string query = SqlSelect;
-            return ConsultarInterno(query);
+            return ConsultarInterno(SqlSelect);
         }
 
         protected override Profissao Mapear(IDataRecord record)

@@ -47,8 +47,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
         public override IList<RegistroAnuidade> Consultar()
         {
-            string sql = SqlSelect;
-            return ConsultarInterno(sql);
+            return ConsultarInterno(SqlSelect);
         }
 
         public IList<RegistroAnuidade> ConsultarPorMembro(int membroId)

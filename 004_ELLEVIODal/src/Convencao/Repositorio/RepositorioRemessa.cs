@@ -43,8 +43,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
         public override IList<Remessa> Consultar()
         {
-            string query = SqlSelect;
-            return ConsultarInterno(query);
+            return ConsultarInterno(SqlSelect);
         }
 
         protected override Remessa Mapear(IDataRecord record)

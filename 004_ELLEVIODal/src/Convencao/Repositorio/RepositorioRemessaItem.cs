@@ -55,8 +55,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
         public override IList<RemessaItem> Consultar()
         {
-            string query = SqlSelect;
-            return ConsultarInterno(query);
+            return ConsultarInterno(SqlSelect);
         }
 
         public IList<RemessaItem> ConsultarPorRemessa(int remessaId)

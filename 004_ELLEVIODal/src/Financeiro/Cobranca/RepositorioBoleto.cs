@@ -160,8 +160,7 @@ namespace ELLEVIO.Dal.Financeiro.Cobranca
         {
             // Same query with no increment. It returns 0 when the carteira has no remittance.
             var sql = "SELECT RemessaId FROM fin_remessa WHERE CarteiraId = {0} ORDER BY RemessaId DESC LIMIT 1";
-            var remessaId = _context.Database.SqlQuery<int>(sql, _carteira.CarteiraId).SingleOrDefault();
-            return remessaId;
+            return _context.Database.SqlQuery<int>(sql, _carteira.CarteiraId).SingleOrDefault();
         }
     }
 }
