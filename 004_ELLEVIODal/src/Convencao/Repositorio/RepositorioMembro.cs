@@ -369,7 +369,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 			AdicionarParametro(command, "@cep", membro.Cep);
 			// Because "A"/"I" and "S"/"N" are written here, Mapear reads them back: situacao other
 			// than "A" is Inativo, and any flag other than "S" is false.
-			AdicionarParametro(command, "@datanascimento", membro.DataNascimento == null ? (DateTime?)null : membro.DataNascimento);
+			AdicionarParametro(command, "@datanascimento", membro.DataNascimento);
 			AdicionarParametro(command, "@naturalidadeid", membro.Naturalidade.MunicipioId);
 
 			// An EstadoCivil outside the four cases is stored as "S".

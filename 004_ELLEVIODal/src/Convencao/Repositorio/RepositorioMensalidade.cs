@@ -85,8 +85,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             this.AdicionarParametro(command, "@Valor", entidade.Valor);
             this.AdicionarParametro(command, "@IdPagamento", entidade.IdPagamento);
             this.AdicionarParametro(command, "@IdPagamentoMetadados", entidade.IdPagamentoMetadados);
-            this.AdicionarParametro(command, "@TituloId", (int?) entidade.TituloId);
-            this.AdicionarParametro(command, "@TituloDespesaId", (int?) entidade.TituloDespesaId);
+            this.AdicionarParametro(command, "@TituloId", entidade.TituloId);
+            this.AdicionarParametro(command, "@TituloDespesaId", entidade.TituloDespesaId);
         }
 
         private string SqlSelect

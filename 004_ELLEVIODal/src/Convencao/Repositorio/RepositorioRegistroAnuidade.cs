@@ -120,7 +120,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
                 {
                     // Progress is computed before the current row is counted. With 4 members it
                     // reports 0, 25, 50 and 75.
-                    percent = ((decimal)i / (decimal)membrosId.Count) * 100;
+                    percent = ((decimal)i / membrosId.Count) * 100;
                     notificador.Notificar((int)percent);
                 }
             }

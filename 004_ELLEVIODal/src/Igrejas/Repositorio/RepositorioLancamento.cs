@@ -329,26 +329,26 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             // A new entry sends NULL for lancamentoid, so MySQL's auto-increment column assigns
             // the key on insert. An existing entry sends its own id, which the UPDATE's WHERE
             // clause needs.
-            AdicionarParametro(command, "@lancamentoid", entidade.LancamentoId == 0 ? null : (object)(int)entidade.LancamentoId);
-            AdicionarParametro(command, "@igrejaid", (object)entidade.Igreja.IgrejaId);
+            AdicionarParametro(command, "@lancamentoid", entidade.LancamentoId == 0 ? null : (object)entidade.LancamentoId);
+            AdicionarParametro(command, "@igrejaid", entidade.Igreja.IgrejaId);
             // A missing member or a non-positive id is stored as NULL membroid, which the left
             // join in SqlSelect then reads back as "no member".
             if(entidade.Membro != null && entidade.Membro.MembroId > 0)
-                AdicionarParametro(command, "@membroid", (object)entidade.Membro.MembroId);
+                AdicionarParametro(command, "@membroid", entidade.Membro.MembroId);
             else
                 AdicionarParametro(command, "@membroid", null);
 
             // The account code is cleaned before it is stored, so the saved contaid may differ in
             // format from Conta.Codigo. igr_plano is matched on this stored value when reading.
-            AdicionarParametro(command, "@contaid", (object)entidade.Conta.Codigo.LimparEspacosEPontuacao());
-            AdicionarParametro(command, "@nome", (object)entidade.Nome);
-            AdicionarParametro(command, "@data", (object)entidade.Data);
+            AdicionarParametro(command, "@contaid", entidade.Conta.Codigo.LimparEspacosEPontuacao());
+            AdicionarParametro(command, "@nome", entidade.Nome);
+            AdicionarParametro(command, "@data", entidade.Data);
                 // Any operation other than Credito, including Nenhuma, is stored as "D". The
                 // sign always comes from the account's operation and never from the entry itself.
-                AdicionarParametro(command, "@sinal", (object)(entidade.Conta.Operacao == TipoOperacao.Credito ? "C" : "D"));
-            AdicionarParametro(command, "@valor", (object)entidade.Valor);
-            AdicionarParametro(command, "@historico", (object)entidade.Historico);
-            AdicionarParametro(command, "@observacao", (object)entidade.Observacao);
+                AdicionarParametro(command, "@sinal", entidade.Conta.Operacao == TipoOperacao.Credito ? "C" : "D");
+            AdicionarParametro(command, "@valor", entidade.Valor);
+            AdicionarParametro(command, "@historico", entidade.Historico);
+            AdicionarParametro(command, "@observacao", entidade.Observacao);
         }
 
         private string SqlSelect

@@ -465,7 +465,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             AdicionarParametro(command, "@bairro", membro.Bairro);
             AdicionarParametro(command, "@municipioid", membro.Cidade.MunicipioId);
             AdicionarParametro(command, "@cep", membro.Cep);
-            AdicionarParametro(command, "@datanascimento", membro.DataNascimento ?? (DateTime?)null);
+            AdicionarParametro(command, "@datanascimento", membro.DataNascimento);
             AdicionarParametro(command, "@naturalidade", membro.Naturalidade.MunicipioId);
             AdicionarParametro(command, "@nacionalidade", membro.Nacionalidade == Nacionalidade.Brasileira ? "B" : "E");
             AdicionarParametro(command, "@sexo", membro.Sexo == Sexo.Feminino ? "F" : "M");
