@@ -80,17 +80,17 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             carta.Assinatura2Cargo = record["ct_assinatura2cargo"].ToStringOrEmpty();
             carta.Assinatura2Nome = record["ct_assinatura2nome"].ToStringOrEmpty();
 
-            // These numbers must match the switch in MontarParametros. An unknown tipoid leaves
-            // Tipo at its default value.
+            // tipoid holds TipoCarta's own values, as MontarParametros writes them. An unknown
+            // tipoid leaves Tipo at its default value.
             switch (record["ct_tipoid"].ToInt())
             {
-                case 1:
+                case (int)TipoCarta.Recomendacao:
                     carta.Tipo = TipoCarta.Recomendacao; 
                     break;
-                case 2: 
+                case (int)TipoCarta.Mudanca: 
                     carta.Tipo = TipoCarta.Mudanca; 
                     break;
-                case 3: 
+                case (int)TipoCarta.Transferencia: 
                     carta.Tipo = TipoCarta.Transferencia; 
                     break;
             }
@@ -113,9 +113,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             // lacks a value for it.
             switch (entidade.Tipo)
             {
-                case TipoCarta.Recomendacao: this.AdicionarParametro(command, "@tipoid", 1); break;
-                case TipoCarta.Mudanca: this.AdicionarParametro(command, "@tipoid", 2); break;
-                case TipoCarta.Transferencia: this.AdicionarParametro(command, "@tipoid", 3); break;
+                case TipoCarta.Recomendacao: this.AdicionarParametro(command, "@tipoid", (int)TipoCarta.Recomendacao); break;
+                case TipoCarta.Mudanca: this.AdicionarParametro(command, "@tipoid", (int)TipoCarta.Mudanca); break;
+                case TipoCarta.Transferencia: this.AdicionarParametro(command, "@tipoid", (int)TipoCarta.Transferencia); break;
             }
 
             this.AdicionarParametro(command, "@dataemissao", entidade.DataEmissao);

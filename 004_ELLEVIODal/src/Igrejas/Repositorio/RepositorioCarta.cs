@@ -58,17 +58,17 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
             entidade.TextoIntroducao = record["ct_textointroducao"].ToStringOrEmpty();
 
-            // The numbers 1 to 3 must stay in step with the switch in MontarParametros. Any other
+            // tipoid holds TipoCarta's own values, as MontarParametros writes them. Any other
             // tipoid leaves Tipo at its default.
             switch (record["ct_tipoid"].ToInt())
             {
-                case 1:
+                case (int)TipoCarta.Recomendacao:
                     entidade.Tipo = TipoCarta.Recomendacao;
                     break;
-                case 2:
+                case (int)TipoCarta.Mudanca:
                     entidade.Tipo = TipoCarta.Mudanca;
                     break;                
-                case 3:
+                case (int)TipoCarta.Transferencia:
                     entidade.Tipo = TipoCarta.Transferencia;
                     break;
             }
@@ -96,13 +96,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             switch (entidade.Tipo)
             {
                 case TipoCarta.Recomendacao:
-                    this.AdicionarParametro(command, "@tipoid", 1);
+                    this.AdicionarParametro(command, "@tipoid", (int)TipoCarta.Recomendacao);
                     break;
                 case TipoCarta.Mudanca:
-                    this.AdicionarParametro(command, "@tipoid", 2);
+                    this.AdicionarParametro(command, "@tipoid", (int)TipoCarta.Mudanca);
                     break;
                 case TipoCarta.Transferencia:
-                    this.AdicionarParametro(command, "@tipoid", 3);
+                    this.AdicionarParametro(command, "@tipoid", (int)TipoCarta.Transferencia);
                     break;
             }
 

@@ -5,6 +5,7 @@ using System.Text;
 using ELLEVIO.Dal.Interfaces;
 using ELLEVIO.Model.Convencao;
 using ELLEVIO.Model.Convencao.Dto;
+using ELLEVIO.Model.Convencao.Tipos;
 
 namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 {
@@ -65,13 +66,13 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
             // Only tipoid 1, 2 and 3 have a label. Any other value leaves Tipo unset here.
             switch (tipoId)
             {
-                case 1:
+                case (int)TipoCarta.Recomendacao:
                     obj.Tipo = "RECOMENDAÇÃO";
                     break;
-                case 2:
+                case (int)TipoCarta.Mudanca:
                     obj.Tipo = "MUDANÇA";
                     break;
-                case 3:
+                case (int)TipoCarta.Transferencia:
                     obj.Tipo = "TRANSFERÊNCIA";
                     break;
             }

@@ -4,6 +4,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio.Dto
     using global::ELLEVIO.Dal.Interfaces;
     using global::ELLEVIO.Model.Igrejas;
     using global::ELLEVIO.Model.Igrejas.Dto;
+    using global::ELLEVIO.Model.Igrejas.Tipos;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -79,13 +80,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio.Dto
             var tipoId = record["ct_tipoid"].ToInt();
             switch (tipoId)
             {
-                case 1:
+                case (int)TipoCarta.Recomendacao:
                     entidade.Tipo = "RECOMENDAÇÃO";
                     break;
-                case 2:
+                case (int)TipoCarta.Mudanca:
                     entidade.Tipo = "MUDANÇA";
                     break;
-                case 3:
+                case (int)TipoCarta.Transferencia:
                     entidade.Tipo = "TRANSFERÊNCIA";
                     break;
             }
