@@ -1,6 +1,8 @@
 using ELLEVIO.Dal;
 using ELLEVIO.Model;
+using ELLEVIO.Model.Estoque;
 using ELLEVIO.Model.Estoque.Dto;
+using ELLEVIO.Model.Producao;
 using ELLEVIO.Shared;
 using System;
 using System.Collections.Generic;
@@ -163,13 +165,13 @@ namespace ELLEVIO.Dal.Estoque
                         // and 2.
                         switch (tipo)
                         {
-                            case 1: // 1-Entrada
+                            case (int)TipoMovimentacao.Entrada: // 1-Entrada
                                 item.Tipo = TipoMovimentacaoEstoque.Entrada;
                                 item.Entradas = dr["Quantidade"].ToDecimal();
                                 item.ValorUnitarioDeCompra = dr["ValorUnitario"].ToDecimal();
                                 break;
 
-                            case 2: // 2-Transferência
+                            case (int)TipoMovimentacao.TransferenciaInterna: // 2-Transferência
                                 item.Tipo = TipoMovimentacaoEstoque.Transferencia;
                                 item.Entradas = dr["Quantidade"].ToDecimal();
                                 break;
@@ -401,7 +403,7 @@ namespace ELLEVIO.Dal.Estoque
 
                         // Only TipoManutencao 1 counts as refuelling. Any other value is reported
                         // as maintenance.
-                        if (dr["TipoManutencao"].ToInt() == 1)
+                        if (dr["TipoManutencao"].ToInt() == (int)TipoManutencao.Abastecimeto)
                         {
                             item.Tipo = TipoMovimentacaoEstoque.Abastecimento;
                         }
