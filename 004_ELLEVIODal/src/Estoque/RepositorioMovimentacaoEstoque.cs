@@ -419,8 +419,8 @@ namespace ELLEVIO.Dal.Estoque
                         // header.
                         item.Origem = dr["DepositoId"].ToInt().ToString("000") + " - " + dr["DepositoOrigem"].ToString();
 
-                        // The flag is compared as text, so its string form must be exactly "1" for
-                        // the machine to count as its own.
+                        // MaquinaPropria is a tinyint(1) flag, read as a boolean, so any value other
+                        // than 0 counts the machine as the branch's own.
                         if (Convert.ToBoolean(dr["MaquinaPropria"])) //Máquina própria
                         {
                             item.Destino = $"{dr["Nome"]}";

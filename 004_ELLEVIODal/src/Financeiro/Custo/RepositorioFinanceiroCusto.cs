@@ -70,8 +70,7 @@ namespace ELLEVIO.Dal.Financeiro.Custo
 
                 for (var i = 0; i < titulo.Value.Count; i++){
                     // The last group takes whatever is left, so decimal rounding cannot push the
-                    // sum off 1. Example: three groups of 10 get 0.3333…, 0.3333… and 1 - 0.6666…
-                    // .
+                    // sum off 1. Example: three groups of 10 get 0.3333…, 0.3333… and 1 - 0.6666….
                     if (i==(titulo.Value.Count-1)){
                         titulo.Value[i].Fator = 1 - somaFatorCalculando;
                     }

@@ -138,7 +138,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
             this.AdicionarParametro(command, "@numero_interno", entidade.NumeroInterno);
 
-            // Ativo is stored as "N" and any other situation as "A", the same value Arquivar
+            // Normal is stored as "N" and any other situation as "A", the same value Arquivar
             // writes. Mapear does not read ct_situacao, so a loaded letter keeps Situacao at its
             // default.
             this.AdicionarParametro(command, "@situacao", entidade.Situacao == SituacaoCarta.Normal ? "N" : "A");
