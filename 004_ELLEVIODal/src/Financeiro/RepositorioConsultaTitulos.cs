@@ -337,7 +337,7 @@ namespace ELLEVIO.Dal.Financeiro
         {
             TituloDto titulo = new TituloDto();
             titulo.FilialId = reader["FilialId"].ToInt();
-            titulo.FilialRazaoSocial = reader["FilialRazaoSocial"].ToString(); ;
+            titulo.FilialRazaoSocial = reader["FilialRazaoSocial"].ToString();
             titulo.TituloId = reader["TituloId"].ToInt();
 
             titulo.Pessoa = new PessoaDto();

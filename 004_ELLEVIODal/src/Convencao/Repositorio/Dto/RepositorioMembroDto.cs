@@ -129,7 +129,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 
             if (igrejaId > 0)
             {
-                if (@where)
+                if (where)
                 {
                     sb.AppendLine(" AND tm.igrejaid=@igrejaid ");
                 }
@@ -201,7 +201,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
 
             if (igrejaId > 0)
             {
-                if (@where)
+                if (where)
                 {
                     sb.AppendLine(" AND tm.igrejaid=@igrejaid ");
                 }
