@@ -110,34 +110,34 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
         private Conta MapearConta(IDataRecord record)
         {
-            var lcc = new Conta();
-            lcc.Codigo = record["lcc_contaid"].ToString();
-            lcc.CodigoReduzido = record["lcc_codigoreduzido"].ToStringOrEmpty();
-            lcc.ContaPai = record["lcc_ContaPai"].ToStringOrEmpty();
-            lcc.Descricao = record["lcc_descricao"].ToString();
+            var conta = new Conta();
+            conta.Codigo = record["lcc_contaid"].ToString();
+            conta.CodigoReduzido = record["lcc_codigoreduzido"].ToStringOrEmpty();
+            conta.ContaPai = record["lcc_ContaPai"].ToStringOrEmpty();
+            conta.Descricao = record["lcc_descricao"].ToString();
             // Tipo codes 1, 2 and 3 map to Grupo, SubGrupo and Conta. Any other value
             // leaves Tipo at its default.
             if (record["lcc_tipo"].ToInt() == 1)
-                lcc.Tipo = TipoConta.Grupo;
+                conta.Tipo = TipoConta.Grupo;
             else if (record["lcc_tipo"].ToInt() == 2)
-                lcc.Tipo = TipoConta.SubGrupo;
+                conta.Tipo = TipoConta.SubGrupo;
             else if (record["lcc_tipo"].ToInt() == 3)
-                lcc.Tipo = TipoConta.Conta;
+                conta.Tipo = TipoConta.Conta;
             var operacao = record["lcc_sinal"].ToStringOrEmpty();
             // The comparison is exact and case-sensitive: "c" or a blank sign becomes Nenhuma,
             // and saving then writes it back as "D".
             if (operacao.Equals("C"))
-                lcc.Operacao = TipoOperacao.Credito;
+                conta.Operacao = TipoOperacao.Credito;
             else if (operacao.Equals("D"))
-                lcc.Operacao = TipoOperacao.Debito;
+                conta.Operacao = TipoOperacao.Debito;
             else
-                lcc.Operacao = TipoOperacao.Nenhuma;
+                conta.Operacao = TipoOperacao.Nenhuma;
             // Only an exact "S" marks the account as tithe or offering. Every other value is
             // false.
-            lcc.Dizimo = record["lcc_dizimo"].ToString().Equals("S");
-            lcc.Oferta = record["lcc_oferta"].ToString().Equals("S");
+            conta.Dizimo = record["lcc_dizimo"].ToString().Equals("S");
+            conta.Oferta = record["lcc_oferta"].ToString().Equals("S");
 
-            return lcc;
+            return conta;
         }
 
         /// <summary>
@@ -146,182 +146,182 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
         /// </summary>
         private Membro MapearMembro(IDataRecord record)
         {
-            var m = new Membro();
-            m.MembroId = Convert.ToInt32(record["tm_membroid"]);
-            m.Nome = record["tm_nome"].ToString();
-            m.Endereco = record["tm_endereco"].ToString();
-            m.Bairro = record["tm_bairro"].ToString();
-            m.Cep = record["tm_cep"].ToString();
-            m.DataNascimento = record["tm_datanascimento"].ToDateTimeOrNull();
+            var membro = new Membro();
+            membro.MembroId = Convert.ToInt32(record["tm_membroid"]);
+            membro.Nome = record["tm_nome"].ToString();
+            membro.Endereco = record["tm_endereco"].ToString();
+            membro.Bairro = record["tm_bairro"].ToString();
+            membro.Cep = record["tm_cep"].ToString();
+            membro.DataNascimento = record["tm_datanascimento"].ToDateTimeOrNull();
             // Only "B", in either case, gives Brasileira. Empty, NULL or any other code falls to
             // Estrangeira.
-            m.Nacionalidade = record["tm_nacionalidade"].ToString().ToUpper().Equals("B") ? Model.Igrejas.Tipos.Nacionalidade.Brasileira : Model.Igrejas.Tipos.Nacionalidade.Estrangeira;
+            membro.Nacionalidade = record["tm_nacionalidade"].ToString().ToUpper().Equals("B") ? Model.Igrejas.Tipos.Nacionalidade.Brasileira : Model.Igrejas.Tipos.Nacionalidade.Estrangeira;
             // Only "F", in either case, gives Feminino. Any other value, empty included, becomes
             // Masculino.
-            m.Sexo = record["tm_sexo"].ToString().ToUpper().Equals("F") ? Model.Igrejas.Tipos.Sexo.Feminino : Model.Igrejas.Tipos.Sexo.Masculino;
+            membro.Sexo = record["tm_sexo"].ToString().ToUpper().Equals("F") ? Model.Igrejas.Tipos.Sexo.Feminino : Model.Igrejas.Tipos.Sexo.Masculino;
             // These codes are compared case-sensitively. An unknown or empty code leaves
             // EstadoCivil at the model's default.
             if (record["tm_estadocivil"].ToString().Equals("S"))
-                m.EstadoCivil = Model.EstadoCivil.Solteiro;
+                membro.EstadoCivil = Model.EstadoCivil.Solteiro;
             else if (record["tm_estadocivil"].ToString() == "C")
-                m.EstadoCivil = Model.EstadoCivil.Casado;
+                membro.EstadoCivil = Model.EstadoCivil.Casado;
             else if (record["tm_estadocivil"].ToString() == "D")
-                m.EstadoCivil = Model.EstadoCivil.Divorciado;
+                membro.EstadoCivil = Model.EstadoCivil.Divorciado;
             else if (record["tm_estadocivil"].ToString() == "V")
-                m.EstadoCivil = Model.EstadoCivil.Viuvo;
-            m.DataCasamento = record["tm_datacasamento"].ToDateTimeOrNull();
-            m.NomePai = record["tm_nomepai"].ToString();
-            m.NomeMae = record["tm_nomemae"].ToString();
-            m.Cpf = record["tm_cpf"].ToString();
-            m.Rg = record["tm_rg"].ToString();
-            m.RgOrgao = record["tm_rgorgao"].ToString();
-            m.RgDataExpedicao = record["tm_rgdataexpedicao"].ToDateTimeOrNull();
-            m.TelefoneResidencial = record["tm_telefoneresidencial"].ToString();
-            m.TelefoneComercial = record["tm_telefonecomercial"].ToString();
-            m.TelefoneCelular = record["tm_telefonecelular"].ToString();
-            m.Email = record["tm_email"].ToString();
-            m.WebSite = record["tm_website"].ToString();
-            m.DataAceitacao = record["tm_aceitacaodata"].ToDateTimeOrNull();
-            m.DataBatismoAguas = record["tm_databatismoaguas"].ToDateTimeOrNull();
-            m.DataBatismoEspiritoSanto = record["tm_DataBatismoEspiritoSanto"].ToDateTimeOrNull();
-            m.Procedencia = record["tm_procedencia"].ToString();
-            m.RegistroConvencao = record["tm_registroconvencao"].ToString();
-            m.RegistroConvencaoGeral = record["tm_registroconvencaogeral"].ToString();
+                membro.EstadoCivil = Model.EstadoCivil.Viuvo;
+            membro.DataCasamento = record["tm_datacasamento"].ToDateTimeOrNull();
+            membro.NomePai = record["tm_nomepai"].ToString();
+            membro.NomeMae = record["tm_nomemae"].ToString();
+            membro.Cpf = record["tm_cpf"].ToString();
+            membro.Rg = record["tm_rg"].ToString();
+            membro.RgOrgao = record["tm_rgorgao"].ToString();
+            membro.RgDataExpedicao = record["tm_rgdataexpedicao"].ToDateTimeOrNull();
+            membro.TelefoneResidencial = record["tm_telefoneresidencial"].ToString();
+            membro.TelefoneComercial = record["tm_telefonecomercial"].ToString();
+            membro.TelefoneCelular = record["tm_telefonecelular"].ToString();
+            membro.Email = record["tm_email"].ToString();
+            membro.WebSite = record["tm_website"].ToString();
+            membro.DataAceitacao = record["tm_aceitacaodata"].ToDateTimeOrNull();
+            membro.DataBatismoAguas = record["tm_databatismoaguas"].ToDateTimeOrNull();
+            membro.DataBatismoEspiritoSanto = record["tm_DataBatismoEspiritoSanto"].ToDateTimeOrNull();
+            membro.Procedencia = record["tm_procedencia"].ToString();
+            membro.RegistroConvencao = record["tm_registroconvencao"].ToString();
+            membro.RegistroConvencaoGeral = record["tm_registroconvencaogeral"].ToString();
             // The course codes are 1, 2, 3, B and C, compared after upper-casing, so "b" and "c"
             // also match. Anything else, empty included, maps to Nenhum.
             if (record["tm_cursoeetad"].ToString().ToUpper() == "1")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
+                membro.CursoEetad = Model.Igrejas.Tipos.Curso.Ano1;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "2")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Ano2;
+                membro.CursoEetad = Model.Igrejas.Tipos.Curso.Ano2;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "3")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Ano3;
+                membro.CursoEetad = Model.Igrejas.Tipos.Curso.Ano3;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "B")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Bacharel;
+                membro.CursoEetad = Model.Igrejas.Tipos.Curso.Bacharel;
             else if (record["tm_cursoeetad"].ToString().ToUpper() == "C")
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Correspondencia;
+                membro.CursoEetad = Model.Igrejas.Tipos.Curso.Correspondencia;
             else
-                m.CursoEetad = Model.Igrejas.Tipos.Curso.Nenhum;
+                membro.CursoEetad = Model.Igrejas.Tipos.Curso.Nenhum;
             if (record["tm_cursoteologia"].ToString().ToUpper() == "1")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano1;
+                membro.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano1;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "2")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano2;
+                membro.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano2;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "3")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano3;
+                membro.CursoTeologia = Model.Igrejas.Tipos.Curso.Ano3;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "B")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Bacharel;
+                membro.CursoTeologia = Model.Igrejas.Tipos.Curso.Bacharel;
             else if (record["tm_cursoteologia"].ToString().ToUpper() == "C")
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Correspondencia;
+                membro.CursoTeologia = Model.Igrejas.Tipos.Curso.Correspondencia;
             else
-                m.CursoTeologia = Model.Igrejas.Tipos.Curso.Nenhum;
-            m.Observacoes = record["tm_observacaoeclesiastica"].ToString();
+                membro.CursoTeologia = Model.Igrejas.Tipos.Curso.Nenhum;
+            membro.Observacoes = record["tm_observacaoeclesiastica"].ToString();
             // The office flags are true only for an exact "S". Lowercase, empty or NULL read as
             // false.
-            m.Diacono = record["tm_diacono"].ToString() == "S";
-            m.DiaconoData = record["tm_diaconodata"].ToDateTimeOrNull();
-            m.DiaconoLocal = record["tm_diaconolocal"].ToString();
-            m.Presbitero = record["tm_presbitero"].ToString() == "S";
-            m.PresbiteroData = record["tm_presbiterodata"].ToDateTimeOrNull();
-            m.PresbiteroLocal = record["tm_presbiterolocal"].ToString();
-            m.Evangelista = record["tm_evangelista"].ToString() == "S";
-            m.EvangelistaData = record["tm_evangelistadata"].ToDateTimeOrNull();
-            m.EvangelistaLocal = record["tm_evangelistalocal"].ToString();
-            m.Pastor = record["tm_pastor"].ToString() == "S";
-            m.PastorData = record["tm_pastordata"].ToDateTimeOrNull();
-            m.PastorLocal = record["tm_pastorlocal"].ToString();
+            membro.Diacono = record["tm_diacono"].ToString() == "S";
+            membro.DiaconoData = record["tm_diaconodata"].ToDateTimeOrNull();
+            membro.DiaconoLocal = record["tm_diaconolocal"].ToString();
+            membro.Presbitero = record["tm_presbitero"].ToString() == "S";
+            membro.PresbiteroData = record["tm_presbiterodata"].ToDateTimeOrNull();
+            membro.PresbiteroLocal = record["tm_presbiterolocal"].ToString();
+            membro.Evangelista = record["tm_evangelista"].ToString() == "S";
+            membro.EvangelistaData = record["tm_evangelistadata"].ToDateTimeOrNull();
+            membro.EvangelistaLocal = record["tm_evangelistalocal"].ToString();
+            membro.Pastor = record["tm_pastor"].ToString() == "S";
+            membro.PastorData = record["tm_pastordata"].ToDateTimeOrNull();
+            membro.PastorLocal = record["tm_pastorlocal"].ToString();
             // Only an exact "A" counts as Ativo. Any other value marks the member Inactive.
-            m.Situacao = record["tm_situacao"].ToString() == "A" ? Model.Igrejas.Tipos.Situacao.Ativo : Model.Igrejas.Tipos.Situacao.Inativo;
-            m.Auditoria.UsuarioInclusao = record["tm_auditoriausuarioinclusao"].ToStringOrEmpty();
-            m.Auditoria.DataInclusao = record["tm_auditoriadatainclusao"].ToDateTimeOrNull();
-            m.Auditoria.UsuarioAlteracao = record["tm_auditoriausuarioalteracao"].ToStringOrEmpty();
-            m.Auditoria.DataAlteracao = record["tm_auditoriadataalteracao"].ToDateTimeOrNull();
+            membro.Situacao = record["tm_situacao"].ToString() == "A" ? Model.Igrejas.Tipos.Situacao.Ativo : Model.Igrejas.Tipos.Situacao.Inativo;
+            membro.Auditoria.UsuarioInclusao = record["tm_auditoriausuarioinclusao"].ToStringOrEmpty();
+            membro.Auditoria.DataInclusao = record["tm_auditoriadatainclusao"].ToDateTimeOrNull();
+            membro.Auditoria.UsuarioAlteracao = record["tm_auditoriausuarioalteracao"].ToStringOrEmpty();
+            membro.Auditoria.DataAlteracao = record["tm_auditoriadataalteracao"].ToDateTimeOrNull();
 
-            m.Cidade = new Municipio();
-            m.Cidade.MunicipioId = record["tc_municipioid"].ToInt();
-            m.Cidade.Nome = record["tc_nome"].ToString();
-            m.Cidade.Estado = record["tc_estado"].ToString();
-            m.Cidade.CepPadrao = record["tc_ceppadrao"].ToStringOrEmpty().FormatarCep();
+            membro.Cidade = new Municipio();
+            membro.Cidade.MunicipioId = record["tc_municipioid"].ToInt();
+            membro.Cidade.Nome = record["tc_nome"].ToString();
+            membro.Cidade.Estado = record["tc_estado"].ToString();
+            membro.Cidade.CepPadrao = record["tc_ceppadrao"].ToStringOrEmpty().FormatarCep();
 
-            m.Naturalidade = new Municipio();
-            m.Naturalidade.MunicipioId = record["tn_municipioid"].ToInt();
-            m.Naturalidade.Nome = record["tn_nome"].ToString();
-            m.Naturalidade.Estado = record["tn_estado"].ToString();
-            m.Naturalidade.CepPadrao = record["tn_ceppadrao"].ToStringOrEmpty().FormatarCep();
+            membro.Naturalidade = new Municipio();
+            membro.Naturalidade.MunicipioId = record["tn_municipioid"].ToInt();
+            membro.Naturalidade.Nome = record["tn_nome"].ToString();
+            membro.Naturalidade.Estado = record["tn_estado"].ToString();
+            membro.Naturalidade.CepPadrao = record["tn_ceppadrao"].ToStringOrEmpty().FormatarCep();
 
-            m.Escolaridade = new Escolaridade();
-            m.Escolaridade.EscolaridadeId = record["te_escolaridadeid"].ToInt();
-            m.Escolaridade.Descricao = record["te_descricao"].ToString();
+            membro.Escolaridade = new Escolaridade();
+            membro.Escolaridade.EscolaridadeId = record["te_escolaridadeid"].ToInt();
+            membro.Escolaridade.Descricao = record["te_descricao"].ToString();
 
-            m.Formacao = new Formacao();
-            m.Formacao.FormacaoId = record["tf_formacaoid"].ToInt();
-            m.Formacao.Descricao = record["tf_descricao"].ToString();
+            membro.Formacao = new Formacao();
+            membro.Formacao.FormacaoId = record["tf_formacaoid"].ToInt();
+            membro.Formacao.Descricao = record["tf_descricao"].ToString();
 
-            m.Profissao = new Profissao();
-            m.Profissao.ProfissaoId = record["tp_profissaoid"].ToInt();
-            m.Profissao.Descricao = record["tp_descricao"].ToString();
+            membro.Profissao = new Profissao();
+            membro.Profissao.ProfissaoId = record["tp_profissaoid"].ToInt();
+            membro.Profissao.Descricao = record["tp_descricao"].ToString();
 
-            m.Funcao = new Funcao();
-            m.Funcao.FuncaoId = record["tu_funcaoid"].ToInt();
-            m.Funcao.Descricao = record["tu_descricao"].ToString();
-            m.Funcao.Ordem = record["tu_ordem"].ToInt();
+            membro.Funcao = new Funcao();
+            membro.Funcao.FuncaoId = record["tu_funcaoid"].ToInt();
+            membro.Funcao.Descricao = record["tu_descricao"].ToString();
+            membro.Funcao.Ordem = record["tu_ordem"].ToInt();
 
-            m.Cargo = new Cargo();
-            m.Cargo.CargoId = record["tg_cargoid"].ToIntOrZero();
-            m.Cargo.Descricao = record["nome"].ToString();
-            m.Cargo.Sigla = record["tg_sigla"].ToString();
-            m.Cargo.Fixo = record["tg_fixo"].ToString().Equals("S");
-            m.Cargo.CodigoConta = record["tg_contaid"].ToString();
+            membro.Cargo = new Cargo();
+            membro.Cargo.CargoId = record["tg_cargoid"].ToIntOrZero();
+            membro.Cargo.Descricao = record["nome"].ToString();
+            membro.Cargo.Sigla = record["tg_sigla"].ToString();
+            membro.Cargo.Fixo = record["tg_fixo"].ToString().Equals("S");
+            membro.Cargo.CodigoConta = record["tg_contaid"].ToString();
 
-            m.Foto = new Foto();
+            membro.Foto = new Foto();
             // The photo is filled only for a real member id. Otherwise Foto remains an empty
             // object, never null.
             if (record["tm_membroid"].ToIntOrZero() > 0)
             {
-                m.Foto.MembroId = record["tm_membroid"].ToInt();
+                membro.Foto.MembroId = record["tm_membroid"].ToInt();
                 // A member without a photo row gets NULL from the left join on igr_foto. Foto then
                 // keeps only MembroId, and its size, date, hash and format stay unset.
                 if (record["ft_imagemraw"] != DBNull.Value)
                 {
-                    m.Foto.ImagemRaw = (byte[])record["ft_imagemraw"];
-                    m.Foto.Largura = record["ft_largura"].ToShortOrZero();
-                    m.Foto.Altura = record["ft_altura"].ToShortOrZero();
-                    m.Foto.Tamanho = record["ft_tamanho"].ToInt();
-                    m.Foto.Data = record["ft_data"].ToDateTimeOrNull();
-                    m.Foto.Hash = record["ft_hash"].ToStringOrEmpty();
+                    membro.Foto.ImagemRaw = (byte[])record["ft_imagemraw"];
+                    membro.Foto.Largura = record["ft_largura"].ToShortOrZero();
+                    membro.Foto.Altura = record["ft_altura"].ToShortOrZero();
+                    membro.Foto.Tamanho = record["ft_tamanho"].ToInt();
+                    membro.Foto.Data = record["ft_data"].ToDateTimeOrNull();
+                    membro.Foto.Hash = record["ft_hash"].ToStringOrEmpty();
                     var formato = record["ft_formato"].ToString();
                     // Only "J", "B" and "P" are recognised, case-sensitively. Any other code
                     // leaves Formato at its default.
                     if (formato.Equals("J"))
-                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpeg;
+                        membro.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Jpeg;
                     else if (formato.Equals("B"))
-                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Bitmap;
+                        membro.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Bitmap;
                     else if (formato.Equals("P"))
-                        m.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Png;
+                        membro.Foto.Formato = Model.Igrejas.Tipos.FormatoImagem.Png;
                 }
             }
-            m.Igreja = new ClsIgreja();
+            membro.Igreja = new ClsIgreja();
             // A linked member must have a church with a non-null CodigoSistemaConvencao.
             // Convert.ToInt32 throws on the DBNull that the left join gives when that church row
             // is missing.
-            m.Igreja.IgrejaId = Convert.ToInt32(record["ti_igrejaid"]);
-            m.Igreja.RazaoSocial = record["ti_razaosocial"].ToStringOrEmpty();
-            m.Igreja.Endereco = record["ti_endereco"].ToStringOrEmpty();
-            m.Igreja.Bairro = record["ti_bairro"].ToStringOrEmpty();
-            m.Igreja.Cep = record["ti_cep"].ToStringOrEmpty().FormatarCep();
-            m.Igreja.Registro = record["ti_registro"].ToStringOrEmpty();
-            m.Igreja.CNPJ = record["ti_cnpj"].ToStringOrEmpty().FormatarCNPJ();
-            m.Igreja.Telefone = record["ti_telefone"].ToStringOrEmpty();
-            m.Igreja.Fax = record["ti_fax"].ToStringOrEmpty();
-            m.Igreja.EMail = record["ti_email"].ToStringOrEmpty();
-            m.Igreja.WebSite = record["ti_website"].ToStringOrEmpty();
-            m.Igreja.CodigoPastor = record["ti_pastor"].ToIntOrZero();
-            m.Igreja.CodigoSistemaConvencao = Convert.ToInt32(record["ti_CodigoSistemaConvencao"]);
-            m.Igreja.Municipio = new Municipio();
-            m.Igreja.Municipio.MunicipioId = record["tci_MunicipioId"].ToInt();
-            m.Igreja.Municipio.Nome = record["tci_nome"].ToString();
-            m.Igreja.Municipio.Estado = record["tci_estado"].ToString();
-            m.Igreja.Municipio.CepPadrao = record["tci_ceppadrao"].ToStringOrEmpty().FormatarCep();
+            membro.Igreja.IgrejaId = Convert.ToInt32(record["ti_igrejaid"]);
+            membro.Igreja.RazaoSocial = record["ti_razaosocial"].ToStringOrEmpty();
+            membro.Igreja.Endereco = record["ti_endereco"].ToStringOrEmpty();
+            membro.Igreja.Bairro = record["ti_bairro"].ToStringOrEmpty();
+            membro.Igreja.Cep = record["ti_cep"].ToStringOrEmpty().FormatarCep();
+            membro.Igreja.Registro = record["ti_registro"].ToStringOrEmpty();
+            membro.Igreja.CNPJ = record["ti_cnpj"].ToStringOrEmpty().FormatarCNPJ();
+            membro.Igreja.Telefone = record["ti_telefone"].ToStringOrEmpty();
+            membro.Igreja.Fax = record["ti_fax"].ToStringOrEmpty();
+            membro.Igreja.EMail = record["ti_email"].ToStringOrEmpty();
+            membro.Igreja.WebSite = record["ti_website"].ToStringOrEmpty();
+            membro.Igreja.CodigoPastor = record["ti_pastor"].ToIntOrZero();
+            membro.Igreja.CodigoSistemaConvencao = Convert.ToInt32(record["ti_CodigoSistemaConvencao"]);
+            membro.Igreja.Municipio = new Municipio();
+            membro.Igreja.Municipio.MunicipioId = record["tci_MunicipioId"].ToInt();
+            membro.Igreja.Municipio.Nome = record["tci_nome"].ToString();
+            membro.Igreja.Municipio.Estado = record["tci_estado"].ToString();
+            membro.Igreja.Municipio.CepPadrao = record["tci_ceppadrao"].ToStringOrEmpty().FormatarCep();
 
-            return m;
+            return membro;
         }
 
         private void MontarParametros(IDbCommand command, Lancamento entidade)
