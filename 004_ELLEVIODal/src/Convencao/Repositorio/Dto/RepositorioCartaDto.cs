@@ -54,72 +54,72 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
         /// </summary>
         protected override CartaDto Mapear(IDataRecord record)
         {
-            CartaDto obj = new CartaDto();
-            obj.Numero = record["ct_cartaid"].ToInt();
-            obj.MembroId = record["ct_convencionalid"].ToInt();
-            obj.MembroNome = record["tm_nome"].ToString();
-            obj.MembroCargo = new Cargo();
-            obj.MembroCargo.CargoId = record["tg_cargoid"].ToInt();
-            obj.MembroCargo.Descricao = record["tg_nome"].ToString();
-            obj.MembroCargo.Sigla = record["tg_sigla"].ToString();
+            CartaDto carta = new CartaDto();
+            carta.Numero = record["ct_cartaid"].ToInt();
+            carta.MembroId = record["ct_convencionalid"].ToInt();
+            carta.MembroNome = record["tm_nome"].ToString();
+            carta.MembroCargo = new Cargo();
+            carta.MembroCargo.CargoId = record["tg_cargoid"].ToInt();
+            carta.MembroCargo.Descricao = record["tg_nome"].ToString();
+            carta.MembroCargo.Sigla = record["tg_sigla"].ToString();
             int tipoId = record["ct_tipoid"].ToInt();
             // Only tipoid 1, 2 and 3 have a label. Any other value leaves Tipo unset here.
             switch (tipoId)
             {
                 case (int)TipoCarta.Recomendacao:
-                    obj.Tipo = "RECOMENDAÇÃO";
+                    carta.Tipo = "RECOMENDAÇÃO";
                     break;
                 case (int)TipoCarta.Mudanca:
-                    obj.Tipo = "MUDANÇA";
+                    carta.Tipo = "MUDANÇA";
                     break;
                 case (int)TipoCarta.Transferencia:
-                    obj.Tipo = "TRANSFERÊNCIA";
+                    carta.Tipo = "TRANSFERÊNCIA";
                     break;
             }
 
             // The date goes out as text, e.g. 5 March 2024 gives "05/03/2024". "/" in a .NET
             // custom format is the current culture's date separator.
-            obj.DataEmissao = record["ct_dataemissao"].ToDateTime().ToString("dd/MM/yyyy");
-            obj.DataValidade = record["ct_datavalidade"].ToDateTimeOrNull();
+            carta.DataEmissao = record["ct_dataemissao"].ToDateTime().ToString("dd/MM/yyyy");
+            carta.DataValidade = record["ct_datavalidade"].ToDateTimeOrNull();
             
             // The church id is padded to three digits, so 7 gives "007 - " followed by the name.
             // Ids above 999 print in full, e.g. "1234 - ".
-            obj.Igreja = $"{record["ti_igrejaid"].ToInt():000} - {record["ti_razaosocial"].ToString()}";
-            obj.IgrejaCodigo = record["ti_igrejaid"].ToInt();
+            carta.Igreja = $"{record["ti_igrejaid"].ToInt():000} - {record["ti_razaosocial"].ToString()}";
+            carta.IgrejaCodigo = record["ti_igrejaid"].ToInt();
             // A destination church id takes precedence over the free-text destino. If that id
             // matches no church, the left join yields NULL and Destino becomes "".
             if (record["ct_igrejadestinoid"].ToIntOrZero() > 0)
             {
-                obj.Destino = record["tid_razaosocial"].ToString();
+                carta.Destino = record["tid_razaosocial"].ToString();
             }
             else
             {
-                obj.Destino = record["ct_destino"].ToString();
+                carta.Destino = record["ct_destino"].ToString();
             }
 
-            obj.Observacao = record["ct_observacao"].ToString();
+            carta.Observacao = record["ct_observacao"].ToString();
 
             // Member-since and baptism dates are set only when the column holds a date; otherwise
             // they stay unset.
             if (record["tm_aceitacaodata"].IsDateTime())
             {
-                obj.DataMembroDesde = record["tm_aceitacaodata"].ToDateTime().ToString("dd/MM/yyyy");
+                carta.DataMembroDesde = record["tm_aceitacaodata"].ToDateTime().ToString("dd/MM/yyyy");
             }
 
             if (record["tm_databatismoaguas"].IsDateTime())
             {
-                obj.DataBatismoAguas = record["tm_databatismoaguas"].ToDateTime().ToString("dd/MM/yyyy");
+                carta.DataBatismoAguas = record["tm_databatismoaguas"].ToDateTime().ToString("dd/MM/yyyy");
             }
 
-            obj.Assinatura1Cargo = record["ct_assinatura1cargo"].ToStringOrEmpty();
-            obj.Assinatura1Nome = record["ct_assinatura1nome"].ToStringOrEmpty();
+            carta.Assinatura1Cargo = record["ct_assinatura1cargo"].ToStringOrEmpty();
+            carta.Assinatura1Nome = record["ct_assinatura1nome"].ToStringOrEmpty();
 
-            obj.Assinatura2Cargo = record["ct_assinatura2cargo"].ToStringOrEmpty();
-            obj.Assinatura2Nome = record["ct_assinatura2nome"].ToStringOrEmpty();
+            carta.Assinatura2Cargo = record["ct_assinatura2cargo"].ToStringOrEmpty();
+            carta.Assinatura2Nome = record["ct_assinatura2nome"].ToStringOrEmpty();
             // Only situacao "A" counts as archived.
-            obj.Arquivada = record["ct_situacao"].ToString().Equals("A");
+            carta.Arquivada = record["ct_situacao"].ToString().Equals("A");
 
-            return obj;
+            return carta;
         }
 
         /// <summary>

@@ -49,22 +49,22 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
  
         protected override MembroDto Mapear(IDataRecord record)
         {
-            var obj = new MembroDto();
-            obj.MembroId = record["convencionalid"].ToInt();
-            obj.Nome = record["nome"].ToString();
-            obj.NomeConjuge = record["conjuge"].ToStringOrEmpty();
-            obj.NomeCampo = record["nome_campo"].ToString();
-            obj.TelefoneCelular = record["telefonecelular"].ToStringOrEmpty().FormatarTelefone();
+            var membro = new MembroDto();
+            membro.MembroId = record["convencionalid"].ToInt();
+            membro.Nome = record["nome"].ToString();
+            membro.NomeConjuge = record["conjuge"].ToStringOrEmpty();
+            membro.NomeCampo = record["nome_campo"].ToString();
+            membro.TelefoneCelular = record["telefonecelular"].ToStringOrEmpty().FormatarTelefone();
             // The photo is decoded only when a row exists in cnv_foto; otherwise Foto is left
             // unset.
             if (record["foto"] != DBNull.Value)
             {
                 using (var stream = new MemoryStream((byte[])record["foto"]))
                 {
-                    obj.Foto = Image.FromStream(stream);
+                    membro.Foto = Image.FromStream(stream);
                 }
             }
-            return obj;
+            return membro;
         }
     }
 }
