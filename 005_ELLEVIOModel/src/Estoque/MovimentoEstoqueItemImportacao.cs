@@ -46,8 +46,8 @@ namespace ELLEVIO.Model.Estoque
         public decimal ValorTotalDestino { get { return QuantidadeDestino * ValorUnitarioDestino; } }
 
         /// <summary>
-        /// Exact decimal equality. A unit conversion that rounds, for example 10 × 0.333 against
-        /// 3.33, gives a mismatch.
+        /// Exact decimal equality. A unit conversion that rounds, for example 3 × 0.333 against
+        /// 1.00, gives a mismatch.
         /// </summary>
         public bool ValoresConferem { get { return ValorTotalOrigem == ValorTotalDestino; } }
 

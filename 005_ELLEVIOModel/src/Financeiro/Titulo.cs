@@ -210,7 +210,7 @@ namespace ELLEVIO.Model.Financeiro
                                                 // left over, so the costs always add up exactly to
                                                 // the instalment. E.g. an instalment of 100.00 with
                                                 // shares 1/3, 1/3 and 1/3 gives 33.33, 33.33 and
-                                                // 34.34.
+                                                // 33.34.
                                                 if (i == Custos.Count - 1)
                                                 {
                                                         custoParcela.Valor = parcela.Valor - somaCustos;

@@ -136,7 +136,7 @@ namespace ELLEVIO.Model.Igrejas
         #region [ .. Operações geradoras da conta .. ]
         /// <summary>
         /// Grupo: 0 = Contas de Credito / 1 = Contas de Debito
-        /// Substubgrupo: 0 = Contas de Credito / 1 = Contas de Debito
+        /// Subgrupo: 0 = Contas de Credito / 1 = Contas de Debito
         /// conta: 0 = Contas de Credito / 1 = Contas de Debito
         /// </summary>
         public TipoOperacao Operacao { get; set; } = TipoOperacao.Nenhuma;

@@ -1,7 +1,7 @@
 namespace ELLEVIO.Model.Igrejas.Dto
 {
     /// <summary>
-    /// Totals for one account. The balance is credits minus debits, e.g. 100 - 30 = 30.
+    /// Totals for one account. The balance is credits minus debits, e.g. 100 - 30 = 70.
     /// </summary>
     public class TotalizadorContaDto
     {
