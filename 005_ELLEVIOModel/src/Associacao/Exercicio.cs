@@ -27,6 +27,6 @@ namespace ELLEVIO.Model.Associacao
         /// <summary>
         /// HTTPS://stackoverflow.com/questions/126151/how-to-implement-iclonable-interface
         /// </summary>
-        public object Clone() => (Exercicio)MemberwiseClone();
+        public object Clone() => MemberwiseClone();
     }
 }

@@ -62,8 +62,7 @@ namespace ELLEVIO.Model.Igrejas
             {
                 if (DataEmissao.IsDateTime())
                 {
-                    var data = Convert.ToDateTime(DataEmissao);
-                    return $"{data.Day} de {data.ToString("MMMM")} de {data.Year}";
+                    return $"{DataEmissao.Day} de {DataEmissao.ToString("MMMM")} de {DataEmissao.Year}";
                 }
 
                 return string.Empty;

@@ -51,8 +51,8 @@ namespace ELLEVIO.Model.Convencao.Dto
         {
             try
             {
-                _dataInicial = Convert.ToDateTime(new DateTime(2016, MesInicial, DiaInicial));
-                _dataFinal = Convert.ToDateTime(new DateTime(2016, MesFinal, DiaFinal));
+                _dataInicial = new DateTime(2016, MesInicial, DiaInicial);
+                _dataFinal = new DateTime(2016, MesFinal, DiaFinal);
                 return true;
             }
             catch (Exception)

@@ -28,8 +28,7 @@ namespace ELLEVIO.Model.Igrejas.Dto
         {
             get
             {
-                var data = Convert.ToDateTime(this.DataEmissao);
-                return string.Format("{0} de {1:MMMM} de {2}", data.Day, data, data.Year);
+                return string.Format("{0} de {1:MMMM} de {2}", this.DataEmissao.Day, this.DataEmissao, this.DataEmissao.Year);
             }
         }
 

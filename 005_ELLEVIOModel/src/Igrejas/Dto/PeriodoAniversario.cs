@@ -44,11 +44,9 @@ namespace ELLEVIO.Model.Igrejas.Dto
         {
             try
             {
-                var data = new DateTime(2016, this.MesInicial, this.DiaInicial);
-                this._dataInicial = Convert.ToDateTime(data);
+                this._dataInicial = new DateTime(2016, this.MesInicial, this.DiaInicial);
 
-                data = new DateTime(2016, this.MesFinal, this.DiaFinal);
-                this._dataFinal = Convert.ToDateTime(data);
+                this._dataFinal = new DateTime(2016, this.MesFinal, this.DiaFinal);
 
                 return true;
             }

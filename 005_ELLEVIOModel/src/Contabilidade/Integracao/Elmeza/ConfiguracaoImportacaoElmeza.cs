@@ -49,7 +49,7 @@ namespace ELLEVIO.Model.Contabilidade.Integracao.Elmeza
                     return false;
                 }
                 if (TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.ContaDiferente &&
-                    (object)ContaBancariaParaLCDPR == (object)ContaBancariaParaContabilidade)
+                    ContaBancariaParaLCDPR == ContaBancariaParaContabilidade)
                 {
                     return false;
                 }
