@@ -26,7 +26,7 @@ namespace ELLEVIO.Model.Convencao
     /// <summary>
     /// Only the zero value of Sexo gives "Feminino"; every other value gives "Masculino".
     /// </summary>
-    public string SexoDescricao => Sexo == 0 ? "Feminino" : "Masculino";
+    public string SexoDescricao => Sexo == Sexo.Feminino ? "Feminino" : "Masculino";
 
     public CertificadoDto ConverterParaDto()
     {
