@@ -163,10 +163,9 @@ namespace ELLEVIO.Model
         /// </summary>
         public static string ConverterParaJson(this IEntidade entidade)
         {
-            var convertidoJson = JsonConvert.SerializeObject(entidade,
+            return JsonConvert.SerializeObject(entidade,
                 Newtonsoft.Json.Formatting.Indented,
                 new JsonSerializerSettings {ReferenceLoopHandling = ReferenceLoopHandling.Ignore});
-            return convertidoJson;
         }
 
         /// <summary>
@@ -298,8 +297,7 @@ namespace ELLEVIO.Model
                     // Example: discount 10.00 on totals 70 and 30 gives a rate of 0.1; the 70 item
                     // gets 7.00, the 30 item gets the remaining 3.00. With a rate of 1/3 on 50,
                     // 16.666 truncates to 16.66 and the extra cents go to the last item.
-                    var valorDesconto = (movimentoItem.ValorUnitario*movimentoItem.Quantidade*percentual).Truncar(2);
-                    movimentoItem.ValorDesconto = valorDesconto;
+                    movimentoItem.ValorDesconto = (movimentoItem.ValorUnitario*movimentoItem.Quantidade*percentual).Truncar(2);
                     movimentoItem.ValorTotal = (movimentoItem.ValorUnitario*movimentoItem.Quantidade) -
                                                movimentoItem.ValorDesconto;
                     total -= movimentoItem.ValorDesconto;
