@@ -25,21 +25,21 @@ namespace ELLEVIO.Model.Financeiro
             var totalReceitas = lista.Where(x => x.Classificacao.Equals("R")).Sum(x => x.Receitas);
             var totalDespesas = lista.Where(x => x.Classificacao.Equals("P")).Sum(x => x.Despesas);
 
-            var d = 0.0m;
+            var escala = 0.0m;
             foreach (var item in lista)
             {
                 if (item.Classificacao.Equals("R"))
                 {
                     // Division by a zero total throws DivideByZeroException, and a null
                     // Classificacao throws as well.
-                    d = (item.Receitas / totalReceitas).Truncar(3);
+                    escala = (item.Receitas / totalReceitas).Truncar(3);
                 }
                 else
                 {
-                    d = (item.Despesas / totalDespesas).Truncar(3);
+                    escala = (item.Despesas / totalDespesas).Truncar(3);
                 }
 
-                item.Escala = d;
+                item.Escala = escala;
             }
         }
     }

@@ -50,7 +50,7 @@ namespace ELLEVIO.Model.Igrejas
         {
             // Opening the file as an image first makes non-image files fail before any property is
             // changed.
-            using (var i = Image.FromFile(arquivo))
+            using (var imagem = Image.FromFile(arquivo))
             {
                 // The format comes only from the last three characters of the name. So ".jpeg" and
                 // other extensions throw, even when the content is valid.
@@ -70,8 +70,8 @@ namespace ELLEVIO.Model.Igrejas
                 }
 
                 // The cast to short wraps dimensions above 32767.
-                Largura = (short) i.Size.Width;
-                Altura = (short) i.Size.Height;
+                Largura = (short) imagem.Size.Width;
+                Altura = (short) imagem.Size.Height;
             }
 
             // The cast to int assumes files under 2 GB.
