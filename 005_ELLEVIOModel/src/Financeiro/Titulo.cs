@@ -388,7 +388,7 @@ namespace ELLEVIO.Model.Financeiro
                         {
                                 foreach (Custo custo in this.Custos)
                                 {
-                                        Custo custoParcela = new Custo
+                                        Custo novoCusto = new Custo
                                         {
                                                 Titulo = titulo,
                                                 ContaId = custo.Conta != null ? custo.Conta.ContaId : custo.ContaId,
@@ -397,7 +397,7 @@ namespace ELLEVIO.Model.Financeiro
                                                 Valor = custo.Valor
                                         };
 
-                                        titulo.Custos.Add(custoParcela);
+                                        titulo.Custos.Add(novoCusto);
                                 }
                         }
 

@@ -92,14 +92,14 @@ namespace ELLEVIO.Model.Producao
 
             if (!produto.PermiteEstoqueNegativo)
             {
-                SaldoEstoqueDto requisicao = verificador.ObterSaldoEstoque(deposito, produto);
+                SaldoEstoqueDto saldo = verificador.ObterSaldoEstoque(deposito, produto);
 
                 // Checks only this quantity against the balance, not quantities of the same
                 // product already in the list. Balance 10 and quantity 10 passes; quantity 10.0001
                 // fails.
-                if (requisicao.Saldo - quantidade < 0)
+                if (saldo.Saldo - quantidade < 0)
                 {
-                    throw new RegraDeNegocioException(MontarMensagemEstoqueNegativo(requisicao.Saldo));
+                    throw new RegraDeNegocioException(MontarMensagemEstoqueNegativo(saldo.Saldo));
                 }
             }
 

@@ -76,13 +76,13 @@ namespace ELLEVIO.Model.Producao
 
             if (!produto.PermiteEstoqueNegativo)
             {
-                SaldoEstoqueDto requisicao = verificador.ObterSaldoEstoque(deposito, produto);
+                SaldoEstoqueDto saldo = verificador.ObterSaldoEstoque(deposito, produto);
 
                 // Only this quantity is compared with the balance, never the sum with rows already
                 // in the list.
-                if (requisicao.Saldo - quantidade < 0)
+                if (saldo.Saldo - quantidade < 0)
                 {
-                    throw new RegraDeNegocioException(MontarMensagemEstoqueNegativo(requisicao.Saldo));
+                    throw new RegraDeNegocioException(MontarMensagemEstoqueNegativo(saldo.Saldo));
                 }
             }
 

@@ -105,9 +105,9 @@ namespace ELLEVIO.Model.Financeiro.Cobranca
         /// </summary>
         public Boleto MontarParaRemessa(ClsBoleto boleto, Remessa remessa)
         {
-            var boletoParaImpressao = MontarInterno(boleto);
-            boletoParaImpressao.Remessa = remessa;
-            return boletoParaImpressao;
+            var boletoParaRemessa = MontarInterno(boleto);
+            boletoParaRemessa.Remessa = remessa;
+            return boletoParaRemessa;
         }
 
         #region Métodos internos
