@@ -41,11 +41,11 @@ namespace ELLEVIO.UI.Associacao
                 {
                     // Whole-word search means a tag embedded in a longer word is left untouched.
                     // All ranges are collected before any replacement.
-                    DocumentRange[] imagens = document.FindAll(variavel.Nome, SearchOptions.WholeWord, document.Range);
+                    DocumentRange[] ocorrencias = document.FindAll(variavel.Nome, SearchOptions.WholeWord, document.Range);
                     // The value is computed once per variable, so every occurrence of a tag gets
                     // the same text, including the current date.
                     string strConteudoVariavel = ObterConteudoDaVariavel(matricula, variavel);
-                    foreach (var item in imagens)
+                    foreach (var item in ocorrencias)
                     {
                         // Replacements run in the order the ranges were found; a replacement text
                         // that contains another tag name can be replaced again by a later
