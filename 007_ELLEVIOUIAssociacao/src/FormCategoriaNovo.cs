@@ -33,7 +33,7 @@ namespace ELLEVIO.UI.Associacao
         private LabelControl labelControl1;
         public TextEdit txtCodigo;
         private LabelControl labelControl4;
-        private LabelControl lblInstituicao;
+        private LabelControl lblNome;
         private TextEdit txtPercentual;
         private LabelControl labelControl2;
         private TextEdit txtValorMensalidade;
@@ -352,7 +352,7 @@ namespace ELLEVIO.UI.Associacao
             labelControl2 = new LabelControl();
             txtValorMensalidade = new TextEdit();
             labelControl4 = new LabelControl();
-            lblInstituicao = new LabelControl();
+            lblNome = new LabelControl();
             txtCodigo = new TextEdit();
             labelControl1 = new LabelControl();
             txtNome = new TextEdit();
@@ -413,7 +413,7 @@ namespace ELLEVIO.UI.Associacao
             xtraTabPage1.Controls.Add(labelControl2);
             xtraTabPage1.Controls.Add(txtValorMensalidade);
             xtraTabPage1.Controls.Add(labelControl4);
-            xtraTabPage1.Controls.Add(lblInstituicao);
+            xtraTabPage1.Controls.Add(lblNome);
             xtraTabPage1.Controls.Add(txtCodigo);
             xtraTabPage1.Controls.Add(labelControl1);
             xtraTabPage1.Controls.Add(txtNome);
@@ -619,15 +619,15 @@ namespace ELLEVIO.UI.Associacao
             labelControl4.TabIndex = 4;
             labelControl4.Text = "Valor mensalidade";
             // 
-            // lblInstituicao
+            // lblNome
             // 
-            lblInstituicao.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            lblInstituicao.Appearance.Options.UseFont = true;
-            lblInstituicao.Location = new System.Drawing.Point(16, 69);
-            lblInstituicao.Name = "lblInstituicao";
-            lblInstituicao.Size = new System.Drawing.Size(32, 13);
-            lblInstituicao.TabIndex = 2;
-            lblInstituicao.Text = "Nome";
+            lblNome.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            lblNome.Appearance.Options.UseFont = true;
+            lblNome.Location = new System.Drawing.Point(16, 69);
+            lblNome.Name = "lblNome";
+            lblNome.Size = new System.Drawing.Size(32, 13);
+            lblNome.TabIndex = 2;
+            lblNome.Text = "Nome";
             // 
             // txtCodigo
             // 
