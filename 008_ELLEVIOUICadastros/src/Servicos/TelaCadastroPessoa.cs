@@ -18,7 +18,7 @@ namespace ELLEVIO.UI.Cadastros.Servicos {
 				form.ShowDialog();
 				retorno = form.DadosModificados;
 				// The new record's id is read only after the dialog closes.
-				Id = ((IEntidadeId)form).Id ?? null;
+				Id = form.Id;
 			}
 
 			return retorno;
