@@ -32,7 +32,7 @@ namespace ELLEVIO.UI.Contabilidade
             txtCodigoConta.Properties.CharacterCasing = CharacterCasing.Normal;
         }
 
-        protected override Control PrimeiroCampo => Modo == ModoTela.Incluir ? txtCodigoConta : (Control)txtTitulo;
+        protected override Control PrimeiroCampo => Modo == ModoTela.Incluir ? txtCodigoConta : txtTitulo;
 
         protected override object NovaEntidade() => new ContaContabil();
 
