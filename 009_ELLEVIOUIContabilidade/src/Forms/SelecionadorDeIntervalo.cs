@@ -16,19 +16,19 @@ namespace ELLEVIO.UI.Contabilidade.Forms
             DateTime? dataFinal = null;
             bool ok = false;
 
-            using (FormSelecionarIntervalo itemSelecionado = new FormSelecionarIntervalo())
+            using (FormSelecionarIntervalo form = new FormSelecionarIntervalo())
             {
 
-                itemSelecionado.ShowDialog();
+                form.ShowDialog();
 
-                if (itemSelecionado.Resultado == System.Windows.Forms.DialogResult.OK)
+                if (form.Resultado == System.Windows.Forms.DialogResult.OK)
                 {
-                    dataInicial = itemSelecionado.DataInicial;
-                    dataFinal = itemSelecionado.DataFinal;
+                    dataInicial = form.DataInicial;
+                    dataFinal = form.DataFinal;
                     ok = true;
                 }
 
-                itemSelecionado.Close();
+                form.Close();
 
             }
 

@@ -12,17 +12,17 @@ namespace ELLEVIO.UI.Contabilidade.Forms
         {
             int exercicio = 0;
 
-            using (FormSelecionarExercicio itemSelecionado = new FormSelecionarExercicio(tipo))
+            using (FormSelecionarExercicio form = new FormSelecionarExercicio(tipo))
             {
 
-                itemSelecionado.ShowDialog();
+                form.ShowDialog();
 
-                if (itemSelecionado.Resultado == System.Windows.Forms.DialogResult.OK)
+                if (form.Resultado == System.Windows.Forms.DialogResult.OK)
                 {
-                    exercicio = itemSelecionado.Exercicio;
+                    exercicio = form.Exercicio;
                 }
 
-                itemSelecionado.Close();
+                form.Close();
 
             }
 
