@@ -251,7 +251,7 @@ namespace ELLEVIO.UI.Contabilidade.Forms.Integracao
             // used throughout the form.
             cboForma.SelectedIndex = (int) _configuracao.TipoContaBancariaParaLCDPR;
 
-            // The LCDPR lookup is filled only for OutraConta. With the same-account choice, the
+            // The LCDPR lookup is filled only for ContaDiferente. With the same-account choice, the
             // stored LCDPR account is the accounting account and is shown in the first lookup.
             if (_configuracao.TipoContaBancariaParaLCDPR == ETipoContaBancariaLCDPR.ContaDiferente)
             {
