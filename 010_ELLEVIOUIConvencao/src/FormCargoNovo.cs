@@ -14,7 +14,7 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
 {
     private int _id;
     private readonly IProgressInfoAdapter _progressInfoAdapter;
-    private Container components = (Container)null;
+    private Container components = null;
     internal Panel Panel2;
     private DevExpress.XtraEditors.MarqueeProgressBarControl marqueeProgressBarControl1;
     private DevExpress.XtraEditors.SimpleButton btnCancelar;
@@ -31,7 +31,7 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
     public FormCargoNovo(object id, ModoTela modo, ITelaGrid telaGrid)
     {
         this.InitializeComponent();
-        this._progressInfoAdapter = (IProgressInfoAdapter)new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
+        this._progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
         // A null or non-numeric id becomes 0, which Load treats as a new record and skips loading.
         this._id = id.ToIntOrZero();
         this.Modo = modo;
@@ -49,17 +49,17 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
             this.PopularDependencias();
             // A fresh Cargo is assigned before loading so that Incluir mode, where _id is 0, still
             // has an entity for PopularEntidade to fill.
-            this.Entidade = (object)new ELLEVIO.Model.Convencao.Cargo();
+            this.Entidade = new ELLEVIO.Model.Convencao.Cargo();
             if (this._id > 0)
             {
-                await this.CarregarEntidadeAsync((object)this._id);
+                await this.CarregarEntidadeAsync(this._id);
                 this.Popular();
             }
             // FinalizarOperacao runs before DesabilitarCampos, which makes the controls read-only
             // in Detalhes mode; there FinalizarOperacao also keeps Salvar disabled.
             this.FinalizarOperacao();
             if (this.Modo == ModoTela.Incluir || this.Modo == ModoTela.Editar)
-                this.ChangeFocus((Control)this.txtCodigo);
+                this.ChangeFocus(this.txtCodigo);
             else
                 this.DesabilitarCampos();
         }
@@ -67,7 +67,7 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         {
             this.FinalizarOperacao();
             TratadorDeErro.Instancia.Tratar(ex);
-            ((Form)this).Close();
+            this.Close();
         }
     }
 
@@ -92,13 +92,13 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
                 // In Incluir mode the dialog stays open for the next entry, so it needs a new
                 // Cargo; reusing the saved instance would make the next save write to that same
                 // object again.
-                this.Entidade = (object)new ELLEVIO.Model.Convencao.Cargo();
+                this.Entidade = new ELLEVIO.Model.Convencao.Cargo();
                 this.LimparCampos();
                 this.FinalizarOperacao();
-                this.ChangeFocus((Control)this.txtDescricao);
+                this.ChangeFocus(this.txtDescricao);
             }
             else
-                ((Form)this).Close();
+                this.Close();
         }
         catch (Exception ex)
         {
@@ -123,14 +123,14 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         if (id.ToIntOrZero() == 0)
             return;
         int cargoId = id.ToInt();
-        await Task.Run((Action)(() =>
+        await Task.Run(() =>
         {
             ELLEVIO.Business.Convencao.ControladorCargo consultar = new ELLEVIO.Business.Convencao.ControladorCargo();
             // Runs on a worker thread and assigns Entidade from there; the awaiting Load handler
             // reads it only after the task completes. If no Cargo matches the id, Entidade becomes
             // null and Popular then throws, which the Load catch reports before closing the form.
-            Entidade = ((object)consultar.Consultar().Where<ELLEVIO.Model.Convencao.Cargo>(x => x.CargoId == cargoId).FirstOrDefault<ELLEVIO.Model.Convencao.Cargo>());
-        }));
+            Entidade = consultar.Consultar().Where<ELLEVIO.Model.Convencao.Cargo>(x => x.CargoId == cargoId).FirstOrDefault<ELLEVIO.Model.Convencao.Cargo>();
+        });
     }
 
     public void PopularDependencias()
@@ -168,13 +168,13 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         // A description of only whitespace counts as empty. Sigla is optional and is not checked.
         if (!this.txtDescricao.Text.Trim().Equals(string.Empty))
             return true;
-        this.ChangeFocus((Control)this.txtDescricao);
+        this.ChangeFocus(this.txtDescricao);
         return false;
     }
 
     public async Task SalvarAsync(object entidade)
     {
-        await Task.Run((Action)(() => new ELLEVIO.Business.Convencao.ControladorCargo().Salvar(entidade as ELLEVIO.Model.Convencao.Cargo)));
+        await Task.Run(() => new ELLEVIO.Business.Convencao.ControladorCargo().Salvar(entidade as ELLEVIO.Model.Convencao.Cargo));
     }
 
     /// <summary>
@@ -229,8 +229,8 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
         ((ISupportInitialize)this.marqueeProgressBarControl1.Properties).BeginInit();
         ((ISupportInitialize)this.xtraTabControl1).BeginInit();
-        ((Control)this.xtraTabControl1).SuspendLayout();
-        ((Control)this.xtraTabPage1).SuspendLayout();
+        this.xtraTabControl1.SuspendLayout();
+        this.xtraTabPage1.SuspendLayout();
         ((ISupportInitialize)this.txtCodigo.Properties).BeginInit();
         ((ISupportInitialize)this.txtSigla.Properties).BeginInit();
         ((ISupportInitialize)this.txtDescricao.Properties).BeginInit();
@@ -242,7 +242,7 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         this.Panel2.Size = new System.Drawing.Size(480, 1);
         this.Panel2.TabIndex = 77;
         this.marqueeProgressBarControl1.Dock = DockStyle.Top;
-        this.marqueeProgressBarControl1.EditValue = (object)0;
+        this.marqueeProgressBarControl1.EditValue = 0;
         this.marqueeProgressBarControl1.Location = new System.Drawing.Point(0, 1);
         this.marqueeProgressBarControl1.Name = "marqueeProgressBarControl1";
         this.marqueeProgressBarControl1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -275,12 +275,12 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         {
             this.xtraTabPage1
         });
-        ((Control)this.xtraTabPage1).Controls.Add((Control)this.txtCodigo);
-        ((Control)this.xtraTabPage1).Controls.Add((Control)this.txtSigla);
-        ((Control)this.xtraTabPage1).Controls.Add((Control)this.txtDescricao);
-        ((Control)this.xtraTabPage1).Controls.Add((Control)this.labelControl3);
-        ((Control)this.xtraTabPage1).Controls.Add((Control)this.labelControl2);
-        ((Control)this.xtraTabPage1).Controls.Add((Control)this.labelControl1);
+        this.xtraTabPage1.Controls.Add(this.txtCodigo);
+        this.xtraTabPage1.Controls.Add(this.txtSigla);
+        this.xtraTabPage1.Controls.Add(this.txtDescricao);
+        this.xtraTabPage1.Controls.Add(this.labelControl3);
+        this.xtraTabPage1.Controls.Add(this.labelControl2);
+        this.xtraTabPage1.Controls.Add(this.labelControl1);
         this.xtraTabPage1.Name = "xtraTabPage1";
         this.xtraTabPage1.Size = new System.Drawing.Size(455, 141);
         this.xtraTabPage1.Text = "Geral";
@@ -325,11 +325,11 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
         this.AutoScaleMode = AutoScaleMode.Font;
         this.ClientSize = new System.Drawing.Size(480, 199);
-        this.Controls.Add((Control)this.xtraTabControl1);
-        this.Controls.Add((Control)this.btnCancelar);
-        this.Controls.Add((Control)this.btnSalvar);
-        this.Controls.Add((Control)this.marqueeProgressBarControl1);
-        this.Controls.Add((Control)this.Panel2);
+        this.Controls.Add(this.xtraTabControl1);
+        this.Controls.Add(this.btnCancelar);
+        this.Controls.Add(this.btnSalvar);
+        this.Controls.Add(this.marqueeProgressBarControl1);
+        this.Controls.Add(this.Panel2);
         this.FormBorderStyle = FormBorderStyle.FixedSingle;
         this.IconOptions.Icon = (Icon)componentResourceManager.GetObject("FormCargoNovo.IconOptions.Icon");
         this.IconOptions.Image = (Image)componentResourceManager.GetObject("FormCargoNovo.IconOptions.Image");
@@ -342,9 +342,9 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         this.Load += new EventHandler(this.FormCargoNovo_Load);
         ((ISupportInitialize)this.marqueeProgressBarControl1.Properties).EndInit();
         ((ISupportInitialize)this.xtraTabControl1).EndInit();
-        ((Control)this.xtraTabControl1).ResumeLayout(false);
-        ((Control)this.xtraTabPage1).ResumeLayout(false);
-        ((Control)this.xtraTabPage1).PerformLayout();
+        this.xtraTabControl1.ResumeLayout(false);
+        this.xtraTabPage1.ResumeLayout(false);
+        this.xtraTabPage1.PerformLayout();
         ((ISupportInitialize)this.txtCodigo.Properties).EndInit();
         ((ISupportInitialize)this.txtSigla.Properties).EndInit();
         ((ISupportInitialize)this.txtDescricao.Properties).EndInit();

@@ -25,7 +25,7 @@ namespace ELLEVIO.UI.Convencao
         public FormProfissaoNovo(object id, ModoTela modo, ITelaGrid telaGrid)
         {
             this.InitializeComponent();
-            this._progressInfoAdapter = (IProgressInfoAdapter)new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
+            this._progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
             this._id = id.ToIntOrZero();
             this.Modo = modo;
             this.TelaGrid = telaGrid;
@@ -58,7 +58,7 @@ namespace ELLEVIO.UI.Convencao
                 }
                 this.FinalizarOperacao();
                 if (this.Modo == ModoTela.Inserir || this.Modo == ModoTela.Alterar)
-                    this.ChangeFocus((Control)this.txtDescricao);
+                    this.ChangeFocus(this.txtDescricao);
                 else
                     this.DesabilitarCampos();
             }
@@ -97,7 +97,7 @@ namespace ELLEVIO.UI.Convencao
                     // FinalizarOperacao runs here only in insert mode; the Close in the other
                     // branch ends the form instead.
                     this.FinalizarOperacao();
-                    this.ChangeFocus((Control)this.txtDescricao);
+                    this.ChangeFocus(this.txtDescricao);
                 }
                 else
                     this.Close();
@@ -122,7 +122,7 @@ namespace ELLEVIO.UI.Convencao
                 return;
             // Reads this._id rather than the id argument, so the argument only decides whether the
             // query runs at all.
-            await Task.Run((Action)(() => this.Entidade = (object)new ControladorProfissao().ConsultarPorId(this._id)));
+            await Task.Run((Action)(() => this.Entidade = new ControladorProfissao().ConsultarPorId(this._id)));
         }
 
         public void PopularDependencias()
@@ -134,8 +134,8 @@ namespace ELLEVIO.UI.Convencao
             Profissao entidade = this.Entidade as Profissao;
             // Codes are shown with at least three digits, e.g. 7 becomes "007" and 1234 stays
             // "1234".
-            this.txtCodigo.EditValue = (object)entidade.ProfissaoId.ToString("000");
-            this.txtDescricao.EditValue = (object)entidade.Descricao;
+            this.txtCodigo.EditValue = entidade.ProfissaoId.ToString("000");
+            this.txtDescricao.EditValue = entidade.Descricao;
         }
 
         public void PopularEntidade() => (this.Entidade as Profissao).Descricao = this.txtDescricao.EditValue.ToString();
@@ -147,7 +147,7 @@ namespace ELLEVIO.UI.Convencao
             this.Controls.MakeAllDXControlsReadOnly();
         }
 
-        public void LimparCampos() => this.txtDescricao.EditValue = (object)string.Empty;
+        public void LimparCampos() => this.txtDescricao.EditValue = string.Empty;
 
         public bool Validar()
         {
@@ -155,13 +155,13 @@ namespace ELLEVIO.UI.Convencao
             if (!this.txtDescricao.Text.Trim().Equals(string.Empty))
                 return true;
             CustomMessageBox.Instance.ShowWarningMessage("Informe a descrição da profissão.");
-            this.ChangeFocus((Control)this.txtDescricao);
+            this.ChangeFocus(this.txtDescricao);
             return false;
         }
 
         public async Task SalvarAsync(object entidade)
         {
-            await Task.Run((Action)(() => new ControladorProfissao().Salvar(entidade as Profissao)));
+            await Task.Run(() => new ControladorProfissao().Salvar(entidade as Profissao));
         }
 
         public void IniciarOperacao()
@@ -225,18 +225,18 @@ namespace ELLEVIO.UI.Convencao
             this.xtraTabControl1.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top;
             this.xtraTabControl1.Location = new System.Drawing.Point(12, 15);
             this.xtraTabControl1.Name = "xtraTabControl1";
-            this.xtraTabControl1.SelectedTabPage = (XtraTabPage)this.xtraTabPage1;
+            this.xtraTabControl1.SelectedTabPage = this.xtraTabPage1;
             this.xtraTabControl1.ShowTabHeader = DevExpress.Utils.DefaultBoolean.True;
             this.xtraTabControl1.Size = new System.Drawing.Size(508, 151);
             this.xtraTabControl1.TabIndex = 0;
             this.xtraTabControl1.TabPages.AddRange(new XtraTabPage[1]
             {
-        (XtraTabPage) this.xtraTabPage1
+        this.xtraTabPage1
             });
-            this.xtraTabPage1.Controls.Add((Control)this.txtDescricao);
-            this.xtraTabPage1.Controls.Add((Control)this.labelControl2);
-            this.xtraTabPage1.Controls.Add((Control)this.txtCodigo);
-            this.xtraTabPage1.Controls.Add((Control)this.labelControl1);
+            this.xtraTabPage1.Controls.Add(this.txtDescricao);
+            this.xtraTabPage1.Controls.Add(this.labelControl2);
+            this.xtraTabPage1.Controls.Add(this.txtCodigo);
+            this.xtraTabPage1.Controls.Add(this.labelControl1);
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage1.Size = new System.Drawing.Size(506, 149);
             this.xtraTabPage1.Text = "Geral";
@@ -263,7 +263,7 @@ namespace ELLEVIO.UI.Convencao
             this.txtCodigo.Size = new System.Drawing.Size(54, 28);
             this.txtCodigo.TabIndex = 1;
             this.txtCodigo.TabStop = false;
-            this.txtCodigo.Tag = (object)"|";
+            this.txtCodigo.Tag = "|";
             this.labelControl1.Location = new System.Drawing.Point(16, 16);
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(33, 13);
@@ -284,7 +284,7 @@ namespace ELLEVIO.UI.Convencao
             this.btnSalvar.Text = "&Salvar";
             this.btnSalvar.Click += new EventHandler(this.btnSalvar_Click);
             this.marqueeProgressBarControl1.Dock = DockStyle.Top;
-            this.marqueeProgressBarControl1.EditValue = (object)0;
+            this.marqueeProgressBarControl1.EditValue = 0;
             this.marqueeProgressBarControl1.Location = new System.Drawing.Point(0, 1);
             this.marqueeProgressBarControl1.Name = "marqueeProgressBarControl1";
             this.marqueeProgressBarControl1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -295,11 +295,11 @@ namespace ELLEVIO.UI.Convencao
             this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(531, 206);
-            this.Controls.Add((Control)this.marqueeProgressBarControl1);
-            this.Controls.Add((Control)this.btnCancelar);
-            this.Controls.Add((Control)this.btnSalvar);
-            this.Controls.Add((Control)this.xtraTabControl1);
-            this.Controls.Add((Control)this.Panel2);
+            this.Controls.Add(this.marqueeProgressBarControl1);
+            this.Controls.Add(this.btnCancelar);
+            this.Controls.Add(this.btnSalvar);
+            this.Controls.Add(this.xtraTabControl1);
+            this.Controls.Add(this.Panel2);
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.IconOptions.Icon = (System.Drawing.Icon)resources.GetObject("FormProfissaoNovo.IconOptions.Icon");
             this.IconOptions.Image = (System.Drawing.Image)resources.GetObject("FormProfissaoNovo.IconOptions.Image");
