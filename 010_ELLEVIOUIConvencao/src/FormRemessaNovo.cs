@@ -166,7 +166,7 @@ namespace ELLEVIO.UI.Convencao
             {
                 // Runs on a worker thread; only Entidade is set here, and the controls are filled
                 // afterwards on the UI thread by Popular.
-                Entidade = ((ControladorBase<ELLEVIO.Model.Convencao.Remessa>)(new ControladorRemessa())).ConsultarPorId(id.ToInt());
+                Entidade = new ControladorRemessa().ConsultarPorId(id.ToInt());
 
             });
         }
@@ -238,7 +238,7 @@ namespace ELLEVIO.UI.Convencao
         {
             await Task.Run(() =>
             {
-                ((ControladorBase<ELLEVIO.Model.Convencao.Remessa>)(new ControladorRemessa())).Salvar(entidade as ELLEVIO.Model.Convencao.Remessa);
+                new ControladorRemessa().Salvar(entidade as ELLEVIO.Model.Convencao.Remessa);
             });
         }
 
