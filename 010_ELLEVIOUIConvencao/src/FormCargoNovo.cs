@@ -125,11 +125,11 @@ public class FormCargoNovo : XtraForm, ITelaEdicao
         int cargoId = id.ToInt();
         await Task.Run(() =>
         {
-            ELLEVIO.Business.Convencao.ControladorCargo consultar = new ELLEVIO.Business.Convencao.ControladorCargo();
+            ELLEVIO.Business.Convencao.ControladorCargo controlador = new ELLEVIO.Business.Convencao.ControladorCargo();
             // Runs on a worker thread and assigns Entidade from there; the awaiting Load handler
             // reads it only after the task completes. If no Cargo matches the id, Entidade becomes
             // null and Popular then throws, which the Load catch reports before closing the form.
-            Entidade = consultar.Consultar().Where<ELLEVIO.Model.Convencao.Cargo>(x => x.CargoId == cargoId).FirstOrDefault<ELLEVIO.Model.Convencao.Cargo>();
+            Entidade = controlador.Consultar().Where<ELLEVIO.Model.Convencao.Cargo>(x => x.CargoId == cargoId).FirstOrDefault<ELLEVIO.Model.Convencao.Cargo>();
         });
     }
 
