@@ -114,8 +114,8 @@ public class FormRelatorioAniversariantes : XtraForm, ITelaRelatorio
             this.ChangeFocus(txtPeriodoInicial);
             return;
         }
-        // Selections are read here on the UI thread because sp runs on a worker thread and must
-        // not touch controls.
+        // Selections are read here on the UI thread because ListarAniversariantes runs on a worker
+        // thread and must not touch controls.
         _igreja = IgrejaLookupController.GetSelectedItem();
         _cargo = CargoLookupController.GetSelectedItem();
         btnVisualizar.Enabled = false;
@@ -179,9 +179,9 @@ public class FormRelatorioAniversariantes : XtraForm, ITelaRelatorio
     }
     public async System.Threading.Tasks.Task ProcessarAsync()
     {
-        await System.Threading.Tasks.Task.Run(sp);
+        await System.Threading.Tasks.Task.Run(ListarAniversariantes);
     }
-    private void sp()
+    private void ListarAniversariantes()
     {
         // A church or position left unselected is sent as id 0.
         _lista = new ControladorMembroDto().ListarAniversariantes(_igreja?.IgrejaId ?? 0, _cargo?.CargoId ?? 0, _periodo);
