@@ -121,8 +121,8 @@ namespace ELLEVIO.UI.Convencao
         /// </summary>
         public void AcionarRotinaInscricoes()
         {
-            var progressForm = new SelecionadorReuniaoDialog();
-            var reuniao = progressForm.Mostrar();
+            var selecionador = new SelecionadorReuniaoDialog();
+            var reuniao = selecionador.Mostrar();
             if (reuniao != null)
             {
 
@@ -377,8 +377,8 @@ namespace ELLEVIO.UI.Convencao
         /// </summary>
         public async System.Threading.Tasks.Task AcionarRotinaRelatorioResultadoReuniao()
         {
-            var progressForm = new SelecionadorReuniaoDialog();
-            var reuniao = progressForm.Mostrar();
+            var selecionador = new SelecionadorReuniaoDialog();
+            var reuniao = selecionador.Mostrar();
             if (reuniao != null)
             {
                 try
