@@ -138,7 +138,7 @@ namespace ELLEVIO.UI.Convencao
         /// Opens the enrollment screen for a meeting the caller already holds, skipping the picker.
         /// A null meeting returns quietly without opening anything.
         /// </summary>
-        public void AcionarRotinaInscricoes2(ELLEVIO.Model.Convencao.Dto.ReuniaoDto reuniao)
+        public void AcionarRotinaInscricoesDaReuniao(ELLEVIO.Model.Convencao.Dto.ReuniaoDto reuniao)
         {
             if (reuniao == null)
                 return;

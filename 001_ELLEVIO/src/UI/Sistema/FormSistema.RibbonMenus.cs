@@ -228,7 +228,7 @@ namespace ELLEVIO.UI.Sistema
 
                 // This runs on the UI thread after the await, so the registration screen is opened
                 // from the thread that owns the form.
-                MenusModuloConvencao.AcionarRotinaInscricoes2(reuniao);
+                MenusModuloConvencao.AcionarRotinaInscricoesDaReuniao(reuniao);
             }
             catch (Exception ex)
             {
