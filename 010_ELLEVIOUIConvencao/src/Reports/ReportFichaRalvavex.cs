@@ -233,7 +233,7 @@ namespace ELLEVIO.UI.Convencao.Reports
 					break;
 			}
 			lblCursoTeologico.Visible = true;
-			// NaoPossui hides the mark. Each other course puts it in its own column on row 0x7AA
+			// Nenhum hides the mark. Each other course puts it in its own column on row 0x7AA
 			// (1962).
 			switch (currentItem.CursoTeologia)
 			{
