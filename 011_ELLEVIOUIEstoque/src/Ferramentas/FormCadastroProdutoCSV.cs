@@ -49,7 +49,7 @@ namespace ELLEVIO.UI.Estoque.Ferramentas
             entrada.DepositoDestino = new Deposito() { DepositoId = 1 };
             entrada.PedidoOrigemId = null;
 
-            int id = 1;
+            int numeroLinha = 1;
             foreach (var linha in linhas)
             {
                 var colunas = linha.Split(';');
@@ -61,7 +61,7 @@ namespace ELLEVIO.UI.Estoque.Ferramentas
                     CustomMessageBox.Instance.ShowErrorMessage("Formato do arquivo inválido.");
                     return;
                 }
-                EscreverNoLog(string.Format("Importando linha {0:000}: {1}", id, linha));
+                EscreverNoLog(string.Format("Importando linha {0:000}: {1}", numeroLinha, linha));
                 // The unit symbol is trimmed and upper-cased, then matched exactly against the
                 // in-memory list.
                 var unidadeMedida = unidadesMedida.Where(x => x.Sigla == colunas[1].ToString().Trim().ToUpper()).FirstOrDefault();
@@ -94,7 +94,7 @@ namespace ELLEVIO.UI.Estoque.Ferramentas
                     entrada.AdicionarItem(null, entrada.DepositoDestino, entrada.Tipo, produto, quantidade, 1, 0, 0, 0, colunas[2].ToDecimal()*1);
                     EscreverNoLog(string.Format("Produto adicionado à entrada: {0:00000} - {1} - Quantidade: {2:n4}", produto.ProdutoId, produto.Descricao, quantidade));
                 }
-                id++;
+                numeroLinha++;
             }
             // The totals run after the loop so they cover every added item.
             entrada.ValorTotalProdutos = entrada.Itens.Sum(x => x.ValorTotal);
