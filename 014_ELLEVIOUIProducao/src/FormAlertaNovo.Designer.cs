@@ -132,7 +132,7 @@ namespace ELLEVIO.UI.Producao
             "Não"});
             this.cboRecorrente.Size = new System.Drawing.Size(74, 28);
             this.cboRecorrente.TabIndex = 10;
-            this.cboRecorrente.SelectedIndexChanged += new System.EventHandler(this.cboTipo_SelectedIndexChanged);
+            this.cboRecorrente.SelectedIndexChanged += new System.EventHandler(this.cboRecorrente_SelectedIndexChanged);
             // 
             // txtMensagem
             // 

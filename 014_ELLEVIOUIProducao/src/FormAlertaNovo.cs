@@ -324,7 +324,7 @@ namespace ELLEVIO.UI.Producao
         /// only for a recurring alert; every other place in the form relies on this same index
         /// mapping.
         /// </summary>
-        private void cboTipo_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboRecorrente_SelectedIndexChanged(object sender, EventArgs e)
         {
             txtIntervalo.Enabled = cboRecorrente.SelectedIndex == 0;
         }
