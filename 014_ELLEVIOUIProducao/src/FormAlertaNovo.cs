@@ -160,11 +160,11 @@ namespace ELLEVIO.UI.Producao
 
             await Task.Run(() =>
             {
-                var numeroLancamento = id.ToInt();
+                var alertaId = id.ToInt();
                 var controlador = new ControladorAlerta();
                 // The filter runs on the full Consultar result on a worker thread; FirstOrDefault
                 // leaves Entidade null when no alert has this id.
-                Entidade = controlador.Consultar().Where(x => x.AlertaId == numeroLancamento).FirstOrDefault();
+                Entidade = controlador.Consultar().Where(x => x.AlertaId == alertaId).FirstOrDefault();
             });
         }
 
