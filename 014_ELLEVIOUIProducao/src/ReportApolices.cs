@@ -29,9 +29,9 @@ namespace ELLEVIO.UI.Producao
             labelTelefone.Text = apolice.TelefoneEmergencia.FormatarTelefone();
 
             // A new item report is built for each row, bound to that policy's own items.
-            var arquivo = new ReportApolicesItem();
-            arquivo.DataSource = apolice.Itens;
-            xrSubreport1.ReportSource = arquivo;
+            var relatorioItens = new ReportApolicesItem();
+            relatorioItens.DataSource = apolice.Itens;
+            xrSubreport1.ReportSource = relatorioItens;
 
             // The same label instances print every row, so each case sets both colours explicitly;
             // otherwise a red row would carry its colour into the rows after it.
