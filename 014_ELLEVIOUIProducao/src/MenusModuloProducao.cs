@@ -239,34 +239,34 @@ namespace ELLEVIO.UI.Producao
         {
             // The dialog receives this instance so it can reach Preferencias and ReportViewer
             // through the public properties. ShowDialog blocks until the user closes it.
-            FormRelatorioAtividades fra = new FormRelatorioAtividades(this);
-            fra.ShowDialog();
+            FormRelatorioAtividades form = new FormRelatorioAtividades(this);
+            form.ShowDialog();
         }
         public void AcionarRotinaRelatorioProducao()
         {
             // ShowDialog does not dispose the form when it closes, so the using block releases it
             // once the modal dialog returns.
-            using (FormRelatorioColheita fra = new FormRelatorioColheita(this))
+            using (FormRelatorioColheita form = new FormRelatorioColheita(this))
             {
-                fra.ShowDialog();
+                form.ShowDialog();
             }
         }
 
         public void AcionarRotinaRelatorioEPIs()
         {
-            FormRelatorioConsumoEPI fra = new FormRelatorioConsumoEPI(this);
-            fra.ShowDialog();
+            FormRelatorioConsumoEPI form = new FormRelatorioConsumoEPI(this);
+            form.ShowDialog();
         }
 
         public void AcionarRotinaRelatorioAbastecimentosEManutencoes()
         {
-            FormRelatorioAbastecimentosEManutencoes fra = new FormRelatorioAbastecimentosEManutencoes(this);
-            fra.ShowDialog();
+            FormRelatorioAbastecimentosEManutencoes form = new FormRelatorioAbastecimentosEManutencoes(this);
+            form.ShowDialog();
         }
         public void AcionarRotinaRelatorioPatrimonio()
         {
-            FormRelatorioPatrimonio fra = new FormRelatorioPatrimonio(this);
-            fra.ShowDialog();
+            FormRelatorioPatrimonio form = new FormRelatorioPatrimonio(this);
+            form.ShowDialog();
         }
 
         #endregion
