@@ -18,7 +18,7 @@ namespace ELLEVIO.UI.Convencao
             Etiqueta3Linha etiqueta = new Etiqueta3Linha();
             // MembroId 1913 marks a visitor: its lines come from inscricao.Visitante and show the
             // role instead of a member code.
-            if(inscricao.MembroId == 1913)
+            if(inscricao.EhVisitante)
             {
                 etiqueta.Linha1 = inscricao.Visitante.Nome;
                 etiqueta.Linha2 = inscricao.Visitante.Cidade + " - " + inscricao.Visitante.UF;

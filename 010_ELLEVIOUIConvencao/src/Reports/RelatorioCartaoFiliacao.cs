@@ -19,8 +19,9 @@ namespace ELLEVIO.UI.Convencao.Reports
         {
             if (inscricao == null) return;
 
-            // This member id is refused with a business-rule exception before any query runs.
-            if (inscricao.MembroId == 1913)
+            // A visitor's registration is refused with a business-rule exception before any query
+            // runs.
+            if (inscricao.EhVisitante)
                 throw new RegraDeNegocioException("Selecione um membro NÃO visitante para a emissão do cartão de filiação.");
 
             Inscricao inscricaoCompleta = null;
