@@ -39,7 +39,7 @@ namespace ELLEVIO.UI.Financeiro
       ITelaGrid telaGrid = null)
         {
             this.InitializeComponent();
-            this._progressInfoAdapter = (IProgressInfoAdapter)new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
+            this._progressInfoAdapter = new DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
             this._id = id.ToIntOrZero();
             this.Modo = modo;
             this.TelaGrid = telaGrid;
@@ -54,10 +54,10 @@ namespace ELLEVIO.UI.Financeiro
             {
                 await this.CarregarDependenciasAsync();
                 this.PopularDependencias();
-                this.Entidade = (object)new ELLEVIO.Model.Financeiro.Subnivel2();
+                this.Entidade = new ELLEVIO.Model.Financeiro.Subnivel2();
                 if (this._id > 0)
                 {
-                    await this.CarregarEntidadeAsync((object)(int)this._id);
+                    await this.CarregarEntidadeAsync(this._id);
                     this.Popular();
                 }
                 // Runs before DesabilitarCampos so view mode ends with only the close button
@@ -65,7 +65,7 @@ namespace ELLEVIO.UI.Financeiro
                 this.FinalizarOperacao();
                 if (this.Modo == ModoTela.Novo || this.Modo == ModoTela.Alterar)
                 {
-                    FormExtensions.ChangeFocus((Form)this, (Control)this.txtNome);
+                    FormExtensions.ChangeFocus(this, this.txtNome);
                 }
                 else
                 {
@@ -95,27 +95,25 @@ namespace ELLEVIO.UI.Financeiro
             try
             {
                 this.PopularEntidade();
-                await this.SalvarAsync((object)this.Entidade);
+                await this.SalvarAsync(this.Entidade);
                 // Set only after a successful save; a failed save leaves it unchanged.
                 this.DadosModificados = true;
                 if (this.TelaGrid != null)
                 {
-                    ITelaGrid telaGrid = this.TelaGrid;
                     // The calling list is refreshed before the form is cleared or closed, so it
                     // already shows the saved row.
-                    await telaGrid.AtualizarAsync();
-                    telaGrid = (ITelaGrid)null;
+                    await this.TelaGrid.AtualizarAsync();
                 }
                 if (this.Modo == ModoTela.Novo)
                 {
                     // Create mode keeps the dialog open for the next entry; a new instance is
                     // needed so the next save does not act on the one just saved.
-                    this.Entidade = (object)new ELLEVIO.Model.Financeiro.Subnivel2();
+                    this.Entidade = new ELLEVIO.Model.Financeiro.Subnivel2();
                     // Clears the code as well as the name, since the new instance has no code
                     // until it is saved.
                     this.LimparCampos();
                     this.FinalizarOperacao();
-                    FormExtensions.ChangeFocus((Form)this, (Control)this.txtNome);
+                    FormExtensions.ChangeFocus(this, this.txtNome);
                 }
                 else
                 {
@@ -137,24 +135,24 @@ namespace ELLEVIO.UI.Financeiro
         public object Id { get; private set; }
         public async System.Threading.Tasks.Task CarregarDependenciasAsync()
         {
-            int num = await System.Threading.Tasks.Task.FromResult<int>(0);
+            await System.Threading.Tasks.Task.FromResult<int>(0);
         }
         public async System.Threading.Tasks.Task CarregarEntidadeAsync(
           object id)
         {
             // Zero means no id was given, so no lookup is made and Entidade stays the blank
             // Subnivel2 set by Form_Load.
-            if ((int)id.ToIntOrZero() == 0)
+            if (id.ToIntOrZero() == 0)
             {
                 return;
             }
-            await System.Threading.Tasks.Task.Run((Action)(() =>
+            await System.Threading.Tasks.Task.Run(() =>
             {
-                int intOrZero = id.ToIntOrZero();
+                int codigo = id.ToIntOrZero();
                 // Runs on a worker thread. If no row has this NivelId, Entidade becomes null and
                 // Popular, called right after, dereferences it.
-                this.Entidade = (object)new ControladorSubnivel2().Consultar().Where<ELLEVIO.Model.Financeiro.Subnivel2>(x => x.NivelId == intOrZero).FirstOrDefault<ELLEVIO.Model.Financeiro.Subnivel2>();
-            }));
+                this.Entidade = new ControladorSubnivel2().Consultar().Where<ELLEVIO.Model.Financeiro.Subnivel2>(x => x.NivelId == codigo).FirstOrDefault<ELLEVIO.Model.Financeiro.Subnivel2>();
+            });
         }
         public void PopularDependencias()
         {
@@ -164,8 +162,8 @@ namespace ELLEVIO.UI.Financeiro
             ELLEVIO.Model.Financeiro.Subnivel2 entidade = this.Entidade as ELLEVIO.Model.Financeiro.Subnivel2;
             // The code always shows three digits, left-padded with zeros: a NivelId of 7 is shown
             // as "007".
-            this.txtCodigo.EditValue = (object)entidade.NivelId.ToString("000");
-            this.txtNome.EditValue = (object)entidade.Nome;
+            this.txtCodigo.EditValue = entidade.NivelId.ToString("000");
+            this.txtNome.EditValue = entidade.Nome;
         }
         public void PopularEntidade()
         {
@@ -177,8 +175,8 @@ namespace ELLEVIO.UI.Financeiro
         }
         public void LimparCampos()
         {
-            this.txtCodigo.EditValue = (object)string.Empty;
-            this.txtNome.EditValue = (object)string.Empty;
+            this.txtCodigo.EditValue = string.Empty;
+            this.txtNome.EditValue = string.Empty;
         }
         public bool Validar()
         {
@@ -187,20 +185,20 @@ namespace ELLEVIO.UI.Financeiro
             if (this.txtNome.Text.Trim().Equals(string.Empty))
             {
                 CustomMessageBox.Instance.ShowWarningMessage("Informe o nome.");
-                FormExtensions.ChangeFocus((Form)this, (Control)this.txtNome);
+                FormExtensions.ChangeFocus(this, this.txtNome);
                 return false;
             }
             return true;
         }
         public async System.Threading.Tasks.Task SalvarAsync(object entidade)
         {
-            await System.Threading.Tasks.Task.Run((Action)(() =>
+            await System.Threading.Tasks.Task.Run(() =>
             {
                 new ControladorSubnivel2().Salvar(entidade as ELLEVIO.Model.Financeiro.Subnivel2);
                 // The id is read after Salvar returns, so in create mode it holds the key Salvar
                 // assigned to the new row.
-                this.Id = (object)(entidade as ELLEVIO.Model.Financeiro.Subnivel2).NivelId;
-            }));
+                this.Id = (entidade as ELLEVIO.Model.Financeiro.Subnivel2).NivelId;
+            });
         }
         public void IniciarOperacao()
         {

@@ -46,7 +46,7 @@ namespace ELLEVIO.UI.Financeiro
             ELLEVIO.UI.Shared.ITelaGrid telaGrid = null)
         {
             InitializeComponent();
-            this._progressInfoAdapter = (ELLEVIO.UI.Shared.IProgressInfoAdapter)new ELLEVIO.UI.Shared.DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
+            this._progressInfoAdapter = new ELLEVIO.UI.Shared.DXDialogMarqueeProgressBarAdapter(this.marqueeProgressBarControl1);
 
             // A null or non-numeric id becomes 0, which Form_Load treats as a new record, so
             // nothing is loaded.
@@ -73,7 +73,7 @@ namespace ELLEVIO.UI.Financeiro
 
                 if (this._id > 0)
                 {
-                    await this.CarregarEntidadeAsync((object)this._id);
+                    await this.CarregarEntidadeAsync(this._id);
                     this.Popular();
                 }
 
@@ -82,7 +82,7 @@ namespace ELLEVIO.UI.Financeiro
                 this.FinalizarOperacao();
 
                 if (this.Modo == ELLEVIO.UI.Shared.ModoTela.Incluindo || this.Modo == ELLEVIO.UI.Shared.ModoTela.Editando)
-                    this.ChangeFocus((Control)this.txtNome);
+                    this.ChangeFocus(this.txtNome);
                 else
                     this.DesabilitarCampos();
             }
@@ -111,7 +111,7 @@ namespace ELLEVIO.UI.Financeiro
             {
                 int codigo = ObjectExtensions.ToIntOrZero(id);
 
-                this.Entidade = new ELLEVIO.Business.Financeiro.ControladorSubnivel3().Consultar().Where<ELLEVIO.Model.Financeiro.Subnivel3>((System.Linq.Expressions.Expression<Func<ELLEVIO.Model.Financeiro.Subnivel3, bool>>)(x => x.NivelId == codigo)).FirstOrDefault<ELLEVIO.Model.Financeiro.Subnivel3>();
+                this.Entidade = new ELLEVIO.Business.Financeiro.ControladorSubnivel3().Consultar().Where<ELLEVIO.Model.Financeiro.Subnivel3>(x => x.NivelId == codigo).FirstOrDefault<ELLEVIO.Model.Financeiro.Subnivel3>();
             });
         }
 
@@ -124,8 +124,8 @@ namespace ELLEVIO.UI.Financeiro
         {
             ELLEVIO.Model.Financeiro.Subnivel3 entidadeEspecifica = this.Entidade as ELLEVIO.Model.Financeiro.Subnivel3;
             // The code is padded to three digits, so 7 shows as "007".
-            this.txtCodigo.EditValue = (object)entidadeEspecifica.NivelId.ToString("000");
-            this.txtNome.EditValue = (object)entidadeEspecifica.Nome;
+            this.txtCodigo.EditValue = entidadeEspecifica.NivelId.ToString("000");
+            this.txtNome.EditValue = entidadeEspecifica.Nome;
 
             return;
         }
@@ -144,34 +144,34 @@ namespace ELLEVIO.UI.Financeiro
 
         public void LimparCampos()
         {
-            this.txtCodigo.EditValue = (object)string.Empty;
-            this.txtNome.EditValue = (object)string.Empty;
+            this.txtCodigo.EditValue = string.Empty;
+            this.txtNome.EditValue = string.Empty;
         }
 
         public bool Validar()
         {
-            bool flag = true;
+            bool valido = true;
             // A name made only of spaces counts as empty. The check needs no upper-case step,
             // because txtNome already forces upper case and a 40 character limit.
             if (this.txtNome.Text.Trim().Equals(string.Empty))
             {
                 ELLEVIO.Shared.Services.CustomMessageBox.Instance.ShowWarningMessage("Informe o nome.");
-                this.ChangeFocus((Control)this.txtNome);
-                flag = false;
+                this.ChangeFocus(this.txtNome);
+                valido = false;
             }
 
-            return flag;
+            return valido;
         }
 
         public async Task SalvarAsync(object entidade)
         {
-            await Task.Run((System.Action)(() =>
+            await Task.Run(() =>
             {
                 new ELLEVIO.Business.Financeiro.ControladorSubnivel3().Salvar(entidade as ELLEVIO.Model.Financeiro.Subnivel3);
                 // Id is read after Salvar, so on an insert it holds whatever NivelId the save left
                 // on the entity.
-                this.Id = (object)(entidade as ELLEVIO.Model.Financeiro.Subnivel3).NivelId;
-            }));
+                this.Id = (entidade as ELLEVIO.Model.Financeiro.Subnivel3).NivelId;
+            });
 
             return;
         }
@@ -221,10 +221,10 @@ namespace ELLEVIO.UI.Financeiro
                 {
                     // In insert mode each save starts a new entity, so the next save adds another
                     // row instead of overwriting the one just saved.
-                    this.Entidade = (object)new ELLEVIO.Model.Financeiro.Subnivel3();
+                    this.Entidade = new ELLEVIO.Model.Financeiro.Subnivel3();
                     this.LimparCampos();
                     this.FinalizarOperacao();
-                    this.ChangeFocus((Control)this.txtNome);
+                    this.ChangeFocus(this.txtNome);
                 }
                 else
                     this.Close();
