@@ -291,36 +291,36 @@ namespace ELLEVIO.UI.Financeiro
       {
         this.pageGeral
       });
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.cboClassificacaoTitulo);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl11);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.tabSessoes);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtParcela);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.lblParcela);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.ctlDestinatario);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.ctlPessoa);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl24);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtValor);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl10);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtDataVencimento);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtDestinatario);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl12);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtHistorico);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl9);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtDocumento);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.ctlDocumento);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl8);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtNotaFiscal);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl7);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtNumeroTitulo);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl6);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtPessoa);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl5);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.txtDataEmissao);
-      this.pageGeral.Controls.Add((System.Windows.Forms.Control) this.labelControl1);
+      this.pageGeral.Controls.Add(this.cboClassificacaoTitulo);
+      this.pageGeral.Controls.Add(this.labelControl11);
+      this.pageGeral.Controls.Add(this.tabSessoes);
+      this.pageGeral.Controls.Add(this.txtParcela);
+      this.pageGeral.Controls.Add(this.lblParcela);
+      this.pageGeral.Controls.Add(this.ctlDestinatario);
+      this.pageGeral.Controls.Add(this.ctlPessoa);
+      this.pageGeral.Controls.Add(this.labelControl24);
+      this.pageGeral.Controls.Add(this.txtValor);
+      this.pageGeral.Controls.Add(this.labelControl10);
+      this.pageGeral.Controls.Add(this.txtDataVencimento);
+      this.pageGeral.Controls.Add(this.txtDestinatario);
+      this.pageGeral.Controls.Add(this.labelControl12);
+      this.pageGeral.Controls.Add(this.txtHistorico);
+      this.pageGeral.Controls.Add(this.labelControl9);
+      this.pageGeral.Controls.Add(this.txtDocumento);
+      this.pageGeral.Controls.Add(this.ctlDocumento);
+      this.pageGeral.Controls.Add(this.labelControl8);
+      this.pageGeral.Controls.Add(this.txtNotaFiscal);
+      this.pageGeral.Controls.Add(this.labelControl7);
+      this.pageGeral.Controls.Add(this.txtNumeroTitulo);
+      this.pageGeral.Controls.Add(this.labelControl6);
+      this.pageGeral.Controls.Add(this.txtPessoa);
+      this.pageGeral.Controls.Add(this.labelControl5);
+      this.pageGeral.Controls.Add(this.txtDataEmissao);
+      this.pageGeral.Controls.Add(this.labelControl1);
       this.pageGeral.Name = "pageGeral";
       this.pageGeral.Size = new System.Drawing.Size(973, 630);
       this.pageGeral.Text = "Geral";
-      this.cboClassificacaoTitulo.EditValue = (object) "Recebimento";
+      this.cboClassificacaoTitulo.EditValue = "Recebimento";
       this.cboClassificacaoTitulo.EnterMoveNextControl = true;
       this.cboClassificacaoTitulo.Location = new System.Drawing.Point(15, 35);
       this.cboClassificacaoTitulo.Name = "cboClassificacaoTitulo";
@@ -332,8 +332,8 @@ namespace ELLEVIO.UI.Financeiro
       });
       this.cboClassificacaoTitulo.Properties.Items.AddRange(new object[2]
       {
-        (object) "Pagamento",
-        (object) "Recebimento"
+        "Pagamento",
+        "Recebimento"
       });
       this.cboClassificacaoTitulo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
       this.cboClassificacaoTitulo.Size = new System.Drawing.Size(101, 28);
@@ -358,23 +358,23 @@ namespace ELLEVIO.UI.Financeiro
         this.pageContabilidade,
         this.pageBaixas
       });
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.labelControl26);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.ctlLookupSafra);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.txtLookupSafra);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.btnAdicionarCusto);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.txtValorCusto);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.labelControl17);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.txtCentroResultado);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.ctlCentroResultado);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.labelControl3);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.ctlConta);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.txtConta);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.labelControl18);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.lblValorRestante);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.labelControl2);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.btnRemoverCusto);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.btnLimparCusto);
-      this.pageCusto.Controls.Add((System.Windows.Forms.Control) this.grdCusto);
+      this.pageCusto.Controls.Add(this.labelControl26);
+      this.pageCusto.Controls.Add(this.ctlLookupSafra);
+      this.pageCusto.Controls.Add(this.txtLookupSafra);
+      this.pageCusto.Controls.Add(this.btnAdicionarCusto);
+      this.pageCusto.Controls.Add(this.txtValorCusto);
+      this.pageCusto.Controls.Add(this.labelControl17);
+      this.pageCusto.Controls.Add(this.txtCentroResultado);
+      this.pageCusto.Controls.Add(this.ctlCentroResultado);
+      this.pageCusto.Controls.Add(this.labelControl3);
+      this.pageCusto.Controls.Add(this.ctlConta);
+      this.pageCusto.Controls.Add(this.txtConta);
+      this.pageCusto.Controls.Add(this.labelControl18);
+      this.pageCusto.Controls.Add(this.lblValorRestante);
+      this.pageCusto.Controls.Add(this.labelControl2);
+      this.pageCusto.Controls.Add(this.btnRemoverCusto);
+      this.pageCusto.Controls.Add(this.btnLimparCusto);
+      this.pageCusto.Controls.Add(this.grdCusto);
       this.pageCusto.Name = "pageCusto";
       this.pageCusto.Size = new System.Drawing.Size(934, 385);
       this.pageCusto.Text = "Cus&to - F9";
@@ -383,7 +383,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl26.Size = new System.Drawing.Size(26, 13);
       this.labelControl26.TabIndex = 6;
       this.labelControl26.Text = "Sa&fra";
-      this.ctlLookupSafra.EditValue = (object) "";
+      this.ctlLookupSafra.EditValue = "";
       this.ctlLookupSafra.EnterMoveNextControl = true;
       this.ctlLookupSafra.Location = new System.Drawing.Point(16, 88);
       this.ctlLookupSafra.Name = "ctlLookupSafra";
@@ -392,7 +392,7 @@ namespace ELLEVIO.UI.Financeiro
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
       this.ctlLookupSafra.Properties.NullText = "";
-      this.ctlLookupSafra.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridViewSafra;
+      this.ctlLookupSafra.Properties.PopupView = this.gridViewSafra;
       this.ctlLookupSafra.Size = new System.Drawing.Size(106, 28);
       this.ctlLookupSafra.TabIndex = 7;
       this.gridViewSafra.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[4]
@@ -453,7 +453,7 @@ namespace ELLEVIO.UI.Financeiro
       this.btnAdicionarCusto.TabIndex = 11;
       this.btnAdicionarCusto.Text = "&Adicionar";
       this.btnAdicionarCusto.Click += new System.EventHandler(this.btnAdicionarCusto_Click);
-      this.txtValorCusto.EditValue = (object) "0";
+      this.txtValorCusto.EditValue = "0";
       this.txtValorCusto.EnterMoveNextControl = true;
       this.txtValorCusto.Location = new System.Drawing.Point(561, 88);
       this.txtValorCusto.Name = "txtValorCusto";
@@ -462,8 +462,8 @@ namespace ELLEVIO.UI.Financeiro
       this.txtValorCusto.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtValorCusto.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtValorCusto.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtValorCusto.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.NumericMaskManager));
-      this.txtValorCusto.Properties.MaskSettings.Set("mask", (object) "n2");
+      this.txtValorCusto.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.NumericMaskManager));
+      this.txtValorCusto.Properties.MaskSettings.Set("mask", "n2");
       this.txtValorCusto.Size = new System.Drawing.Size(96, 28);
       this.txtValorCusto.TabIndex = 10;
       this.labelControl17.Location = new System.Drawing.Point(561, 69);
@@ -480,7 +480,7 @@ namespace ELLEVIO.UI.Financeiro
       this.txtCentroResultado.Size = new System.Drawing.Size(255, 28);
       this.txtCentroResultado.TabIndex = 5;
       this.txtCentroResultado.TabStop = false;
-      this.ctlCentroResultado.EditValue = (object) "";
+      this.ctlCentroResultado.EditValue = "";
       this.ctlCentroResultado.EnterMoveNextControl = true;
       this.ctlCentroResultado.Location = new System.Drawing.Point(561, 35);
       this.ctlCentroResultado.Name = "ctlCentroResultado";
@@ -488,14 +488,14 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlCentroResultado.Properties.DataSource = (object) this.bindingSourceCentros;
+      this.ctlCentroResultado.Properties.DataSource = this.bindingSourceCentros;
       this.ctlCentroResultado.Properties.DisplayMember = "CentroResultadoId";
       this.ctlCentroResultado.Properties.NullText = "";
-      this.ctlCentroResultado.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView8;
+      this.ctlCentroResultado.Properties.PopupView = this.gridView8;
       this.ctlCentroResultado.Properties.ValueMember = "CentroResultadoId";
       this.ctlCentroResultado.Size = new System.Drawing.Size(96, 28);
       this.ctlCentroResultado.TabIndex = 4;
-      this.bindingSourceCentros.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.CentroResultado);
+      this.bindingSourceCentros.DataSource = typeof (ELLEVIO.Model.Financeiro.CentroResultado);
       this.gridView8.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[7]
       {
         this.colCentroResultadoId,
@@ -579,7 +579,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl3.Size = new System.Drawing.Size(96, 13);
       this.labelControl3.TabIndex = 3;
       this.labelControl3.Text = "Centro de resultado";
-      this.ctlConta.EditValue = (object) "";
+      this.ctlConta.EditValue = "";
       this.ctlConta.EnterMoveNextControl = true;
       this.ctlConta.Location = new System.Drawing.Point(16, 35);
       this.ctlConta.Name = "ctlConta";
@@ -587,18 +587,18 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlConta.Properties.DataSource = (object) this.bindingSourceContas;
+      this.ctlConta.Properties.DataSource = this.bindingSourceContas;
       this.ctlConta.Properties.DisplayFormat.FormatString = "0000-0";
       this.ctlConta.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
       this.ctlConta.Properties.DisplayMember = "ContaId";
       this.ctlConta.Properties.EditFormat.FormatString = "0000-0";
       this.ctlConta.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
       this.ctlConta.Properties.NullText = "";
-      this.ctlConta.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView7;
+      this.ctlConta.Properties.PopupView = this.gridView7;
       this.ctlConta.Properties.ValueMember = "ContaId";
       this.ctlConta.Size = new System.Drawing.Size(106, 28);
       this.ctlConta.TabIndex = 1;
-      this.bindingSourceContas.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.Conta);
+      this.bindingSourceContas.DataSource = typeof (ELLEVIO.Model.Financeiro.Conta);
       this.gridView7.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[9]
       {
         this.colCodigoReduzido,
@@ -720,7 +720,7 @@ namespace ELLEVIO.UI.Financeiro
       this.btnLimparCusto.Text = "Limpar";
       this.btnLimparCusto.Click += new System.EventHandler(this.btnLimparCusto_Click);
       this.grdCusto.Cursor = Cursors.Default;
-      this.grdCusto.DataSource = (object) this.bindingSourceCusto;
+      this.grdCusto.DataSource = this.bindingSourceCusto;
       this.grdCusto.EmbeddedNavigator.Buttons.Append.Enabled = false;
       this.grdCusto.EmbeddedNavigator.Buttons.Append.Visible = false;
       this.grdCusto.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
@@ -738,16 +738,16 @@ namespace ELLEVIO.UI.Financeiro
       this.grdCusto.EmbeddedNavigator.ShowToolTips = false;
       this.grdCusto.Location = new System.Drawing.Point(16, 124);
       this.grdCusto.LookAndFeel.UseWindowsXPTheme = true;
-      this.grdCusto.MainView = (DevExpress.XtraGrid.Views.Base.BaseView) this.GridView1;
+      this.grdCusto.MainView = this.GridView1;
       this.grdCusto.Name = "grdCusto";
       this.grdCusto.Size = new System.Drawing.Size(900, 222);
       this.grdCusto.TabIndex = 12;
       this.grdCusto.UseEmbeddedNavigator = true;
       this.grdCusto.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
       {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.GridView1
+        this.GridView1
       });
-      this.bindingSourceCusto.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.Custo);
+      this.bindingSourceCusto.DataSource = typeof (ELLEVIO.Model.Financeiro.Custo);
       this.GridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[5]
       {
         this.colCodigoConta,
@@ -806,24 +806,24 @@ namespace ELLEVIO.UI.Financeiro
       this.colValor1.OptionsColumn.FixedWidth = true;
       this.colValor1.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[1]
       {
-        (DevExpress.XtraGrid.GridSummaryItem) new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Valor", "Total: {0:n2}")
+        new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Valor", "Total: {0:n2}")
       });
       this.colValor1.Visible = true;
       this.colValor1.VisibleIndex = 4;
       this.colValor1.Width = 120;
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.txtValorTotal);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.labelControl13);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.txtDescontos);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.labelControl4);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.txtJuros);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.labelControl16);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.txtDataQuitacao);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.labelControl25);
-      this.pagePagamento.Controls.Add((System.Windows.Forms.Control) this.groupControl2);
+      this.pagePagamento.Controls.Add(this.txtValorTotal);
+      this.pagePagamento.Controls.Add(this.labelControl13);
+      this.pagePagamento.Controls.Add(this.txtDescontos);
+      this.pagePagamento.Controls.Add(this.labelControl4);
+      this.pagePagamento.Controls.Add(this.txtJuros);
+      this.pagePagamento.Controls.Add(this.labelControl16);
+      this.pagePagamento.Controls.Add(this.txtDataQuitacao);
+      this.pagePagamento.Controls.Add(this.labelControl25);
+      this.pagePagamento.Controls.Add(this.groupControl2);
       this.pagePagamento.Name = "pagePagamento";
       this.pagePagamento.Size = new System.Drawing.Size(934, 385);
       this.pagePagamento.Text = "Dados do pa&gamento - F10";
-      this.txtValorTotal.EditValue = (object) "";
+      this.txtValorTotal.EditValue = "";
       this.txtValorTotal.EnterMoveNextControl = true;
       this.txtValorTotal.Location = new System.Drawing.Point(331, 35);
       this.txtValorTotal.Name = "txtValorTotal";
@@ -834,8 +834,8 @@ namespace ELLEVIO.UI.Financeiro
       this.txtValorTotal.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtValorTotal.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtValorTotal.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtValorTotal.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.NumericMaskManager));
-      this.txtValorTotal.Properties.MaskSettings.Set("mask", (object) "n2");
+      this.txtValorTotal.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.NumericMaskManager));
+      this.txtValorTotal.Properties.MaskSettings.Set("mask", "n2");
       this.txtValorTotal.Properties.ReadOnly = true;
       this.txtValorTotal.Size = new System.Drawing.Size(109, 28);
       this.txtValorTotal.TabIndex = 7;
@@ -845,7 +845,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl13.Size = new System.Drawing.Size(49, 13);
       this.labelControl13.TabIndex = 6;
       this.labelControl13.Text = "Valor total";
-      this.txtDescontos.EditValue = (object) "";
+      this.txtDescontos.EditValue = "";
       this.txtDescontos.EnterMoveNextControl = true;
       this.txtDescontos.Location = new System.Drawing.Point(216, 35);
       this.txtDescontos.Name = "txtDescontos";
@@ -856,8 +856,8 @@ namespace ELLEVIO.UI.Financeiro
       this.txtDescontos.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDescontos.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDescontos.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtDescontos.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.NumericMaskManager));
-      this.txtDescontos.Properties.MaskSettings.Set("mask", (object) "n2");
+      this.txtDescontos.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.NumericMaskManager));
+      this.txtDescontos.Properties.MaskSettings.Set("mask", "n2");
       this.txtDescontos.Size = new System.Drawing.Size(109, 28);
       this.txtDescontos.TabIndex = 5;
       this.txtDescontos.EditValueChanged += new System.EventHandler(this.txtDescontos_EditValueChanged);
@@ -866,7 +866,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl4.Size = new System.Drawing.Size(45, 13);
       this.labelControl4.TabIndex = 4;
       this.labelControl4.Text = "Desconto";
-      this.txtJuros.EditValue = (object) "";
+      this.txtJuros.EditValue = "";
       this.txtJuros.EnterMoveNextControl = true;
       this.txtJuros.Location = new System.Drawing.Point(101, 35);
       this.txtJuros.Name = "txtJuros";
@@ -877,8 +877,8 @@ namespace ELLEVIO.UI.Financeiro
       this.txtJuros.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtJuros.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtJuros.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtJuros.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.NumericMaskManager));
-      this.txtJuros.Properties.MaskSettings.Set("mask", (object) "n2");
+      this.txtJuros.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.NumericMaskManager));
+      this.txtJuros.Properties.MaskSettings.Set("mask", "n2");
       this.txtJuros.Size = new System.Drawing.Size(109, 28);
       this.txtJuros.TabIndex = 3;
       this.txtJuros.EditValueChanged += new System.EventHandler(this.txtJuros_EditValueChanged);
@@ -887,15 +887,15 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl16.Size = new System.Drawing.Size(26, 13);
       this.labelControl16.TabIndex = 2;
       this.labelControl16.Text = "Juros";
-      this.txtDataQuitacao.EditValue = (object) "";
+      this.txtDataQuitacao.EditValue = "";
       this.txtDataQuitacao.EnterMoveNextControl = true;
       this.txtDataQuitacao.Location = new System.Drawing.Point(16, 35);
       this.txtDataQuitacao.Name = "txtDataQuitacao";
       this.txtDataQuitacao.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDataQuitacao.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDataQuitacao.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtDataQuitacao.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.SimpleMaskManager));
-      this.txtDataQuitacao.Properties.MaskSettings.Set("mask", (object) "00/00/0000");
+      this.txtDataQuitacao.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.SimpleMaskManager));
+      this.txtDataQuitacao.Properties.MaskSettings.Set("mask", "00/00/0000");
       this.txtDataQuitacao.Size = new System.Drawing.Size(79, 28);
       this.txtDataQuitacao.TabIndex = 1;
       this.labelControl25.Location = new System.Drawing.Point(16, 16);
@@ -903,18 +903,18 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl25.Size = new System.Drawing.Size(23, 13);
       this.labelControl25.TabIndex = 0;
       this.labelControl25.Text = "&Data";
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.labelControl21);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.txtComplementoBancario);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.labelControl23);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.txtDataConciliacao);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.labelControl14);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.txtContaBancaria);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.ctlContaBancaria);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.txtDocumentoBancario);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.labelControl15);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.txtHistoricoBancario);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.ctlHistoricoBancario);
-      this.groupControl2.Controls.Add((System.Windows.Forms.Control) this.labelControl22);
+      this.groupControl2.Controls.Add(this.labelControl21);
+      this.groupControl2.Controls.Add(this.txtComplementoBancario);
+      this.groupControl2.Controls.Add(this.labelControl23);
+      this.groupControl2.Controls.Add(this.txtDataConciliacao);
+      this.groupControl2.Controls.Add(this.labelControl14);
+      this.groupControl2.Controls.Add(this.txtContaBancaria);
+      this.groupControl2.Controls.Add(this.ctlContaBancaria);
+      this.groupControl2.Controls.Add(this.txtDocumentoBancario);
+      this.groupControl2.Controls.Add(this.labelControl15);
+      this.groupControl2.Controls.Add(this.txtHistoricoBancario);
+      this.groupControl2.Controls.Add(this.ctlHistoricoBancario);
+      this.groupControl2.Controls.Add(this.labelControl22);
       this.groupControl2.Location = new System.Drawing.Point(16, 73);
       this.groupControl2.Name = "groupControl2";
       this.groupControl2.Size = new System.Drawing.Size(900, 233);
@@ -937,15 +937,15 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl23.Size = new System.Drawing.Size(69, 13);
       this.labelControl23.TabIndex = 10;
       this.labelControl23.Text = "Dt. conciliação";
-      this.txtDataConciliacao.EditValue = (object) "";
+      this.txtDataConciliacao.EditValue = "";
       this.txtDataConciliacao.EnterMoveNextControl = true;
       this.txtDataConciliacao.Location = new System.Drawing.Point(784, 168);
       this.txtDataConciliacao.Name = "txtDataConciliacao";
       this.txtDataConciliacao.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDataConciliacao.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDataConciliacao.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtDataConciliacao.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.SimpleMaskManager));
-      this.txtDataConciliacao.Properties.MaskSettings.Set("mask", (object) "00/00/0000");
+      this.txtDataConciliacao.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.SimpleMaskManager));
+      this.txtDataConciliacao.Properties.MaskSettings.Set("mask", "00/00/0000");
       this.txtDataConciliacao.Size = new System.Drawing.Size(93, 28);
       this.txtDataConciliacao.TabIndex = 11;
       this.txtDataConciliacao.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDataConciliacao_KeyDown);
@@ -963,7 +963,7 @@ namespace ELLEVIO.UI.Financeiro
       this.txtContaBancaria.Size = new System.Drawing.Size(764, 28);
       this.txtContaBancaria.TabIndex = 2;
       this.txtContaBancaria.TabStop = false;
-      this.ctlContaBancaria.EditValue = (object) "";
+      this.ctlContaBancaria.EditValue = "";
       this.ctlContaBancaria.EnterMoveNextControl = true;
       this.ctlContaBancaria.Location = new System.Drawing.Point(16, 62);
       this.ctlContaBancaria.Name = "ctlContaBancaria";
@@ -971,14 +971,14 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlContaBancaria.Properties.DataSource = (object) this.bindingSourceContasBancarias;
+      this.ctlContaBancaria.Properties.DataSource = this.bindingSourceContasBancarias;
       this.ctlContaBancaria.Properties.DisplayMember = "Numero";
       this.ctlContaBancaria.Properties.NullText = "";
-      this.ctlContaBancaria.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView2;
+      this.ctlContaBancaria.Properties.PopupView = this.gridView2;
       this.ctlContaBancaria.Properties.ValueMember = "Numero";
       this.ctlContaBancaria.Size = new System.Drawing.Size(91, 28);
       this.ctlContaBancaria.TabIndex = 1;
-      this.bindingSourceContasBancarias.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.ContaBancaria);
+      this.bindingSourceContasBancarias.DataSource = typeof (ELLEVIO.Model.Financeiro.ContaBancaria);
       this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[8]
       {
         this.colNumero,
@@ -1082,7 +1082,7 @@ namespace ELLEVIO.UI.Financeiro
       this.txtHistoricoBancario.Size = new System.Drawing.Size(764, 28);
       this.txtHistoricoBancario.TabIndex = 5;
       this.txtHistoricoBancario.TabStop = false;
-      this.ctlHistoricoBancario.EditValue = (object) "";
+      this.ctlHistoricoBancario.EditValue = "";
       this.ctlHistoricoBancario.EnterMoveNextControl = true;
       this.ctlHistoricoBancario.Location = new System.Drawing.Point(16, 115);
       this.ctlHistoricoBancario.Name = "ctlHistoricoBancario";
@@ -1090,14 +1090,14 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlHistoricoBancario.Properties.DataSource = (object) this.bindingSourceHistoricos;
+      this.ctlHistoricoBancario.Properties.DataSource = this.bindingSourceHistoricos;
       this.ctlHistoricoBancario.Properties.DisplayMember = "HistoricoId";
       this.ctlHistoricoBancario.Properties.NullText = "";
-      this.ctlHistoricoBancario.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView5;
+      this.ctlHistoricoBancario.Properties.PopupView = this.gridView5;
       this.ctlHistoricoBancario.Properties.ValueMember = "HistoricoId";
       this.ctlHistoricoBancario.Size = new System.Drawing.Size(91, 28);
       this.ctlHistoricoBancario.TabIndex = 4;
-      this.bindingSourceHistoricos.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.Historico);
+      this.bindingSourceHistoricos.DataSource = typeof (ELLEVIO.Model.Financeiro.Historico);
       this.gridView5.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[2]
       {
         this.gridColumn10,
@@ -1129,17 +1129,17 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl22.Size = new System.Drawing.Size(41, 13);
       this.labelControl22.TabIndex = 3;
       this.labelControl22.Text = "Histórico";
-      this.pageContabilidade.Controls.Add((System.Windows.Forms.Control) this.ctlImovel);
-      this.pageContabilidade.Controls.Add((System.Windows.Forms.Control) this.txtImovel);
-      this.pageContabilidade.Controls.Add((System.Windows.Forms.Control) this.labelControl19);
-      this.pageContabilidade.Controls.Add((System.Windows.Forms.Control) this.txtDescricaoClassificacao);
-      this.pageContabilidade.Controls.Add((System.Windows.Forms.Control) this.ctlClassificacaoContabil);
-      this.pageContabilidade.Controls.Add((System.Windows.Forms.Control) this.labelControl20);
+      this.pageContabilidade.Controls.Add(this.ctlImovel);
+      this.pageContabilidade.Controls.Add(this.txtImovel);
+      this.pageContabilidade.Controls.Add(this.labelControl19);
+      this.pageContabilidade.Controls.Add(this.txtDescricaoClassificacao);
+      this.pageContabilidade.Controls.Add(this.ctlClassificacaoContabil);
+      this.pageContabilidade.Controls.Add(this.labelControl20);
       this.pageContabilidade.Name = "pageContabilidade";
       this.pageContabilidade.PageVisible = false;
       this.pageContabilidade.Size = new System.Drawing.Size(934, 385);
       this.pageContabilidade.Text = "Conta&bilidade - F11";
-      this.ctlImovel.EditValue = (object) "";
+      this.ctlImovel.EditValue = "";
       this.ctlImovel.EnterMoveNextControl = true;
       this.ctlImovel.Location = new System.Drawing.Point(16, 88);
       this.ctlImovel.Name = "ctlImovel";
@@ -1147,14 +1147,14 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlImovel.Properties.DataSource = (object) this.bindingSource2;
+      this.ctlImovel.Properties.DataSource = this.bindingSource2;
       this.ctlImovel.Properties.DisplayMember = "ImovelId";
       this.ctlImovel.Properties.NullText = "";
-      this.ctlImovel.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView10;
+      this.ctlImovel.Properties.PopupView = this.gridView10;
       this.ctlImovel.Properties.ValueMember = "ImovelId";
       this.ctlImovel.Size = new System.Drawing.Size(85, 28);
       this.ctlImovel.TabIndex = 8;
-      this.bindingSource2.DataSource = (object) typeof (ELLEVIO.Model.Contabilidade.Imovel);
+      this.bindingSource2.DataSource = typeof (ELLEVIO.Model.Contabilidade.Imovel);
       this.gridView10.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[9]
       {
         this.colImovelId,
@@ -1260,7 +1260,7 @@ namespace ELLEVIO.UI.Financeiro
       this.txtDescricaoClassificacao.Size = new System.Drawing.Size(813, 28);
       this.txtDescricaoClassificacao.TabIndex = 3;
       this.txtDescricaoClassificacao.TabStop = false;
-      this.ctlClassificacaoContabil.EditValue = (object) "";
+      this.ctlClassificacaoContabil.EditValue = "";
       this.ctlClassificacaoContabil.EnterMoveNextControl = true;
       this.ctlClassificacaoContabil.Location = new System.Drawing.Point(16, 35);
       this.ctlClassificacaoContabil.Name = "ctlClassificacaoContabil";
@@ -1268,14 +1268,14 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlClassificacaoContabil.Properties.DataSource = (object) this.bindingSourceClassificacoes;
+      this.ctlClassificacaoContabil.Properties.DataSource = this.bindingSourceClassificacoes;
       this.ctlClassificacaoContabil.Properties.DisplayMember = "FilialId";
       this.ctlClassificacaoContabil.Properties.NullText = "";
-      this.ctlClassificacaoContabil.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView9;
+      this.ctlClassificacaoContabil.Properties.PopupView = this.gridView9;
       this.ctlClassificacaoContabil.Properties.ValueMember = "FilialId";
       this.ctlClassificacaoContabil.Size = new System.Drawing.Size(85, 28);
       this.ctlClassificacaoContabil.TabIndex = 1;
-      this.bindingSourceClassificacoes.DataSource = (object) typeof (ELLEVIO.Model.Contabilidade.ClassificacaoContabil);
+      this.bindingSourceClassificacoes.DataSource = typeof (ELLEVIO.Model.Contabilidade.ClassificacaoContabil);
       this.gridView9.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[8]
       {
         this.gridColumn21,
@@ -1348,8 +1348,8 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl20.Size = new System.Drawing.Size(61, 13);
       this.labelControl20.TabIndex = 0;
       this.labelControl20.Text = "Classificação";
-      this.pageBaixas.Controls.Add((System.Windows.Forms.Control) this.btnExcluirBaixa);
-      this.pageBaixas.Controls.Add((System.Windows.Forms.Control) this.grdBaixas);
+      this.pageBaixas.Controls.Add(this.btnExcluirBaixa);
+      this.pageBaixas.Controls.Add(this.grdBaixas);
       this.pageBaixas.Name = "pageBaixas";
       this.pageBaixas.Size = new System.Drawing.Size(934, 385);
       this.pageBaixas.Text = "&Histórico de baixas - F12";
@@ -1361,7 +1361,7 @@ namespace ELLEVIO.UI.Financeiro
       this.btnExcluirBaixa.Text = "Excluir baixa";
       this.btnExcluirBaixa.Click += new System.EventHandler(this.btnExcluirBaixa_Click);
       this.grdBaixas.Cursor = Cursors.Default;
-      this.grdBaixas.DataSource = (object) this.bindingSourceBaixas;
+      this.grdBaixas.DataSource = this.bindingSourceBaixas;
       this.grdBaixas.EmbeddedNavigator.Buttons.Append.Enabled = false;
       this.grdBaixas.EmbeddedNavigator.Buttons.Append.Visible = false;
       this.grdBaixas.EmbeddedNavigator.Buttons.CancelEdit.Enabled = false;
@@ -1379,16 +1379,16 @@ namespace ELLEVIO.UI.Financeiro
       this.grdBaixas.EmbeddedNavigator.ShowToolTips = false;
       this.grdBaixas.Location = new System.Drawing.Point(16, 12);
       this.grdBaixas.LookAndFeel.UseWindowsXPTheme = true;
-      this.grdBaixas.MainView = (DevExpress.XtraGrid.Views.Base.BaseView) this.advBandedGridView1;
+      this.grdBaixas.MainView = this.advBandedGridView1;
       this.grdBaixas.Name = "grdBaixas";
       this.grdBaixas.Size = new System.Drawing.Size(900, 329);
       this.grdBaixas.TabIndex = 0;
       this.grdBaixas.UseEmbeddedNavigator = true;
       this.grdBaixas.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1]
       {
-        (DevExpress.XtraGrid.Views.Base.BaseView) this.advBandedGridView1
+        this.advBandedGridView1
       });
-      this.bindingSourceBaixas.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.BaixaDto);
+      this.bindingSourceBaixas.DataSource = typeof (ELLEVIO.Model.Financeiro.BaixaDto);
       this.advBandedGridView1.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[1]
       {
         this.gridBand1
@@ -1532,7 +1532,7 @@ namespace ELLEVIO.UI.Financeiro
       this.colAuditoriaUsuarioInclusao.RowIndex = 2;
       this.colAuditoriaUsuarioInclusao.Visible = true;
       this.colAuditoriaUsuarioInclusao.Width = 144;
-      this.txtParcela.EditValue = (object) "";
+      this.txtParcela.EditValue = "";
       this.txtParcela.EnterMoveNextControl = true;
       this.txtParcela.Location = new System.Drawing.Point(251, 88);
       this.txtParcela.Name = "txtParcela";
@@ -1547,7 +1547,7 @@ namespace ELLEVIO.UI.Financeiro
       this.lblParcela.Size = new System.Drawing.Size(35, 13);
       this.lblParcela.TabIndex = 12;
       this.lblParcela.Text = "Parcela";
-      this.ctlDestinatario.EditValue = (object) "";
+      this.ctlDestinatario.EditValue = "";
       this.ctlDestinatario.EnterMoveNextControl = true;
       this.ctlDestinatario.Location = new System.Drawing.Point(578, 88);
       this.ctlDestinatario.Name = "ctlDestinatario";
@@ -1556,15 +1556,15 @@ namespace ELLEVIO.UI.Financeiro
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus)
       });
-      this.ctlDestinatario.Properties.DataSource = (object) this.bindingSourceDestinatarios;
+      this.ctlDestinatario.Properties.DataSource = this.bindingSourceDestinatarios;
       this.ctlDestinatario.Properties.DisplayMember = "PessoaId";
       this.ctlDestinatario.Properties.NullText = "";
-      this.ctlDestinatario.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView6;
+      this.ctlDestinatario.Properties.PopupView = this.gridView6;
       this.ctlDestinatario.Properties.ValueMember = "PessoaId";
       this.ctlDestinatario.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ctlPessoa_ButtonClick);
       this.ctlDestinatario.Size = new System.Drawing.Size(96, 28);
       this.ctlDestinatario.TabIndex = 21;
-      this.bindingSourceDestinatarios.DataSource = (object) typeof (ELLEVIO.Model.Cadastros.Pessoa);
+      this.bindingSourceDestinatarios.DataSource = typeof (ELLEVIO.Model.Cadastros.Pessoa);
       this.gridView6.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[4]
       {
         this.gridColumn8,
@@ -1608,7 +1608,7 @@ namespace ELLEVIO.UI.Financeiro
       this.gridColumn13.Visible = true;
       this.gridColumn13.VisibleIndex = 3;
       this.gridColumn13.Width = 300;
-      this.ctlPessoa.EditValue = (object) "";
+      this.ctlPessoa.EditValue = "";
       this.ctlPessoa.EnterMoveNextControl = true;
       this.ctlPessoa.Location = new System.Drawing.Point(122, 35);
       this.ctlPessoa.Name = "ctlPessoa";
@@ -1617,16 +1617,16 @@ namespace ELLEVIO.UI.Financeiro
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "Adicionar", -1, true, true, false, buttonImageOptions, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", (object) null, (DevExpress.Utils.SuperToolTip) null, DevExpress.Utils.ToolTipAnchor.Default)
       });
-      this.ctlPessoa.Properties.DataSource = (object) this.bindingSourcePessoas;
+      this.ctlPessoa.Properties.DataSource = this.bindingSourcePessoas;
       this.ctlPessoa.Properties.DisplayMember = "PessoaId";
       this.ctlPessoa.Properties.NullText = "";
-      this.ctlPessoa.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView3;
+      this.ctlPessoa.Properties.PopupView = this.gridView3;
       this.ctlPessoa.Properties.ValueMember = "PessoaId";
       this.ctlPessoa.Size = new System.Drawing.Size(99, 28);
       this.ctlPessoa.TabIndex = 3;
       this.ctlPessoa.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.ctlPessoa_ButtonClick);
       this.ctlPessoa.Leave += new System.EventHandler(this.ctlPessoa_Leave);
-      this.bindingSourcePessoas.DataSource = (object) typeof (ELLEVIO.Model.Cadastros.Pessoa);
+      this.bindingSourcePessoas.DataSource = typeof (ELLEVIO.Model.Cadastros.Pessoa);
       this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[4]
       {
         this.gridColumn3,
@@ -1677,7 +1677,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl24.Size = new System.Drawing.Size(29, 13);
       this.labelControl24.TabIndex = 18;
       this.labelControl24.Text = "Valor";
-      this.txtValor.EditValue = (object) "0";
+      this.txtValor.EditValue = "0";
       this.txtValor.EnterMoveNextControl = true;
       this.txtValor.Location = new System.Drawing.Point(481, 88);
       this.txtValor.Name = "txtValor";
@@ -1686,8 +1686,8 @@ namespace ELLEVIO.UI.Financeiro
       this.txtValor.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtValor.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtValor.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtValor.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.NumericMaskManager));
-      this.txtValor.Properties.MaskSettings.Set("mask", (object) "n2");
+      this.txtValor.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.NumericMaskManager));
+      this.txtValor.Properties.MaskSettings.Set("mask", "n2");
       this.txtValor.Size = new System.Drawing.Size(91, 28);
       this.txtValor.TabIndex = 19;
       this.txtValor.EditValueChanged += new System.EventHandler(this.txtValor_EditValueChanged);
@@ -1699,15 +1699,15 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl10.Size = new System.Drawing.Size(67, 13);
       this.labelControl10.TabIndex = 16;
       this.labelControl10.Text = "Vencimento";
-      this.txtDataVencimento.EditValue = (object) "";
+      this.txtDataVencimento.EditValue = "";
       this.txtDataVencimento.EnterMoveNextControl = true;
       this.txtDataVencimento.Location = new System.Drawing.Point(395, 88);
       this.txtDataVencimento.Name = "txtDataVencimento";
       this.txtDataVencimento.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDataVencimento.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
       this.txtDataVencimento.Properties.Mask.UseMaskAsDisplayFormat = true;
-      this.txtDataVencimento.Properties.MaskSettings.Set("MaskManagerType", (object) typeof (DevExpress.Data.Mask.SimpleMaskManager));
-      this.txtDataVencimento.Properties.MaskSettings.Set("mask", (object) "00/00/0000");
+      this.txtDataVencimento.Properties.MaskSettings.Set("MaskManagerType", typeof (DevExpress.Data.Mask.SimpleMaskManager));
+      this.txtDataVencimento.Properties.MaskSettings.Set("mask", "00/00/0000");
       this.txtDataVencimento.Size = new System.Drawing.Size(80, 28);
       this.txtDataVencimento.TabIndex = 17;
       this.txtDestinatario.EnterMoveNextControl = true;
@@ -1724,7 +1724,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl12.Size = new System.Drawing.Size(58, 13);
       this.labelControl12.TabIndex = 20;
       this.labelControl12.Text = "Destinatário";
-      this.txtHistorico.EditValue = (object) "";
+      this.txtHistorico.EditValue = "";
       this.txtHistorico.EnterMoveNextControl = true;
       this.txtHistorico.Location = new System.Drawing.Point(12, 141);
       this.txtHistorico.Name = "txtHistorico";
@@ -1748,7 +1748,7 @@ namespace ELLEVIO.UI.Financeiro
       this.txtDocumento.Size = new System.Drawing.Size(272, 28);
       this.txtDocumento.TabIndex = 7;
       this.txtDocumento.TabStop = false;
-      this.ctlDocumento.EditValue = (object) "";
+      this.ctlDocumento.EditValue = "";
       this.ctlDocumento.EnterMoveNextControl = true;
       this.ctlDocumento.Location = new System.Drawing.Point(578, 35);
       this.ctlDocumento.Name = "ctlDocumento";
@@ -1756,14 +1756,14 @@ namespace ELLEVIO.UI.Financeiro
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)
       });
-      this.ctlDocumento.Properties.DataSource = (object) this.bindingSourceDocumentos;
+      this.ctlDocumento.Properties.DataSource = this.bindingSourceDocumentos;
       this.ctlDocumento.Properties.DisplayMember = "DocumentoId";
       this.ctlDocumento.Properties.NullText = "";
-      this.ctlDocumento.Properties.PopupView = (DevExpress.XtraGrid.Views.Base.ColumnView) this.gridView4;
+      this.ctlDocumento.Properties.PopupView = this.gridView4;
       this.ctlDocumento.Properties.ValueMember = "DocumentoId";
       this.ctlDocumento.Size = new System.Drawing.Size(96, 28);
       this.ctlDocumento.TabIndex = 6;
-      this.bindingSourceDocumentos.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.Documento);
+      this.bindingSourceDocumentos.DataSource = typeof (ELLEVIO.Model.Financeiro.Documento);
       this.gridView4.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[2]
       {
         this.gridColumn6,
@@ -1810,7 +1810,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl7.Size = new System.Drawing.Size(50, 13);
       this.labelControl7.TabIndex = 8;
       this.labelControl7.Text = "Nota fiscal";
-      this.txtNumeroTitulo.EditValue = (object) "";
+      this.txtNumeroTitulo.EditValue = "";
       this.txtNumeroTitulo.EnterMoveNextControl = true;
       this.txtNumeroTitulo.Location = new System.Drawing.Point(122, 88);
       this.txtNumeroTitulo.Name = "txtNumeroTitulo";
@@ -1842,7 +1842,7 @@ namespace ELLEVIO.UI.Financeiro
       this.labelControl5.Size = new System.Drawing.Size(40, 13);
       this.labelControl5.TabIndex = 2;
       this.labelControl5.Text = "&Pessoa";
-      this.txtDataEmissao.EditValue = (object) "";
+      this.txtDataEmissao.EditValue = "";
       this.txtDataEmissao.EnterMoveNextControl = true;
       this.txtDataEmissao.Location = new System.Drawing.Point(312, 88);
       this.txtDataEmissao.Name = "txtDataEmissao";
@@ -1875,7 +1875,7 @@ namespace ELLEVIO.UI.Financeiro
       this.btnSalvar.Text = "&Salvar";
       this.btnSalvar.Click += new System.EventHandler(this.btnSalvar_Click);
       this.marqueeProgressBarControl1.Dock = System.Windows.Forms.DockStyle.Top;
-      this.marqueeProgressBarControl1.EditValue = (object) 0;
+      this.marqueeProgressBarControl1.EditValue = 0;
       this.marqueeProgressBarControl1.Location = new System.Drawing.Point(0, 1);
       this.marqueeProgressBarControl1.Name = "marqueeProgressBarControl1";
       this.marqueeProgressBarControl1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
@@ -1883,15 +1883,15 @@ namespace ELLEVIO.UI.Financeiro
       this.marqueeProgressBarControl1.Size = new System.Drawing.Size(998, 8);
       this.marqueeProgressBarControl1.TabIndex = 193;
       this.marqueeProgressBarControl1.Visible = false;
-      this.bindingSourceParcelas.DataSource = (object) typeof (ELLEVIO.Model.Financeiro.Parcela);
+      this.bindingSourceParcelas.DataSource = typeof (ELLEVIO.Model.Financeiro.Parcela);
       this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new System.Drawing.Size(998, 686);
-      this.Controls.Add((System.Windows.Forms.Control) this.marqueeProgressBarControl1);
-      this.Controls.Add((System.Windows.Forms.Control) this.btnCancelar);
-      this.Controls.Add((System.Windows.Forms.Control) this.btnSalvar);
-      this.Controls.Add((System.Windows.Forms.Control) this.controleTabControl);
-      this.Controls.Add((System.Windows.Forms.Control) this.Panel2);
+      this.Controls.Add(this.marqueeProgressBarControl1);
+      this.Controls.Add(this.btnCancelar);
+      this.Controls.Add(this.btnSalvar);
+      this.Controls.Add(this.controleTabControl);
+      this.Controls.Add(this.Panel2);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
       this.IconOptions.Image = (System.Drawing.Image) componentResourceManager.GetObject("FormTituloNovoAvulso.IconOptions.Image");
       this.KeyPreview = true;
