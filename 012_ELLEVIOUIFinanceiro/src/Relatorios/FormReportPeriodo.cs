@@ -60,7 +60,7 @@ namespace ELLEVIO.UI.Financeiro
         protected override XtraReport Gerar()
         {
             var dados = new ConsultaLancamentosFinanceirosDoPeriodo().Executar(DataInicial, DataFinal);
-            var lancamentos = dados.Lancamentos ?? (IList<LancamentoPeriodicoItemDto>)new List<LancamentoPeriodicoItemDto>();
+            var lancamentos = dados.Lancamentos ?? new List<LancamentoPeriodicoItemDto>();
             return new ReportIgrejaResumoEntradasSaidas(_logotipo, _filial, DataInicial, DataFinal, lancamentos.Sum(x => x.Credito), lancamentos.Sum(x => x.Debito), dados.SaldoAnterior) { DataSource = lancamentos };
         }
     }

@@ -8,7 +8,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
 {
   public class ReportEspelhoLancamentoTituloCustos : XtraReport
   {
-    private IContainer components = (IContainer) null;
+    private IContainer components = null;
     private DetailBand Detail;
     private TopMarginBand TopMargin;
     private BottomMarginBand BottomMargin;
@@ -36,10 +36,10 @@ namespace ELLEVIO.UI.Financeiro.Reports
       if (currentItem == null)
         return;
       if (currentItem.Conta != null)
-        this.lblConta.Text = string.Format("{0:00000} - {1}", (object) currentItem.Conta.ContaId, (object) currentItem.Conta.Nome);
+        this.lblConta.Text = string.Format("{0:00000} - {1}", currentItem.Conta.ContaId, currentItem.Conta.Nome);
       if (currentItem.CentroResultado == null)
         return;
-      this.lblCentroResultado.Text = string.Format("{0:00000} - {1}", (object) currentItem.CentroResultado.CentroResultadoId, (object) currentItem.CentroResultado.Nome);
+      this.lblCentroResultado.Text = string.Format("{0:00000} - {1}", currentItem.CentroResultado.CentroResultadoId, currentItem.CentroResultado.Nome);
     }
 
     protected override void Dispose(bool disposing)
@@ -69,10 +69,10 @@ namespace ELLEVIO.UI.Financeiro.Reports
       ((ISupportInitialize) this).BeginInit();
       this.Detail.Controls.AddRange(new XRControl[4]
       {
-        (XRControl) this.lblValor,
-        (XRControl) this.lblSafra,
-        (XRControl) this.lblCentroResultado,
-        (XRControl) this.lblConta
+        this.lblValor,
+        this.lblSafra,
+        this.lblCentroResultado,
+        this.lblConta
       });
       this.Detail.Dpi = 254f;
       this.Detail.HeightF = 36f;
@@ -143,10 +143,10 @@ namespace ELLEVIO.UI.Financeiro.Reports
       this.BottomMargin.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
       this.ReportHeader.Controls.AddRange(new XRControl[4]
       {
-        (XRControl) this.xrLabel31,
-        (XRControl) this.xrLabel32,
-        (XRControl) this.xrLabel33,
-        (XRControl) this.xrLabel34
+        this.xrLabel31,
+        this.xrLabel32,
+        this.xrLabel33,
+        this.xrLabel34
       });
       this.ReportHeader.Dpi = 254f;
       this.ReportHeader.HeightF = 36f;
@@ -222,13 +222,13 @@ namespace ELLEVIO.UI.Financeiro.Reports
       this.PageFooter.Name = "PageFooter";
       this.Bands.AddRange(new Band[7]
       {
-        (Band) this.Detail,
-        (Band) this.TopMargin,
-        (Band) this.BottomMargin,
-        (Band) this.ReportHeader,
-        (Band) this.ReportFooter,
-        (Band) this.PageHeader,
-        (Band) this.PageFooter
+        this.Detail,
+        this.TopMargin,
+        this.BottomMargin,
+        this.ReportHeader,
+        this.ReportFooter,
+        this.PageHeader,
+        this.PageFooter
       });
       this.Dpi = 254f;
       this.Margins = new DevExpress.Drawing.DXMargins(140f, 140f, 180f, 180f);

@@ -83,7 +83,7 @@ namespace ELLEVIO.UI.Financeiro.Servicos
                 return texto;
             }
 
-            byte[] idioma = { 126, (byte)8, 96, 39, 94 };
+            byte[] idioma = { 126, 8, 96, 39, 94 };
             //0x7E, 0x08, 0x60, 0x27, 0x5E
 
             string til = Encoding.ASCII.GetString(idioma, 0, 1);
