@@ -55,11 +55,11 @@ namespace ELLEVIO.UI.Financeiro
 
         private int PegarIndiceDaCedula(string nomeControle)
         {
-            var ultimoIndice = nomeControle.IndexOf('_');
-            if (ultimoIndice < 0) throw new ArgumentOutOfRangeException();
+            var indiceSeparador = nomeControle.IndexOf('_');
+            if (indiceSeparador < 0) throw new ArgumentOutOfRangeException();
 
             // Everything after the first '_' must parse as a plain integer.
-            return int.Parse(nomeControle.Substring(ultimoIndice + 1));
+            return int.Parse(nomeControle.Substring(indiceSeparador + 1));
         }
 
         private DevExpress.XtraEditors.TextEdit ProcurarControlePorNome(string nomeControle)

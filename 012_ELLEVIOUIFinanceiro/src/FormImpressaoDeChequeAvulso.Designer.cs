@@ -359,7 +359,7 @@ namespace ELLEVIO.UI.Financeiro
             this.Name = "FormImpressaoDeChequeAvulso";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Impressão de cheque avulso";
-            this.Load += new System.EventHandler(this.FormImpresssaoDeChequeSelecionarModelo_Load);
+            this.Load += new System.EventHandler(this.FormImpressaoDeChequeAvulso_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).EndInit();
             this.panelControl1.ResumeLayout(false);
             this.panelControl1.PerformLayout();

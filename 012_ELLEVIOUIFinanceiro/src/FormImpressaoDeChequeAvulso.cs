@@ -42,7 +42,7 @@ namespace ELLEVIO.UI.Financeiro
                 : _nomeMunicipioNoPadraoDosBancos;
         }
 
-        private async void FormImpresssaoDeChequeSelecionarModelo_Load(object sender, EventArgs e)
+        private async void FormImpressaoDeChequeAvulso_Load(object sender, EventArgs e)
         {
             // Printing stays disabled until loading finishes, because LookUpModelos is still null
             // before then.
@@ -156,10 +156,10 @@ namespace ELLEVIO.UI.Financeiro
                 // Control text is read here on the UI thread because the print job below runs on a
                 // worker thread.
                 var dispositivo = txtDispositivo.Text;
-                var localEdicao = txtLocalEmissao.Text;
+                var localEmissao = txtLocalEmissao.Text;
 
                 await Task.Run(() => impressora.Imprimir(new List<Cheque> { cheque }, _modelo, dispositivo, 1,
-                                           localEdicao));
+                                           localEmissao));
 
                 btnImprimir.Enabled = true;
                 btnCancelar.Enabled = true;
