@@ -232,7 +232,7 @@ namespace ELLEVIO.UI.Financeiro
             // session has no effect on a form that is already open.
             _usarIntegracaoContabil = FilialSingleton.Instancia.FilialLogada.UsarIntegracaoContabil;
 
-            // Despesa means a payable title, and every other classification is treated as a
+            // Pagamento means a payable title, and every other classification is treated as a
             // receivable.
             Text = _classificacao == Model.Classificacao.Pagamento ? "Título a pagar - parcelado" : "Título a receber - parcelado";
 
@@ -409,7 +409,7 @@ namespace ELLEVIO.UI.Financeiro
 
                 stopwatch.RegisterMeasure("_listaDestinatarios");
 
-                // The sign passed depends on the entry type. Receita asks for Sinal.Credito, and
+                // The sign passed depends on the entry type. Recebimento asks for Sinal.Credito, and
                 // anything else asks for Sinal.Debito. Documents, accounts and result centres all
                 // come from this one query.
                 var lista = new Business.Financeiro.Consultas.ConsultaDependenciasDeTitulo().Executar(_classificacao == Model.Classificacao.Recebimento ? Sinal.Credito :
@@ -437,8 +437,8 @@ namespace ELLEVIO.UI.Financeiro
                 {
                     _listaClassificacoes = new Business.Contabilidade.ControladorClassificacaoContabil().Consultar().OrderBy(x => x.Descricao).ToList();
 
-                    // A payable entry (Despesa) may only pick debit classifications, and a
-                    // receivable may only pick credit ones. Any classification other than Despesa
+                    // A payable entry (Pagamento) may only pick debit classifications, and a
+                    // receivable may only pick credit ones. Any classification other than Pagamento
                     // falls into the credit branch.
                     if (_classificacao == Model.Classificacao.Pagamento)
                     {

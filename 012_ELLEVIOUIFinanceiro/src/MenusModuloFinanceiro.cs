@@ -736,7 +736,7 @@ namespace ELLEVIO.UI.Financeiro
             var report = new ReportEspelhoLancamentoTitulo(Preferencias.ParametroGeralLogotipoImagem, FilialSingleton.Instancia.FilialLogada, pessoa);
             // The report gets a one-item list, because a report data source is a collection.
             report.DataSource = new List<TituloDto>() { titulo };
-            // Any classification other than Despesa gets the receivables title.
+            // Any classification other than Pagamento gets the receivables title.
             var tipo = titulo.Classificacao == Classificacao.Pagamento ? "Espelho de contas a pagar" : "Espelho de contas a receber";
             ReportViewer.Show(report, tipo, true);
         }

@@ -41,7 +41,7 @@ namespace ELLEVIO.UI.Financeiro.Forms
             var tipoMulta = cboTipoMulta.SelectedIndex == 0 ? TipoMulta.Percentual : TipoMulta.Valor;
             var indexMulta = txtIndiceMulta.EditValue.ToDecimal();
             var tipoJuros = TipoJuro.PercentualDia;
-            // Cases follow the item order of cboTipoJuros. With no selection the PorcentoAoDia
+            // Cases follow the item order of cboTipoJuros. With no selection the PercentualDia
             // default stays, which the checks above only allow when the interest index is zero.
             switch (cboTipoJuros.SelectedIndex)
             {

@@ -26,7 +26,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
             lblFilial.Text = filial;
             _definicao = definicao;
 
-            // Any category other than Custos gets the income title. The year is always taken from
+            // Any category other than Despesas gets the income title. The year is always taken from
             // DataInicial.
             if(definicao.Categoria== CategoriaRelatorio.Despesas)
             {

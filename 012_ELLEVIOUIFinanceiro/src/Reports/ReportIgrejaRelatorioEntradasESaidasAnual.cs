@@ -40,7 +40,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
             this.picLogotipo.Image = logotipo;
             this.lblFilial.Text = filial;
 
-            // Any category other than SAIDAS gets the income title. The year comes from
+            // Any category other than Despesas gets the income title. The year comes from
             // DataInicial only.
             if (definicao.Categoria == CategoriaRelatorio.Despesas)
                 this.lblCategoriaRelatorio.Text = string.Format("SAÍDAS DO ANO DE {0}", definicao.DataInicial.Year);
