@@ -1615,7 +1615,7 @@ namespace ELLEVIO.UI.Financeiro
       this.ctlPessoa.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[2]
       {
         new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
-        new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "Adicionar", -1, true, true, false, buttonImageOptions, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", (object) null, (DevExpress.Utils.SuperToolTip) null, DevExpress.Utils.ToolTipAnchor.Default)
+        new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "Adicionar", -1, true, true, false, buttonImageOptions, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default)
       });
       this.ctlPessoa.Properties.DataSource = this.bindingSourcePessoas;
       this.ctlPessoa.Properties.DisplayMember = "PessoaId";
