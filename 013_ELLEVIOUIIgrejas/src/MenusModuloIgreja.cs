@@ -56,7 +56,7 @@ namespace ELLEVIO.UI.Igrejas
             formCargo.Show();
         }
 
-        public void AdicionarRotinaFuncoes()
+        public void AcionarRotinaFuncoes()
         {
             FormFuncao formFuncao = new FormFuncao { MdiParent = FormParent };
             formFuncao.Show();

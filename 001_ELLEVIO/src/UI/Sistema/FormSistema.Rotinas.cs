@@ -89,7 +89,7 @@ namespace ELLEVIO.UI.Sistema
         private void btnIgreja_EmissaoCarta_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaEmissaoCartas();
         private void btnIgreja_Escolaridades_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaEscolaridades();
         private void btnIgreja_Formacoes_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaFormacoes();
-        private void btnIgreja_Funcoes_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AdicionarRotinaFuncoes();
+        private void btnIgreja_Funcoes_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaFuncoes();
         private void btnIgreja_Igrejas_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaIgrejas();
         private void btnIgreja_Inativos_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaInativos();
         private void btnIgreja_Membros_ItemClick(object sender, ItemClickEventArgs e) => MenusModuloIgreja.AcionarRotinaMembros();
