@@ -13,13 +13,13 @@ namespace ELLEVIO.UI.Igrejas.Relatorios
     /// </summary>
     public class ReportCredencial : XtraReport
     {
-        internal readonly XRPictureBox xrPictureBox3 = new XRPictureBox { LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f), SizeF = new SizeF(860f, 538f), Sizing = ImageSizeMode.StretchImage };
+        internal readonly XRPictureBox picFundo = new XRPictureBox { LocationFloat = new DevExpress.Utils.PointFloat(0f, 0f), SizeF = new SizeF(860f, 538f), Sizing = ImageSizeMode.StretchImage };
         private readonly XRPictureBox _foto;
 
         protected ReportCredencial(bool foto, params (string Rotulo, string Campo, float Y)[] campos)
         {
             var detalhe = new DetailBand { HeightF = 538f };
-            detalhe.Controls.Add(xrPictureBox3);
+            detalhe.Controls.Add(picFundo);
             if (foto)
             {
                 _foto = new XRPictureBox { LocationFloat = new DevExpress.Utils.PointFloat(634f, 16f), SizeF = new SizeF(202f, 235f), Sizing = ImageSizeMode.StretchImage };
@@ -43,7 +43,7 @@ namespace ELLEVIO.UI.Igrejas.Relatorios
 
         public void SetBackgroundImage(Image imagem)
         {
-            xrPictureBox3.Image = imagem;
+            picFundo.Image = imagem;
         }
 
         private void Detalhe_BeforePrint(object sender, CancelEventArgs e)

@@ -131,9 +131,9 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
                 return Proximo.MontarCredencial(dados, frente, verso);
 
             var reportFrente = new ReportPerfil04_Credencial_Frente();
-            // A null frente keeps the image already set on xrPictureBox3 in the report.
+            // A null frente keeps the image already set on picFundo in the report.
             if (frente != null)
-                reportFrente.xrPictureBox3.Image = frente;
+                reportFrente.picFundo.Image = frente;
 
             var reportVerso = new ReportPerfil04_Credencial_Verso();
             // A null verso leaves the back report's own background in place.

@@ -116,9 +116,9 @@ namespace ELLEVIO.UI.Igrejas.Relatorios.Gerenciador
                 return Proximo.MontarCredencial(dados, frente, verso);
 
             var reportFrente = new ReportPerfil06_Credencial_Frente();
-            // A null frente keeps the report's own image on xrPictureBox3.
+            // A null frente keeps the report's own image on picFundo.
             if (frente != null)
-                reportFrente.xrPictureBox3.Image = frente;
+                reportFrente.picFundo.Image = frente;
 
             var reportVerso = new ReportPerfil06_Credencial_Verso();
             // A null verso keeps the back report's own background.
