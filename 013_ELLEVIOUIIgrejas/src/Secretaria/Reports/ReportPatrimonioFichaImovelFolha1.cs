@@ -162,20 +162,20 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 		/// single label.
 		/// </summary>
 		private void Detail_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
-			PatrimonioImovel todo;
+			PatrimonioImovel imovel;
 
 			// A current row that is null or not a PatrimonioImovel leaves every box on the sheet
 			// unmarked.
-			todo = this.GetCurrentRow() as PatrimonioImovel;
-			if (todo == null) return;
+			imovel = this.GetCurrentRow() as PatrimonioImovel;
+			if (imovel == null) return;
 
 			//propriedade ->
-			if (todo.Propriedade == PatrimonioTipoPropriedade.Proprio) {
+			if (imovel.Propriedade == PatrimonioTipoPropriedade.Proprio) {
 				// Acquisition form applies only to owned property, so its boxes are left blank for
 				// rented property.
 				lblPropriedadePropria.Text = "X";
 				// A value outside the four listed forms marks no acquisition box.
-				switch (todo.PropriedadeAquisicaoForma) {
+				switch (imovel.PropriedadeAquisicaoForma) {
 					case PatrimonioFormaAquisicao.Compra:
 						lblFormaAquisicaoCompra.Text = "X";
 						break;
@@ -199,16 +199,16 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 				lblPropriedadeAlugada.Text = "X";
 				// The lease holder is marked only for the Igreja and Terceiro values. Any other
 				// value leaves both contract boxes blank.
-				if (todo.PropriedadeAluguelResponsavel == PatrimonioResponsavelAluguel.Igreja) {
+				if (imovel.PropriedadeAluguelResponsavel == PatrimonioResponsavelAluguel.Igreja) {
 					lblContratoEmNomeIgreja.Text = "X";
 				}
-				else if (todo.PropriedadeAluguelResponsavel == PatrimonioResponsavelAluguel.Terceiro) {
+				else if (imovel.PropriedadeAluguelResponsavel == PatrimonioResponsavelAluguel.Terceiro) {
 					lblContratoEmNomeTerceiro.Text = "X";
 				}
 			}
 
 			//tipo imovel ->
-			switch (todo.TipoImovel) {
+			switch (imovel.TipoImovel) {
 				// This switch has no default case, so a TipoImovel outside these seven values
 				// prints with no property type marked.
 				case PatrimonioTipoImovel.Chacara:
@@ -235,10 +235,10 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 			}//fim switch de tipos
 
 			//benfeitorias ->
-			if (todo.TipoBenfeitoria != null) {
+			if (imovel.TipoBenfeitoria != null) {
 				// A null TipoBenfeitoria, or a value outside these eight cases, leaves every
 				// building box unmarked.
-				switch (todo.TipoBenfeitoria) {
+				switch (imovel.TipoBenfeitoria) {
 					case PatrimonioTipoBenfeitoria.Apartamento:
 						lblBenfeitoriaApartamento.Text = "X";
 						break;
