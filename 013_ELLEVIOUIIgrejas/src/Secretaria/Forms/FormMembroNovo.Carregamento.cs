@@ -199,24 +199,24 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             txtDataNascimento.EditValue = entidade.DataNascimento;
             ctlNaturalidade.EditValue = entidade.Naturalidade.MunicipioId;
 
-            // Only the enum value 0 selects index 0. Every nonzero value, even one outside the
+            // Only Brasileira and Feminino select index 0. Every other value, even one outside the
             // combo's range, selects index 1.
-            cboNacionalidade.SelectedIndex = (int)entidade.Nacionalidade == 0 ? 0 : 1;
-            cboSexo.SelectedIndex = (int)entidade.Sexo == 0 ? 0 : 1;
-            // EstadoCivil values 1 to 4 map to indexes 0 to 3. Any other value, including 0, falls
-            // back to index 0, the same as 1.
-            switch ((int)entidade.EstadoCivil)
+            cboNacionalidade.SelectedIndex = entidade.Nacionalidade == Tipos.Nacionalidade.Brasileira ? 0 : 1;
+            cboSexo.SelectedIndex = entidade.Sexo == Tipos.Sexo.Feminino ? 0 : 1;
+            // Solteiro to Viuvo map to indexes 0 to 3. Any other value, including NaoInformado,
+            // falls back to index 0, the same as Solteiro.
+            switch (entidade.EstadoCivil)
             {
-                case 1:
+                case EstadoCivil.Solteiro:
                     cboEstadoCivil.SelectedIndex = 0;
                     break;
-                case 2:
+                case EstadoCivil.Casado:
                     cboEstadoCivil.SelectedIndex = 1;
                     break;
-                case 3:
+                case EstadoCivil.Divorciado:
                     cboEstadoCivil.SelectedIndex = 2;
                     break;
-                case 4:
+                case EstadoCivil.Viuvo:
                     cboEstadoCivil.SelectedIndex = 3;
                     break;
                 default:
