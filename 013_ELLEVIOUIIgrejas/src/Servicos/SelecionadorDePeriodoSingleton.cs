@@ -12,16 +12,16 @@ namespace ELLEVIO.UI.Igrejas.Servicos
     /// </summary>
     public sealed class SelecionadorDePeriodoSingleton
     {
-        // 2. ⚡ Campo estático (Garante Thread Safety e Inicialização Preguiçosa)
+        // Campo estático (garante thread safety e inicialização preguiçosa)
         private static readonly Lazy<SelecionadorDePeriodoSingleton> _instancia =
             new Lazy<SelecionadorDePeriodoSingleton>(() => new SelecionadorDePeriodoSingleton());
 
-        // 3. 🔒 Construtor Privado (Impede a criação de novas instâncias externas)
+        // Construtor privado (impede a criação de novas instâncias externas)
         private SelecionadorDePeriodoSingleton()
         {
         }
 
-        // 4. 🌐 Propriedade Estática Pública (O Ponto de Acesso Global)
+        // Propriedade estática pública (o ponto de acesso global)
         public static SelecionadorDePeriodoSingleton Instancia
         {
             get
