@@ -66,7 +66,7 @@ public static class Extensions
         Resto = (soma % 11);
         int dig1;
         // Example: a sum of 163 gives remainder 9, so the digit is 11 - 9 = 2.
-        dig1 = System.Convert.ToInt32((Resto == 0 || Resto == 1) ? 0 : 11 - Resto);
+        dig1 = (Resto == 0 || Resto == 1) ? 0 : 11 - Resto;
         // The second check digit is computed over ten digits, the nine originals plus dig1, with
         // weights 2 to 11.
         value = value + dig1.ToString();
@@ -82,12 +82,11 @@ public static class Extensions
         }
         Resto = (soma % 11);
         int dig2;
-        dig2 = System.Convert.ToInt32((Resto == 0 || Resto == 1) ? 0 : 11 - Resto);
+        dig2 = (Resto == 0 || Resto == 1) ? 0 : 11 - Resto;
         string strDig = dig1.ToString() + dig2.ToString();
         // The ID is valid only when its last two characters match both computed check digits, in
         // order.
-        bool IsCpf = textoSave.Substring(textoSave.Length - 2, 2).Equals(strDig);
-        return IsCpf;
+        return textoSave.Substring(textoSave.Length - 2, 2).Equals(strDig);
     }
 
     /// <summary>
@@ -139,7 +138,7 @@ public static class Extensions
         int Resto;
         Resto = (soma % 11);
         int dig1;
-        dig1 = System.Convert.ToInt32((Resto == 0 || Resto == 1) ? 0 : 11 - Resto);
+        dig1 = (Resto == 0 || Resto == 1) ? 0 : 11 - Resto;
         // The second check digit runs over thirteen digits, the twelve originals plus dig1, with
         // the same weight cycle.
         value = value + dig1.ToString();
@@ -159,10 +158,9 @@ public static class Extensions
         }
         Resto = (soma % 11);
         int dig2;
-        dig2 = System.Convert.ToInt32((Resto == 0 || Resto == 1) ? 0 : 11 - Resto);
+        dig2 = (Resto == 0 || Resto == 1) ? 0 : 11 - Resto;
         string strDig = dig1.ToString() + dig2.ToString();
-        bool IsCnpj = textoSave.Substring(textoSave.Length - 2, 2).Equals(strDig);
-        return IsCnpj;
+        return textoSave.Substring(textoSave.Length - 2, 2).Equals(strDig);
     }
 
     internal static bool HasText(this string value)
