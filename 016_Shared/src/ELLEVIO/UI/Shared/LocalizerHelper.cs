@@ -54,8 +54,7 @@ namespace ELLEVIO.UI.Shared
 		{
 			if (TraceActive)
 			{
-				string temp = component + " > " + id + " : " + text;
-				WriteIdToFile(TraceFile, temp);
+				WriteIdToFile(TraceFile, component + " > " + id + " : " + text);
 			}
 		}
 
