@@ -25,7 +25,6 @@ namespace ELLEVIO.UI.Shared
         public DXScheduler(SchedulerControl schedulerControl, SchedulerStorage schedulerStorage)
         {
             _schedulerControl = schedulerControl;
-            _ = DateTime.Now;
             _schedulerControl.Start = DateTime.Now;
             _schedulerControl.GroupType = SchedulerGroupType.Date;
             _schedulerControl.EditAppointmentFormShowing += _schedulerControl_EditAppointmentFormShowing;
