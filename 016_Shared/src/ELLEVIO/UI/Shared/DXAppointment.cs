@@ -46,7 +46,7 @@ namespace ELLEVIO.UI.Shared
             StatusCodes status,
             LabelCodes label)
         {
-            DXAppointment dXAppointment = new DXAppointment
+            return new DXAppointment
             {
                 AppointmentId = appointmentId,
                 OwnerId = resourceId,
@@ -58,8 +58,6 @@ namespace ELLEVIO.UI.Shared
                 Status = (int)status,
                 Label = (int)label,
             };
-
-            return dXAppointment;
         }
     }
 }
