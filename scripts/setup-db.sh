@@ -7,7 +7,7 @@ set -euo pipefail
 
 DB="${ELLEVIO_DB:-ellevio}"
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
-SCRIPTS="$ROOT/002_ELLEVIOAtualizador/Scripts"
+SCRIPTS="$ROOT/ELLEVIO.Atualizador/Scripts"
 SUDO=""
 if [ "$(id -u)" -ne 0 ]; then SUDO="sudo"; fi
 

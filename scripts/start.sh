@@ -4,8 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 bash scripts/setup-db.sh
-dotnet build 001_ELLEVIO/ELLEVIO.csproj
-SAIDA=001_ELLEVIO/bin/Debug/net48
+dotnet build ELLEVIO/ELLEVIO.csproj
+SAIDA=ELLEVIO/bin/Debug/net48
 printf 'ServerName=127.0.0.1\nPort=3306\nDatabase=%s\nUser=ellevio\nPassword=ellevio\n' "${ELLEVIO_DB:-ellevio}" > "$SAIDA/servidor.conf"
 export MONO_IOMAP=all
 # Mono's file dialogs open in the user's Desktop folder and refuse a path typed in them while it is missing.
