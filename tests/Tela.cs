@@ -33,20 +33,29 @@ namespace ELLEVIO.Tests
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("pt-BR");
             var pronto = new ManualResetEventSlim();
             Form raiz = null;
+            Exception erro = null;
             var thread = new Thread(() =>
             {
-                Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
-                Application.ThreadException += (s, e) => { lock (_excecoes) _excecoes.Add(e.Exception.ToString()); };
-                LocalizerHelper.LoadLocalizers();
-                raiz = new Form { ShowInTaskbar = false };
-                var handle = raiz.Handle;
+                try
+                {
+                    Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
+                    Application.ThreadException += (s, e) => { lock (_excecoes) _excecoes.Add(e.Exception.ToString()); };
+                    LocalizerHelper.LoadLocalizers();
+                    raiz = new Form { ShowInTaskbar = false };
+                    var handle = raiz.Handle;
+                }
+                catch (Exception e) { erro = e; }
                 pronto.Set();
-                Application.Run();
+                if (erro == null) Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            pronto.Wait();
+            // Now and then the window thread ends before its window is made, and the test host hides why. The host then
+            // ends at once with the reason, so that scripts/test.sh runs the class again in a new host instead of
+            // waiting here for good.
+            if (!pronto.Wait(TimeSpan.FromMinutes(2)) || erro != null)
+                Environment.FailFast("The tests' window thread did not start: " + erro);
             _raiz = raiz;
         }
 
