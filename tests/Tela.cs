@@ -33,7 +33,6 @@ namespace ELLEVIO.Tests
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.DefaultThreadCurrentUICulture = new CultureInfo("pt-BR");
             var pronto = new ManualResetEventSlim();
             Form raiz = null;
-            Exception erro = null;
             var thread = new Thread(() =>
             {
                 try
@@ -44,18 +43,19 @@ namespace ELLEVIO.Tests
                     raiz = new Form { ShowInTaskbar = false };
                     var handle = raiz.Handle;
                 }
-                catch (Exception e) { erro = e; }
+                catch (Exception e)
+                {
+                    // Now and then the window thread ends here, and the test host hides why: the host ends at once with the
+                    // reason, so that scripts/test.sh runs the class again in a new host instead of waiting below for good.
+                    Environment.FailFast("The tests' window thread did not start: " + e);
+                }
                 pronto.Set();
-                if (erro == null) Application.Run();
+                Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
-            // Now and then the window thread ends before its window is made, and the test host hides why. The host then
-            // ends at once with the reason, so that scripts/test.sh runs the class again in a new host instead of
-            // waiting here for good.
-            if (!pronto.Wait(TimeSpan.FromMinutes(2)) || erro != null)
-                Environment.FailFast("The tests' window thread did not start: " + erro);
+            pronto.Wait();
             _raiz = raiz;
         }
 
