@@ -76,7 +76,6 @@ namespace ELLEVIO.Business.Contabilidade
                     dto.CodigoReduzido = lancamento.ContaContabil.CodigoReduzido;
                     dto.TituloConta = lancamento.ContaContabil.Titulo;
                     dto.CodigoHistorico = lancamento.Historico?.Numero.ToString("000");
-                    dto.Historico = lancamento.Historico?.Descricao;
                     dto.ChaveImportacaoElmeza = lancamento.ChaveImportacaoElmeza;
 
                     var partida = partidas.FirstOrDefault(p => p.LancamentoDebitoId == lancamento.LancamentoId || p.LancamentoCreditoId == lancamento.LancamentoId);

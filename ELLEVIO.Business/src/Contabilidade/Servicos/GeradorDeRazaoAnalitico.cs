@@ -103,8 +103,6 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                     dto.CodigoConta = l.ContaContabil.CodigoContaFormatado;
                     dto.CodigoReduzido = l.ContaContabil.CodigoReduzidoFormatado;
                     dto.TituloConta = l.ContaContabil.Titulo;
-                    // The history id is padded to three digits, e.g. 7 becomes "007".
-                    dto.CodigoHistorico = l.Historico.HistoricoId.ToString("000");
 
                     // Debit-nature accounts grow with debits and shrink with credits; other
                     // accounts do the reverse. Example: a D account opening at 100, then a debit
