@@ -199,6 +199,11 @@ namespace ELLEVIO.Auditoria
             AtualizarDetalhes();
         }
 
+        private void GridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+        {
+            AtualizarDetalhes();
+        }
+
 
         private void btnHoje_Click(object sender, EventArgs e)
         {
@@ -617,6 +622,7 @@ namespace ELLEVIO.Auditoria
             GridView1.OptionsView.ColumnAutoWidth = false;
             GridView1.OptionsView.ShowGroupPanel = false;
             GridView1.SelectionChanged += new DevExpress.Data.SelectionChangedEventHandler(GridView1_SelectionChanged);
+            GridView1.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(GridView1_FocusedRowChanged);
             // 
             // colFilialId
             // 
