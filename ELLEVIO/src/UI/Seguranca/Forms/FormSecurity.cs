@@ -158,18 +158,18 @@ namespace ELLEVIO.UI.Seguranca.Forms
         {
             try
             {
-                // The nav bar keeps the same margin below as above. With Size.Height 600 and
+                // The nav bar keeps the same margin below as above. With ClientSize.Height 600 and
                 // Location.Y 13, its height becomes 600 - 26 = 574.
-                this.navBarControl1.Size = new Size(this.navBarControl1.Size.Width, this.Size.Height - this.navBarControl1.Location.Y * 2);
+                this.navBarControl1.Size = new Size(this.navBarControl1.Size.Width, this.ClientSize.Height - this.navBarControl1.Location.Y * 2);
 
                 // Panels start at x = 200, just right of the nav bar, which ends at 13 + 178 =
                 // 191.
                 var navBarMaxX = 200;
                 var top = this.navBarControl1.Location.Y;
-                // With Size.Width 880, the panel width is 880 - 200 - 13 = 667. Every panel gets
+                // With ClientSize.Width 880, the panel width is 880 - 200 - 13 = 667. Every panel gets
                 // the same bounds, so switching panels never moves the visible area.
-                var width = this.Size.Width - navBarMaxX - 13;
-                var height = this.Size.Height - top * 2;
+                var width = this.ClientSize.Width - navBarMaxX - 13;
+                var height = this.ClientSize.Height - top * 2;
                 Point location = new Point(navBarMaxX, top);
                 var size = new Size(width, height);
                 this.ucGrupos1.Location = location;
