@@ -140,12 +140,12 @@ namespace ELLEVIO.UI.Sistema
 
                 medidor.RegisterMeasure("EfetuarLogin()");
 
-                // The branch id is read back from the first two characters of the combo text,
-                // which the "00" format writes when the list is filled; for example branch 7 is
+                // The branch id is read back from the combo text before its first space, which
+                // the "00" format writes when the list is filled; for example branch 7 is
                 // shown as "07 - ..." and parsed back to 7. If no branch matches, First() throws
                 // and the general catch below handles it.
                 Filial filial = _listaFiliais
-                        .Where(x => x.FilialId == Convert.ToInt32(cboFilial.SelectedItem.ToString().Substring(0, 2)))
+                        .Where(x => x.FilialId == Convert.ToInt32(cboFilial.SelectedItem.ToString().Split(' ')[0]))
                         .First();
 
                 // The branch and user globals must be set before the background task below,
