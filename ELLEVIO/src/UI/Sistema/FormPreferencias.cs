@@ -389,6 +389,7 @@ namespace ELLEVIO.UI.Sistema
                 _progressInfoAdapter.Visible = false;
                 btnCancelar.Enabled = true;
                 btnSalvar.Enabled = true;
+                tabAbas.Enabled = true;
                 // Save errors go through Tratar, while load errors are logged and shown with a
                 // fixed message.
                 TratadorDeErro.Instancia.Tratar(ex);
