@@ -82,6 +82,9 @@ public partial class FormAtualizadorBanco : XtraForm, Interfaces.IAtualizacaoPro
 
       try
       {
+         // The version is read again so that a retry starts after the scripts already applied.
+         await Task.Run(() => _preferencias.Recarregar());
+         _servicoAtualizacao = new ServicoDeAtualizacao(this, _preferencias.ParametroGeralVersaoBanco);
          int contagem = await _servicoAtualizacao.ExecutarAsync();
 
          if (contagem == 0)
