@@ -101,14 +101,16 @@ namespace ELLEVIO.Business.Contabilidade.Configuracao
                 return VerificacaoContaEnum.NumeroInvalido;
             if (JaExiste(codigoConta))
                 return VerificacaoContaEnum.ContaJaCadastrada;
+            if (!codigoConta.All(c => c >= '0' && c <= '9'))
+                return VerificacaoContaEnum.NumeroInvalido;
             var posicao = 0;
             for (var i = 1; i <= grau; i++)
                 switch (i)
                 {
                     case 1:
                         // Each segment must be a positive integer, so an all-zero segment such as
-                        // "00" is rejected. A segment with non-digit characters makes
-                        // Convert.ToInt32 throw.
+                        // "00" is rejected. A code with non-digit characters is rejected
+                        // before this loop.
                         if (Convert.ToInt32(codigoConta.Substring(posicao, _filial.PlanoGrau1)) <= 0)
                             return VerificacaoContaEnum.NumeroInvalido;
                         posicao = _filial.PlanoGrau1;
