@@ -60,6 +60,9 @@ namespace ELLEVIO.Business.Contabilidade
                 entidade.MunicipioId = entidade.Municipio.MunicipioId;
                 entidade.Municipio = null;
 
+                foreach (Terceiro t in entidade.Terceiros.Where(x => x.MarcadoParaExclusao).ToList())
+                    entidade.Terceiros.Remove(t);
+
                 // Co-owners still in the list are inserted together with the property.
                 ctx.Entry(entidade).State = System.Data.Entity.EntityState.Added;
                 ctx.SaveChanges();
