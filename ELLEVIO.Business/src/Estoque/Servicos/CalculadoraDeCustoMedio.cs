@@ -110,6 +110,10 @@ namespace ELLEVIO.Business.Estoque.Servicos
             }
 
 
+            // O último produto não passa pela troca de produto, então aplica a mesma verificação aqui.
+            if (listaCustoMedioAtual?.Count > 0 && listaCustoMedioAtual.Where(x => x.ValorCustoMedio == 0).Count() > 0)
+                listaCustoMedioAtual.Clear();
+
             DebugHelper.WriteLine(dicionarioCustoMedio.ToConsoleTable());
 
             return dicionarioCustoMedio;
