@@ -281,7 +281,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                     }
                 }
 
-                if (chequesDoTitulo.Sum(x => x.Valor) < chequesMultiplos[0].Titulos[0].ValorEmAberto)
+                if (chequesDoTitulo.Sum(x => x.Valor) < chequesMultiplos.SelectMany(c => c.Titulos).First(t => t.TituloId == tituloVinculadoId).ValorEmAberto)
                 {
                     titulo.Situacao = SituacaoTitulo.Parcial;
                 }
