@@ -109,7 +109,10 @@ namespace ELLEVIO.Business.Financeiro.Comandos
             {
                 foreach (var titulo in titulos)
                 {
-                    Pessoa pessoaDb = context.Pessoas.Where(p => p.CpfCnpj.Equals(titulo.Pessoa.CpfCnpj)).FirstOrDefault();
+                    Pessoa pessoaDb = context.Pessoas.Local.FirstOrDefault(p => titulo.Pessoa.CpfCnpj.Length > 0
+                            ? titulo.Pessoa.CpfCnpj.Equals(p.CpfCnpj)
+                            : p.CpfCnpj == null && p.RazaoSocial == titulo.Pessoa.RazaoSocial)
+                        ?? context.Pessoas.Where(p => p.CpfCnpj.Equals(titulo.Pessoa.CpfCnpj)).FirstOrDefault();
 
                     if (pessoaDb == null)
                     {
@@ -152,7 +155,8 @@ namespace ELLEVIO.Business.Financeiro.Comandos
             {
                 foreach (var titulo in titulos)
                 {
-                    Pessoa pessoaDb = context.Pessoas.Where(p => p.CpfCnpj.Equals(titulo.Pessoa.CpfCnpj)).FirstOrDefault();
+                    Pessoa pessoaDb = titulo.Pessoa.CpfCnpj == null ? null
+                        : context.Pessoas.Where(p => p.CpfCnpj.Equals(titulo.Pessoa.CpfCnpj)).FirstOrDefault();
 
                     if(pessoaDb != null)
                     {
