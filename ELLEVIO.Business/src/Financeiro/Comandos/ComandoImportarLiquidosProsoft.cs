@@ -185,7 +185,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
                 DebugHelper.WriteLine(linhaFormatada);
 
                 //registros começam em uma linha com codigo do funcionário na quarta posição
-                if (linha.SecureSubstring(4).ToIntOrZero() > 0)
+                if (linhaFormatada.SecureSubstring(4).ToIntOrZero() > 0)
                 {
                     var reg = new RegistroPagamentoProsoftDto();
 
