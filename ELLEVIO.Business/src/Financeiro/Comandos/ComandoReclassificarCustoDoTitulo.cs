@@ -19,7 +19,7 @@ namespace ELLEVIO.Business.Financeiro.Comandos
         {
             if(titulo == null || titulo.TituloId == 0)
             {
-                new RegraDeNegocioException("Título não informado");
+                throw new RegraDeNegocioException("Título não informado");
             }
             var tituloAlterado = titulo.CopiarSemReferencias(SegurancaSingleton.Instancia.CurrentUser.Id);
 
