@@ -111,7 +111,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
 
                 using (var contexto = EllevioContext.Default())
                 {
-                    var situacoes = contexto.Situacoes.Where(s => s.Data >= inicio && s.Data <= final).ToList();
+                    var situacoes = contexto.Situacoes.Where(s => s.Data >= inicio && s.Data <= final && s.FilialId == FilialSingleton.Instancia.FilialLogada.FilialId).ToList();
 
                     foreach (var data in datas)
                     {
@@ -149,7 +149,7 @@ namespace ELLEVIO.Business.Financeiro.Consultas
             var inicio = datas.Min();
             var final = datas.Max();
 
-            var situacoes = context.Situacoes.Where(s => s.Data >= inicio && s.Data <= final).ToList();
+            var situacoes = context.Situacoes.Where(s => s.Data >= inicio && s.Data <= final && s.FilialId == FilialSingleton.Instancia.FilialLogada.FilialId).ToList();
 
             foreach (var data in datas)
             {
