@@ -76,10 +76,15 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                     {
                         LancamentoCustoDto lancamento = Materializar(baixa, custoInfo[i], contas, centros, safras);
 
-                        // An ignored share produces no row at all and adds nothing to
-                        // totalRateado. It is only counted for the debug line at the end.
+                        // An ignored share produces no row at all, but its amount still counts
+                        // toward totalRateado so the last share does not absorb it. It is also
+                        // counted for the debug line at the end.
                         if (lancamento.Conta.IgnorarValoresAoAcumular)
                         {
+                            if (i < custoInfo.Count - 1)
+                            {
+                                totalRateado += (totalTitulo * custoInfo[i].Fator).Truncar(2);
+                            }
                             ignorados++;
                             continue;
                         }
