@@ -51,6 +51,10 @@ namespace ELLEVIO.Business.Financeiro.Fachada
                 for (int cc = 0; cc < listaDeCusto.Count; cc++)
                 {
                     var lancamento = Materializar(titulo, listaDeCusto[cc], plano, centros, safras);
+                    if (lancamento.Conta.IgnorarValoresAoAcumular == true && cc < listaDeCusto.Count - 1)
+                    {
+                        acCalculado += (valorTitulo * listaDeCusto[cc].Fator).Truncar(2);
+                    }
                     if (lancamento.Conta.IgnorarValoresAoAcumular == false)
                     {
                         if (cc == listaDeCusto.Count - 1)
