@@ -10,7 +10,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas.Model
     public class AsaasDiscountDto
     {
         [JsonProperty("value", NullValueHandling = NullValueHandling.Ignore)]
-        public int Value { get; set; }
+        public decimal Value { get; set; }
 
         [JsonProperty("limitDate", NullValueHandling = NullValueHandling.Ignore)]
         public object LimitDate { get; set; }
