@@ -77,8 +77,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             titulo.DocumentoId = idDocumento;
             titulo.DataEmissao = paymentInfo.Payment.ConfirmedDate.ToDateTime();
             titulo.DataVencimento = paymentInfo.Payment.ConfirmedDate.ToDateTime();
-            // The invoice carries the gross amount paid, while its cost line carries the dues
-            // value from the record. The two are set independently.
+            // The invoice carries the gross amount paid, and its single cost line carries the
+            // same amount.
             titulo.Valor = paymentInfo.Payment.Value.ToDecimal();
             titulo.Parcela = 1;
             titulo.Parcelas = 1;
@@ -96,7 +96,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
                         new Custo
                         {
                             ContaId = idContaDeAnuidade,
-                            Valor = anuidade.Valor,
+                            Valor = titulo.Valor,
                             Titulo = titulo
                         }
                     };
