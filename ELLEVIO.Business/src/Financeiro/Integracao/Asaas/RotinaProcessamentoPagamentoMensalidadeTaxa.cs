@@ -80,7 +80,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
 
             var custosPagamento = new List<Custo>()
                 {
-                    new Custo{ContaId = idContaDeCustoTaxa, Valor = mensalidade.Valor,Titulo = titulo}
+                    new Custo{ContaId = idContaDeCustoTaxa, Valor = titulo.Valor,Titulo = titulo}
                 };
             titulo.Custos = custosPagamento;
             return titulo;
