@@ -249,6 +249,10 @@ namespace ELLEVIO.Business.Seguranca
             {
                 userFromDatabase = new RepositorioUsuario(connection).BuscarPorNome(authenticatedUser.LoginName);
             }
+            if (userFromDatabase == null)
+            {
+                return false;
+            }
             bool isUserValid = true;
             if (!userFromDatabase.IsActive)
             {
@@ -276,6 +280,10 @@ namespace ELLEVIO.Business.Seguranca
             // Same rules as the overload above, but run on the caller's connection, which is
             // neither opened nor disposed here.
             User userFromDatabase = new RepositorioUsuario(connection).BuscarPorNome(authenticatedUser.LoginName);
+            if (userFromDatabase == null)
+            {
+                return false;
+            }
             bool isUserValid = true;
             if (!userFromDatabase.IsActive)
             {
