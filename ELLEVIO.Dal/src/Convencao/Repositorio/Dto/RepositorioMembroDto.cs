@@ -191,6 +191,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
             this.AnoLimiteBonificacao = anoLimiteBonificacao;
 
             sb.Append(SqlSelect);
+            this.AnoLimiteBonificacao = 0;
             
             if (campoId > 0)
             {
