@@ -100,6 +100,9 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             carta.Igreja = new ClsConvencaoIgreja { IgrejaId = record["ct_igrejaid"].ToIntOrZero() };
             carta.IgrejaDestino = new ClsConvencaoIgreja { IgrejaId = record["ct_igrejadestinoid"].ToIntOrZero() };
 
+            // "A" is read back as an archived state, so that saving writes "A" again.
+            carta.Situacao = record["ct_situacao"].ToString() == "A" ? SituacaoCarta.Arquivada : SituacaoCarta.Normal;
+
             return carta;
         }
 
