@@ -195,7 +195,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 
                 // Each settled year adds one line to the audit text, so two years give the member
                 // header line plus "2023" and "2024" on separate lines.
-                foreach (var anuidade in retorno.Inscricao.Anuidades)
+                foreach (var anuidade in anuidades)
                 {
                     ((cmd.Parameters[0] as System.Data.Common.DbParameter)).Value = retorno.Inscricao.Membro.MembroId;
                     ((cmd.Parameters[1] as System.Data.Common.DbParameter)).Value = anuidade.Ano;
