@@ -241,7 +241,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 			membro.DataBatismoEspiritoSanto = record["tm_DataBatismoEspiritoSanto"].ToDateTimeOrNull();
 			membro.RegistroConvencaoGeral = record["tm_registroconvencaogeral"].ToString();
 			// Codes 1, 2, 3, B and C are matched after ToUpper, so lower-case b and c work too.
-			// Anything else, including null, becomes Nenhum.
+			// Other courses are stored as their Curso number; anything else, including null, becomes Nenhum.
 			var cursoteologia = ObjectExtensions.ToStringOrEmpty(record["tm_CursoTeologiaId"]).ToUpper();
 			if (cursoteologia == "1")
 				membro.CursoTeologia = Curso.Ano1;
@@ -253,6 +253,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 				membro.CursoTeologia = Curso.Bacharel;
 			else if (cursoteologia == "C")
 				membro.CursoTeologia = Curso.Correspondencia;
+			else if (int.TryParse(cursoteologia, out var codigo) && Enum.IsDefined(typeof(Curso), codigo))
+				membro.CursoTeologia = (Curso)codigo;
 			else
 				membro.CursoTeologia = Curso.Nenhum;
 			membro.Observacoes = record["tm_observacao"].ToString();
@@ -407,7 +409,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
 			AdicionarParametro(command, "@databatismoaguas", membro.DataBatismoAguas);
 			AdicionarParametro(command, "@DataBatismoEspiritoSanto", membro.DataBatismoEspiritoSanto);
 			AdicionarParametro(command, "@ralvavex", membro.RegistroConvencaoGeral);
-			AdicionarParametro(command, "@cursoteologiaid", membro.CursoTeologia);
+			AdicionarParametro(command, "@cursoteologiaid", membro.CursoTeologia == Curso.Bacharel ? "B" : membro.CursoTeologia == Curso.Correspondencia ? "C" : (object)membro.CursoTeologia);
 			AdicionarParametro(command, "@observacao", membro.Observacoes);
 			AdicionarParametro(command, "@diacono", membro.Diacono ? "S":"N");
 			AdicionarParametro(command, "@diaconodata", membro.DiaconoData);
