@@ -61,6 +61,7 @@ namespace ELLEVIO.Dal.Convencao.Repositorio
             MovimentoOcorrencia movimentoOcorrencia = new MovimentoOcorrencia
                                                 {
                                                     MovimentoId = record["m_movimentoid"].ToInt(),
+                                                    MembroId = record["m_convencionalid"].ToInt(),
                                                     Ocorrencia =  new OcorrenciaConvencao()
                                                     {
                                                         OcorrenciaId = record["m_ocorrenciaid"].ToShort(),
