@@ -193,7 +193,7 @@ namespace ELLEVIO.Dal.Estoque
                         item.ProdutoId = dr["ProdutoId"].ToInt();
                         item.Descricao = dr["Descricao"].ToString();
                         item.UnidadeMedida = dr["UnidadeMedida"].ToString();
-                        item.ValorUnitarioDeCompra = dr["PrecoDeCompra"].ToDecimal();
+                        item.ValorUnitarioDeCompra = tipo == 1 ? dr["ValorUnitario"].ToDecimal() : dr["PrecoDeCompra"].ToDecimal();
 
                         lista.Add(item);
                     }
