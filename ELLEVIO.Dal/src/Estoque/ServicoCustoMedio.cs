@@ -170,13 +170,13 @@ namespace ELLEVIO.Dal.Estoque
             // committed together.
             sb.AppendLine("START TRANSACTION;");
             if (produto != null){
-                sb.AppendLine($"DELETE FROM est_custo_medio WHERE ProdutoId = {produto.ProdutoId};");
+                sb.AppendLine($"DELETE FROM est_custo_medio WHERE ProdutoId = {produto.ProdutoId} AND FilialId = {Filial.FilialId};");
                 sb.AppendLine($"UPDATE est_produto SET CustoMedio=0 WHERE ProdutoId = {produto.ProdutoId};");    
             }
             else{
-                // ProdutoId > 0 matches every product, so a full run clears all history and
-                // current costs first.
-                sb.AppendLine("DELETE FROM est_custo_medio WHERE ProdutoId > 0;");
+                // ProdutoId > 0 matches every product, so a full run clears this branch's history
+                // and all current costs first.
+                sb.AppendLine($"DELETE FROM est_custo_medio WHERE ProdutoId > 0 AND FilialId = {Filial.FilialId};");
                 sb.AppendLine("UPDATE est_produto SET CustoMedio=0 WHERE ProdutoId > 0;");
             }
 
