@@ -63,8 +63,8 @@ namespace ELLEVIO.Dal.Financeiro.Custo
                     continue;
                 }
 
-                // With two or more groups and a total of zero, the decimal division below throws
-                // DivideByZeroException.
+                // With two or more groups and a total of zero, the groups share the cost equally
+                // instead of dividing by the total.
                 var valorTotalDoTitulo = titulo.Value.Sum(x => x.Valor);
                 var somaFatorCalculando = 0M;
 
@@ -75,7 +75,9 @@ namespace ELLEVIO.Dal.Financeiro.Custo
                         titulo.Value[i].Fator = 1 - somaFatorCalculando;
                     }
                     else{
-                        titulo.Value[i].Fator = titulo.Value[i].Valor / valorTotalDoTitulo;
+                        titulo.Value[i].Fator = valorTotalDoTitulo == 0M
+                            ? 1M / titulo.Value.Count
+                            : titulo.Value[i].Valor / valorTotalDoTitulo;
                         somaFatorCalculando += titulo.Value[i].Fator;
                     }
                 }
