@@ -28,7 +28,8 @@ namespace ELLEVIO.Dal.Financeiro.Integracao
             // rows.
             foreach (var baixa in entidade.Baixas)
             {
-                var sql = string.Format("INSERT INTO fin_pagamento (BaixaId, LancamentoId) VALUES ({0}, {1})", baixa.BaixaId,
+                var sql = string.Format("INSERT INTO fin_pagamento (BaixaId, LancamentoId) SELECT {0}, {1} FROM DUAL WHERE NOT EXISTS " +
+                    "(SELECT 1 FROM fin_pagamento WHERE BaixaId = {0} AND LancamentoId = {1})", baixa.BaixaId,
                     entidade.LancamentoId);
                 ExecutarComandoSql(sql);
             }
