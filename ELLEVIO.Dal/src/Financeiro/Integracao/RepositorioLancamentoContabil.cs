@@ -34,8 +34,9 @@ namespace ELLEVIO.Dal.Financeiro.Integracao
             var resultado = ExecutarScalar(SQL, parameter);
             // If no entry exists in that month, numbering starts at 1. Otherwise it continues from
             // the highest number: if March's highest is 41, the new entry gets 42.
-            entidade.Numero = resultado != null ? (int)resultado + 1 : 1;
             bool insercao = entidade.LancamentoId == 0;
+            if (insercao)
+                entidade.Numero = resultado != null ? (int)resultado + 1 : 1;
             SalvarInterno(insercao ? ComandoSqlInsert : ComandoSqlUpdate, entidade);
         }
         protected override void ProcessarUltimoIdAutoInc(LancamentoContabil entidade, Int64 autoInc)
@@ -143,7 +144,7 @@ namespace ELLEVIO.Dal.Financeiro.Integracao
             }
         }
         /// <summary>
-        /// Numero is in the SET list, so an update writes whatever Salvar assigned just before.
+        /// Numero is in the SET list, so an update writes the Numero the entity already holds.
         /// </summary>
         protected override String ComandoSqlUpdate
         {
