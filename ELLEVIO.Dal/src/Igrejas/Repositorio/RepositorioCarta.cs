@@ -76,12 +76,13 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             entidade.Membro = new Membro() { MembroId = record["ct_membroid"].ToIntOrZero() };
 
             //carrega a igreja
-            IDbConnection connection = DbConnectionFactory.Create();
+            using (IDbConnection connection = DbConnectionFactory.Create())
+            {
+                entidade.Igreja = new RepositorioIgreja(connection).ConsultarPorId(record["ti_igrejaid"].ToIntOrZero());
 
-            entidade.Igreja = new RepositorioIgreja(connection).ConsultarPorId(record["ti_igrejaid"].ToIntOrZero());
-
-            // A NULL destination id reads as 0 and is passed to ConsultarPorId as 0.
-            entidade.IgrejaDestino = new RepositorioIgreja(connection).ConsultarPorId(record["ct_igrejaid_destino"].ToIntOrZero());
+                // A NULL destination id reads as 0 and is passed to ConsultarPorId as 0.
+                entidade.IgrejaDestino = new RepositorioIgreja(connection).ConsultarPorId(record["ct_igrejaid_destino"].ToIntOrZero());
+            }
 
             return entidade;
         }
