@@ -68,6 +68,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             var entidade = new MovimentoOcorrencia
             {
                 MovimentoId = record["m_movimentoid"].ToInt(),
+                MembroId = record["m_membroid"].ToInt(),
                 Ocorrencia = new Ocorrencia
                 {
                     OcorrenciaId = record["m_ocorrenciaid"].ToShort(),
