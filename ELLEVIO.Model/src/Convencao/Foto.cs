@@ -28,8 +28,7 @@ namespace ELLEVIO.Model.Convencao
                 // decodes a fresh Image that the caller must dispose.
                 if (this.ImagemRaw != null)
                 {
-                    using (var ms = new MemoryStream(this.ImagemRaw))
-                        return Image.FromStream(ms);
+                    return Image.FromStream(new MemoryStream(this.ImagemRaw));
                 }
 
                 return null;
