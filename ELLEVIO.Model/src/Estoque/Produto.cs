@@ -121,12 +121,10 @@ namespace ELLEVIO.Model.Estoque
                 Image foto;
                 if (Foto != null)
                 {
-                    // The stream is disposed before the Image is returned. GDI+ may need the
-                    // stream to stay open for the image's lifetime.
-                    using (var stream = new MemoryStream(Foto))
-                    {
-                        foto = Image.FromStream(stream);
-                    }
+                    // The stream is not disposed here. GDI+ may need the stream to stay open
+                    // for the image's lifetime.
+                    var stream = new MemoryStream(Foto);
+                    foto = Image.FromStream(stream);
                 }
                 else
                 {
