@@ -45,13 +45,13 @@ namespace ELLEVIO.Model.Financeiro.Radio
                 }
                 /// <summary>
                 /// Active through the end of its final validity date, compared with the current
-                /// time, date and time together.
+                /// date only.
                 /// </summary>
                 public RadioSituacaoContrato Situacao
                 {
                         get
                         {
-                                if (this.DataVigenciaFinal >= DateTime.Now)
+                                if (this.DataVigenciaFinal.Date >= DateTime.Today)
                                 {
                                         return RadioSituacaoContrato.Ativo;
                                 }
@@ -66,7 +66,7 @@ namespace ELLEVIO.Model.Financeiro.Radio
                 {
                         get
                         {
-                                if(DateTime.Now<=this.DataVigenciaFinal)
+                                if(DateTime.Today<=this.DataVigenciaFinal.Date)
                                         return "ATIVO";
                                 else
                                         return "VENCIDO: " + (DateTime.Now - this.DataVigenciaFinal).Days + " DIA(S)";
