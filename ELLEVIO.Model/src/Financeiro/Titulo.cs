@@ -371,10 +371,10 @@ namespace ELLEVIO.Model.Financeiro
                                 titulo.DestinatarioId = DestinatarioId;
                         }
 
-                        // Unlike Filial, Pessoa and Documento, these two fall back to null rather
-                        // than to the stored Id when the navigation object is not loaded.
-                        titulo.ClassificacaoContabilId = this.ClassificacaoContabil?.ClassificacaoContabilId;
-                        titulo.ImovelId = this.Imovel?.ImovelId;
+                        // Like Filial, Pessoa and Documento, these two fall back to the stored Id
+                        // when the navigation object is not loaded.
+                        titulo.ClassificacaoContabilId = this.ClassificacaoContabil?.ClassificacaoContabilId ?? this.ClassificacaoContabilId;
+                        titulo.ImovelId = this.Imovel?.ImovelId ?? this.ImovelId;
 
                         titulo.Custos = new List<Custo>();
                         titulo.Baixas = new List<Baixa>();
@@ -392,8 +392,8 @@ namespace ELLEVIO.Model.Financeiro
                                         {
                                                 Titulo = titulo,
                                                 ContaId = custo.Conta != null ? custo.Conta.ContaId : custo.ContaId,
-                                                CentroResultadoId = custo?.CentroResultado?.CentroResultadoId,
-                                                SafraId = custo?.Safra?.SafraId,
+                                                CentroResultadoId = custo?.CentroResultado?.CentroResultadoId ?? custo.CentroResultadoId,
+                                                SafraId = custo?.Safra?.SafraId ?? custo.SafraId,
                                                 Valor = custo.Valor
                                         };
 
