@@ -27,13 +27,10 @@ namespace ELLEVIO.Model.Igrejas
                 if (ImagemRaw == null)
                     return null;
 
-                // The stream is disposed as soon as the Image is returned. GDI+ expects the stream
-                // to stay open for the image's lifetime, so this image may fail when saved or
-                // redrawn later.
-                using (var ms = new MemoryStream(ImagemRaw))
-                {
-                    return Image.FromStream(ms);
-                }
+                // The stream is left open because GDI+ expects the stream to stay open for the
+                // image's lifetime.
+                var ms = new MemoryStream(ImagemRaw);
+                return Image.FromStream(ms);
             }
         }
         public string Hash { get; set; }
