@@ -79,7 +79,7 @@ namespace ELLEVIO.Model.Igrejas
 
         /// <summary>
         /// Decodes the stored photo on every read and gives null when there is none. The stream is
-        /// disposed once the Image is returned.
+        /// left open for the lifetime of the Image, as GDI+ requires.
         /// </summary>
         public Image FotoImagem
         {
@@ -88,10 +88,8 @@ namespace ELLEVIO.Model.Igrejas
                 if (Foto == null)
                     return null;
 
-                using (var ms = new MemoryStream(Foto))
-                {
-                    return Image.FromStream(ms);
-                }
+                var ms = new MemoryStream(Foto);
+                return Image.FromStream(ms);
             }
         }
 
