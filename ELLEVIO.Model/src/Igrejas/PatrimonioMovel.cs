@@ -42,8 +42,9 @@ namespace ELLEVIO.Model.Igrejas
                     return null;
 
                 using (var ms = new MemoryStream(Foto))
+                using (var img = Image.FromStream(ms))
                 {
-                    return Image.FromStream(ms);
+                    return new Bitmap(img);
                 }
             }
         }
