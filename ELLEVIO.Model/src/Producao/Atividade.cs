@@ -85,9 +85,9 @@ namespace ELLEVIO.Model.Producao
 
             if (!permitirMultiplosDepositos)
             {
-                // Rows marked for deletion are counted here too, so a removed saved row from
-                // another deposit still blocks the add.
-                RegraDeNegocioException.ThrowIf(Insumos.Count(x => x.Deposito.DepositoId != deposito.DepositoId) > 0, "Não é permitido adicionar produtos de múltiplos depósitos.");
+                // Only live rows count, so a removed saved row from another deposit does not
+                // block the add.
+                RegraDeNegocioException.ThrowIf(Insumos.Count(x => x.Deposito.DepositoId != deposito.DepositoId && !x.MarcadoParaExclusao) > 0, "Não é permitido adicionar produtos de múltiplos depósitos.");
             }
 
             if (!produto.PermiteEstoqueNegativo)
