@@ -140,6 +140,7 @@ namespace ELLEVIO.UI.Contabilidade
         {
             await Task.Run(() =>
             {
+                _listaIndices = new ControladorIndiceContabil().Consultar().ToList();
                 _listaPessoas = new ControladorPessoa().Consultar().ToList();
                 _listaGrupos = new ControladorGrupoContabil().Consultar().ToList();
             });
