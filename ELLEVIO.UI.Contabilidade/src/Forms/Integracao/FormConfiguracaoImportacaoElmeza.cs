@@ -114,7 +114,8 @@ namespace ELLEVIO.UI.Contabilidade.Forms.Integracao
             }
             catch (Exception exception)
             {
-                FinalizarOperacao();
+                _progressInfoAdapter.Visible = false;
+                btnCancelar.Enabled = true;
                 TratadorDeErro.Instancia.Tratar(exception);
             }
         }
