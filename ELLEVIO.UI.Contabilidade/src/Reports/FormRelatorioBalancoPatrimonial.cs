@@ -122,6 +122,9 @@ namespace ELLEVIO.UI.Contabilidade.Reports
             }
             catch (Exception ex)
             {
+                _progressInfoAdapter.Visible = false;
+                btnCancelar.Enabled = true;
+                btnVisualizar.Enabled = true;
                 TratadorDeErro.Instancia.Tratar(ex);
             }
 
