@@ -595,7 +595,7 @@ namespace ELLEVIO.UI.Contabilidade.Reports
             this.XrLabel20.StylePriority.UseFont = false;
             this.XrLabel20.StylePriority.UseTextAlignment = false;
             xrSummary1.FormatString = "{0:###,###,###,##0.00}";
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel20.Summary = xrSummary1;
             this.XrLabel20.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
@@ -613,7 +613,7 @@ namespace ELLEVIO.UI.Contabilidade.Reports
             this.XrLabel19.StylePriority.UseFont = false;
             this.XrLabel19.StylePriority.UseTextAlignment = false;
             xrSummary2.FormatString = "{0:###,###,###,##0.00}";
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.XrLabel19.Summary = xrSummary2;
             this.XrLabel19.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             // 
