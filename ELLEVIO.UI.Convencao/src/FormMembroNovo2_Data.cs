@@ -206,13 +206,13 @@ namespace ELLEVIO.UI.Convencao
             this.txtDataCasamento.EditValue = entidade.DataCasamento;
 
             // --- ESCOLARIDADE E FORMAÇÃO (TRATAMENTO DE 0) ---
-            this.ctlEscolaridade.EditValue = entidade.Escolaridade.EscolaridadeId;
+            this.ctlEscolaridade.EditValue = entidade.Escolaridade?.EscolaridadeId;
             if (entidade.Formacao != null && entidade.Formacao.FormacaoId > 0)
             {
                 this.ctlFormacao.EditValue = entidade.Formacao.FormacaoId;
             }
 
-            this.ctlProfissao.EditValue = entidade.Profissao.ProfissaoId;
+            this.ctlProfissao.EditValue = entidade.Profissao?.ProfissaoId;
 
             this.txtPai.EditValue = entidade.NomePai;
             this.txtMae.EditValue = entidade.NomeMae;
@@ -327,9 +327,8 @@ namespace ELLEVIO.UI.Convencao
             entidade.Endereco = this.txtEndereco.Text;
             entidade.Bairro = this.txtBairro.Text;
             entidade.Cidade = ResidenciaLookupController.GetSelectedItem();
-            // This throws if the CEP field's EditValue is null. LimparCampos sets it to an empty
-            // string, which avoids that on a cleared form.
-            entidade.Cep = this.txtCep.EditValue.ToString();
+            // A null EditValue in the CEP field is saved as an empty string.
+            entidade.Cep = this.txtCep.EditValue.ToStringOrEmpty();
             entidade.DataNascimento = this.txtDataNascimento.EditValue.ToDateTimeOrNull();
             // Only the id of the birthplace and church is kept, wrapped in a new object. An empty
             // selection throws here, so both fields are effectively required.
@@ -436,10 +435,14 @@ namespace ELLEVIO.UI.Convencao
         public void LimparCampos()
         {
             // Lookups are cleared with an empty string rather than null. Every combo goes to index
-            // 0, which PopularEntidade reads as Solteiro, Monitor and yes for each ordination.
+            // 0, which PopularEntidade reads as Solteiro and Monitor; the ordination combos then go to no.
             this.Controls.All(typeof(TextEdit)).ForEach(x => ((TextEdit)x).EditValue = string.Empty);
             this.Controls.All(typeof(SearchLookUpEdit)).ForEach(x => ((SearchLookUpEdit)x).EditValue = string.Empty);
             this.Controls.All(typeof(ComboBoxEdit)).ForEach(x => ((ComboBoxEdit)x).SelectedIndex = 0);
+            this.cboDiacono.SelectedIndex = 1;
+            this.cboPresbitero.SelectedIndex = 1;
+            this.cboEvangelista.SelectedIndex = 1;
+            this.cboPastor.SelectedIndex = 1;
 
             // Limpa coleções vinculadas aos grids
             this.grdOcorrencias.DataSource = null;
