@@ -77,6 +77,7 @@ public class FormRelatorioAniversariantes : XtraForm, ITelaRelatorio
         catch (Exception ex)
         {
             TratadorDeErro.Instancia.Tratar(ex);
+            _progressInfoAdapter.Visible = false;
             this.Close();
         }
     }
@@ -134,6 +135,9 @@ public class FormRelatorioAniversariantes : XtraForm, ITelaRelatorio
         catch (Exception ex)
         {
             TratadorDeErro.Instancia.Tratar(ex);
+            _progressInfoAdapter.Visible = false;
+            btnVisualizar.Enabled = true;
+            btnCancelar.Enabled = true;
         }
     }
     private void btnCancelar_Click(object sender, System.EventArgs e)
