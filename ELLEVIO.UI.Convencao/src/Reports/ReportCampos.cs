@@ -140,6 +140,8 @@ public class ReportCampos : DevExpress.XtraReports.UI.XtraReport
         //
         // lblTotalDeRegistros
         //
+        lblTotalDeRegistros.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "CampoId")});
         lblTotalDeRegistros.Dpi = 254F;
         lblTotalDeRegistros.Font = new DevExpress.Drawing.DXFont("Consolas", 10F);
         lblTotalDeRegistros.LocationFloat = new DevExpress.Utils.PointFloat(419.2917F, 34.99996F);
@@ -148,7 +150,7 @@ public class ReportCampos : DevExpress.XtraReports.UI.XtraReport
         lblTotalDeRegistros.SizeF = new System.Drawing.SizeF(227.7083F, 53.00001F);
         lblTotalDeRegistros.StylePriority.UseFont = false;
         xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-        xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+        xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
         lblTotalDeRegistros.Summary = xrSummary1;
         lblTotalDeRegistros.Text = "999999";
         //
