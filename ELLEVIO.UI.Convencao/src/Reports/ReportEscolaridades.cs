@@ -130,6 +130,7 @@ namespace ELLEVIO.UI.Convencao.Reports
             this.ReportFooter.Dpi = 254f;
             this.ReportFooter.HeightF = 110f;
             this.ReportFooter.Name = "ReportFooter";
+            this.lblTotalDeRegistros.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "EscolaridadeId") });
             this.lblTotalDeRegistros.Dpi = 254f;
             this.lblTotalDeRegistros.Font = new DevExpress.Drawing.DXFont("Consolas", 10f);
             this.lblTotalDeRegistros.LocationFloat = new DevExpress.Utils.PointFloat(419.2917f, 34.99996f);
@@ -138,7 +139,7 @@ namespace ELLEVIO.UI.Convencao.Reports
             this.lblTotalDeRegistros.SizeF = new SizeF(227.7083f, 53.00001f);
             this.lblTotalDeRegistros.StylePriority.UseFont = false;
             summary1.Func = SummaryFunc.Count;
-            summary1.Running = SummaryRunning.Page;
+            summary1.Running = SummaryRunning.Report;
             this.lblTotalDeRegistros.Summary = summary1;
             this.lblTotalDeRegistros.Text = "999999";
             this.XrLabel3.Dpi = 254f;
