@@ -326,6 +326,7 @@ namespace ELLEVIO.UI.Convencao.Reports
 			{
 				lblPastor.Visible = false;
 				lblEvangelista.Visible = true;
+				lblLocalConsagracao.Text = string.Empty;
 				if (currentItem.EvangelistaData.IsDateTime())
 				{
 					lblDataConsagracao.Text = currentItem.EvangelistaData.Value.ToString("dd/MM/yyyy");
