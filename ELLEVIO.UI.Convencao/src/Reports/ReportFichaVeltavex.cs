@@ -57,9 +57,9 @@ namespace ELLEVIO.UI.Convencao.Reports
                 else
                     lblDataNascimento.Text = string.Empty;
 
-                lblNaturalidade.Text = membro.Naturalidade.Nome;
-                lblNaturalidadeEstado.Text = membro.Naturalidade.Estado;
-                lblProfissao.Text = membro.Profissao.Descricao;
+                lblNaturalidade.Text = membro.Naturalidade?.Nome;
+                lblNaturalidadeEstado.Text = membro.Naturalidade?.Estado;
+                lblProfissao.Text = membro.Profissao?.Descricao;
                 lblPai.Text = membro.NomePai;
                 lblMae.Text = membro.NomeMae;
 
@@ -85,8 +85,8 @@ namespace ELLEVIO.UI.Convencao.Reports
                 // The marriage date is always printed blank.
                 lblDataCasamento.Text = string.Empty;
 
-                lblEnderecoCidade.Text = membro.Cidade.Nome;
-                lblEnderecoEstado.Text = membro.Cidade.Estado;
+                lblEnderecoCidade.Text = membro.Cidade?.Nome;
+                lblEnderecoEstado.Text = membro.Cidade?.Estado;
                 lblEnderecoCep.Text = membro.Cep.FormatarCep();
                 lblEndereco.Text = membro.Endereco;
                 lblEnderecoBairro.Text = membro.Bairro;
@@ -120,8 +120,8 @@ namespace ELLEVIO.UI.Convencao.Reports
                     lblFoneCelular.Text = string.Empty;
                 }
 
-                lblEmailPessoal.Text = membro.Email.ToLower();
-                lblEmailIgreja.Text = membro.Igreja.EMail.ToLower();
+                lblEmailPessoal.Text = membro.Email?.ToLower();
+                lblEmailIgreja.Text = membro.Igreja?.EMail?.ToLower();
 
                 // The default case hides the mark, so it has to be made visible again for every
                 // row. Otherwise a member with an unmapped level would hide it for all later rows.
@@ -131,7 +131,7 @@ namespace ELLEVIO.UI.Convencao.Reports
                 // are in tenths of a millimetre (254 dpi report), with rows at y 1244 and 1269 and
                 // columns at x 16, 725 and 1290. Ids 8, 10 and 11 share one box, and any other id
                 // prints no mark.
-                switch (membro.Escolaridade.EscolaridadeId)
+                switch (membro.Escolaridade?.EscolaridadeId)
                 {
                     case 4:
                         lblEscolaridade.Location = new Point(16, 1244);
@@ -199,7 +199,7 @@ namespace ELLEVIO.UI.Convencao.Reports
                     lblIgrejaPastorPresidente.Text = string.Empty;
                 }
 
-                lblIgrejaNome.Text = membro.Igreja.RazaoSocial;
+                lblIgrejaNome.Text = membro.Igreja?.RazaoSocial;
 
                 // Diaconos
                 if (membro.Diacono)
