@@ -317,6 +317,8 @@ namespace ELLEVIO.UI.Convencao.Reports
             //
             // lblTotalDeRegistros
             //
+            this.lblTotalDeRegistros.DataBindings.AddRange(new XRBinding[] {
+                new XRBinding("Text", null, "MembroId")});
             this.lblTotalDeRegistros.Dpi = 254F;
             this.lblTotalDeRegistros.Font = new DXFont("Consolas", 10F);
             this.lblTotalDeRegistros.LocationFloat = new PointFloat(419.2917F, 34.99996F);
