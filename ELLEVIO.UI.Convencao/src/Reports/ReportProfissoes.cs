@@ -155,6 +155,7 @@ namespace ELLEVIO.UI.Convencao.Reports
             // 
             // lblTotalDeRegistros
             // 
+            lblTotalDeRegistros.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "ProfissaoId") });
             lblTotalDeRegistros.Dpi = 254F;
             lblTotalDeRegistros.Font = new DXFont("Consolas", 10F);
             lblTotalDeRegistros.LocationFloat = new DevExpress.Utils.PointFloat(419.2917F, 34.99996F);
@@ -163,7 +164,7 @@ namespace ELLEVIO.UI.Convencao.Reports
             lblTotalDeRegistros.SizeF = new SizeF(227.7083F, 53.00001F);
             lblTotalDeRegistros.StylePriority.UseFont = false;
             xrSummary1.Func = SummaryFunc.Count;
-            xrSummary1.Running = SummaryRunning.Page;
+            xrSummary1.Running = SummaryRunning.Report;
             lblTotalDeRegistros.Summary = xrSummary1;
             lblTotalDeRegistros.Text = "999999";
             // 
