@@ -123,6 +123,8 @@ namespace ELLEVIO.UI.Convencao.Reports
         {
             InitializeComponent();
 
+            this.BeforePrint += new BeforePrintEventHandler(this.ReportResultadoReuniao_BeforePrint);
+
             _resumo = resumo;
 
             _reuniao = reuniao;
@@ -134,6 +136,20 @@ namespace ELLEVIO.UI.Convencao.Reports
             labelCidadeReuniao.Text = resumo.Cidade;
 
             labelData.Text = reuniao.DataInicial.ToString("dd/MM/yyyy") + " - " + reuniao.DataFinal.ToString("dd/MM/yyyy");
+        }
+
+        /// <summary>
+        /// Runs each time the document is built, so the counters start again from zero.
+        /// </summary>
+        private void ReportResultadoReuniao_BeforePrint(object sender, CancelEventArgs e)
+        {
+            _numeroLinha = 0;
+            _registros = 0;
+            _qtdMulheres = 0;
+            _qtdLiberadas = 0;
+            _qtdLocal = 0;
+            _qtdNormais = 0;
+            _valorTotalInscricoes = 0;
         }
 
         /// <summary>
