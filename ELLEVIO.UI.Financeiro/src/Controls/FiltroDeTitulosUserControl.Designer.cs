@@ -488,7 +488,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
             // 
             this.txtDataEmissaoFinal.EditValue = "";
             this.txtDataEmissaoFinal.EnterMoveNextControl = true;
-            this.txtDataEmissaoFinal.Location = new System.Drawing.Point(109, 55);
+            this.txtDataEmissaoFinal.Location = new System.Drawing.Point(192, 55);
             this.txtDataEmissaoFinal.Name = "txtDataEmissaoFinal";
             this.txtDataEmissaoFinal.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtDataEmissaoFinal.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -496,7 +496,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
             this.txtDataEmissaoFinal.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
             this.txtDataEmissaoFinal.Properties.MaskSettings.Set("mask", "00/00/0000");
             this.txtDataEmissaoFinal.Size = new System.Drawing.Size(77, 28);
-            this.txtDataEmissaoFinal.TabIndex = 3;
+            this.txtDataEmissaoFinal.TabIndex = 4;
             // 
             // labelControl2
             // 
@@ -510,7 +510,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
             // 
             this.txtDataEmissaoInicio.EditValue = "";
             this.txtDataEmissaoInicio.EnterMoveNextControl = true;
-            this.txtDataEmissaoInicio.Location = new System.Drawing.Point(192, 55);
+            this.txtDataEmissaoInicio.Location = new System.Drawing.Point(109, 55);
             this.txtDataEmissaoInicio.Name = "txtDataEmissaoInicio";
             this.txtDataEmissaoInicio.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.txtDataEmissaoInicio.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
@@ -518,7 +518,7 @@ namespace ELLEVIO.UI.Financeiro.Controls
             this.txtDataEmissaoInicio.Properties.MaskSettings.Set("MaskManagerType", typeof(DevExpress.Data.Mask.SimpleMaskManager));
             this.txtDataEmissaoInicio.Properties.MaskSettings.Set("mask", "00/00/0000");
             this.txtDataEmissaoInicio.Size = new System.Drawing.Size(77, 28);
-            this.txtDataEmissaoInicio.TabIndex = 4;
+            this.txtDataEmissaoInicio.TabIndex = 3;
             // 
             // labelControl1
             // 
