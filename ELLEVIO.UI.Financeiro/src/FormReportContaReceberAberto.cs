@@ -307,7 +307,7 @@ namespace ELLEVIO.UI.Financeiro
                 {
                     // Rows are ordered by branch, then due date, then customer name.
                     query = query.OrderBy(x => x.FilialId).ThenBy(x => x.DataVencimento).ThenBy(x => x.Pessoa.RazaoSocial).ToList();
-                    if (_imprimirHistorico)
+                    if (!_imprimirHistorico)
                     {
                         _report = new ReportContaReceberAbertoPorData(_logotipo, _filial, _filtro.GerarCabecalho());    
                     }
