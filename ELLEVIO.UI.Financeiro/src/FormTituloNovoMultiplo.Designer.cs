@@ -1535,10 +1535,10 @@ namespace ELLEVIO.UI.Financeiro
             this.ctlClassificacaoContabil.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.ctlClassificacaoContabil.Properties.DataSource = this.bindingSourceClassificacoes;
-            this.ctlClassificacaoContabil.Properties.DisplayMember = "FilialId";
+            this.ctlClassificacaoContabil.Properties.DisplayMember = "Numero";
             this.ctlClassificacaoContabil.Properties.NullText = "";
             this.ctlClassificacaoContabil.Properties.PopupView = this.gridView9;
-            this.ctlClassificacaoContabil.Properties.ValueMember = "FilialId";
+            this.ctlClassificacaoContabil.Properties.ValueMember = "Numero";
             this.ctlClassificacaoContabil.Size = new System.Drawing.Size(85, 28);
             this.ctlClassificacaoContabil.TabIndex = 11;
             // 
