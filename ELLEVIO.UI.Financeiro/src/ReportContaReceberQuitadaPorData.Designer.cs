@@ -417,7 +417,8 @@ namespace ELLEVIO.UI.Financeiro
             lblTotalDeRegistros.SizeF = new System.Drawing.SizeF(227.7083F, 53.00001F);
             lblTotalDeRegistros.StylePriority.UseFont = false;
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            lblTotalDeRegistros.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "NumeroTitulo") });
             lblTotalDeRegistros.Summary = xrSummary1;
             lblTotalDeRegistros.Text = "999999";
             // 
