@@ -681,7 +681,8 @@ namespace ELLEVIO.UI.Financeiro
             lblTotalDeRegistros.SizeF = new System.Drawing.SizeF(227.7083F, 53.00001F);
             lblTotalDeRegistros.StylePriority.UseFont = false;
             xrSummary4.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            lblTotalDeRegistros.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Data") });
             lblTotalDeRegistros.Summary = xrSummary4;
             lblTotalDeRegistros.Text = "999999";
 
