@@ -28,6 +28,9 @@ namespace ELLEVIO.UI.Financeiro
 
         private void ReportHeader_BeforePrint(object sender, CancelEventArgs e)
         {
+            _totalReceitas = 0;
+            _totalDespesas = 0;
+
             lblPeriodo.Text = $"{_definicao.DataInicial:dd/MM/yyyy} ATÉ {_definicao.DataFinal:dd/MM/yyyy}";
             lblRegime.Text = _definicao.Regime == RegimeRelatorio.Caixa ? "CAIXA" : "COMPETÊNCIA";
 
