@@ -22,6 +22,9 @@ namespace ELLEVIO.UI.Financeiro.Reports
         {
             InitializeComponent();
 
+            // Each generation of the document starts its month totals from zero.
+            this.BeforePrint += (sender, e) => Array.Clear(_saldosDosMeses, 0, _saldosDosMeses.Length);
+
             picLogotipo.Image = logotipo;
             lblFilial.Text = filial;
             _definicao = definicao;
