@@ -23,7 +23,7 @@ namespace ELLEVIO.UI.Financeiro.Reports
 
         /// <summary>
         /// Month totals for the footer, index 0 for January. Detail_BeforePrint adds to them for
-        /// every printed row, so they hold the sum of everything printed on this instance so far.
+        /// every printed row, and they are cleared each time the report document is built.
         /// </summary>
         decimal[] _saldosDosMeses = new decimal[12];
 
@@ -36,6 +36,8 @@ namespace ELLEVIO.UI.Financeiro.Reports
                                                          DefinicaoRelatorioFinanceiroGeral definicao)
         {
             InitializeComponent();
+
+            this.BeforePrint += (s, e) => Array.Clear(_saldosDosMeses, 0, _saldosDosMeses.Length);
 
             this.picLogotipo.Image = logotipo;
             this.lblFilial.Text = filial;
