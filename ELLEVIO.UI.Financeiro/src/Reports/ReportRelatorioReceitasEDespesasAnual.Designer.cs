@@ -21,6 +21,8 @@ namespace ELLEVIO.UI.Financeiro.Reports
         {
             InitializeComponent();
 
+            this.BeforePrint += (s, e) => System.Array.Clear(_saldosDosMeses, 0, _saldosDosMeses.Length);
+
             picLogotipo.Image = logotipo;
             lblFilial.Text = filial;
 
