@@ -30,6 +30,7 @@ public class ReportSimplificadoReceitasNoPeriodo : XtraReport
         picLogotipo.Image = logotipo;
         lblFilial.Text = filial;
         _definicao = definicao;
+        BeforePrint += (_, _) => _acumuladoGeral = 0;
     }
 
     #endregion
