@@ -199,7 +199,7 @@ namespace ELLEVIO.UI.Financeiro.Servicos
             }
 
             var posicaoInicial = colunaInicial + (tamanhoDoCampo - texto.Length) / 2;
-            ImprimirTexto(texto);
+            ImprimirTexto(new string(' ', Math.Max(0, posicaoInicial)) + texto);
         }
 
         public void ImprimirTextoCentralizadoLF(string texto, int colunaInicial, int tamanhoDoCampo)
@@ -210,7 +210,7 @@ namespace ELLEVIO.UI.Financeiro.Servicos
             }
 
             var posicaoInicial = colunaInicial + (tamanhoDoCampo - texto.Length) / 2;
-            ImprimirTextoLF(texto);
+            ImprimirTextoLF(new string(' ', Math.Max(0, posicaoInicial)) + texto);
         }
 
         public void ImprimirTextoDireita(string texto, int colunaInicial, int tamanhoDoCampo)
@@ -220,8 +220,8 @@ namespace ELLEVIO.UI.Financeiro.Servicos
                 return;
             }
 
-            var posicaoInicial = (texto.Length);
-            ImprimirTexto(texto);
+            var posicaoInicial = colunaInicial + tamanhoDoCampo - texto.Length;
+            ImprimirTexto(new string(' ', Math.Max(0, posicaoInicial)) + texto);
         }
 
         public void ImprimirTextoDireitaLF(string texto, int colunaInicial, int tamanhoDoCampo)
@@ -231,8 +231,8 @@ namespace ELLEVIO.UI.Financeiro.Servicos
                 return;
             }
 
-            var posicaoInicial = (texto.Length);
-            ImprimirTextoLF(texto);
+            var posicaoInicial = colunaInicial + tamanhoDoCampo - texto.Length;
+            ImprimirTextoLF(new string(' ', Math.Max(0, posicaoInicial)) + texto);
         }
 
 
