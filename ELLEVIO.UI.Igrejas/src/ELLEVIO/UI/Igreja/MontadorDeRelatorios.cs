@@ -62,7 +62,7 @@ namespace ELLEVIO.UI.Igreja
 
         /// <summary>
         /// Query, chain creation and layout all run on a pool thread. The continuation always frees
-        /// the ribbon, but a faulted task shows nothing and its exception is not handled here.
+        /// the ribbon; a faulted task shows nothing and its exception is handed to TratadorDeErro.
         /// </summary>
         public async Task MontarRelatorioDeCargos()
         {
@@ -80,7 +80,9 @@ namespace ELLEVIO.UI.Igreja
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
                 // IsFaulted is checked before Result because reading Result on a faulted task
                 // would rethrow. A null report is skipped, so nothing is shown.
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de cargos");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -97,7 +99,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de funções");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -114,7 +118,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de ocorrências");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -133,7 +139,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de escolaridades");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -151,7 +159,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de formações acadêmicas");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -169,7 +179,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de profissões");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -197,7 +209,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Ficha de membro");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -220,7 +234,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Ficha VELTAVEX");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -255,7 +271,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Ficha RALVAVEX");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
@@ -273,7 +291,9 @@ namespace ELLEVIO.UI.Igreja
             }).ContinueWith(task =>
             {
                 _preferencias.StateManager.ChangeState(RibbonState.Normal);
-                if (!task.IsFaulted && task.Result != null)
+                if (task.IsFaulted)
+                    TratadorDeErro.Instancia.Tratar(task.Exception.GetBaseException());
+                else if (task.Result != null)
                     MostrarRelatorio(task.Result, "Relatório de plano de contas");
             }, TaskScheduler.FromCurrentSynchronizationContext());
         }
