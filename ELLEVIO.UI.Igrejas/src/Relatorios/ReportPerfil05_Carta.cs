@@ -36,6 +36,11 @@ namespace ELLEVIO.UI.Igrejas.Relatorios
                 lblMarcaCongregacao33, lblMarcaCongregacao34, lblMarcaCongregacao35, lblMarcaCongregacao36
             };
 
+            foreach (XRLabel marca in marcasCongregacao)
+            {
+                marca.Visible = false;
+            }
+
             int codigo = c.IgrejaCodigo;
             // Codes of zero, negative values or anything above 36 tick no congregation.
             if (codigo >= 1 && codigo <= marcasCongregacao.Length)
