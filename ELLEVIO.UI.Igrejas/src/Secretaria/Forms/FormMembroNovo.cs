@@ -206,7 +206,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             // so an edit of an existing member is not blocked by its own record.
             if (Modo == ModoTela.Novo)
             {
-                string cpf = txtCpf.EditValue.ToString();
+                string cpf = Convert.ToString(txtCpf.EditValue);
                 try
                 {
                     SetarEstadoOcupado();
@@ -267,9 +267,9 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Forms
             }
             catch (Exception ex)
             {
-                // After a failed save only the progress bar is hidden; the save button stays
-                // disabled.
-                _progressInfoAdapter.Visible = false;                
+                // After a failed save the form returns to the normal state and save is enabled
+                // again so the user can retry.
+                SetarEstadoNormal();
                 TratadorDeErro.Instancia.Tratar(ex);
             }
         }
