@@ -227,8 +227,7 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
 
         /// <summary>
         /// Runs for each detail row before it is rendered. Each check box is a label whose text
-        /// becomes "X". Except for lblPossuiAtoDeclaratorio, labels here are only ever set to "X"
-        /// and never written with an empty string.
+        /// becomes "X". Every box is cleared first, so no mark of an earlier row carries over.
         /// </summary>
         private void Detail_BeforePrint(object sender, CancelEventArgs e)
         {
@@ -246,8 +245,23 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports
             // unticked.
             this.lblPossuiAtoDeclaratorio.Text = patrimonioImovel.PossuiAtoDeclaratorio == true ? "X" : "";
 
-            // At most one document-type box is marked. A TipoDocumento value with no case here
-            // sets none of these labels.
+            // All the boxes below are cleared; then at most one document-type box is marked. A
+            // TipoDocumento value with no case here marks none of these labels.
+            this.lblTipoDocumentoCessaoDeDireito.Text = this.lblTipoDocumentoComodato.Text = this.lblTipoDocumentoDeclaracaoPosse.Text =
+                this.lblTipoDocumentoDoacaoPublica.Text = this.lblTipoDocumentoEscrituraParticular.Text = this.lblTipoDocumentoEscrituraRegistrada.Text =
+                this.lblTipoDocumentoEscrituraPublicaSemRegistro.Text = this.lblTipoDocumentoInvasao.Text = this.lblTipoDocumentoNenhumDocumento.Text =
+                this.lblTipoDocumentoPermissaoDeUso.Text = this.lblTipoDocumentoPosse.Text = this.lblTipoDocumentoProcuracaoParticular.Text =
+                this.lblTipoDocumentoProcuracaoPublica.Text = this.lblTipoDocumentoPromessaCompraVenda.Text = this.lblTipoDocumentoRecibo.Text =
+                this.lblTipoDocumentoRequerimento.Text = this.lblTipoDocumentoTituloDefinitivo.Text = this.lblTipoDocumentoTituloPrecario.Text =
+                this.lblTipoDocumentoUsocapiao.Text = this.lblTipoDocumentoOutros.Text = this.lblTituloEmissorUniao.Text = this.lblTituloEmissorEstado.Text =
+                this.lblTituloEmissorMunicipio.Text = this.lblContaAguaSim.Text = this.lblContaAguaNao.Text = this.lblContaEnergiaSim.Text = this.lblContaEnergiaNao.Text =
+                this.lblImovelEmNomeTerceirosSim.Text = this.lblImovelEmNomeTerceirosNao.Text = this.lblSituacaoAlienado.Text = this.lblSituacaoDemandaJudicial.Text =
+                this.lblSituacaoHipotecado.Text = this.lblSituacaoEmPagamento.Text = this.lblSituacaoPenhorado.Text = this.lblSituacaoQuitado.Text = this.lblSituacaoOutros.Text =
+                this.lblAverbadoSim.Text = this.lblAverbadoNao.Text = this.lblTipoOcupacaoAluguelTerceiros.Text = this.lblTipoOcupacaoCasaRecuperacao.Text =
+                this.lblTipoOcupacaoComodato.Text = this.lblTipoOcupacaoCultos.Text = this.lblTipoOcupacaoEmprestadoTerceiros.Text = this.lblTipoOcupacaoEscritorio.Text =
+                this.lblTipoOcupacaoGaragem.Text = this.lblTipoOcupacaoInvadidoPorTerceiros.Text = this.lblTipoOcupacaoLazer.Text = this.lblTipoOcupacaoQuitado.Text =
+                this.lblTipoOcupacaoResidencia.Text = this.lblTipoOcupacaoReunioes.Text = this.lblTipoOcupacaoSalao.Text = this.lblTipoOcupacaoOutros.Text =
+                this.lblNotificacaoIPTUSim.Text = this.lblNotificacaoIPTUNao.Text = this.lblIsentoIPTUSim.Text = this.lblIsentoIPTUNao.Text = "";
             switch (patrimonioImovel.TipoDocumento)
             {
                 case PatrimonioTipoDocumento.CessaoDeDireito:
