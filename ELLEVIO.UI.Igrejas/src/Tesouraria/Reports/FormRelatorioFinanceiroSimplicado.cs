@@ -53,6 +53,7 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Reports {
                 this.ChangeFocus(ctlIgreja);
             }
             catch (Exception ex) {
+                _progressInfoAdapter.Visible = false;
                 TratadorDeErro.Instancia.Tratar(ex);
                 this.Close();
             }
