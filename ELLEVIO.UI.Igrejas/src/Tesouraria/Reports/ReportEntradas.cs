@@ -302,6 +302,7 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Reports
             // 
             // lblTotalDeRegistros
             // 
+            lblTotalDeRegistros.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Valor") });
             lblTotalDeRegistros.Dpi = 254F;
             lblTotalDeRegistros.Font = new DevExpress.Drawing.DXFont("Consolas", 8.25F);
             lblTotalDeRegistros.LocationFloat = new DevExpress.Utils.PointFloat(349.4168F, 373.3125F);
@@ -310,7 +311,7 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Reports
             lblTotalDeRegistros.SizeF = new System.Drawing.SizeF(227.7083F, 53.00001F);
             lblTotalDeRegistros.StylePriority.UseFont = false;
             xrSummary1.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lblTotalDeRegistros.Summary = xrSummary1;
             lblTotalDeRegistros.Text = "999999";
             // 
