@@ -288,6 +288,7 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Reports {
             //
             // lblTotalDeRegistros
             //
+            lblTotalDeRegistros.DataBindings.AddRange([new XRBinding("Text", null, "Valor")]);
             lblTotalDeRegistros.Dpi = 254F;
             lblTotalDeRegistros.Font = new DXFont("Consolas", 10F);
             lblTotalDeRegistros.LocationFloat = new PointFloat(422.9997F, 134.5624F);
