@@ -439,6 +439,8 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Reports
             // 
             // lblTotalDeRegistros
             // 
+            lblTotalDeRegistros.DataBindings.AddRange(new XRBinding[] {
+            new XRBinding("Text", null, "Valor")});
             lblTotalDeRegistros.Dpi = 254F;
             lblTotalDeRegistros.Font = new DXFont("Consolas", 10F);
             lblTotalDeRegistros.LocationFloat = new DevExpress.Utils.PointFloat(419.2916F, 375.3333F);
@@ -447,7 +449,7 @@ namespace ELLEVIO.UI.Igrejas.Tesouraria.Reports
             lblTotalDeRegistros.SizeF = new SizeF(227.7083F, 53.00001F);
             lblTotalDeRegistros.StylePriority.UseFont = false;
             xrsmry_entradas.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            xrsmry_entradas.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrsmry_entradas.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lblTotalDeRegistros.Summary = xrsmry_entradas;
             lblTotalDeRegistros.Text = "999999";
             // 
