@@ -74,6 +74,7 @@ namespace ELLEVIO.UI.Producao
                 // ---
                 TratadorDeErro.Instancia.Tratar(ex);
                 // 
+                _progressInfoAdapter.Visible = false;
                 Close();
             }
         }
@@ -129,6 +130,9 @@ namespace ELLEVIO.UI.Producao
             {
                 // ---
                 TratadorDeErro.Instancia.Tratar(ex);
+                _progressInfoAdapter.Visible = false;
+                btnCancelar.Enabled = true;
+                btnVisualizar.Enabled = true;
             }
         }
 
