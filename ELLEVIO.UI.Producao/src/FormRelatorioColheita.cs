@@ -82,6 +82,7 @@ namespace ELLEVIO.UI.Producao
             catch (Exception ex)
             {
                 TratadorDeErro.Instancia.Tratar(ex);
+                _progressInfoAdapter.Visible = false;
                 this.Close();
             }
         }
@@ -133,6 +134,9 @@ namespace ELLEVIO.UI.Producao
             catch (Exception ex)
             {
                 TratadorDeErro.Instancia.Tratar(ex);
+                _progressInfoAdapter.Visible = false;
+                btnCancelar.Enabled = true;
+                btnVisualizar.Enabled = true;
             }
         }
 
