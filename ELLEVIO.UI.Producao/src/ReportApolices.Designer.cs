@@ -301,7 +301,7 @@ namespace ELLEVIO.UI.Producao
             xrLabel5.SizeF = new System.Drawing.SizeF(239.8298F, 32F);
             xrLabel5.StylePriority.UseFont = false;
             xrLabel5.StylePriority.UseTextAlignment = false;
-            e.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            e.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             xrLabel5.Summary = e;
             xrLabel5.Text = "CAMPO";
             xrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
@@ -350,6 +350,7 @@ namespace ELLEVIO.UI.Producao
             // 
             // lblTotalDeRegistros
             // 
+            lblTotalDeRegistros.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] { new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumCount([NumeroApolice])") });
             lblTotalDeRegistros.Dpi = 254F;
             lblTotalDeRegistros.Font = new DevExpress.Drawing.DXFont("Consolas", 8.25F, DevExpress.Drawing.DXFontStyle.Regular, DevExpress.Drawing.DXGraphicsUnit.Point, new DevExpress.Drawing.DXFontAdditionalProperty("GdiCharSet", (byte)0));
             lblTotalDeRegistros.LocationFloat = new DevExpress.Utils.PointFloat(338.1527F, 139.6389F);
@@ -358,7 +359,7 @@ namespace ELLEVIO.UI.Producao
             lblTotalDeRegistros.SizeF = new System.Drawing.SizeF(227.7083F, 53.00001F);
             lblTotalDeRegistros.StylePriority.UseFont = false;
             p.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-            p.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            p.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             lblTotalDeRegistros.Summary = p;
             lblTotalDeRegistros.Text = "999999";
             // 
