@@ -103,13 +103,17 @@ namespace ELLEVIO.UI.Shared
         }
 
         /// <summary>
-        /// The setter replaces only the field. The storage is still bound to the previous list, so
-        /// items added to the new list are not shown.
+        /// The setter replaces the field and rebinds the storage to the new list, so items added
+        /// to the new list are shown.
         /// </summary>
         public BindingList<DXAppointment> DataSource
         {
             get { return _appointmentsCollection; }
-            set { _appointmentsCollection = value; }
+            set
+            {
+                _appointmentsCollection = value;
+                _schedulerStorage.Appointments.DataSource = _appointmentsCollection;
+            }
         }
 
         public void RegisterResource(int id, string name, Color color)
