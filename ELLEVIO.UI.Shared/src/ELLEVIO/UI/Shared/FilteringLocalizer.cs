@@ -30,7 +30,7 @@ namespace ELLEVIO.UI.Shared
                 case FilteringLocalizerStringId.FilterPanelIsNull:
                     return "Nulo";
                 case FilteringLocalizerStringId.FilterPanelIsNotNull:
-                    return "(Vazio)";
+                    return "Não nulo";
                 case FilteringLocalizerStringId.FilterPanelIsBlank:
 	                return "Em branco";
                 case FilteringLocalizerStringId.FilterPanelIsNotBlank:
