@@ -363,44 +363,44 @@ namespace ELLEVIO.UI.Shared
 
                 case PivotGridStringId.TotalFormatString:
                     // The component passes the numeric total as {0}. In the custom format
-                    // "#,#.####", the comma turns on group separators and the four #s after the
+                    // "#,0.####", the comma turns on group separators and the four #s after the
                     // point allow up to four decimals, with trailing zeros dropped. The separators
                     // follow the current culture. For example, 1234.5 becomes "1,234.5 Total"
                     // under an invariant culture and "1.234,5 Total" under pt-BR.
-                    return "{0:#,#.####} Total";
+                    return "{0:#,0.####} Total";
 
                 case PivotGridStringId.AverageCellFormatString:
                     // The same numeric pattern as the total format. Only the caption word differs.
                     // The other cell format strings below also share this pattern, so a change to
                     // how numbers look has to be made in each of them.
-                    return "{0:#,#.####} Média";
+                    return "{0:#,0.####} Média";
 
                 case PivotGridStringId.CountCellFormatString:
-                    return "{0:#,#.####} Contagem";
+                    return "{0:#,0.####} Contagem";
 
                 case PivotGridStringId.CustomCellFormatString:
-                    return "{0:#,#.####} Personalizado";
+                    return "{0:#,0.####} Personalizado";
 
                 case PivotGridStringId.MaxCellFormatString:
-                    return "{0:#,#.####} Máximo";
+                    return "{0:#,0.####} Máximo";
 
                 case PivotGridStringId.MinCellFormatString:
-                    return "{0:#,#.####} Mínimo";
+                    return "{0:#,0.####} Mínimo";
 
                 case PivotGridStringId.StdDevCellFormatString:
-                    return "{0:#,#.####} Desvio padrão";
+                    return "{0:#,0.####} Desvio padrão";
 
                 case PivotGridStringId.StdDevPCellFormatString:
-                    return "{0:#,#.####} StdDevp";
+                    return "{0:#,0.####} StdDevp";
 
                 case PivotGridStringId.SumCellFormatString:
-                    return "{0:#,#.####} Soma";
+                    return "{0:#,0.####} Soma";
 
                 case PivotGridStringId.VarCellFormatString:
-                    return "{0:#,#.####} Var";
+                    return "{0:#,0.####} Var";
 
                 case PivotGridStringId.VarPCellFormatString:
-                    return "{0:#,#.####} Varp";
+                    return "{0:#,0.####} Varp";
 
                 case PivotGridStringId.ChangeDirectionDown:
                     return "Para baixo";
