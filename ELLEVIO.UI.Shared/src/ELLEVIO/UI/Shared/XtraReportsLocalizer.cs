@@ -76,8 +76,8 @@ namespace ELLEVIO.UI.Shared
                 // or interpreted by the receiving control, not by this class.
                 case ReportStringId.DialogMessage_LoadAnotherReport: return "O relatório que está sendo editado é de um tipo diferente do que esse você está tentando carregar < br/>Deseja criar uma instancia na mesma deste relatório";
                 case ReportStringId.DialogMessage_Location: return "Não é possível criar duas instancias de uma classe em um Formulário";
-                case ReportStringId.DialogMessage_MultiColumnSubReports: return "Há bookmarks cíclicos no relatório.";
-                case ReportStringId.DialogMessage_ReportCaption: return "Sub-relatórios não suportam múltiplas colunas.";
+                case ReportStringId.DialogMessage_MultiColumnSubReports: return "Sub-relatórios não suportam múltiplas colunas.";
+                case ReportStringId.DialogMessage_ReportCaption: return "Designer de Relatórios";
                 case ReportStringId.Dialogs_Error: return "Erro";
                 case ReportStringId.DialogText_DeserializationError: return "Impossível carregar o relatório. O arquivo está corrompido ou possui informação incorreta.";
                 case ReportStringId.DialogText_DeserializationReportNull: return "Impossível carregar o relatório. O arquivo está corrompido ou faltando.";
@@ -304,9 +304,9 @@ namespace ELLEVIO.UI.Shared
                 case ReportStringId.FormatRule_Paste: return "Colar";
                 case ReportStringId.FormatRule_Open: return "Abrir Arquivo";
                 case ReportStringId.FormatRule_Save: return "Salvar Arquivo";
-                case ReportStringId.FormatRule_ToolbarBackColor: return "Alinhar Esquerda";
-                case ReportStringId.FormatRule_ToolbarBold: return "Alinhar Direita";
-                case ReportStringId.FormatRule_ToolbarBorderColor: return "Cor de Fundo";
+                case ReportStringId.FormatRule_ToolbarBackColor: return "Cor de Fundo";
+                case ReportStringId.FormatRule_ToolbarBold: return "Negrito";
+                case ReportStringId.FormatRule_ToolbarBorderColor: return "Cor da Borda";
                 case ReportStringId.FormatRule_ToolbarFontBold: return "Negrito";
                 case ReportStringId.FormatRule_ToolbarFontCenter: return "Centralizar";
                 case ReportStringId.FormatRule_ToolbarFontName: return "Nome da Fonte";
@@ -315,9 +315,9 @@ namespace ELLEVIO.UI.Shared
                 case ReportStringId.FormatRule_ToolbarItalic: return "Itálico";
                 case ReportStringId.FormatRule_ToolbarJustified: return "Justificado";
                 case ReportStringId.FormatRule_ToolbarUnderline: return "Sublinhado";
-                case ReportStringId.FormatRule_SpaceHDecrease: return "Remover Espaçamento Horizontal";
-                case ReportStringId.FormatRule_SpaceHMakeEqual: return "Diminuir Espaçamento Horizontal";
-                case ReportStringId.FormatRule_SpaceHRemove: return "Aumentar Espaçamento Horizontal";
+                case ReportStringId.FormatRule_SpaceHDecrease: return "Diminuir Espaçamento Horizontal";
+                case ReportStringId.FormatRule_SpaceHMakeEqual: return "Tornar Espaçamento Horizontal Igual";
+                case ReportStringId.FormatRule_SpaceHRemove: return "Remover Espaçamento Horizontal";
                 case ReportStringId.FormatRule_SpaceHUnify: return "Tornar Espaçamento Horizontal Igual";
                 case ReportStringId.FormatRule_Redo: return "Refazer";
                 case ReportStringId.FormatRule_SendToBack: return "Enviar para o Fundo";
@@ -326,9 +326,9 @@ namespace ELLEVIO.UI.Shared
                 case ReportStringId.FormatRule_SizeWidth: return "Tornar da Mesma Largura";
                 case ReportStringId.FormatRule_SnapToGrid: return "Tamanho pro Grid";
                 case ReportStringId.FormatRule_Undo: return "Desfazer";
-                case ReportStringId.FormatRule_SpaceVDecrease: return "Remover Espaçamento Vertical";
-                case ReportStringId.FormatRule_SpaceVMakeEqual: return "Diminuir Espaçamento Vertical";
-                case ReportStringId.FormatRule_SpaceVRemove: return "Aumentar Espaçamento Vertical";
+                case ReportStringId.FormatRule_SpaceVDecrease: return "Diminuir Espaçamento Vertical";
+                case ReportStringId.FormatRule_SpaceVMakeEqual: return "Tornar Espaçamento Vertical Igual";
+                case ReportStringId.FormatRule_SpaceVRemove: return "Remover Espaçamento Vertical";
                 case ReportStringId.FormatRule_SpaceVUnify: return "Tornar Espaçamento Vertical Igual";
                 // The toolbox captions follow. These ids are named "LB" and are used as they
                 // stand.
@@ -337,8 +337,8 @@ namespace ELLEVIO.UI.Shared
                 // The "TSB" ids cover the designer's toolbar and menu commands. Their texts are
                 // matched to the ids exactly as listed here.
                 case ReportStringId.TSB_About: return "Sobre...";
-                case ReportStringId.TSB_AddBand: return "Ligar";
-                case ReportStringId.TSB_AddGroupBy: return "Apagar...";
+                case ReportStringId.TSB_AddBand: return "Adicionar Banda";
+                case ReportStringId.TSB_AddGroupBy: return "Adicionar Agrupamento...";
                 case ReportStringId.TSB_Bands: return "Editar Bandas...";
                 case ReportStringId.TSB_Bond: return "Editar Campos Agrupados...";
                 case ReportStringId.TSB_BuildExpression: return "Editar Texto";
