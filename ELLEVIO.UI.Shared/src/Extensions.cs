@@ -375,22 +375,24 @@ public static class Extensions
 
     /// <summary>
     /// Returns the dotted member path of a lambda, such as "Cliente.Endereco" for x =&gt;
-    /// x.Cliente.Endereco. A Convert node, which boxes a value-type member, is unwrapped first, but
-    /// in that case only the last member name is returned, without the path.
+    /// x.Cliente.Endereco. A Convert node, which boxes a value-type member, is unwrapped first, and
+    /// the same dotted path is then returned.
     /// </summary>
     public static string GetPropertyName(this LambdaExpression expression)
     {
+        Expression corpo = expression.Body;
+
         if (expression.Body is UnaryExpression)
         {
             var expressao = (UnaryExpression)expression.Body;
 
             if (expressao.NodeType == ExpressionType.Convert)
             {
-                return ((MemberExpression)expressao.Operand).Member.Name;
+                corpo = expressao.Operand;
             }
         }
 
-        var memberExpression = (MemberExpression)expression.Body;
+        var memberExpression = (MemberExpression)corpo;
         MemberExpression memberExpressionValor = memberExpression;
 
         string prefixo = string.Empty;
