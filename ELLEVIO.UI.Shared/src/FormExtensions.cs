@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 
@@ -44,14 +45,14 @@ public static class FormExtensions
     }
 
     /// <summary>
-    /// Always closes index 0 because each closed form leaves the collection. A form that cancels
-    /// its close keeps the count above zero, so this loop never ends.
+    /// Closes each form open at the call once, working on a copy because each closed form leaves
+    /// the collection. A form that cancels its close stays open.
     /// </summary>
     public static void CloseAll(this FormCollection collection)
     {
-        while (collection.Count > 0)
+        foreach (Form form in new ArrayList(collection))
         {
-            collection[0].Close();
+            form.Close();
         }
     }
 
