@@ -9,7 +9,7 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas.Model
     public class AsaasPaymentInterestDto
     {
         [JsonProperty("value", NullValueHandling = NullValueHandling.Ignore)]
-        public int Value { get; set; }
+        public decimal Value { get; set; }
 
         [JsonProperty("type", NullValueHandling = NullValueHandling.Ignore)]
         public string Type { get; set; }
