@@ -90,8 +90,8 @@ namespace ELLEVIO.Business.Financeiro.Integracao.Asaas
             titulo.IdPagamentoStripe = paymentInfo.Payment.Id;
 
             var custos = new List<Custo>();
-            // The cost line takes the due's own value, not the paid value, so the two can differ.
-            custos.Add(new Custo { ContaId = idContaDeMensalidade, Valor = mensalidade.Valor, Titulo = titulo });
+            // The cost line takes the paid value, the same as the title.
+            custos.Add(new Custo { ContaId = idContaDeMensalidade, Valor = titulo.Valor, Titulo = titulo });
             titulo.Custos = custos;
 
             // Only an existing person has a PessoaId above zero. For a new one, the key is filled
