@@ -247,6 +247,15 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void LiquidosProsoftComTabulacaoNoInicioDaLinhaSaoLancados()
+        {
+            var c = new Cadastro();
+            var arquivo = Arquivo(".txt", "\t" + LinhaProsoft(9, "RUI " + c.Sufixo, Cpf(), "Tratorista", "700,00"));
+
+            Assert.Contains("1 títulos importados.", ImportarProsoft(c, arquivo, c.Sufixo));
+        }
+
+        [Fact]
         public void LiquidosProsoftJaImportadosNaCompetenciaSaoRecusados()
         {
             var c = new Cadastro();
