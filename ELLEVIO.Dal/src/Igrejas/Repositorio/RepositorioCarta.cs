@@ -74,6 +74,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             }
 
             entidade.Membro = new Membro() { MembroId = record["ct_membroid"].ToIntOrZero() };
+            entidade.Situacao = record["ct_situacao"].ToString() == "A" ? SituacaoCarta.Arquivada : SituacaoCarta.Normal;
 
             //carrega a igreja
             using (IDbConnection connection = DbConnectionFactory.Create())
@@ -140,8 +141,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
             this.AdicionarParametro(command, "@numero_interno", entidade.NumeroInterno);
 
             // Normal is stored as "N" and any other situation as "A", the same value Arquivar
-            // writes. Mapear does not read ct_situacao, so a loaded letter keeps Situacao at its
-            // default.
+            // writes; Mapear reads "A" back as Arquivada.
             this.AdicionarParametro(command, "@situacao", entidade.Situacao == SituacaoCarta.Normal ? "N" : "A");
         }
 
