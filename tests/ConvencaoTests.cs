@@ -283,6 +283,36 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void CursoDeTeologiaSalvoVoltaAoReabrirOMembro()
+        {
+            var nome = Unico("CURSO");
+            NovoMembro(nome, Cpf());
+            var form = AbrirTela("btnConvencaoMembros", "FormMembro");
+            Form Editor()
+            {
+                Focar(form, nome);
+                var e = Modal(form, "&Alterar", "FormMembroNovo2");
+                Esperar(() => tela.Executar(() => ((Control)Campo(e, "txtNome1")).Text), t => t == nome);
+                return e;
+            }
+            try
+            {
+                // BACHAREL, then MONITOR: each is saved and shown again when the member is reopened.
+                foreach (var indice in new[] { 4, 0 })
+                {
+                    var edicao = Editor();
+                    tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboCursoTeologiaLocal")).SelectedIndex = indice);
+                    Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                    Fechar(edicao);
+                    edicao = Editor();
+                    Assert.Equal(indice, tela.Executar(() => ((ComboBoxEdit)Campo(edicao, "cboCursoTeologiaLocal")).SelectedIndex));
+                    Fechar(edicao);
+                }
+            }
+            finally { FecharTudo(); }
+        }
+
+        [Fact]
         public void RelatorioDeIgrejasMostraAsIgrejas()
         {
             var b = Dados();
