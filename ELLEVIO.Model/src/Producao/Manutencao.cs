@@ -69,9 +69,9 @@ namespace ELLEVIO.Model.Producao
 
             if (!permitirMultiplosDepositos)
             {
-                // Marked rows count too, so a removed saved row from another deposit still blocks
+                // Only live rows count, so a removed saved row from another deposit does not block
                 // the add.
-                RegraDeNegocioException.ThrowIf(Insumos.Count(x => x.Deposito.DepositoId != deposito.DepositoId) > 0, "Não é permitido adicionar produtos de múltiplos depósitos.");
+                RegraDeNegocioException.ThrowIf(Insumos.Count(x => x.Deposito.DepositoId != deposito.DepositoId && !x.MarcadoParaExclusao) > 0, "Não é permitido adicionar produtos de múltiplos depósitos.");
             }
 
             if (!produto.PermiteEstoqueNegativo)
