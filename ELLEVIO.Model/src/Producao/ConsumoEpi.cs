@@ -76,9 +76,9 @@ namespace ELLEVIO.Model.Producao
 
             if (!permitirMultiplosDepositos)
             {
-                // Compares against every item, including flagged ones, so a removed item from
-                // another deposit still blocks the add.
-                RegraDeNegocioException.ThrowIf(Insumos.Count(x => x.Deposito.DepositoId != deposito.DepositoId) > 0, "Não é permitido adicionar produtos de múltiplos depósitos.");
+                // Compares against live items only, so a removed item from another deposit does
+                // not block the add.
+                RegraDeNegocioException.ThrowIf(Insumos.Count(x => x.Deposito.DepositoId != deposito.DepositoId && !x.MarcadoParaExclusao) > 0, "Não é permitido adicionar produtos de múltiplos depósitos.");
             }
 
             if (!produto.PermiteEstoqueNegativo)
