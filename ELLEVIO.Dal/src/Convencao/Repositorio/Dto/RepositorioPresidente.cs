@@ -59,10 +59,8 @@ namespace ELLEVIO.Dal.Convencao.Repositorio.Dto
             // unset.
             if (record["foto"] != DBNull.Value)
             {
-                using (var stream = new MemoryStream((byte[])record["foto"]))
-                {
-                    membro.Foto = Image.FromStream(stream);
-                }
+                // The stream is left open: GDI+ needs it for the image's lifetime.
+                membro.Foto = Image.FromStream(new MemoryStream((byte[])record["foto"]));
             }
             return membro;
         }
