@@ -346,6 +346,26 @@ namespace ELLEVIO.Tests
             finally { FecharTudo(); }
         }
 
+        [Fact]
+        public void SegundoMembroNovoNaoSaiConsagrado()
+        {
+            var cpf = Cpf();
+            Dados();
+            tela.AbrirSistema();
+            var edicao = Tela.Modal(() => new ELLEVIO.UI.Convencao.FormMembroNovo2(null, ELLEVIO.UI.Shared.ModoTela.Novo, null, ELLEVIO.Business.Aspecto.UmPara1Ponto33).Show(), "FormMembroNovo2");
+            try
+            {
+                foreach (var c in new[] { Cpf(), cpf })
+                {
+                    Esperar(() => tela.Executar(() => ((Control)Campo(edicao, "btnSalvar")).Enabled && ((Control)Campo(edicao, "txtNome1")).Text == ""), e => e);
+                    PreencherMembro(edicao, Unico("MEMBRO"), c);
+                    Assert.DoesNotContain(Clicar(edicao, "&Salvar"), v => v.StartsWith("ERRO") || v.StartsWith("MessageBox"));
+                }
+                Assert.Equal("NNNN", Banco1("SELECT CONCAT(diacono, presbitero, evangelista, pastor) FROM cnv_convencional WHERE cpf = @c", ("@c", cpf)));
+            }
+            finally { FecharTudo(); }
+        }
+
         /// <summary>Focuses the grid row that shows the text.</summary>
         static void Focar(Form form, string texto) => Focar(form, x => Props(x).Contains(texto));
 
