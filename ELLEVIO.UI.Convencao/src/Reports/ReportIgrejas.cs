@@ -191,6 +191,7 @@ namespace ELLEVIO.UI.Convencao.Reports
             ReportFooter.HeightF = 110f;
             ReportFooter.Name = "ReportFooter";
 
+            lblTotalDeRegistros.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "IgrejaId") });
             lblTotalDeRegistros.Dpi = 254f;
             lblTotalDeRegistros.Font = new DXFont("Consolas", 10f);
             lblTotalDeRegistros.LocationFloat = new PointFloat(419.2917f, 34.99996f);
