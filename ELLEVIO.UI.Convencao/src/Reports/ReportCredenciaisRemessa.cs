@@ -290,6 +290,7 @@ namespace ELLEVIO.UI.Convencao.Reports
             ConfigurarLabel(lblTotalDeRegistros, "lblTotalDeRegistros", new DXFont("Consolas", 10F), 419.2917F, 34.99996F, 227.7083F, 53.00001F, true, null);
             resumoTotal.Func = SummaryFunc.Count;
             resumoTotal.Running = SummaryRunning.Report;
+            lblTotalDeRegistros.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "MembroId") });
             lblTotalDeRegistros.Summary = resumoTotal;
             lblTotalDeRegistros.Text = "999999";
             ConfigurarLabel(XrLabel3, "XrLabel3", new DXFont("Consolas", 10F), 3.729181F, 35F, 415.5625F, 53.00001F, true, "Total de registros.:");
