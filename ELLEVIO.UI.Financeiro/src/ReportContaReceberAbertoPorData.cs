@@ -107,6 +107,7 @@ namespace ELLEVIO.UI.Financeiro
         public ReportContaReceberAbertoPorData(Image logotipo, string filial, FiltroRelatorioTituloCabecalho filtro)
         {
             InitializeComponent();
+            this.BeforePrint += (s, e) => { _totalGeralVencido = 0; _totalGeralAVencer = 0; };
             picLogotipo.Image = logotipo;
             lblFilial.Text = filial;
             lblFiltro.Text = filtro.Cabecalho;
