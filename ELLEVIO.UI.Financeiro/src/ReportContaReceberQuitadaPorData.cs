@@ -26,6 +26,7 @@ namespace ELLEVIO.UI.Financeiro
         public ReportContaReceberQuitadaPorData(Image logotipo, string filial, FiltroRelatorioTituloCabecalho filtro)
         {
             InitializeComponent();
+            this.BeforePrint += (s, e) => { _totalGeralPrincipal = 0; _totalGeralJuros = 0; _totalGeralDescontos = 0; };
             picLogotipo.Image = logotipo;
             lblFilial.Text = filial;
             lblFiltro.Text = filtro.Cabecalho;
