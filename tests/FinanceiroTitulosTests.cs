@@ -587,6 +587,26 @@ namespace ELLEVIO.Tests
             try { return C(form, campo) != null; } catch (ArgumentException) { return false; }
         }
 
+        /// <summary>The open receivables by date print the history column only when it is asked for ("Sim"), not by default ("Não").</summary>
+        [Fact]
+        public void OsAReceberEmAbertoPorDataImprimemOHistoricoSoQuandoPedido()
+        {
+            var b = Movimento.Value;
+            string Texto(int historico)
+            {
+                var form = Janela<ELLEVIO.UI.Financeiro.FormReportContaReceberAberto>("btnRelatorioFinanceiroContasAReceberAberto");
+                Valor(form, "ctlPessoa", b.Pessoa);
+                tela.Executar(() => ((DevExpress.XtraEditors.ComboBoxEdit)C(form, "cboImprimirHistorico")).SelectedIndex = historico);
+                var texto = Relatorio(() => Pressionar((Button)C(form, "btnVisualizar")));
+                Fechar(form);
+                return texto;
+            }
+            var sem = Texto(1);
+            var com = Texto(0);
+            Assert.True(sem.Contains("RA" + b.Marca) && !sem.Contains("HISTÓRICO"), sem);
+            Assert.True(com.Contains("RA" + b.Marca) && com.Contains("HISTÓRICO"), com);
+        }
+
         /// <summary>Receipts of March in two centres, each of a group of its own: asked for the first centre, then for the second one's group, the report prints only the postings of that centre or group.</summary>
         [Fact]
         public void OAnaliticoPorGrupoOuCentroImprimeSoOCentroOuOGrupoEscolhido()
