@@ -171,6 +171,20 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void SaidasDeMaisDeUmaPaginaContamTodosOsRegistros()
+        {
+            var igreja = Inserir("igr_igreja", "igrejaid", "razaosocial, municipioid", Unico("IGREJA"), Dados().Municipio);
+            Banco.Valor("INSERT INTO igr_caixa (igrejaid, contaid, data, valor, sinal, nome) VALUES " + string.Join(", ", Enumerable.Repeat("(@i, @c, '2030-02-15', 10, 'D', 'DESPESA')", 150)),
+                ("@i", igreja), ("@c", NovaConta()));
+            var form = Tela.Modal(Ribbon("btnIgreja_Relatorio_EntradasSaidas"), "FormRelatorioFinanceiroSimplicado");
+            Texto(form, "ctlIgreja", igreja);
+            Texto(form, "txtDataInicial", "01/02/2030");
+            Texto(form, "txtDataFinal", "28/02/2030");
+            tela.Executar(() => ((CheckEdit)Campo(form, "chkSaidas")).Checked = true);
+            Assert.Contains("150", Visualizar(form));
+        }
+
+        [Fact]
         public void RelatorioDeObreirosTemTituloProprio()
         {
             var obreiros = new[] { Unico("OBREIRO"), Unico("OBREIRO") };
