@@ -581,6 +581,7 @@ namespace ELLEVIO.UI.Financeiro
             this.lblTotalDeRegistros.StylePriority.UseFont = false;
             xrSummary1.Func = SummaryFunc.Count;
             xrSummary1.Running = SummaryRunning.Report;
+            this.lblTotalDeRegistros.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "NumeroTitulo") });
             this.lblTotalDeRegistros.Summary = xrSummary1;
             this.lblTotalDeRegistros.Text = "999999";
             // 

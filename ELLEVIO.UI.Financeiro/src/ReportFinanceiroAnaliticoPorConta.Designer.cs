@@ -411,6 +411,7 @@ namespace ELLEVIO.UI.Financeiro
             this.lblTotalDeRegistros.StylePriority.UseFont = false;
             xrSummary2.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
             xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            this.lblTotalDeRegistros.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] { new DevExpress.XtraReports.UI.XRBinding("Text", null, "Data") });
             this.lblTotalDeRegistros.Summary = xrSummary2;
             this.lblTotalDeRegistros.Text = "999999";
             // 
