@@ -188,10 +188,10 @@ namespace ELLEVIO.UI.Financeiro
             }
             else
             {
-                // Relies on the "{0:00} - ..." text built in PopularDependencias: the first two
-                // characters are the branch id, so "07 - ..." gives 7. Index 0 is the "TODAS"
+                // Relies on the "{0:00} - ..." text built in PopularDependencias: the text before
+                // the first space is the branch id, so "07 - ..." gives 7. Index 0 is the "TODAS"
                 // entry, and FilialId 0 stands for every branch.
-                _filtro.FilialId = cboFiliais.Text.Substring(0, 2).ToInt();
+                _filtro.FilialId = cboFiliais.Text.Split(' ')[0].ToInt();
             }
 
             // Item 1 is "Sintético". This only matters when grouping by person, because the date
