@@ -184,10 +184,10 @@ namespace ELLEVIO.UI.Financeiro
             }
             else
             {
-                // The two-digit prefix written for each branch in PopularDependencias becomes the
-                // id, so "07 - …" gives FilialId 7. Changing that item format changes what is
+                // The prefix before the first space, written for each branch in PopularDependencias,
+                // becomes the id, so "07 - …" gives FilialId 7. Changing that item format changes what is
                 // parsed here.
-                _filtro.FilialId = cboFiliais.Text.Substring(0, 2).ToInt();
+                _filtro.FilialId = cboFiliais.Text.Split(' ')[0].ToInt();
             }
 
             // Only read by ProcessarAsync when grouping by person.
