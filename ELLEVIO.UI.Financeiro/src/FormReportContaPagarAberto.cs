@@ -156,9 +156,9 @@ namespace ELLEVIO.UI.Financeiro
             }
             else
             {
-                // Takes the branch id from the first two characters of the entry, which
+                // Takes the branch id from the entry's text before its first space, which
                 // PopularDependencias writes as "{FilialId:00} - ...", so "07 - ..." gives 7.
-                _filtro.FilialId = cboFiliais.Text.Substring(0, 2).ToInt();
+                _filtro.FilialId = cboFiliais.Text.Split(' ')[0].ToInt();
             }
 
             btnCancelar.Enabled = false;
