@@ -20,6 +20,23 @@ namespace ELLEVIO.Tests
         }
 
         [Fact]
+        public void OLoginEntraNaFilialEscolhidaDeTresAlgarismos()
+        {
+            var tela = Tela.Instancia;
+            Banco.Valor("INSERT INTO cad_filial (FilialId, RazaoSocial, Tipo, MunicipioId) VALUES (100, 'FILIAL CEM', 'J', 1)");
+            try
+            {
+                Assert.True(tela.Entrar("admin", "admin", filial: 100));
+                Assert.Equal(100, FilialSingleton.Instancia.FilialLogada.FilialId);
+            }
+            finally
+            {
+                Banco.Valor("DELETE FROM cad_filial WHERE FilialId = 100");
+                Assert.True(tela.Entrar("admin", "admin"));
+            }
+        }
+
+        [Fact]
         public void BancoMaisAntigoQueOUltimoScriptDesabilitaOsBotoes()
         {
             var tela = Tela.Instancia;

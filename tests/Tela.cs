@@ -118,12 +118,14 @@ namespace ELLEVIO.Tests
         static string Log => Path.Combine(Application.StartupPath, "ELLEVIO.log");
 
         /// <summary>
-        /// Logs in through FormLoginNovo; true when the dialog accepted the user.
+        /// Logs in through FormLoginNovo, into the branch given or the one first listed; true when the dialog accepted the user.
         /// </summary>
-        public bool Entrar(string usuario, string senha, List<string> mensagens = null)
+        public bool Entrar(string usuario, string senha, List<string> mensagens = null, int filial = 0)
         {
             FormLoginNovo login = null;
             var abertas = Abrir(() => { login = new FormLoginNovo(); login.Show(); }, manter: true);
+            if (filial > 0)
+                Esperar(() => Executar(() => { var c = (ComboBox)Campo(login, "cboFilial"); c.SelectedIndex = c.FindString(filial.ToString("00") + " - "); return c.SelectedIndex; }), i => i >= 0);
             Executar(() => { ((Control)Campo(login, "txtNomeLogin")).Text = usuario; ((Control)Campo(login, "txtSenha")).Text = senha; return 0; });
             var vistas = Abrir(() => ((Button)Campo(login, "btnOk")).PerformClick(), ate: () => !login.Visible);
             mensagens?.AddRange(vistas);
