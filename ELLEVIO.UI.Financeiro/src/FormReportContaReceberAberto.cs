@@ -162,10 +162,10 @@ namespace ELLEVIO.UI.Financeiro
             }
             else
             {
-                // Reads the branch number from the two-digit prefix that PopularDependencias
+                // Reads the branch number from the text before the first space, which PopularDependencias
                 // writes with "{0:00} - ". For example, "07 - ..." gives 7. Changing that item
                 // format breaks this parse.
-                _filtro.FilialId =  cboFiliais.Text.Substring(0,2).ToInt();
+                _filtro.FilialId =  cboFiliais.Text.Split(' ')[0].ToInt();
             }
             
             btnCancelar.Enabled = false;
