@@ -174,6 +174,7 @@ namespace ELLEVIO.Dal.Estoque
                             case (int)TipoMovimentacao.TransferenciaInterna: // 2-Transferência
                                 item.Tipo = TipoMovimentacaoEstoque.Transferencia;
                                 item.Entradas = dr["Quantidade"].ToDecimal();
+                                item.ValorUnitarioDeCompra = dr["PrecoDeCompra"].ToDecimal();
                                 break;
                         }
 
@@ -193,7 +194,6 @@ namespace ELLEVIO.Dal.Estoque
                         item.ProdutoId = dr["ProdutoId"].ToInt();
                         item.Descricao = dr["Descricao"].ToString();
                         item.UnidadeMedida = dr["UnidadeMedida"].ToString();
-                        item.ValorUnitarioDeCompra = tipo == 1 ? dr["ValorUnitario"].ToDecimal() : dr["PrecoDeCompra"].ToDecimal();
 
                         lista.Add(item);
                     }
