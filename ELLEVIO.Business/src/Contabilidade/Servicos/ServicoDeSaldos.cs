@@ -460,7 +460,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 ProcessarSaldos(dataFinal);
             }
 
-            var saldos = PegarSaldoDaDataInterno(dataFinal);
+            var saldos = PegarSaldoDaDataInterno(dataFinal) ?? CriarEstruturaParaSaldo(dataFinal);
           
             BalanceteDto balancete = new BalanceteDto();
             BalanceteLancamentoDto item = null;
@@ -531,7 +531,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                     item.SaldoAnterior = 0;
                 }
 
-                item.SaldoAtual = saldoAtual.SaldoAtual;
+                item.SaldoAtual = saldoAtual != null ? saldoAtual.SaldoAtual : 0;
                 fechamento.Lancamentos.Add(item);
             }
 
@@ -705,7 +705,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                     item.SaldoAnterior = 0;
                 }
 
-                item.SaldoAtual = saldoAtual.SaldoAtual;
+                item.SaldoAtual = saldoAtual != null ? saldoAtual.SaldoAtual : 0;
                 fechamento.Lancamentos.Add(item);
             }
 
@@ -768,9 +768,9 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 var saldoAtual = PegarSaldoDaContaInterno(contaContabil.CodigoConta, dataFinal);
 
                 var saldoAnteriorValor = saldoAnterior != null ? saldoAnterior.SaldoAtual : 0;
-                // The variation is zero unless both snapshots exist. For example, an opening of
-                // 1200 and a closing of 1500 give 300.
-                var variacaoValor = saldoAtual != null && saldoAnterior != null ? saldoAtual.SaldoAtual - saldoAnterior.SaldoAtual : 0;
+                // The variation is zero when no closing snapshot exists; a missing opening counts as
+                // zero. For example, an opening of 1200 and a closing of 1500 give 300.
+                var variacaoValor = saldoAtual != null ? saldoAtual.SaldoAtual - saldoAnteriorValor : 0;
                 var saldoAtualValor = saldoAtual != null ? saldoAtual.SaldoAtual : 0;
 
                 return new ResultadoDLPADto(saldoAnteriorValor, variacaoValor, saldoAtualValor);
