@@ -8,14 +8,14 @@ namespace ELLEVIO.UI.Contabilidade.Forms
     public class SelecionadorDeImovel : ISelecionadorDeImovel
     {
         /// <summary>
-        /// The filial parameter is never passed to the dialog, so every call shows the same form.
+        /// The dialog lists only the properties of the given branch.
         /// Returns null when the user does not confirm with OK.
         /// </summary>
         public Imovel Selecionar(Filial filial)
         {
             Imovel itemSelecionado = null;
 
-            using (FormSelecionarImovel fsi = new FormSelecionarImovel())
+            using (FormSelecionarImovel fsi = new FormSelecionarImovel(filial))
             {
 
                 fsi.ShowDialog();
