@@ -54,6 +54,9 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
             
             // The list overload takes the inscrição cost account before the anuidade one.
             Liquidar(new List<ClsBoletoRetorno>() { r }, boleto.Carteira, historico, conta, idContaCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
+            // A slip that was not settled is reported with the reason its return got.
+            if (r.ResultadoProcessamento != ResultadoProcessamentoRetorno.Sucesso)
+                throw new RegraDeNegocioException(r.ResultadoProcessamentoMensagem);
         }
 
         #endregion
@@ -96,8 +99,8 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
                 {
                     foreach (var retorno in boletosPagos)
                     {
-                        // Accepted by default, then overwritten below when the boleto is missing
-                        // or already settled.
+                        // Accepted by default, then overwritten below when the boleto is missing,
+                        // already settled or left unsettled by the chain.
                         retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Sucesso;
 
                         var boleto = new ControladorBoleto().Consultar(context).Where(x => x.NossoNumero == retorno.NossoNumero && x.CarteiraId == carteira.CarteiraId).FirstOrDefault();
@@ -108,6 +111,12 @@ namespace ELLEVIO.Business.Financeiro.Cobranca.Retorno.Liquidacao
                             if (!boleto.DataLiquidacao.HasValue)
                             {
                                 _rotinaInicial.Liquidar(context, carteira, retorno, boleto, historico, contaBancaria, idContaDeCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
+                                // No routine of the chain takes the slip's origin.
+                                if (boleto.Situacao != SituacaoBoleto.Liquidado)
+                                {
+                                    retorno.ResultadoProcessamento = ResultadoProcessamentoRetorno.Falha;
+                                    retorno.ResultadoProcessamentoMensagem = "Não há rotina de liquidação para a origem do boleto";
+                                }
                             }
                             else
                             {
