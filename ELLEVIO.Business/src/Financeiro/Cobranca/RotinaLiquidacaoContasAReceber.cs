@@ -11,8 +11,8 @@ using ELLEVIO.Model.Financeiro;
 namespace ELLEVIO.Business.Financeiro.Cobranca
 {
     /// <summary>
-    /// Chain link for slips from receivables or generic slips. It settles the receivable already
-    /// linked to the slip, if there is one.
+    /// Chain link for slips from receivables, association monthly fees or generic slips. It settles
+    /// the receivable already linked to the slip, if there is one.
     /// </summary>
     class RotinaLiquidacaoContasAReceber : IRotinaLiquidacaoBoleto
     {
@@ -25,7 +25,7 @@ namespace ELLEVIO.Business.Financeiro.Cobranca
         {
             // Other origins are passed to the next routine. With no next routine the slip stays
             // unchanged.
-            if (boleto.Origem != OrigemBoleto.ContasAReceber)
+            if (boleto.Origem != OrigemBoleto.ContasAReceber && boleto.Origem != OrigemBoleto.MensalidadeAssociacao)
             {
                 if (Proximo != null)
                     Proximo.Liquidar(context, carteira, retorno, boleto, historico, contaBancaria, idContaDeCustoInscricao, idContaCustoAnuidade, idContaDeCustoMensalidade, idDocumentoInscricao);
