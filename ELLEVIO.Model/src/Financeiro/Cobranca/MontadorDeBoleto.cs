@@ -5,6 +5,7 @@ using System.IO;
 using BoletoNet;
 
 using ELLEVIO.Model.Cadastros;
+using ELLEVIO.Model.Exceptions;
 
 namespace ELLEVIO.Model.Financeiro.Cobranca
 {
@@ -115,8 +116,7 @@ namespace ELLEVIO.Model.Financeiro.Cobranca
         #region Métodos de regras de negócio
 
         /// <summary>
-        /// Only bank codes 237 and 756 are handled. Any other code returns null, and the print
-        /// methods then fail when they call Valida on that null.
+        /// Only bank codes 237 and 756 are handled. Any other code throws, naming the bank.
         /// </summary>
         public Boleto MontarInterno(ClsBoleto boleto)
     {
@@ -225,7 +225,7 @@ namespace ELLEVIO.Model.Financeiro.Cobranca
             return boletoParaImpressao;
         }
 
-        return null;
+        throw new RegraDeNegocioException("Banco " + _banco.Codigo.ToString("000") + " não implementado");
     }
 
     /// <summary>
