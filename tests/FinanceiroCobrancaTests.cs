@@ -558,5 +558,101 @@ namespace ELLEVIO.Tests
             Assert.StartsWith("01REMESSA01COBRANCA", linhas[0]);
             Assert.Equal("0000" + boleto.NossoNumero.Replace("-", ""), linhas[1].Substring(62, 12));
         }
+
+        /// <summary>A slip of the given origin for the title, made by the program's generator.</summary>
+        static ClsBoleto BoletoDeOrigem(int titulo, OrigemBoleto origem)
+        {
+            Tela.Instancia.AbrirSistema();
+            var id = Carteira();
+            var carteira = new ControladorCarteira().Consultar().First(c => c.CarteiraId == id);
+            var dto = new ConsultaTitulos().ConsultarTitulosAReceber(new FiltroRelatorioTitulo { FilialId = 1, TituloId = titulo }).Single();
+            return new GeradorDeBoleto().GerarBoletoDeTitulo(carteira, dto, origem);
+        }
+
+        /// <summary>Settles the slip at the counter from the slips screen ("Liquidar") with the value given; returns what was shown.</summary>
+        static List<string> LiquidarNoBalcao(int boleto, decimal valor)
+        {
+            var preferencias = ELLEVIO.Business.Preferencias.Instancia;
+            var historico = preferencias.ParametroFinanceiroHistoricoBoleto;
+            preferencias.ParametroFinanceiroHistoricoBoleto = Historico();
+            Form tela = null;
+            try
+            {
+                return Conduzir(Clique("btnFinanceiroConsultaBoletos"), (f, texto) =>
+                {
+                    if (f is FormBoleto) { tela = f; return Focar<ClsBoleto>(f, b => b.BoletoId == boleto) && Botao(f, "&Liquidar"); }
+                    if (f.GetType().Name != "FormLiquidacaoBoleto") return false;
+                    ((DevExpress.XtraEditors.TextEdit)Membro(f, "txtValor")).EditValue = valor;
+                    return Botao(f, "&Liquidar");
+                }, v => v.Any(x => x.StartsWith("MessageBox")));
+            }
+            finally
+            {
+                preferencias.ParametroFinanceiroHistoricoBoleto = historico;
+                if (tela != null) Tela.Instancia.Executar(() => { tela.Close(); return 0; });
+            }
+        }
+
+        [Fact]
+        public void UmBoletoDeMensalidadeDaAssociacaoLiquidadoQuitaOTitulo()
+        {
+            var titulo = Titulo(Numero(), 65m);
+            var boleto = BoletoDeOrigem(titulo, OrigemBoleto.MensalidadeAssociacao);
+
+            var vistas = LiquidarNoBalcao(boleto.BoletoId, 65m);
+
+            Assert.Contains("MessageBox: Boleto liquidado.", vistas);
+            Assert.Equal(4, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b AND ValorLiquidacao = 65", ("@b", boleto.BoletoId))));
+            Assert.Equal("Q", Banco.Valor("SELECT Situacao FROM fin_titulo WHERE TituloId = @t", ("@t", titulo)));
+        }
+
+        [Fact]
+        public void UmBoletoDeMensalidadeDaConvencaoNaoLiquidadoNaoSeDizLiquidado()
+        {
+            var boleto = BoletoDeOrigem(Titulo(Numero(), 85m), OrigemBoleto.MensalidadeConvencao);
+
+            var vistas = LiquidarNoBalcao(boleto.BoletoId, 85m);
+
+            Assert.DoesNotContain("MessageBox: Boleto liquidado.", vistas);
+            Assert.Contains(vistas, v => v.Contains("Não há rotina de liquidação para a origem do boleto"));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("SELECT Situacao FROM fin_boleto WHERE BoletoId = @b AND DataLiquidacao IS NULL", ("@b", boleto.BoletoId))));
+        }
+
+        [Fact]
+        public void UmBoletoJaLiquidadoNaoSeLiquidaDeNovoNoBalcao()
+        {
+            var boleto = Boleto(Titulo(Numero(), 75m));
+            Assert.Contains("MessageBox: Boleto liquidado.", LiquidarNoBalcao(boleto.BoletoId, 75m));
+
+            var vistas = LiquidarNoBalcao(boleto.BoletoId, 70m);
+
+            Assert.DoesNotContain("MessageBox: Boleto liquidado.", vistas);
+            Assert.Contains(vistas, v => v.Contains("Boleto já se encontra liquidado"));
+            Assert.Equal(1, Convert.ToInt32(Banco.Valor("SELECT COUNT(*) FROM fin_baixa WHERE TituloId = @t", ("@t", boleto.TituloId))));
+        }
+
+        [Fact]
+        public void UmBoletoDeBancoSemLeiauteDizQueOBancoNaoEstaImplementado()
+        {
+            var id = Garantir("SELECT CarteiraId FROM fin_carteira WHERE CedenteNome = @n",
+                "INSERT INTO fin_carteira (CedenteTipo, CedenteCpfCnpj, CedenteNome, CedenteEndereco, CedenteBairro, CedenteCep, CedenteCodigoBanco, CedenteConvenio, CedenteDigitoConvenio, " +
+                "CedenteContaBancariaAgencia, CedenteContaBancariaNumero, CedenteContaBancariaDigitoConta, CedenteNumeroCarteira, CedenteModalidadeCarteira, MunicipioId, ContaBancariaId, HistoricoId) " +
+                "VALUES ('J', '11222333000181', @n, 'RUA 1', 'CENTRO', '74000000', 341, '123456', 7, '1234', '0012345', '6', '109', '', 1, @c, @h)",
+                ("@n", "CEDENTE ITAU TESTE"), ("@c", ContaBancaria()), ("@h", Historico()));
+            var titulo = Titulo(Numero(), 50m);
+            Form boletos = null;
+
+            var vistas = Conduzir(Clique("btnFinanceiroConsultaBoletos"), (f, texto) =>
+            {
+                if (f is FormBoleto) { boletos = f; return Botao(f, "&Gerar de título"); }
+                if (f is FormSelecionarCarteira) return Escolher<ClsCarteira>(f, c => c.CarteiraId == id);
+                if (f is ELLEVIO.UI.Cadastros.FormSelecionar<TituloDto>) return Escolher<TituloDto>(f, t => t.TituloId == titulo);
+                return false;
+            }, v => v.Any(x => x.StartsWith("MessageBox")));
+            Tela.Instancia.Executar(() => { boletos?.Close(); return 0; });
+
+            Assert.Contains(vistas, v => v.Contains("Banco 341 não implementado"));
+            Assert.Null(Banco.Valor("SELECT BoletoId FROM fin_boleto WHERE TituloId = @t", ("@t", titulo)));
+        }
     }
 }
