@@ -215,9 +215,9 @@ namespace ELLEVIO.UI.Shared
                 case GridStringId.CustomColumnFilterCaption:
                     return "Editar filtro";
                 case GridStringId.FindControlClearButton:
-                    return "OK";
-                case GridStringId.FindControlFindButton:
                     return "Limpar";
+                case GridStringId.FindControlFindButton:
+                    return "OK";
                 case GridStringId.FindControlTextBoxNullValuePrompt:
                     return "Digite um texto para pesquisar";
                 case GridStringId.FindControlNewFilterToolTip:
