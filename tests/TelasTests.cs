@@ -239,5 +239,22 @@ namespace ELLEVIO.Tests
             }
             finally { FecharTudo(); }
         }
+
+        [Fact]
+        public void OBotaoLimparDaBuscaDaGradeApagaOTextoProcurado()
+        {
+            try
+            {
+                var lista = Ribbon("btnIgrejaBensImoveis");
+                Pronto(lista, "A&tualizar");
+                var grade = tela.Executar(() => ((GridView)Campo(lista, "gridView1")).GridControl);
+                var limpar = (Button)tela.Executar(() => Botao(grade, "Limpar"));
+                Assert.NotNull(limpar);
+                var busca = tela.Executar(() => limpar.Parent.Controls.OfType<TextBox>().First());
+                tela.Executar(() => { busca.Text = "IMOVEL"; limpar.PerformClick(); return 0; });
+                Assert.Equal("", tela.Executar(() => busca.Text));
+            }
+            finally { FecharTudo(); }
+        }
     }
 }
