@@ -164,6 +164,14 @@ namespace ELLEVIO.UI.Igrejas.Secretaria.Reports {
 		private void Detail_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
 			PatrimonioImovel imovel;
 
+			// Every box is cleared first, so no mark of an earlier row carries over.
+			lblPropriedadePropria.Text = lblPropriedadeAlugada.Text = lblContratoEmNomeIgreja.Text = lblContratoEmNomeTerceiro.Text =
+				lblFormaAquisicaoCompra.Text = lblFormaAquisicaoDoacao.Text = lblFormaAquisicaoPermuta.Text = lblFormaAquisicaoOutros.Text =
+				lblTipoImovelChacara.Text = lblTipoImovelLoteRural.Text = lblTipoImovelLoteSuburbano.Text = lblTipoImovelLoteUrbano.Text =
+				lblTipoImovelPredio.Text = lblTipoImovelSitio.Text = lblTipoImovelOutros.Text = lblBenfeitoriaApartamento.Text =
+				lblBenfeitoriaCasa.Text = lblBenfeitoriaCobertura.Text = lblBenfeitoriaGalpao.Text = lblBenfeitoriaPossuiBenfeitorias.Text =
+				lblBenfeitoriaSalao.Text = lblBenfeitoriaTemplo.Text = lblBenfeitoriaOutras.Text = "";
+
 			// A current row that is null or not a PatrimonioImovel leaves every box on the sheet
 			// unmarked.
 			imovel = this.GetCurrentRow() as PatrimonioImovel;
