@@ -28,14 +28,28 @@ namespace ELLEVIO.Model.Cadastros.Dto
         public string fantasia { get; set; }
 
         /// <summary>
-        /// The dotted Name only matches a key literally named this way. A nested object in the
-        /// response does not bind here, so the field stays null.
+        /// The dotted Name only matches a key literally named this way. The response sends the
+        /// main activity as a list of code and text, which atividades_principais reads; its first
+        /// item fills these two fields once the response is read.
         /// </summary>
         [DataMember(Name = "atividade_principal.code")]
         public string atividade_principal_cnae { get; set; }
 
         [DataMember(Name = "atividade_principal.text")]
         public string atividade_principal { get; set; }
+
+        [DataMember(Name = "atividade_principal")]
+        private Atividade[] atividades_principais { get; set; }
+
+        [OnDeserialized]
+        private void LerAtividadePrincipal(StreamingContext contexto)
+        {
+            if (atividades_principais != null && atividades_principais.Length > 0)
+            {
+                atividade_principal_cnae = atividades_principais[0].code;
+                atividade_principal = atividades_principais[0].text;
+            }
+        }
 
         [DataMember]
         public string natureza_juridica { get; set; }
@@ -66,5 +80,15 @@ namespace ELLEVIO.Model.Cadastros.Dto
 
         [DataMember]
         public string telefone { get; set; }
+
+        [DataContract]
+        public class Atividade
+        {
+            [DataMember]
+            public string code { get; set; }
+
+            [DataMember]
+            public string text { get; set; }
+        }
     }
 }
