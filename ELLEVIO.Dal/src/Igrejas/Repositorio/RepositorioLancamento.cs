@@ -266,7 +266,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
 
             membro.Cargo = new Cargo();
             membro.Cargo.CargoId = record["tg_cargoid"].ToIntOrZero();
-            membro.Cargo.Descricao = record["nome"].ToString();
+            membro.Cargo.Descricao = record["tg_nome"].ToString();
             membro.Cargo.Sigla = record["tg_sigla"].ToString();
             membro.Cargo.Fixo = record["tg_fixo"].ToString().Equals("S");
             membro.Cargo.CodigoConta = record["tg_contaid"].ToString();
@@ -465,7 +465,7 @@ namespace ELLEVIO.Dal.Igrejas.Repositorio
                 sb.AppendLine(" ");
                 sb.AppendLine("       tm.cargoid as tm_cargoid,  ");
                 sb.AppendLine("       tg.cargoid as tg_cargoid,  ");
-                sb.AppendLine("       tg.nome as nome,  ");
+                sb.AppendLine("       tg.nome as tg_nome,  ");
                 sb.AppendLine("       tg.sigla as tg_sigla,  ");
                 sb.AppendLine("       tg.contaid as tg_contaid,  ");
                 sb.AppendLine("       tg.fixo as tg_fixo,  ");
