@@ -29,8 +29,8 @@ namespace ELLEVIO.Shared
         /// <returns></returns>
         public static bool TemPermissaoParaDeposito(MovimentoEstoque movimento)
         {
-            // Entries check the destination warehouse, while transfers and adjustments check the
-            // origin warehouse.
+            // Entries check the destination warehouse, adjustments the origin warehouse, and
+            // transfers both.
             switch (movimento.Tipo)
             {
                 case TipoMovimentacao.Entrada:
@@ -38,6 +38,9 @@ namespace ELLEVIO.Shared
                         return false;
                     break;
                 case TipoMovimentacao.TransferenciaInterna:
+                    if (!TemPermissaoParaDeposito(movimento.DepositoOrigem) || !TemPermissaoParaDeposito(movimento.DepositoDestino))
+                        return false;
+                    break;
                 case TipoMovimentacao.Ajuste:
                     if (!TemPermissaoParaDeposito(movimento.DepositoOrigem))
                         return false;
