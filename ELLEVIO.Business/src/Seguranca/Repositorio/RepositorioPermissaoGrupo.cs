@@ -157,7 +157,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             {
                 // The delete runs before the insert so the group ends up with exactly the given
                 // list. Pairs already stored would otherwise be inserted a second time.
-                command.CommandText = string.Format("DELETE FROM ggrupopermissao WHERE GrupoId={0};", permissions[0].GroupId);
+                command.CommandText = string.Format("DELETE FROM {0} WHERE GrupoId={1};", SecurityConfiguration.GroupPermissionTableName, permissions[0].GroupId);
                 command.ExecuteNonQuery();
                 command.CommandText = MontarSQLParaInsercaoEmLote(permissions);
                 command.ExecuteNonQuery();
