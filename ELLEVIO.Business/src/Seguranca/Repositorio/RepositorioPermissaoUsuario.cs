@@ -154,7 +154,7 @@ namespace ELLEVIO.Business.Seguranca.Repositorio
             {
                 // The delete runs first so the stored set becomes exactly the given list, and no
                 // pair is inserted twice.
-                command.CommandText = string.Format("DELETE FROM gusuariopermissao WHERE UsuarioId={0};", permissions[0].UserId);
+                command.CommandText = string.Format("DELETE FROM {0} WHERE UsuarioId={1};", SecurityConfiguration.UserPermissionTableName, permissions[0].UserId);
                 command.ExecuteNonQuery();
                 command.CommandText = MontarSQLParaInsercaoEmLote(permissions);
                 command.ExecuteNonQuery();
