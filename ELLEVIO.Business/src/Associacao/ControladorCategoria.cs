@@ -17,12 +17,6 @@ namespace ELLEVIO.Business.Associacao
 
         public void Excluir(Categoria categoria)
         {
-            // Deletion is refused when the monthly fee is zero or less, or the percentage is
-            // outside 0–100. Both checks read the passed object, not the stored row.
-            if (categoria.ValorMensalidade <= 0) throw new RegraDeNegocioException("Valor da mensalidade deve ser maior que zero");
-
-            if (categoria.Percentagem < 0 || categoria.Percentagem > 100) throw new RegraDeNegocioException("Percentagem deve estar entre 0 e 100");
-
             using (EllevioContext dbContext = EllevioContext.Default())
             {
                 // Attached as deleted without a lookup. If no row has this key, SaveChanges throws
@@ -34,6 +28,12 @@ namespace ELLEVIO.Business.Associacao
 
         public void Salvar(Categoria categoria)
         {
+            // Saving is refused when the monthly fee is zero or less, or the percentage is
+            // outside 0–100.
+            if (categoria.ValorMensalidade <= 0) throw new RegraDeNegocioException("Valor da mensalidade deve ser maior que zero");
+
+            if (categoria.Percentagem < 0 || categoria.Percentagem > 100) throw new RegraDeNegocioException("Percentagem deve estar entre 0 e 100");
+
             using (EllevioContext dbContext = EllevioContext.Default())
             {
                 // An id of 0 inserts. Otherwise every column is overwritten from the passed
