@@ -1,5 +1,9 @@
+using System;
 using System.Linq;
+using System.Windows.Forms;
+using ELLEVIO.Model.Associacao;
 using Xunit;
+using static ELLEVIO.Tests.CadastrosTests;
 
 namespace ELLEVIO.Tests
 {
@@ -287,6 +291,33 @@ namespace ELLEVIO.Tests
 
             Assert.Equal(tela, abertas.FirstOrDefault());
             Assert.DoesNotContain(abertas, a => a.StartsWith("ERRO"));
+        }
+
+        [Fact]
+        public void UmaCategoriaSemMensalidadeNaoEhGravadaEUmaJaGravadaPodeSerExcluida()
+        {
+            var abertas = Tela.Instancia.Executar(() => Application.OpenForms.Cast<Form>().ToList());
+            var marca = Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
+            var antiga = Tela.Id("INSERT INTO asc_categoria (Nome, ValorMensalidade, Percentagem) VALUES (@n, 0, 100)", ("@n", "ANTIGA " + marca));
+            try
+            {
+                var lista = Janela<Form>("btnAssociacaoCategorias");
+                var editor = Dialogo<Form>(() => Botao(lista, "&Incluir").PerformClick());
+                Valor(editor, "txtNome", "NOVA " + marca);
+                Assert.Contains("Mensagem: Valor da mensalidade deve ser maior que zero", Mensagem(editor, "btnSalvar"));
+                Tela.Instancia.Fechar(editor);
+                Ocioso(lista);
+
+                Focar<Categoria>(lista, x => x.CategoriaId == antiga);
+                var pergunta = Dialogo<Form>(() => Botao(lista, "&Excluir").PerformClick());
+                Tela.Instancia.Executar(() => pergunta.DialogResult = DialogResult.Yes);
+                Ocioso(lista);
+                Assert.Equal(0L, Banco.Valor("SELECT COUNT(*) FROM asc_categoria WHERE Nome LIKE @m", ("@m", "%" + marca)));
+            }
+            finally
+            {
+                FecharNovas(abertas);
+            }
         }
     }
 }
