@@ -287,7 +287,8 @@ namespace ELLEVIO.Tests
         [MemberData(nameof(Botoes))]
         public void CadaBotaoAbreSuaTela(string botao, string tela)
         {
-            var abertas = Tela.Instancia.Clicar(botao);
+            // Some jobs (the backup) run in the background: the click waits for their window.
+            var abertas = Tela.Instancia.Clicar(botao, ate: () => false);
 
             Assert.Equal(tela, abertas.FirstOrDefault());
             Assert.DoesNotContain(abertas, a => a.StartsWith("ERRO"));

@@ -162,11 +162,11 @@ namespace ELLEVIO.Tests
         /// <summary>
         /// Clicks a ribbon item of the main window by its field name.
         /// </summary>
-        public List<string> Clicar(string campo)
+        public List<string> Clicar(string campo, Func<bool> ate = null)
         {
             var item = (BarItem)Campo(AbrirSistema(), campo);
             var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            return Abrir(() => clique.Invoke(item, new object[] { null }));
+            return Abrir(() => clique.Invoke(item, new object[] { null }), ate: ate);
         }
 
         /// <summary>
