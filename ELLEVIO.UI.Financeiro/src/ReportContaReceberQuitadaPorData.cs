@@ -46,23 +46,20 @@ namespace ELLEVIO.UI.Financeiro
             // Cleared first so a row with neither juros nor descontos shows blank instead of the
             // previous row's value.
             lblAcrescimosDescontos.Text = string.Empty;
-            // Juros take precedence: when both are positive, only juros appear in the column and
-            // in the date subtotal.
+            // Juros take precedence: when both are positive, only juros appear in the column.
             if (dto.Juros > 0)
             {
-                _totalGrupoJuros += dto.Juros;
-
                 lblAcrescimosDescontos.Text = dto.Juros.ToString("n2");
             }
             else if(dto.Descontos > 0)
             {
-                _totalGrupoDescontos += dto.Descontos;
-
                 lblAcrescimosDescontos.Text = "-" + dto.Descontos.ToString("n2");
             }
 
-            // Grand totals add juros and descontos as given, whichever one the column showed.
+            // Date and grand totals add juros and descontos as given, whichever one the column showed.
             _totalGrupoPrincipal += dto.ValorDaBaixa;
+            _totalGrupoJuros += dto.Juros;
+            _totalGrupoDescontos += dto.Descontos;
             _totalGeralPrincipal += dto.ValorDaBaixa;
             _totalGeralJuros += dto.Juros;
             _totalGeralDescontos += dto.Descontos;
