@@ -400,6 +400,20 @@ namespace ELLEVIO.Tests
             Fechar(grade);
         }
     
+        /// <summary>A receipt settled with interest and a discount: the subtotal of its date keeps the discount, as the grand total does.</summary>
+        [Fact]
+        public void OsRecebidosPorDataSomamODescontoNoTotalDaDataComoNoTotalGeral()
+        {
+            var b = new Base();
+            var id = Titulo(b, "R", 100m, "JD" + b.Marca);
+            Banco.Valor("INSERT INTO fin_baixa (TituloId, Data, Valor, Juros, Descontos) VALUES (@t, '2026-02-25', 100, 7, 3); UPDATE fin_titulo SET Situacao = 'Q' WHERE TituloId = @t", ("@t", id));
+            var form = Janela<ELLEVIO.UI.Financeiro.FormReportContaReceberQuitado>("btnRelatorioFinanceiroContasAReceberQuitado");
+            Valor(form, "ctlPessoa", b.Pessoa);
+            var texto = Relatorio(() => Pressionar((Button)C(form, "btnVisualizar")));
+            Fechar(form);
+            Assert.True(texto.Split('\n').Contains("3,00"), texto);
+        }
+    
         public static TheoryData<string, string, string> Cadastros => new TheoryData<string, string, string>
         {
             { "btnFinanceiroHistoricosPadrao", "fin_historico", "Nome" },
