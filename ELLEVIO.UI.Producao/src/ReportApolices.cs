@@ -48,8 +48,8 @@ namespace ELLEVIO.UI.Producao
                     break;
 
                 case SinalizacaoApolice.EmVigenciaComVencimentoProximo:
-                    labelDataVigenciaFinal.ForeColor = Color.Black;
-                    labelMensagem.ForeColor = Color.Black;
+                    labelDataVigenciaFinal.ForeColor = Color.Orange;
+                    labelMensagem.ForeColor = Color.Orange;
                     break;
 
                 default:
