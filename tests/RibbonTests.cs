@@ -320,5 +320,33 @@ namespace ELLEVIO.Tests
                 FecharNovas(abertas);
             }
         }
+
+        /// <summary>A policy that ends in ten days prints its expiry message flagged in the report of those ending in 30 days, not black like one in force.</summary>
+        [Fact]
+        public void AApoliceQueVenceEmDezDiasSaiSinalizadaNoRelatorio()
+        {
+            var tela = Tela.Instancia;
+            var pessoa = Tela.Id("INSERT INTO cad_pessoa (RazaoSocial, NomeFantasia, Situacao, MunicipioId, Tipo, EstadoCivil, CpfCnpj) VALUES ('SEGURADORA DO RELATORIO', 'SEGURADORA', 1, 1, 'J', 'N', '11222333000181')");
+            var numero = Tela.Unico("APOLICE");
+            Banco.Valor("INSERT INTO prod_apolice (FilialId, SeguradoraId, CorretorId, NumeroApolice, DataVigenciaInicial, DataVigenciaFinal) VALUES (1, @p, @p, @n, @i, @f)",
+                ("@p", pessoa), ("@n", numero), ("@i", System.DateTime.Today.AddYears(-1)), ("@f", System.DateTime.Today.AddDays(10)));
+            try
+            {
+                var item = (DevExpress.XtraBars.BarItem)Tela.Campo(tela.AbrirSistema(), "btnProducao_RelatorioApolices_Proximos30dias");
+                var clique = typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                Assert.Equal(new[] { "PrintPreviewFormEx" }, tela.Abrir(() => clique.Invoke(item, new object[] { null }), manter: true, ate: () => false));
+                var previa = tela.Executar(() => System.Windows.Forms.Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last());
+                var tijolos = tela.Executar(() => previa.PrintingSystem.Pages.SelectMany(x => x.Bricks).ToList());
+                tela.Fechar(previa);
+                var linha = tijolos.Single(x => x.Text == numero).Rect.Y;
+                var mensagem = tijolos.Single(x => x.Text != null && x.Text.StartsWith("Vence em") && x.Rect.Y > linha && x.Rect.Y < linha + 100);
+                Assert.NotEqual(System.Drawing.Color.Black.ToArgb(), mensagem.ForeColor.ToArgb());
+            }
+            finally
+            {
+                Banco.Valor("DELETE FROM prod_apolice WHERE NumeroApolice = @n", ("@n", numero));
+                Banco.Valor("DELETE FROM cad_pessoa WHERE PessoaId = @p", ("@p", pessoa));
+            }
+        }
     }
 }
