@@ -18,8 +18,8 @@ namespace ELLEVIO.UI.Financeiro
         private readonly Filial _filial;
         private readonly Pessoa _pessoaTitulo;
         /// <summary>
-        /// filial and pessoaTitulo are read on every Detail print, so neither they nor their
-        /// Municipio may be null.
+        /// filial and pessoaTitulo are read on every page header and Detail print, so neither they
+        /// nor their Municipio may be null.
         /// </summary>
         public ReportEspelhoLancamentoTitulo(Image logotipo, Filial filial, Pessoa pessoaTitulo)
         {
@@ -987,6 +987,8 @@ namespace ELLEVIO.UI.Financeiro
             PageHeader.Dpi = 254F;
             PageHeader.HeightF = 266.1042F;
             PageHeader.Name = "PageHeader";
+            // The page header prints before the Detail of its page, so the same handler fills its title and branch first.
+            PageHeader.BeforePrint += Detail_BeforePrint;
             // 
             // lblFilialMunicipio
             // 
