@@ -268,10 +268,9 @@ namespace DevExpress.XtraReports.UI
             if (b != null) Place(b);
         }
 
-        // As in DevExpress, the page header is laid out once the page's rows are printed (FinishPage), so what
-        // Detail.BeforePrint sets on it shows; its room, as tall as it lays out (a label that grows), is kept at the top of the page.
-        float _headerY = -1;
-        void EmitPageHeader() { var h = Band<PageHeaderBand>(); if (h == null || !h.Visible) return; _headerY = _y; _y += Math.Max(h.HeightF, RenderBand(h, -1, false)?.Height ?? 0); }
+        // As in DevExpress, the page header is printed at the top of its page before the page's rows, so its BeforePrint runs
+        // before the Detail's of that page; it takes the room it lays out (a label that grows).
+        void EmitPageHeader() { var h = Band<PageHeaderBand>(); if (h == null || !h.Visible) return; var hb = RenderBand(h, -1, false); if (hb == null) return; Add(hb.Bricks, _y); _y += hb.Height; }
 
         void NewPage(bool first = false)
         {
@@ -291,9 +290,6 @@ namespace DevExpress.XtraReports.UI
 
         void FinishPage()
         {
-            var hb = _headerY < 0 ? null : RenderBand(Band<PageHeaderBand>(), -1, false);
-            if (hb != null) Add(hb.Bricks, _headerY);
-            _headerY = -1;
             var pf = Band<PageFooterBand>();
             var fb = pf == null ? null : RenderBand(pf, -1, false, true);
             if (fb != null) Add(fb.Bricks, _size.Height - B - fb.Height);
