@@ -332,9 +332,7 @@ namespace ELLEVIO.Tests
                 ("@p", pessoa), ("@n", numero), ("@i", System.DateTime.Today.AddYears(-1)), ("@f", System.DateTime.Today.AddDays(10)));
             try
             {
-                var item = (DevExpress.XtraBars.BarItem)Tela.Campo(tela.AbrirSistema(), "btnProducao_RelatorioApolices_Proximos30dias");
-                var clique = typeof(DevExpress.XtraBars.BarItem).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                Assert.Equal(new[] { "PrintPreviewFormEx" }, tela.Abrir(() => clique.Invoke(item, new object[] { null }), manter: true, ate: () => false));
+                Assert.Equal(new[] { "PrintPreviewFormEx" }, tela.Clicar("btnProducao_RelatorioApolices_Proximos30dias", manter: true, ate: () => false));
                 var previa = tela.Executar(() => System.Windows.Forms.Application.OpenForms.OfType<DevExpress.XtraPrinting.Preview.PrintPreviewFormEx>().Last());
                 var tijolos = tela.Executar(() => previa.PrintingSystem.Pages.SelectMany(x => x.Bricks).ToList());
                 tela.Fechar(previa);

@@ -162,11 +162,11 @@ namespace ELLEVIO.Tests
         /// <summary>
         /// Clicks a ribbon item of the main window by its field name.
         /// </summary>
-        public List<string> Clicar(string campo, Func<bool> ate = null)
+        public List<string> Clicar(string campo, bool manter = false, Func<bool> ate = null)
         {
             var item = (BarItem)Campo(AbrirSistema(), campo);
             var clique = typeof(BarItem).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            return Abrir(() => clique.Invoke(item, new object[] { null }), ate: ate);
+            return Abrir(() => clique.Invoke(item, new object[] { null }), manter, ate);
         }
 
         /// <summary>
