@@ -160,7 +160,7 @@ namespace ELLEVIO.UI.Contabilidade.Reports
                 var resultadoAtivo = new List<BalanceteLancamentoDto>();
                 var resultadoPassivo = new List<BalanceteLancamentoDto>();
                 var gerador = new GeradorDeBalancoPatrimonial();
-                gerador.Gerar(_exercicio, resultadoAtivo, resultadoPassivo);
+                gerador.Gerar(_exercicio, resultadoAtivo, resultadoPassivo, _imprimirContasSemMovimento);
 
                 #region Relatorio ativo
                 _relatorioAtivo = new ReportBalancoPatrimonial(_preferencias.ParametroGeralLogotipoImagem,

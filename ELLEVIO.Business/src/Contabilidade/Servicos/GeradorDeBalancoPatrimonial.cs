@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using ELLEVIO.Business.Contabilidade.Configuracao;
 using ELLEVIO.Dal;
 using ELLEVIO.Model.Contabilidade;
@@ -11,20 +12,21 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
     {
         /// <summary>
         /// Appends asset rows (accounts starting with "1") and liability rows (starting with "2")
-        /// to the given lists, built from the year-end balances.
+        /// to the given lists, built from the year-end balances. Unless imprimirContasSemMovimento is
+        /// set, an account whose balance and whose sub-accounts' balances are all zero is left out.
         /// </summary>
-        public void Gerar(int exercicio, IList<BalanceteLancamentoDto> lancamentosDoAtivo, IList<BalanceteLancamentoDto> lancamentosDoPassivo)
+        public void Gerar(int exercicio, IList<BalanceteLancamentoDto> lancamentosDoAtivo, IList<BalanceteLancamentoDto> lancamentosDoPassivo, bool imprimirContasSemMovimento)
         {
             var servicoDeSaldos = new ServicoDeSaldos();
             servicoDeSaldos.ProcessarSaldos(new DateTime(exercicio, 12, 31));
             var saldosEncerramento = servicoDeSaldos.PegarSaldoDaDataInterno(new DateTime(exercicio, 12, 31));
             var grausDoPlano = servicoDeSaldos.Validador.ObterGrauDeContaAnalitica();
-            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoAtivo, grausDoPlano, saldosEncerramento, "1", servicoDeSaldos.Validador);
-            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoPassivo, grausDoPlano, saldosEncerramento, "2", servicoDeSaldos.Validador);
+            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoAtivo, grausDoPlano, saldosEncerramento, "1", servicoDeSaldos.Validador, imprimirContasSemMovimento);
+            ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoPassivo, grausDoPlano, saldosEncerramento, "2", servicoDeSaldos.Validador, imprimirContasSemMovimento);
         }
 
         private void ProcessarLancamentosDoBalancoPatrimonial(IList<BalanceteLancamentoDto> lista, int grausDoPlano,
-            IList<Saldo> saldos, string grupo, ValidadorContaContabil validador)
+            IList<Saldo> saldos, string grupo, ValidadorContaContabil validador, bool imprimirContasSemMovimento)
         {
             int grauAnterior = 0;
             int grauAtual = 0;
@@ -35,7 +37,8 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
                 // Only synthetic grades enter, and the analytic grade is skipped. Subtotal rows
                 // come out right only if saldos follow account-code order, with parents before
                 // children.
-                if (saldo.Conta.Substring(0, 1).Equals(grupo) && saldo.Grau < grausDoPlano)
+                if (saldo.Conta.Substring(0, 1).Equals(grupo) && saldo.Grau < grausDoPlano
+                    && (imprimirContasSemMovimento || saldos.Any(x => x.Conta.StartsWith(saldo.Conta) && x.SaldoAtual != 0)))
                 {
                     grauAtual = saldo.Grau;
 
