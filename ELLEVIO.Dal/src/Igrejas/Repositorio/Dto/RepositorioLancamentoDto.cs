@@ -270,8 +270,8 @@ AND l.sinal='D'";
         public decimal ObterSaldoAnterior(DateTime dataReferencia) 
         {
             var sql = new StringBuilder();
-            sql.AppendLine("select ((select sum(l.valor) from igr_caixa l where l.sinal = 'C' and l.data < @dt_inicial) - ");
-            sql.AppendLine("       (select sum(l.valor) from igr_caixa l where l.sinal = 'D' and l.data < @dt_inicial)) as saldoanterior ");
+            sql.AppendLine("select (coalesce((select sum(l.valor) from igr_caixa l where l.sinal = 'C' and l.data < @dt_inicial), 0) - ");
+            sql.AppendLine("       coalesce((select sum(l.valor) from igr_caixa l where l.sinal = 'D' and l.data < @dt_inicial), 0)) as saldoanterior ");
 
             return ExecutarScalar(sql.ToString(), "@dt_inicial", dataReferencia).ToDecimalOrZero();
         }
