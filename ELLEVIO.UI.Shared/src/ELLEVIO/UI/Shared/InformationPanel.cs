@@ -194,13 +194,12 @@ namespace ELLEVIO.UI.Shared
             // None.
             if (this.Status != InformationPanelStatus.Error) return;
 
+            // This is set before the handlers run, so a status that a handler sets itself stays.
+            this.Status = InformationPanelStatus.SendingReport;
+
             // Dispara o evento das classes que estão trabalhando em cima do Painel.
             if (SendErrorReport != null)
                 SendErrorReport(this);
-
-            // This is set after the handlers return. If a handler sets Status itself, that value
-            // is overwritten here.
-            this.Status = InformationPanelStatus.SendingReport;
         }
 
         #endregion
