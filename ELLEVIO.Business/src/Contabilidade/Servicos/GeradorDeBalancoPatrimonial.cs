@@ -19,7 +19,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
         {
             var servicoDeSaldos = new ServicoDeSaldos();
             servicoDeSaldos.ProcessarSaldos(new DateTime(exercicio, 12, 31));
-            var saldosEncerramento = servicoDeSaldos.PegarSaldoDaDataInterno(new DateTime(exercicio, 12, 31));
+            var saldosEncerramento = servicoDeSaldos.PegarSaldoDaDataInterno(new DateTime(exercicio, 12, 31)) ?? servicoDeSaldos.CriarEstruturaParaSaldo(new DateTime(exercicio, 12, 31));
             var grausDoPlano = servicoDeSaldos.Validador.ObterGrauDeContaAnalitica();
             ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoAtivo, grausDoPlano, saldosEncerramento, "1", servicoDeSaldos.Validador, imprimirContasSemMovimento);
             ProcessarLancamentosDoBalancoPatrimonial(lancamentosDoPassivo, grausDoPlano, saldosEncerramento, "2", servicoDeSaldos.Validador, imprimirContasSemMovimento);

@@ -413,7 +413,7 @@ namespace ELLEVIO.Business.Contabilidade.Servicos
             return 31;
         }
 
-        private IList<Saldo> CriarEstruturaParaSaldo(DateTime data)
+        internal IList<Saldo> CriarEstruturaParaSaldo(DateTime data)
         {
             List<Saldo> lista = new List<Saldo>();
 
